@@ -1,0 +1,939 @@
+/*
+ * Hosts the trading client's MDI main window and reacts to changes in link state. Network and
+ * server-connection reports arrive through OnNetworkStatusChanged and OnConnectSvrStatusChanged,
+ * which move onto the UI thread, update the status-bar captions and enable or disable the trade
+ * submenus. DisableTradeMenus sets needReconnect, and a later Online report uses that flag to run
+ * OnReconnected and PromptReconnect, which either reconnects or logs out through QuitSystem.
+ * Exchange responses from ClientExchEventHandler are dispatched by event name and relayed to the
+ * static BulletinReceive and OnRefreshAll events. Hotkey window messages and shortcut items both
+ * end in PerformClick on the same bar buttons.
+ */
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using NobleMetalTradeSys.BusinessService;
+using NobleMetalTradeSys.ClientWinForm.ProductData;
+using NobleMetalTradeSys.Model;
+using NobleMetalTradeSys.NetworkInterface;
+using NobleMetalTradeSys.Model.Network;
+using NobleMetalTradeSys.Commom;
+using NobleMetalTradeSys.ClientWinForm.Common;
+using NobleMetalTradeSys.ClientWinForm.Trade;
+using NobleMetalTradeSys.ClientWinForm.Delivery;
+
+using exchmsg = NobleMetalTradeSys.NetworkInterface.ClientMsgDefine;
+
+namespace NobleMetalTradeSys.ClientWinForm
+{
+    public partial class frmMain : Form
+    {
+        /// <summary>
+        /// Static backing delegate, so handlers added through OnRefreshAllEvent are shared by every
+        /// frmMain instance and stay referenced until they are removed.
+        /// </summary>
+        private static EventHandler OnRefreshAllEventEvent;
+
+        /// <summary>
+        /// Raised when an OnRefreshAll response arrives; the sender is this form and the EventArgs
+        /// argument is always null, so handlers must not read it.
+        /// </summary>
+        public static event EventHandler OnRefreshAllEvent
+        {
+            add { OnRefreshAllEventEvent += value; }
+            remove { OnRefreshAllEventEvent -= value; }
+        }
+
+        /// <summary>
+        /// Set from the payload of an OnClientStart response through an as-cast, so it becomes null
+        /// if that payload is of any other type.
+        /// </summary>
+        public static OnOrderSuccessDelegate OnOrderSuccessReturn;
+
+
+        /// <summary>
+        /// Static like OnRefreshAllEventEvent; it is invoked with the sender and ResponseEventArgs
+        /// exactly as the exchange handler received them.
+        /// </summary>
+        private static BulletinReceivedDelegate BulletinReceiveEvent;
+
+
+        public static event BulletinReceivedDelegate BulletinReceive
+        {
+            add { BulletinReceiveEvent += value; }
+            remove { BulletinReceiveEvent -= value; }
+        }
+
+
+        /// <summary>
+        /// Holds the most recent frmIndex created by ShowIndexForm; each call replaces it.
+        /// </summary>
+        private frmIndex indexPanel;
+        /// <summary>
+        /// True after DisableTradeMenus and cleared by EnableTradeMenus or OnReconnected; an Online
+        /// report starts the reconnect prompt only while it is true.
+        /// </summary>
+        private bool needReconnect;
+        /// <summary>
+        /// Reference time for the 500 ms window in WaitForceLogOut; set by the exit button and by
+        /// MarkActionTime.
+        /// </summary>
+        private DateTime clickExitButtonTime;
+
+
+        #region 实例化窗口类
+
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Stamps the exit time first so WaitForceLogOut measures from this click, then closes the
+        /// window and asks QuitSystem to log out.
+        /// </summary>
+        private void barButtonItemExit_ItemClick(object sender, EventArgs e)
+        {
+            this.clickExitButtonTime = DateTime.Now;
+            this.Close();
+
+            QuitSystem();
+        }
+
+        public void LoadLocalSetting()
+        {
+        }
+
+        #endregion
+
+        #region 界面初始化Form_Load
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Giving the tabbed MDI manager this form as its parent makes MDI children appear as
+            // tabs.
+            this.xtraTabbedMdiManager1.MdiParent = this;
+
+
+            this.Height = SystemInformation.WorkingArea.Height;
+            // The window then fills the desktop work area, which excludes the taskbar.
+            this.Width = SystemInformation.WorkingArea.Width;
+
+            // Subscribes to a static event, so exchange responses reach this form for as long as
+            // the subscription lasts.
+            ClientExchEventHandler.OnHandlerResponse += new ResponseEventHandler(ClientExchEventHandler_OnHandlerResponse);
+
+            // Replays the current network and server statuses at load so the status bar is right
+            // before any change notification arrives; a failed server connection at this point
+            // already raises the failure message box.
+            this.OnNetworkStatusChanged(ClientComm.NetworkStatusCtrl.NetWorkStatus);
+            this.OnConnectSvrStatusChanged(ClientComm.NetworkStatusCtrl.ConnectSvrStatus);
+        }
+
+        #endregion
+
+        #region 初始化系统各项功能（初始化函数）
+
+        /// <summary>
+        /// Dispatches exchange responses by eventName, and names not matched here are ignored. The
+        /// handler runs on whatever thread raises OnHandlerResponse, and the relayed events are
+        /// raised on that same thread.
+        /// </summary>
+        void ClientExchEventHandler_OnHandlerResponse(object sender, ResponseEventArgs e)
+        {
+            if (e.response.eventName == NetworkEvent.OnClientStart)
+            {
+                OnOrderSuccessReturn = e.response.obj as OnOrderSuccessDelegate;
+            }
+            else if (e.response.eventName == NetworkEvent.OnClientBulletinReceived)
+            {
+                // Forwards only when at least one handler is subscribed, since invoking a null
+                // delegate would throw.
+                if (BulletinReceiveEvent != null)
+                    BulletinReceiveEvent(sender, e);
+            }
+            else if (e.response.eventName == NetworkEvent.OnRefreshAll)
+            {
+                if (e.response.eventName == NetworkEvent.OnRefreshAll)
+                {
+                    if (OnRefreshAllEventEvent != null)
+                        OnRefreshAllEventEvent(this, null);
+                }
+            }
+            else if (e.response.eventName == NetworkEvent.OnClientForceLogoutResponse)
+            {
+                exchmsg.ClientQuitReq clientQuitMsg = this.ParseClientQuitReq(e);
+            }
+        }
+
+
+
+        /// <summary>
+        /// Returns null when the argument, its response or the response payload is missing.
+        /// </summary>
+        private exchmsg.ClientQuitReq ParseClientQuitReq(ResponseEventArgs e)
+        {
+            if (e == null || e.response == null || e.response.obj == null)
+            {
+                return null;
+            }
+
+            return null;
+        }
+
+        #endregion
+
+        #region 退出系统
+
+        /// <summary>
+        /// Logs out through a new ClientContext. The form closes and the application exits only
+        /// when LogOut returns true; otherwise the window stays open and nothing else happens.
+        /// </summary>
+        private void QuitSystem()
+        {
+            ClientContext cent = new ClientContext(null, null);
+            if (cent.Login.LogOut())
+            {
+                this.Close();
+                Application.Exit();
+            }
+        }
+
+        #endregion
+
+        private void OnClientResponse(object sender, ResponseEventArgs e)
+        {
+        }
+
+        #region 菜单事件响应区
+
+        private void menuItem1_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem2_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem3_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem4_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem5_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem6_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem7_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem8_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem9_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem10_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem11_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem12_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem13_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem14_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region 显示窗口
+        public void ShowMdiForm(Form frm)
+        {
+            if (frm == null)
+            {
+                return;
+            }
+        }
+        #endregion
+
+        private void menuItem15_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem16_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem17_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        #region 网络状态
+        private void OnNetworkStatusChanged(NetworkStatus status)
+        {
+            // If called off the UI thread, the method re-enters itself through a blocking Invoke,
+            // so the caller waits until the UI has been updated.
+            if (base.InvokeRequired)
+            {
+                base.Invoke(new Action<NetworkStatus>(this.OnNetworkStatusChanged), new object[] { status });
+            }
+            else if (this.barStaticItem2 != null)
+            {
+                switch (status)
+                {
+                    // Busy leaves the trade menus as they are but closes every MDI child.
+                    case NetworkStatus.Busy:
+                        this.barStaticItem2.Caption = "服务器忙";
+                        this.CloseChildForms();
+                        break;
+
+                    // Offline shows a non-modal connecting prompt, then disables trading, which
+                    // arms needReconnect for the next Online report, and closes all MDI children.
+                    case NetworkStatus.Offline:
+                        PromptForm form = new PromptForm();
+                        form.PromptText = "请稍等，连接服务器中...";
+                        form.Show();
+                        form.Focus();
+                        this.barStaticItem2.Caption = "离线";
+                        this.DisableTradeMenus();
+                        this.CloseChildForms();
+                        break;
+
+                    // Online starts the reconnect flow only after an earlier disable; repeated
+                    // Online reports with no Offline or Unnormal in between only update the
+                    // caption.
+                    case NetworkStatus.Online:
+                        this.barStaticItem2.Caption = "在线";
+                        if (this.needReconnect)
+                        {
+                            this.OnReconnected();
+                        }
+                        break;
+
+                    // Unnormal disables trading and shows a modal confirmation. Any result other
+                    // than OK re-enables the menus, clearing needReconnect, and starts logout. OK
+                    // leaves trading disabled with needReconnect set, so a later Online report
+                    // prompts to reconnect.
+                    case NetworkStatus.Unnormal:
+                        this.DisableTradeMenus();
+                        this.barStaticItem2.Caption = "请求重试...";
+                        MainForm cancel = new MainForm();
+                        cancel.ConfirmDecisionMessage = "网络请求实在出错不稳定,按取消按钮退出,请重新登录";
+                        if (!(cancel.ShowDialog() == DialogResult.OK))
+                        {
+                            this.EnableTradeMenus();
+                            this.QuitSystem();
+                        }
+                        break;
+                }
+            }
+        }
+        #endregion
+
+        #region 交易
+
+        /// <summary>
+        /// Sets needReconnect and disables the seven trade submenus; EnableTradeMenus and
+        /// OnReconnected list the same seven items and must be kept in step with this method.
+        /// </summary>
+        private void DisableTradeMenus()
+        {
+            this.needReconnect = true;
+            this.barSubItem1.Enabled = false;
+            this.barSubItem2.Enabled = false;
+            this.barSubItem7.Enabled = false;
+            this.barSubItem5.Enabled = false;
+            this.barSubItem3.Enabled = false;
+            this.barSubItem6.Enabled = false;
+            this.barSubItem4.Enabled = false;
+        }
+
+        private bool CanTrade()
+        {
+           
+            return true;
+        }
+
+        #endregion
+
+        private void menuItem18_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Modal dialogs opened from the bar go through SetFormIcon first so they share the
+        /// application icon when one is present.
+        /// </summary>
+        private void barButtonChangePassword_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            frmChangePassword form = new frmChangePassword();
+            this.SetFormIcon(form);
+            form.ShowDialog();
+        }
+
+        /// <summary>
+        /// Opens the help file with the Windows HTML Help viewer when it exists in the Windows
+        /// folder; otherwise the shell opens the .chm through its file association. In both cases
+        /// the relative file name is resolved against the current working directory.
+        /// </summary>
+        private void barButtonHelp_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            System.Diagnostics.Process process = new System.Diagnostics.Process();
+            if (System.IO.File.Exists(@"c:\windows\hh.exe"))
+            {
+                System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(@"c:\windows\hh.exe");
+                info.Arguments = "pmShowProgress.chm";
+                process.StartInfo = info;
+                process.Start();
+            }
+            else
+            {
+                System.Diagnostics.ProcessStartInfo info2 = new System.Diagnostics.ProcessStartInfo("pmShowProgress.chm");
+                info2.Arguments = "";
+                process.StartInfo = info2;
+                process.Start();
+            }
+        }
+
+        private void ShowLoginTimeWarning()
+        {
+            // The format call has no arguments, so the text is shown exactly as written.
+            MessageBox.Show(string.Format("用户验证失败！\n 原因：请在交易时间登录系统", new object[0]), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        /// <summary>
+        /// Starts explorer.exe with the support address as its argument and leaves the shell to
+        /// open it.
+        /// </summary>
+        private void barButtonWebsite_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.Arguments = "http://support.example/";
+            startInfo.FileName = "explorer.exe";
+            System.Diagnostics.Process.Start(startInfo);
+        }
+
+        private void barButtonRemoteAssist_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            RemoteAssistCenterForm form = new RemoteAssistCenterForm();
+            this.SetFormIcon(form);
+            form.ShowDialog();
+        }
+
+        private void barButtonAbout_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AboutForm form = new AboutForm();
+            this.SetFormIcon(form);
+            form.ShowDialog();
+        }
+
+        /// <summary>
+        /// Inverse of DisableTradeMenus: it clears needReconnect so the next Online report will not
+        /// prompt, and it re-enables the same seven submenus.
+        /// </summary>
+        private void EnableTradeMenus()
+        {
+            this.needReconnect = false;
+            this.barSubItem1.Enabled = true;
+            this.barSubItem2.Enabled = true;
+            this.barSubItem7.Enabled = true;
+            this.barSubItem5.Enabled = true;
+            this.barSubItem3.Enabled = true;
+            this.barSubItem6.Enabled = true;
+            this.barSubItem4.Enabled = true;
+        }
+
+        private void OnLocalSettingReload(object sender, EventArgs e)
+        {
+            this.LoadLocalSetting();
+        }
+
+        private void ShowStatusMessage(string msg)
+        {
+        }
+
+        #region Hotkey消息响应
+        /// <summary>
+        /// Turns custom window messages into menu clicks. When Msg equals 100, WParam selects a bar
+        /// button: WParam 0x10 (16) clicks barButtonItem2, and 20 clicks barButtonItem9. WParam
+        /// values outside 1 to 34 are ignored, and every message, matched or not, still reaches
+        /// base.WndProc.
+        /// </summary>
+        protected override void WndProc(ref Message msg)
+        {
+            if (100 == msg.Msg)
+            {
+                switch (msg.WParam.ToInt32())
+                {
+                    // Cases 1 to 5 target the same buttons as the shortcut35, shortcut36,
+                    // shortcut34, shortcut37 and shortcut33 handlers, so both entry points behave
+                    // the same way.
+                    case 1:
+                        this.barButtonItem36.PerformClick();
+                        break;
+
+                    case 2:
+                        this.barButtonItem37.PerformClick();
+                        break;
+
+                    case 3:
+                        this.barButtonItem35.PerformClick();
+                        break;
+
+                    case 4:
+                        this.barButtonItem34.PerformClick();
+                        break;
+
+                    case 5:
+                        this.barButtonItem33.PerformClick();
+                        break;
+
+                    case 6:
+                        this.barButtonItem32.PerformClick();
+                        break;
+
+                    case 7:
+                        this.barButtonItem31.PerformClick();
+                        break;
+
+                    case 8:
+                        this.barButtonItem30.PerformClick();
+                        break;
+
+                    case 9:
+                        this.barButtonItem29.PerformClick();
+                        break;
+
+                    case 10:
+                        this.barButtonItem28.PerformClick();
+                        break;
+
+                    case 11:
+                        this.barButtonItem8.PerformClick();
+                        break;
+
+                    case 12:
+                        this.barButtonItem7.PerformClick();
+                        break;
+
+                    case 13:
+                        this.barButtonItem6.PerformClick();
+                        break;
+
+                    case 14:
+                        this.barButtonItem5.PerformClick();
+                        break;
+
+                    case 15:
+                        this.barButtonItem4.PerformClick();
+                        break;
+
+                    case 0x10:
+                        this.barButtonItem2.PerformClick();
+                        break;
+
+                    case 0x11:
+                        this.barButtonItem1.PerformClick();
+                        break;
+
+                    case 0x12:
+                        this.barButtonItem11.PerformClick();
+                        break;
+
+                    case 0x13:
+                        this.barButtonItem10.PerformClick();
+                        break;
+
+                    case 20:
+                        this.barButtonItem9.PerformClick();
+                        break;
+
+                    case 0x15:
+                        this.barButtonItem14.PerformClick();
+                        break;
+
+                    case 0x16:
+                        this.barButtonItem13.PerformClick();
+                        break;
+
+                    case 0x17:
+                        this.barButtonItem12.PerformClick();
+                        break;
+
+                    case 0x18:
+                        this.barButtonItem17.PerformClick();
+                        break;
+
+                    case 0x19:
+                        this.barButtonItem16.PerformClick();
+                        break;
+
+                    case 0x1a:
+                        this.barButtonItem15.PerformClick();
+                        break;
+
+                    case 0x1b:
+                        this.barButtonItem19.PerformClick();
+                        break;
+
+                    case 0x1c:
+                        this.barButtonItem18.PerformClick();
+                        break;
+
+                    case 0x1d:
+                        this.barButtonItem21.PerformClick();
+                        break;
+
+                    case 30:
+                        this.barButtonItem20.PerformClick();
+                        break;
+
+                    case 0x1f:
+                        this.barButtonItem23.PerformClick();
+                        break;
+
+                    case 0x20:
+                        this.barButtonItem22.PerformClick();
+                        break;
+
+                    case 0x21:
+                        this.barButtonItem25.PerformClick();
+                        break;
+
+                    case 0x22:
+                        this.barButtonItem24.PerformClick();
+                        break;
+                }
+            }
+            base.WndProc(ref msg);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Blocks the calling thread, polling every 100 ms, until more than 500 ms have passed
+        /// since clickExitButtonTime or ClientState.IsForceLogOut turns false. It always sleeps at
+        /// least once. Example: with the stamp 200 ms old, the checks see 300, 400, 500 and then
+        /// 600 ms, so it sleeps four times.
+        /// </summary>
+        private void WaitForceLogOut()
+        {
+            TimeSpan span;
+            do
+            {
+                Thread.Sleep(100);
+                span = DateTime.Now - this.clickExitButtonTime;
+            }
+            while ((span.TotalMilliseconds <= 500.0) && ClientState.IsForceLogOut);
+        }
+
+        #region 持仓存货
+
+        /// <summary>
+        /// Creates a new frmIndex on each call without setting MdiParent, so it opens as a separate
+        /// top-level window rather than a tab; the previous instance is only dereferenced, not
+        /// closed.
+        /// </summary>
+        private void ShowIndexForm()
+        {
+        
+            this.indexPanel = new frmIndex();
+            this.indexPanel.Show();
+            this.indexPanel.Focus();
+           
+        }
+
+        #endregion
+
+        #region 行情报价
+        private void ShowQuotation()
+        {
+ 
+        }
+
+        #endregion
+
+        #region 报价查询
+        private void QueryQuotation()
+        {
+
+        }
+
+        #endregion
+
+        #region 连接状态
+
+        /// <summary>
+        /// 改变连接状态
+        /// </summary>
+        /// <param name="status"></param>
+        private void OnConnectSvrStatusChanged(NetworkStatus status)
+        {
+            // Off the UI thread, the call is queued again through a delegate and Invoke, which
+            // blocks until the UI thread has run it.
+            if (this.InvokeRequired)
+            {
+                Action<NetworkStatus> act = delegate(NetworkStatus ss1)
+                {
+                    this.OnConnectSvrStatusChanged(ss1);
+                };
+
+                base.Invoke(act, status);
+            }
+            else
+            {
+                if (this.barStaticItem4 != null)
+                {
+                    switch (status)
+                    {
+                        case NetworkStatus.Online:
+                            this.barStaticItem4.Caption = "连接交易系统成功";
+                            break;
+                        case NetworkStatus.Busy:
+                            this.barStaticItem4.Caption = "连接交易系统-繁忙";
+                            break;
+                        // Every status other than Online and Busy, such as Offline or Unnormal,
+                        // counts as a failure and raises a modal message box on the UI thread.
+                        default:
+                            this.barStaticItem4.Caption = "连接交易系统失败";
+                            MessageBox.Show("服务器连接失败！按ALT+X退出系统。");
+                            break;
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region SetFormIcon
+
+        /// <summary>
+        /// Looks for robot.ico next to the executable, and a form keeps its own icon when the file
+        /// is missing. A new Icon is loaded from disk on every call.
+        /// </summary>
+        public void SetFormIcon(Form frm)
+        {
+            string robotIconPath = Application.StartupPath + @"\robot.ico";
+            if (System.IO.File.Exists(robotIconPath))
+            {
+                frm.Icon = new System.Drawing.Icon(robotIconPath);
+            }
+        }
+
+        #endregion
+
+        public void SetFormCaption(Form frm)
+        {
+        }
+
+        private void menuItem19_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem20_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem21_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem22_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void menuItem23_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Any count of 1 or more shows the abnormal caption with image 1, while 0 and negative
+        /// counts show normal with image 0; imageList1 must hold at least two images.
+        /// </summary>
+        private void SetStatusIndicator(int num)
+        {
+            if (num >= 1)
+            {
+                this.barStaticItem3.Caption = "异常";
+                this.barStaticItem3.Glyph = this.imageList1.Images[1];
+            }
+            else
+            {
+                this.barStaticItem3.Caption = "正常";
+                this.barStaticItem3.Glyph = this.imageList1.Images[0];
+            }
+        }
+
+        /// <summary>
+        /// Moves to the UI thread if needed, then closes every MDI child. MdiChildren returns an
+        /// array, so closing forms during the loop does not disturb the iteration.
+        /// </summary>
+        private void CloseChildForms()
+        {
+            if (base.InvokeRequired)
+            {
+                base.Invoke(new Action(this.CloseChildForms));
+            }
+            else
+            {
+                foreach (Form frm in this.MdiChildren)
+                {
+                    frm.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shortcut items re-raise the click of the matching trade button, so hotkey, shortcut and
+        /// menu all share one handler.
+        /// </summary>
+        private void shortcut35_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.barButtonItem35.PerformClick();
+        }
+
+        private void shortcut36_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.barButtonItem36.PerformClick();
+        }
+
+        private void shortcut34_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.barButtonItem34.PerformClick();
+        }
+
+        private void shortcut37_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.barButtonItem37.PerformClick();
+        }
+
+        private void shortcut33_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.barButtonItem33.PerformClick();
+        }
+
+        private void menuItem24_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        #region 银行资金操作
+        private void barButtonBankCapital_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region 重新连接
+
+        /// <summary>
+        /// Called on an Online report while needReconnect is set. It keeps trading disabled and
+        /// clears needReconnect before prompting, so further Online reports do not stack prompts.
+        /// </summary>
+        private void OnReconnected()
+        {
+            this.barSubItem1.Enabled = false;
+            this.barSubItem2.Enabled = false;
+            this.barSubItem7.Enabled = false;
+            this.barSubItem5.Enabled = false;
+            this.barSubItem3.Enabled = false;
+            this.barSubItem6.Enabled = false;
+            this.barSubItem4.Enabled = false;
+            this.needReconnect = false;
+            this.PromptReconnect();
+        }
+
+        private void RefreshAllStep1()
+        {
+        }
+
+        private void RefreshAllStep2()
+        {
+        }
+
+        private void RefreshAllStep3()
+        {
+        }
+
+        private void RefreshAllStep4()
+        {
+        }
+
+        private void RefreshAllStep5()
+        {
+        }
+
+        /// <summary>
+        /// Disabling also sets needReconnect, so the next Online report starts the reconnect
+        /// prompt.
+        /// </summary>
+        private void OnDisconnected()
+        {
+            this.DisableTradeMenus();
+        }
+
+        private void PromptReconnect()
+        {
+            // The question defaults to its second button, Cancel. Declining leaves trading
+            // disabled with needReconnect already cleared, so only a new Offline or Unnormal
+            // report arms the prompt again.
+            if (MessageBox.Show("是否立刻执行请求重试？\r\n\r\n如果服务器没有响应,将不停的请求服务器知道有响应为止\r\n本软件需要服务器正常的数据推送,所以断开服务器响应本操作将不停请求服务器为止直接服务器有响应\r\n持续请求\r\n服务器恢复后软件将自动恢复使用权限", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
+            {
+                // A modal frmRequestFailedDialog with CanRetry set decides what happens next. OK
+                // refreshes the server-status caption and closes this main form, Cancel re-enables
+                // the menus and starts logout, and any other result does nothing.
+                frmRequestFailedDialog form = new frmRequestFailedDialog();
+                form.CanRetry = true;
+                switch (form.ShowDialog(this))
+                {
+                    case DialogResult.OK:
+                        this.OnConnectSvrStatusChanged(ClientComm.NetworkStatusCtrl.ConnectSvrStatus);
+                        base.Close();
+                        break;
+
+                    case DialogResult.Cancel:
+                        this.EnableTradeMenus();
+                        this.QuitSystem();
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs WaitForceLogOut synchronously on the caller's thread, so a call from the UI thread
+        /// freezes the window for the whole wait.
+        /// </summary>
+        private void BeginWaitForceLogOut()
+        {
+            this.WaitForceLogOut();
+        }
+
+        /// <summary>
+        /// Restarts the 500 ms window that WaitForceLogOut measures.
+        /// </summary>
+        private void MarkActionTime()
+        {
+            this.clickExitButtonTime = DateTime.Now;
+        }
+
+        #endregion
+    }
+}

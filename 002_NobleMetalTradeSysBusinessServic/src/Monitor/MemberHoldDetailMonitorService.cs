@@ -1,0 +1,78 @@
+using NobleMetalTradeSys.BusinessService.Exchange;
+using NobleMetalTradeSys.Commom;
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.Model.Monitor;
+using NobleMetalTradeSys.NetworkInterface.Contract;
+using System.Collections.Generic;
+
+namespace NobleMetalTradeSys.BusinessService.Monitor
+{
+    /// <summary>
+    /// 结算会员持仓情况查询
+    /// </summary>
+    public class MemberHoldDetailMonitorService : BaseBusinessService<exchmsg.MemberHoldDetailMonitorReq, exchmsg.MemberHoldDetailMonitorRes>
+    {
+        private MemberHoldDetailMonitorRequest _request;
+        private MemberHoldDetailMonitorReturn _return;
+        /// <summary>
+        /// 业务请求对象
+        /// </summary>
+        public override BaseRequest Request
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// 业务返回对象
+        /// </summary>
+        public override BaseReturn Return
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// 命令号
+        /// </summary>
+        public override int CommandReqCode
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// 命令号
+        /// </summary>
+        public override int CommandResCode
+        {
+            get { return 0; }
+        }
+
+        protected override exchmsg.MemberHoldDetailMonitorReq BuildRequestData()
+        {
+            return null;
+        }
+
+        protected override void InitSocketRequest()
+        {
+        }
+
+        public void SetRequest(MemberHoldDetailMonitorRequest request)
+        {
+        }
+
+        protected override void FillReturnData(byte[] data)
+        {
+        }
+
+        private void BindDataSource(int pageNumber, List<exchmsg.MemberHoldDetailMonitorRes.MemberHoldPositionDetailGroup> currentPacketData, int pageSize)
+        {
+        }
+    }
+}

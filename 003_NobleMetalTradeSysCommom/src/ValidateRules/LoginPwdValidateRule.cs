@@ -1,0 +1,22 @@
+using DevExpress.XtraEditors.DXErrorProvider;
+using System.Windows.Forms;
+
+namespace NobleMetalTradeSys.Commom.ValidateRules
+{
+    /// <summary>
+    /// 登录密码的验证规则
+    /// </summary>
+    public class LoginPwdValidateRule : ValidationRule
+    {
+        ///<summary>
+        ///验证规则实现函数
+        ///</summary>        
+        public override bool Validate(Control control, object value)
+        {
+            // Every value passes; no password rule is applied.
+            return true;
+        }
+
+
+    }
+}

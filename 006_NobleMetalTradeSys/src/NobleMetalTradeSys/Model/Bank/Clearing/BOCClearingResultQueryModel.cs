@@ -1,0 +1,60 @@
+using NobleMetalTradeSys.Model.BusinessService;
+
+namespace NobleMetalTradeSys.Model.Bank.Clearing
+{
+    /// <summary>
+    /// 中行清算结果查询
+    /// </summary>
+    public class BOCClearingResultQueryRequest : BaseRequest
+    {
+        
+
+        /// <summary>
+        /// 登录ID
+        /// </summary>
+        public int LoginID { get; set; }
+
+        /// <summary>
+        /// 用户ID
+        /// </summary>
+        public int UserID { get; set; }
+        /// <summary>
+        /// 用户类型
+        /// </summary>
+        public int UserType { get; set; }
+
+        /// <summary>
+        /// 交易银行
+        /// </summary>
+        public int BankID { get; set; }
+
+        /// <summary>
+        /// 清算日期
+        /// </summary>
+        public long ClearingDate { get; set; }
+        /// <summary>
+        /// 起始行
+        /// </summary>
+        public int BeginRow { get; set; }
+        /// <summary>
+        /// 终止行
+        /// </summary>
+        public int EndRow { get; set; }
+
+    }
+
+    /// <summary>
+    /// 中行清算结果查询
+    /// </summary>
+    public class BOCClearingResultQueryReturn : BaseMultiPacketReturn<exchmsg.BOCClearingResultQueryRes.BOCClearingResultQueryGroup>
+    {
+        /// <summary>
+        /// 登录ID
+        /// </summary>
+        public int LoginID { get; set; }
+        /// <summary>
+        /// 记录总数
+        /// </summary>
+        public int AllRecordNum { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NobleMetalTradeSys.Model.BusinessService
+{
+    /// <summary>
+    /// Requests the commodity class list for a login.
+    /// </summary>
+    public class CommodityClassQueryRequest : BaseRequest
+    {
+        public int LoginId { get; set; }
+    }
+}

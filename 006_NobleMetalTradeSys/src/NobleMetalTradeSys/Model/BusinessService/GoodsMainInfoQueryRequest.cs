@@ -1,0 +1,14 @@
+namespace NobleMetalTradeSys.Model.BusinessService
+{
+    using NobleMetalTradeSys.Model.CommonDefine;
+
+    /// <summary>
+    /// Request for one commodity's main details, keyed by CommodityId.
+    /// </summary>
+    public class GoodsMainInfoQueryRequest : BaseRequest
+    {
+        public int LoginID { get; set; }
+
+        public int CommodityId { get; set; }
+    }
+}

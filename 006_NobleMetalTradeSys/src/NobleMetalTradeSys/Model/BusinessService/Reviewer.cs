@@ -1,0 +1,13 @@
+namespace NobleMetalTradeSys.Model.BusinessService
+{
+    using ProtoBuf;
+
+    /// <summary>
+    /// One reviewer who approves the commodity request, identified only by ReviewerId.
+    /// </summary>
+    [ProtoContract]
+    public class Reviewer
+    {
+        public int ReviewerId { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using NobleMetalTradeSys.Model.BusinessService;
+
+namespace NobleMetalTradeSys.Model.ReportManage
+{
+    /// <summary>
+    /// Org-info report request, with the same filters as the basic-info request.
+    /// </summary>
+    public class CustmTradeReportOrgInfoQueryRequest : BaseRequest
+    {
+        public int MemberID { get; set; }
+
+        public int LoginID { get; set; }
+
+        public int QueryDateType { get; set; }
+
+        public long BeginDate { get; set; }
+
+        public long EndDate { get; set; }
+
+        public string LoginAccount { get; set; }
+
+        public string CustomerName { get; set; }
+
+        public int QueryUserType { get; set; }
+
+        public int QueryUserId { get; set; }
+
+        public int QueryLoginId { get; set; }
+
+        /// <summary>
+        /// BeginRow and EndRow bound the requested page of rows.
+        /// </summary>
+        public int BeginRow { get; set; }
+
+        public int EndRow { get; set; }
+        
+        public string FundAcct { get; set; }
+
+        /// <summary>
+        /// Sort direction and column are both plain strings.
+        /// </summary>
+        public string SortMode { get; set; }
+
+        public string SortColumn { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NobleMetalTradeSys.Model.ReportManage
+{
+    /// <summary>
+    /// Multi-packet reply whose rows are the optimised query's CMemberReportSeqGroup messages.
+    /// </summary>
+    public class OrgBrokerFundFlowQueryOptimizeReturn:BaseMultiPacketReturn<exchmsg.OrgBrokerFundFlowQueryOptimizeRes.CMemberReportSeqGroup>
+    {
+        public int LoginID { get; set; }
+    }
+}

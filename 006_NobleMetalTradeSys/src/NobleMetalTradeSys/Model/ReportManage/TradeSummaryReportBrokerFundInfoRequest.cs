@@ -1,0 +1,15 @@
+using NobleMetalTradeSys.Model.BusinessService;
+
+namespace NobleMetalTradeSys.Model.ReportManage
+{
+    /// <summary>
+    /// Asks for broker fund figures of one member over the BeginDate to EndDate range.
+    /// </summary>
+    public class TradeSummaryReportBrokerFundInfoRequest : BaseRequest
+    {
+        public int LoginID { get; set; }
+        public int MemberID { get; set; }
+        public long BeginDate { get; set; }
+        public long EndDate { get; set; }
+    }
+}

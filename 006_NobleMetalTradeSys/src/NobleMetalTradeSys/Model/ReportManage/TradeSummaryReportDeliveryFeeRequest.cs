@@ -1,0 +1,79 @@
+using NobleMetalTradeSys.Model.BusinessService;
+using System.Runtime.CompilerServices;
+
+namespace NobleMetalTradeSys.Model.ReportManage
+{
+	/// <summary>
+	/// Request for the delivery-fee summary report, filtered by login, member and a begin/end
+	/// range.
+	/// </summary>
+	public class TradeSummaryReportDeliveryFeeRequest : BaseRequest
+	{
+		private int loginID;
+
+		private int memberID;
+
+		/// <summary>
+		/// Dates are longs passed through unchanged; a reversed or zero range is not rejected here.
+		/// </summary>
+		private long beginDate;
+
+		private long endDate;
+
+		public int LoginID
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.loginID;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.loginID = value;
+			}
+		}
+
+		public int MemberID
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.memberID;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.memberID = value;
+			}
+		}
+
+		public long BeginDate
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.beginDate;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.beginDate = value;
+			}
+		}
+
+		public long EndDate
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.endDate;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.endDate = value;
+			}
+		}
+	}
+}

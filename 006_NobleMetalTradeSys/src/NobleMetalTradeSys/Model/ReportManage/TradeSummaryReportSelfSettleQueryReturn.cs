@@ -1,0 +1,23 @@
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.ReportManage;
+using NobleMetalTradeSys.Util;
+using NobleMetalTradeSys.Util.Type;
+using exchclient = NobleMetalTradeSys.Model.Common.managerlogic;
+using exchmsg = NobleMetalTradeSys.Model.Common;
+using System.Windows.Forms;
+using NobleMetalTradeSys.Model.QueryManage;
+using ProtoBuf;
+
+namespace NobleMetalTradeSys.Model.ReportManage
+{
+    /// <summary>
+    /// 报表管理-交易汇总报表(自营结算下月交易买卖分析报表,平仓汇总报表)查询返回类
+    /// </summary>
+    public class TradeSummaryReportSelfSettleQueryReturn:BaseMultiPacketReturn<exchmsg.TradeSummaryReportSelfSettleQueryRes.TradeSummaryReportSelfSettleGroup>
+    {
+        /// <summary>
+        /// 操作员登录权限ID
+        /// </summary>
+        public int LoginID { get; set; }
+    }
+}

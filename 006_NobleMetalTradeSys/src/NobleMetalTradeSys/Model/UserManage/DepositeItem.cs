@@ -1,0 +1,78 @@
+using System;
+using NobleMetalTradeSys.Model.Enumerations;
+
+namespace NobleMetalTradeSys.Model.UserManage
+{
+    /// <summary>
+    /// One margin rate for a commodity within a net-value range.
+    /// </summary>
+    public class DepositeItem : IComparable
+    {
+        /// <summary>
+        /// 保证金记录编号
+        /// </summary>
+        public int DepositeID { get; set; }
+        /// <summary>
+        /// 商品Id
+        /// </summary>
+        public int CommodityID { get; set; }
+        /// <summary>
+        /// 保证金对应商品的名称
+        /// </summary>
+        public string CommodityName { get; set; }
+        /// <summary>
+        /// 商品的默认保证金比例
+        /// </summary>
+        public double DefaultDepositeRate { get; set; }
+        /// <summary>
+        /// 保证金比例
+        /// </summary>
+        public double DepositeRate { get; set; }
+        /// <summary>
+        /// 净值下限
+        /// </summary>
+        public double NetValueMin { get; set; }
+        /// <summary>
+        /// 净值上限
+        /// </summary>
+        public double NetValueMax { get; set; }
+        /// <summary>
+        /// 应用的资金净值Id
+        /// </summary>
+        public int NetID { get; set; }
+        /// <summary>
+        /// 保证金状态
+        /// </summary>
+        public int Status { get; set; }
+        /// <summary>
+        /// 是否已经选择
+        /// </summary>
+        public bool IsSelected { get; set; }
+        /// <summary>
+        /// 是否可用
+        /// </summary>
+        public bool IsDisable { get; set; }
+
+        #region IComparable 成员
+
+        /// <summary>
+        /// Orders nothing: only tells same-commodity items (1) from the rest (-1), so a sort using
+        /// it gives no stable order.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            // A null or non-DepositeItem argument also yields -1, so it never throws.
+            DepositeItem pItem = obj as DepositeItem;
+            if (pItem == null)
+                return -1;
+            // Only CommodityID is compared; items differing just in net-value range or rate still
+            // count as a match.
+            if (pItem.CommodityID == this.CommodityID)
+                return 1;
+            else
+                return -1;
+        }
+
+        #endregion
+    }
+}
