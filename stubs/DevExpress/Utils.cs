@@ -1,0 +1,245 @@
+// Stands in for the DevExpress control suite: Utils, LookAndFeel, Data, localization bases and small leftovers, over WinForms.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum DefaultBoolean { True, False, Default }
+
+    /// <summary>Colours and font of an element; an owner applies them when they change.</summary>
+    public class AppearanceObject
+    {
+        Color foreColor = Color.Empty, backColor = Color.Empty;
+        Font font;
+        int fontSizeDelta;
+        internal event EventHandler Changed;
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; }
+        public AppearanceObject() { TextOptions = new TextOptions(this); }
+        public Color ForeColor { get => foreColor; set { if (foreColor == value) return; foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
+        public Color BackColor { get => backColor; set { if (backColor == value) return; backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
+        public Font Font { get => font; set { if (Equals(font, value)) return; font = value; Options.UseFont = value != null; OnChanged(); } }
+        public int FontSizeDelta { get => fontSizeDelta; set { if (fontSizeDelta == value) return; fontSizeDelta = value; OnChanged(); } }
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+        public void FillRectangle(Drawing.GraphicsCache cache, Rectangle bounds)
+        {
+            using (var b = new SolidBrush(backColor.IsEmpty ? SystemColors.Window : backColor)) cache.Graphics.FillRectangle(b, bounds);
+        }
+
+        /// <summary>Applies the set colours and font to a control, touching only what differs.</summary>
+        internal void ApplyTo(Control c, Font baseFont)
+        {
+            if (!foreColor.IsEmpty && c.ForeColor != foreColor) c.ForeColor = foreColor;
+            if (!backColor.IsEmpty && c.BackColor != backColor) c.BackColor = backColor;
+            Font f = font ?? baseFont;
+            if (f != null && fontSizeDelta != 0) f = new Font(f.FontFamily, Math.Max(1f, f.Size + fontSizeDelta), f.Style);
+            if ((font != null || fontSizeDelta != 0) && f != null && !f.Equals(c.Font)) c.Font = f;
+        }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool HighPriority { get; set; }
+    }
+
+    public class TextOptions
+    {
+        readonly AppearanceObject owner;
+        HorzAlignment hAlignment;
+        internal TextOptions(AppearanceObject owner) { this.owner = owner; }
+        public HorzAlignment HAlignment { get => hAlignment; set { if (hAlignment == value) return; hAlignment = value; owner.OnChanged(); } }
+        public VertAlignment VAlignment { get; set; }
+        public Trimming Trimming { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+    public enum WordWrap { Default, NoWrap, Wrap }
+
+    public class EnumDescription
+    {
+        public EnumDescription(object value, string description) { Value = value; Description = description; }
+        public object Value { get; }
+        public string Description { get; }
+    }
+
+    public static class EnumExtensions
+    {
+        /// <summary>Each value of the enum with its Description attribute (or its name).</summary>
+        public static IEnumerable<EnumDescription> GetEnumDescriptions(Type enumType)
+        {
+            foreach (var name in Enum.GetNames(enumType))
+            {
+                var field = enumType.GetField(name);
+                var attr = (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
+                yield return new EnumDescription(Enum.Parse(enumType, name), attr != null ? attr.Description : name);
+            }
+        }
+    }
+
+    /// <summary>A list of images over an ImageList.</summary>
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
+        public ImageCollection() { }
+        public ImageCollection(IContainer container) { container?.Add(this); }
+        public ImageList.ImageCollection Images => list.Images;
+        public Size ImageSize { get => list.ImageSize; set => list.ImageSize = value; }
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public void AddImage(Image image) { list.Images.Add(image); }
+        public void AddImage(Image image, string key) { list.Images.Add(key, image); }
+        public void InsertImage(Image image, string key, Type resourceType, int index)
+        {
+            if (image == null) return;
+            if (index >= list.Images.Count) list.Images.Add(key, image);
+            else { var all = new List<Image>(); foreach (Image i in list.Images) all.Add(i); all.Insert(index, image); list.Images.Clear(); foreach (var i in all) list.Images.Add(i); list.Images.SetKeyName(index, key); }
+        }
+        internal Image GetImage(int index) => index >= 0 && index < list.Images.Count ? list.Images[index] : null;
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected override void Dispose(bool disposing) { if (disposing) list.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>Designer resource blob of an ImageCollection; carries nothing here.</summary>
+    [Serializable]
+    public class ImageCollectionStreamer { }
+
+    public class SuperToolTip
+    {
+        public List<ToolTipTitleItem> Items { get; } = new List<ToolTipTitleItem>();
+        internal string ToText() { var parts = new List<string>(); foreach (var i in Items) if (!string.IsNullOrEmpty(i.Text)) parts.Add(i.Text); return string.Join(Environment.NewLine, parts); }
+    }
+
+    public class ToolTipTitleItem
+    {
+        public string Text { get; set; }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public enum ObjectState { Normal, Hot, Pressed, Disabled, Selected }
+
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics g) { Graphics = g; }
+        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
+        public Graphics Graphics { get; }
+        public void Dispose() { }
+    }
+}
+
+namespace DevExpress.Utils.Design
+{
+    /// <summary>Namespace holder: the project only imports this namespace.</summary>
+    internal static class NamespaceHolder { }
+}
+
+namespace DevExpress.Utils.Localization
+{
+    /// <summary>Base of the localizers: the project overrides Language and GetLocalizedString.</summary>
+    public abstract class XtraLocalizer<T> where T : struct
+    {
+        public virtual string Language => "English";
+        public virtual string GetLocalizedString(T id) => id.ToString();
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public string SkinName { get; set; } = "DevExpress Style";
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public LookAndFeelStyle Style { get; set; }
+        public Color SkinMaskColor => Color.FromArgb(0x3B, 0x5B, 0x98);
+        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+    }
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+}
+
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum CustomSummaryProcess { Start, Calculate, Finalize }
+
+    public class CustomSummaryEventArgs : EventArgs
+    {
+        public object CustomValue { get; set; }
+        public object FieldValue { get; set; }
+        public object Item { get; set; }
+        public int RowHandle { get; set; }
+        public CustomSummaryProcess SummaryProcess { get; set; }
+    }
+    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+}
+
+namespace DevExpress.XtraSplashScreen
+{
+    /// <summary>Namespace holder: the project only imports this namespace.</summary>
+    internal static class NamespaceHolder { }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public class BaseLayoutItem : Component { public string Text { get; set; } public string Name { get; set; } public bool TextVisible { get; set; } = true; }
+    public class LayoutControlItem : BaseLayoutItem { public Control Control { get; set; } }
+    public class EmptySpaceItem : BaseLayoutItem { }
+    public class LayoutGroup : BaseLayoutItem { }
+    public class LayoutControlGroup : LayoutGroup { }
+    /// <summary>Plain panel holding the laid-out controls.</summary>
+    public class LayoutControl : Panel, ISupportInitialize
+    {
+        public LayoutControlGroup Root { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    /// <summary>Base of the project's validation rules.</summary>
+    public abstract class ValidationRule
+    {
+        public string ErrorText { get; set; } = "";
+        public ErrorType ErrorType { get; set; }
+        public abstract bool Validate(Control control, object value);
+    }
+
+    public class CompareAgainstControlValidationRule : ValidationRule
+    {
+        public Control Control { get; set; }
+        public CompareControlOperator CompareControlOperator { get; set; }
+        public override bool Validate(Control control, object value)
+        {
+            object other = Control is BaseEdit be ? be.EditValue : Control?.Text;
+            int c = Comparer<object>.Default.Compare(value?.ToString(), other?.ToString());
+            switch (CompareControlOperator)
+            {
+                case CompareControlOperator.NotEquals: return c != 0;
+                case CompareControlOperator.Less: return c < 0;
+                case CompareControlOperator.LessOrEqual: return c <= 0;
+                case CompareControlOperator.Greater: return c > 0;
+                case CompareControlOperator.GreaterOrEqual: return c >= 0;
+                default: return c == 0;
+            }
+        }
+    }
+    public enum CompareControlOperator { Equals, NotEquals, Less, LessOrEqual, Greater, GreaterOrEqual }
+    public enum ErrorType { Default, Information, Warning, Critical, User1, None }
+}
