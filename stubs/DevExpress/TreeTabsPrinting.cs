@@ -1,0 +1,754 @@
+// Stands in for the DevExpress control suite: tree list, tab controls, tabbed MDI, printing/reports, charts and wizard, over WinForms.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    public class CustomDrawNodeCheckBoxEventArgs : EventArgs
+    {
+        public CustomDrawNodeCheckBoxEventArgs(TreeListNode node) { Node = node; }
+        public TreeListNode Node { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void CustomDrawNodeCheckBoxEventHandler(object sender, CustomDrawNodeCheckBoxEventArgs e);
+
+    public class NodeEventArgs : EventArgs
+    {
+        public NodeEventArgs(TreeListNode node) { Node = node; }
+        public TreeListNode Node { get; }
+    }
+    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
+
+    public class FocusedNodeChangedEventArgs : NodeEventArgs
+    {
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
+        public TreeListNode OldNode { get; }
+    }
+    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
+
+    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; }
+
+    public class TreeListOptionsView
+    {
+        readonly TreeList owner;
+        bool showCheckBoxes;
+        internal TreeListOptionsView(TreeList owner) { this.owner = owner; }
+        public bool ShowCheckBoxes { get => showCheckBoxes; set { if (showCheckBoxes == value) return; showCheckBoxes = value; owner.ApplyCheckBoxes(); } }
+        public bool ShowColumns { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowHorzLines { get; set; } = true;
+        public bool ShowVertLines { get; set; } = true;
+    }
+
+    /// <summary>A tree of nodes holding one value per column, shown in a TreeView.</summary>
+    public class TreeList : Control, ISupportInitialize
+    {
+        internal readonly TreeView View = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        bool syncing;
+        public event NodeEventHandler AfterCheckNode;
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+        public event CustomDrawNodeCheckBoxEventHandler CustomDrawNodeCheckBox;
+
+        public TreeList()
+        {
+            Nodes = new TreeListNodes(this, null, View.Nodes);
+            Columns = new TreeListColumnCollection(this);
+            OptionsView = new TreeListOptionsView(this);
+            View.AfterCheck += (s, e) =>
+            {
+                if (syncing || !(e.Node.Tag is TreeListNode n)) return;
+                n.SetCheckState(e.Node.Checked ? CheckState.Checked : CheckState.Unchecked, false);
+                AfterCheckNode?.Invoke(this, new NodeEventArgs(n));
+            };
+            View.AfterSelect += (s, e) => FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(null, e.Node?.Tag as TreeListNode));
+            View.Click += (s, e) => OnClick(e);
+            View.DoubleClick += (s, e) => OnDoubleClick(e);
+            View.KeyDown += (s, e) => OnKeyDown(e);
+            View.KeyPress += (s, e) => OnKeyPress(e);
+            View.KeyUp += (s, e) => OnKeyUp(e);
+            View.MouseDown += (s, e) => OnMouseDown(e);
+            View.MouseUp += (s, e) => OnMouseUp(e);
+            Controls.Add(View);
+        }
+
+        public TreeListNodes Nodes { get; }
+        public TreeListColumnCollection Columns { get; }
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsView OptionsView { get; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public TreeListNode FocusedNode { get => View.SelectedNode?.Tag as TreeListNode; set => View.SelectedNode = value?.View; }
+        public Nodes.Operations.TreeListNodesIterator NodesIterator => new Nodes.Operations.TreeListNodesIterator(this);
+
+        /// <summary>Adds a node with the values (one per column) under parent (null = root).</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            var node = new TreeListNode(this, nodeData as object[] ?? new[] { nodeData });
+            (parentNode?.Nodes ?? Nodes).AddNode(node);
+            return node;
+        }
+
+        public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, (TreeListNode)null);
+        public void ExpandAll() { View.ExpandAll(); }
+        public void CollapseAll() { View.CollapseAll(); }
+        public void ClearNodes() { Nodes.Clear(); }
+        public void BeginUpdate() { View.BeginUpdate(); }
+        public void EndUpdate() { View.EndUpdate(); }
+        public void BeginUnboundLoad() { View.BeginUpdate(); }
+        public void EndUnboundLoad() { View.EndUpdate(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        internal void ApplyCheckBoxes()
+        {
+            if (View.CheckBoxes == OptionsView.ShowCheckBoxes) return;
+            View.CheckBoxes = OptionsView.ShowCheckBoxes;
+            Nodes.ForAll(n => n.UpdateView());
+        }
+
+        internal void SetViewChecked(TreeNode tn, bool value)
+        {
+            if (tn.Checked == value) return;
+            syncing = true;
+            try { tn.Checked = value; }
+            finally { syncing = false; }
+        }
+
+        /// <summary>Index of the column a key names: a TreeListColumn, an index, or a FieldName/Name.</summary>
+        internal int ColumnIndex(object column)
+        {
+            if (column is TreeListColumn c) return Columns.IndexOf(c);
+            if (column is int i) return i;
+            string key = Convert.ToString(column, CultureInfo.InvariantCulture);
+            for (int k = 0; k < Columns.Count; k++) if (Columns[k].FieldName == key || Columns[k].Name == key) return k;
+            for (int k = 0; k < Columns.Count; k++) if (string.Equals(Columns[k].FieldName, key, StringComparison.OrdinalIgnoreCase)) return k;
+            return -1;
+        }
+
+        internal void RaiseCustomDrawNodeCheckBox(TreeListNode node) { CustomDrawNodeCheckBox?.Invoke(this, new CustomDrawNodeCheckBoxEventArgs(node)); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (View.CanFocus) View.Focus(); }
+        protected override Size DefaultSize => new Size(200, 200);
+    }
+}
+
+namespace DevExpress.XtraTreeList.Columns
+{
+    public class TreeListColumn
+    {
+        internal TreeList Owner;
+        string fieldName = "";
+        public string FieldName { get => fieldName; set { if (fieldName == (value ?? "")) return; fieldName = value ?? ""; Owner?.Nodes.ForAll(n => n.UpdateView()); } }
+        public string Name { get; set; } = "";
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; }
+        public int VisibleIndex { get; set; } = -1;
+        public int Width { get; set; } = 100;
+    }
+
+    public class TreeListColumnCollection : CollectionBase
+    {
+        readonly TreeList owner;
+        internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
+        public TreeListColumn this[int index] => (TreeListColumn)List[index];
+        public TreeListColumn this[string fieldName] { get { foreach (TreeListColumn c in List) if (c.FieldName == fieldName) return c; return null; } }
+        public TreeListColumn Add() { var c = new TreeListColumn(); List.Add(c); return c; }
+        public int Add(TreeListColumn column) => List.Add(column);
+        public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) List.Add(c); }
+        public int IndexOf(TreeListColumn column) => List.IndexOf(column);
+        protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).Owner = owner; }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes
+{
+    /// <summary>A node: its values by column, its check state and its children.</summary>
+    public class TreeListNode
+    {
+        readonly List<object> values;
+        readonly Dictionary<string, object> extra = new Dictionary<string, object>();
+        CheckState checkState;
+        internal readonly TreeNode View = new TreeNode();
+
+        internal TreeListNode(TreeList owner, object[] data)
+        {
+            TreeList = owner;
+            values = new List<object>(data);
+            View.Tag = this;
+            Nodes = new TreeListNodes(owner, this, View.Nodes);
+            UpdateView();
+        }
+
+        public TreeList TreeList { get; }
+        public TreeListNodes Nodes { get; }
+        public TreeListNode ParentNode { get; internal set; }
+        public TreeListNodes Parent => ParentNode?.Nodes;
+        public bool HasChildren => Nodes.Count > 0;
+        public object Tag { get; set; }
+        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
+        public int Id => GetHashCode();
+        public bool Expanded { get => View.IsExpanded; set { if (value) View.Expand(); else View.Collapse(); } }
+        public bool Selected { get => View.IsSelected; set { if (value) TreeList.View.SelectedNode = View; } }
+
+        /// <summary>The check state; set as given (no propagation to parents or children).</summary>
+        public CheckState CheckState { get => checkState; set => SetCheckState(value, true); }
+        public bool Checked { get => checkState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+
+        internal void SetCheckState(CheckState value, bool toView)
+        {
+            checkState = value;
+            if (toView) TreeList.SetViewChecked(View, value == CheckState.Checked);
+        }
+
+        public object GetValue(object column)
+        {
+            int i = TreeList.ColumnIndex(column);
+            if (i >= 0) return i < values.Count ? values[i] : null;
+            object v;
+            return extra.TryGetValue(Convert.ToString(column, CultureInfo.InvariantCulture), out v) ? v : null;
+        }
+
+        public void SetValue(object column, object value)
+        {
+            int i = TreeList.ColumnIndex(column);
+            if (i >= 0) { while (values.Count <= i) values.Add(null); values[i] = value; }
+            else extra[Convert.ToString(column, CultureInfo.InvariantCulture)] = value;
+            UpdateView();
+        }
+
+        public string GetDisplayText(object column) => Convert.ToString(GetValue(column), CultureInfo.CurrentCulture);
+
+        internal void UpdateView()
+        {
+            string text = Convert.ToString(values.Count > 0 ? values[0] : null, CultureInfo.CurrentCulture) ?? "";
+            if (View.Text != text) View.Text = text;
+            TreeList.SetViewChecked(View, checkState == CheckState.Checked);
+        }
+    }
+
+    public class TreeListNodes : IEnumerable
+    {
+        readonly TreeList owner;
+        readonly TreeListNode parent;
+        readonly TreeNodeCollection view;
+        readonly List<TreeListNode> list = new List<TreeListNode>();
+        internal TreeListNodes(TreeList owner, TreeListNode parent, TreeNodeCollection view) { this.owner = owner; this.parent = parent; this.view = view; }
+        public int Count => list.Count;
+        public TreeListNode this[int index] => list[index];
+        public TreeListNode FirstNode => list.Count > 0 ? list[0] : null;
+        public TreeListNode LastNode => list.Count > 0 ? list[list.Count - 1] : null;
+        public TreeListNode ParentNode => parent;
+        internal void AddNode(TreeListNode node) { node.ParentNode = parent; list.Add(node); view.Add(node.View); }
+        public void Remove(TreeListNode node) { if (list.Remove(node)) view.Remove(node.View); }
+        public void Clear() { list.Clear(); view.Clear(); }
+        public int IndexOf(TreeListNode node) => list.IndexOf(node);
+        public IEnumerator GetEnumerator() => list.ToList().GetEnumerator();
+        internal void ForAll(Action<TreeListNode> act) { foreach (var n in list) { act(n); n.Nodes.ForAll(act); } }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes.Operations
+{
+    /// <summary>An action run on each node by the tree's nodes iterator.</summary>
+    public abstract class TreeListOperation
+    {
+        public abstract void Execute(TreeListNode node);
+        public virtual bool NeedsVisitChildren(TreeListNode node) => true;
+    }
+
+    public class TreeListNodesIterator
+    {
+        readonly TreeList tree;
+        internal TreeListNodesIterator(TreeList tree) { this.tree = tree; }
+        public void DoOperation(TreeListOperation operation) { Visit(tree.Nodes, operation); }
+        public void DoOperation(Action<TreeListNode> operation) { tree.Nodes.ForAll(operation); }
+        static void Visit(TreeListNodes nodes, TreeListOperation op)
+        {
+            foreach (TreeListNode n in nodes) { op.Execute(n); if (op.NeedsVisitChildren(n)) Visit(n.Nodes, op); }
+        }
+    }
+}
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabPage : TabPage
+    {
+        public XtraTabPage() { UseVisualStyleBackColor = true; }
+        public bool PageVisible { get; set; } = true;
+    }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    /// <summary>A tab control whose pages are XtraTabPages.</summary>
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        XtraTabPage last;
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (SelectedTab != value) SelectedTab = value; } }
+        public int SelectedTabPageIndex { get => SelectedIndex; set { if (SelectedIndex != value) SelectedIndex = value; } }
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var now = SelectedTabPage;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(last, now));
+            last = now;
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraTabbedMdi
+{
+    /// <summary>The tab strip of a tabbed MDI parent: one page per MDI child.</summary>
+    public class XtraMdiTabControl : TabControl
+    {
+        public Control SelectedTabPage => SelectedTab;
+    }
+
+    /// <summary>Shows the MDI children of MdiParent as tabs; selecting a tab activates its child.</summary>
+    public class XtraTabbedMdiManager : Component
+    {
+        Form mdiParent;
+        XtraMdiTabControl tabs;
+        bool syncing;
+
+        public XtraTabbedMdiManager() { }
+        public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
+
+        public Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                if (mdiParent == value) return;
+                if (mdiParent != null) { mdiParent.MdiChildActivate -= OnChildActivate; mdiParent.Controls.Remove(tabs); }
+                mdiParent = value;
+                if (value == null) return;
+                if (tabs == null)
+                {
+                    tabs = new XtraMdiTabControl { Dock = DockStyle.Top, Height = 24, Visible = false };
+                    tabs.SelectedIndexChanged += (s, e) => { if (!syncing && tabs.SelectedTab?.Tag is Form f && !f.IsDisposed) f.Activate(); };
+                }
+                value.Controls.Add(tabs);
+                value.MdiChildActivate += OnChildActivate;
+            }
+        }
+
+        public XtraMdiTabControl TabControl => tabs;
+        public Form SelectedPage => mdiParent?.ActiveMdiChild;
+        public bool ClosePageButtonShowMode { get; set; }
+
+        void OnChildActivate(object sender, EventArgs e)
+        {
+            syncing = true;
+            try
+            {
+                foreach (TabPage p in tabs.TabPages.Cast<TabPage>().ToList())
+                    if (!(p.Tag is Form f) || f.IsDisposed || !mdiParent.MdiChildren.Contains(f)) { tabs.TabPages.Remove(p); p.Dispose(); }
+                foreach (var child in mdiParent.MdiChildren)
+                {
+                    if (tabs.TabPages.Cast<TabPage>().Any(p => p.Tag == child)) continue;
+                    var page = new TabPage(child.Text) { Tag = child };
+                    child.TextChanged += (s, a) => page.Text = child.Text;
+                    child.FormClosed += (s, a) => { if (!tabs.IsDisposed) { tabs.TabPages.Remove(page); tabs.Visible = tabs.TabPages.Count > 0; } };
+                    tabs.TabPages.Add(page);
+                    if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+                }
+                var active = mdiParent.ActiveMdiChild;
+                var sel = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == active);
+                if (sel != null && tabs.SelectedTab != sel) tabs.SelectedTab = sel;
+                tabs.Visible = tabs.TabPages.Count > 0;
+            }
+            finally { syncing = false; }
+        }
+    }
+}
+
+namespace DevExpress.XtraPrinting
+{
+    public enum PrintingSystemCommand { None, Print, PrintDirect, PageSetup, Find, Zoom, ZoomIn, ZoomOut, ViewWholePage, ShowFirstPage, ShowPrevPage, ShowNextPage, ShowLastPage, ExportFile, ExportXls, ExportTxt, ExportPdf, ClosePreview }
+
+    /// <summary>A document of the report's data tables, printed and previewed through a PrintDocument.</summary>
+    public class PrintingSystem : Component
+    {
+        int row, table;
+        public PrintingSystem()
+        {
+            Document = new PrintDocument();
+            Document.BeginPrint += (s, e) => { row = 0; table = 0; };
+            Document.PrintPage += PrintPage;
+        }
+
+        public PrintDocument Document { get; }
+        public string Title { get; set; } = "";
+        internal DataSet Data { get; set; }
+        public int PageCount { get; private set; }
+        public event EventHandler DocumentChanged;
+        internal void OnDocumentChanged() { DocumentChanged?.Invoke(this, EventArgs.Empty); }
+        public void Print() { Document.Print(); }
+
+        void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            var g = e.Graphics;
+            var area = e.MarginBounds;
+            float y = area.Top;
+            using (var font = new Font(FontFamily.GenericSansSerif, 9f))
+            using (var bold = new Font(font, FontStyle.Bold))
+            {
+                float lh = font.GetHeight(g) + 4;
+                if (!string.IsNullOrEmpty(Title) && row == 0 && table == 0) { g.DrawString(Title, bold, Brushes.Black, area.Left, y); y += lh * 1.5f; }
+                var tables = Data?.Tables.Cast<DataTable>().ToList() ?? new List<DataTable>();
+                while (table < tables.Count)
+                {
+                    var t = tables[table];
+                    var cols = t.Columns.Cast<DataColumn>().ToList();
+                    float w = cols.Count == 0 ? area.Width : (float)area.Width / cols.Count;
+                    if (row == 0) { g.DrawString(t.TableName, bold, Brushes.Black, area.Left, y); y += lh; }
+                    for (int c = 0; c < cols.Count; c++) g.DrawString(cols[c].Caption, bold, Brushes.Black, new RectangleF(area.Left + c * w, y, w, lh));
+                    y += lh;
+                    g.DrawLine(Pens.Black, area.Left, y - 2, area.Right, y - 2);
+                    for (; row < t.Rows.Count; row++)
+                    {
+                        if (y + lh > area.Bottom) { e.HasMorePages = true; return; }
+                        for (int c = 0; c < cols.Count; c++)
+                            g.DrawString(Convert.ToString(t.Rows[row][c], CultureInfo.CurrentCulture), font, Brushes.Black, new RectangleF(area.Left + c * w, y, w, lh));
+                        y += lh;
+                    }
+                    row = 0; table++; y += lh;
+                }
+            }
+            e.HasMorePages = false;
+        }
+    }
+}
+
+namespace DevExpress.XtraPrinting.Control
+{
+    /// <summary>Shows a printing system's document in a print preview.</summary>
+    public class PrintControl : System.Windows.Forms.Control
+    {
+        readonly PrintPreviewControl preview = new PrintPreviewControl { Dock = DockStyle.Fill, Zoom = 1.0, UseAntiAlias = true };
+        PrintingSystem printingSystem;
+        public PrintControl() { Controls.Add(preview); }
+        public PrintingSystem PrintingSystem
+        {
+            get => printingSystem;
+            set
+            {
+                if (printingSystem != null) printingSystem.DocumentChanged -= Reload;
+                printingSystem = value;
+                if (value != null) value.DocumentChanged += Reload;
+                preview.Document = value?.Document;
+                preview.InvalidatePreview();
+            }
+        }
+        public double Zoom { get => preview.Zoom; set { if (preview.Zoom != value) preview.Zoom = value; } }
+        void Reload(object sender, EventArgs e) { preview.InvalidatePreview(); }
+        protected override Size DefaultSize => new Size(400, 400);
+    }
+}
+
+namespace DevExpress.XtraPrinting.Preview
+{
+    using DevExpress.XtraBars;
+    using DevExpress.XtraEditors.Repository;
+
+    public class PreviewBar : Bar { }
+
+    /// <summary>The bar manager of a print preview; its PrintControl is the previewed control.</summary>
+    public class PrintBarManager : BarManager
+    {
+        public PrintBarManager() { }
+        public PrintBarManager(IContainer container) : base(container) { }
+        public Control.PrintControl PrintControl { get; set; }
+    }
+
+    public class PrintPreviewBarItem : BarButtonItem
+    {
+        public PrintingSystemCommand Command { get; set; }
+        public bool ContextSpecifics { get; set; }
+    }
+    public class PrintPreviewBarCheckItem : BarButtonItem
+    {
+        public PrintingSystemCommand Command { get; set; }
+        public bool Checked { get; set; }
+        public string GroupIndex { get; set; }
+    }
+    public class PrintPreviewSubItem : BarSubItem { public PrintingSystemCommand Command { get; set; } }
+    public class PrintPreviewStaticItem : BarStaticItem { public string Type { get; set; } }
+    public class ZoomBarEditItem : BarEditItem { }
+    public class ZoomTrackBarEditItem : BarEditItem { }
+    public class ProgressBarEditItem : BarEditItem { }
+    public class PrintPreviewRepositoryItemComboBox : RepositoryItemComboBox { }
+}
+
+namespace DevExpress.XtraReports.UI
+{
+    using DevExpress.XtraPrinting;
+
+    /// <summary>A report over its DataSource; CreateDocument lays the data out in PrintingSystem.</summary>
+    public class XtraReport : Component
+    {
+        public object DataSource { get; set; }
+        public string DataMember { get; set; } = "";
+        public string Name { get; set; } = "";
+        public PrintingSystem PrintingSystem { get; } = new PrintingSystem();
+
+        public void CreateDocument() => CreateDocument(false);
+        public virtual void CreateDocument(bool buildPagesInBackground)
+        {
+            var ds = DataSource as DataSet;
+            if (ds == null && DataSource is DataTable t) { ds = new DataSet(); ds.Tables.Add(t.Copy()); }
+            PrintingSystem.Title = Name;
+            PrintingSystem.Data = ds;
+            PrintingSystem.OnDocumentChanged();
+        }
+
+        public void ShowPreview()
+        {
+            CreateDocument();
+            using (var dlg = new PrintPreviewDialog { Document = PrintingSystem.Document }) dlg.ShowDialog();
+        }
+    }
+}
+
+namespace DevExpress.XtraCharts
+{
+    public enum DashStyle { Empty, Solid, Dash, Dot, DashDot, DashDotDot }
+
+    public class AxisLabel { public Font Font { get; set; } }
+    public class GridLines { public Color Color { get; set; } = Color.LightGray; public bool Visible { get; set; } = true; }
+    public class LineStyle { public DashStyle DashStyle { get; set; } = DashStyle.Solid; public int Thickness { get; set; } = 1; }
+    public class MarkerBase { public Color Color { get; set; } }
+    public class NumericScaleOptions { public double GridSpacing { get; set; } = 1; }
+    public class RectangleIndents { public int Left { get; set; } public int Right { get; set; } public int Top { get; set; } public int Bottom { get; set; } }
+    public class XYDiagramPane { public Color BackColor { get; set; } = Color.White; public Color BorderColor { get; set; } = Color.Gray; }
+
+    public class SwiftPlotDiagramAxis
+    {
+        public GridLines GridLines { get; } = new GridLines();
+        public bool GridSpacingAuto { get; set; } = true;
+        public AxisLabel Label { get; } = new AxisLabel();
+        public NumericScaleOptions NumericScaleOptions { get; } = new NumericScaleOptions();
+        public bool Reverse { get; set; }
+    }
+
+    public class Diagram { }
+
+    public class SwiftPlotDiagram : Diagram
+    {
+        public SwiftPlotDiagramAxis AxisX { get; } = new SwiftPlotDiagramAxis();
+        public SwiftPlotDiagramAxis AxisY { get; } = new SwiftPlotDiagramAxis();
+        public XYDiagramPane DefaultPane { get; } = new XYDiagramPane();
+        public RectangleIndents Margins { get; } = new RectangleIndents();
+    }
+
+    public class SeriesViewBase { public Color Color { get; set; } = Color.SteelBlue; }
+
+    public class LineSeriesView : SeriesViewBase
+    {
+        public MarkerBase LineMarkerOptions { get; } = new MarkerBase();
+        public LineStyle LineStyle { get; } = new LineStyle();
+    }
+
+    /// <summary>A point: its argument and values.</summary>
+    public class SeriesPoint
+    {
+        public SeriesPoint() { Values = new double[0]; }
+        public SeriesPoint(object argument, double[] values) { Argument = argument; Values = values ?? new double[0]; }
+        public SeriesPoint(object argument, double value) : this(argument, new[] { value }) { }
+        public object Argument { get; set; }
+        public double[] Values { get; set; }
+    }
+
+    public class SeriesPointCollection : CollectionBase
+    {
+        internal event EventHandler Changed;
+        public SeriesPoint this[int index] => (SeriesPoint)List[index];
+        public int Add(SeriesPoint point) => List.Add(point);
+        public void AddRange(SeriesPoint[] points) { foreach (var p in points) List.Add(p); }
+        protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class Series
+    {
+        public Series() { }
+        public Series(string name, ViewType viewType) { Name = name; }
+        public string Name { get; set; } = "";
+        public SeriesPointCollection Points { get; } = new SeriesPointCollection();
+        public SeriesViewBase View { get; set; } = new LineSeriesView();
+        public string CrosshairLabelPattern { get; set; }
+    }
+    public enum ViewType { Line, SwiftPlot, Spline, Bar, Point }
+
+    public class SeriesCollection : CollectionBase
+    {
+        internal event EventHandler Changed;
+        public Series this[int index] => (Series)List[index];
+        public int Add(Series series) => List.Add(series);
+        public void AddRange(Series[] series) { foreach (var s in series) List.Add(s); }
+        protected override void OnInsertComplete(int index, object value) { ((Series)value).Points.Changed += (s, e) => Changed?.Invoke(this, EventArgs.Empty); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    /// <summary>Draws each series' points as a line over the diagram.</summary>
+    public class ChartControl : System.Windows.Forms.Control, ISupportInitialize
+    {
+        int initCount;
+        public ChartControl()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            Series.Changed += (s, e) => { if (initCount == 0) Invalidate(); };
+            Series.Add(new Series());
+        }
+        public SeriesCollection Series { get; } = new SeriesCollection();
+        public Diagram Diagram { get; set; } = new SwiftPlotDiagram();
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (initCount > 0 && --initCount == 0) Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var d = Diagram as SwiftPlotDiagram ?? new SwiftPlotDiagram();
+            var r = new Rectangle(d.Margins.Left, d.Margins.Top, Width - d.Margins.Left - d.Margins.Right - 1, Height - d.Margins.Top - d.Margins.Bottom - 1);
+            if (r.Width <= 2 || r.Height <= 2) return;
+            using (var b = new SolidBrush(d.DefaultPane.BackColor)) e.Graphics.FillRectangle(b, r);
+            using (var p = new Pen(d.DefaultPane.BorderColor)) e.Graphics.DrawRectangle(p, r);
+            var pts = Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Where(p => p.Values.Length > 0).ToList();
+            if (pts.Count == 0) return;
+            double minY = pts.Min(p => p.Values[0]), maxY = pts.Max(p => p.Values[0]);
+            if (maxY - minY < 1e-9) { minY -= 1; maxY += 1; }
+            foreach (Series s in Series)
+            {
+                var list = s.Points.Cast<SeriesPoint>().Where(p => p.Values.Length > 0).ToList();
+                if (list.Count < 2) continue;
+                var xs = list.Select((p, i) => ToDouble(p.Argument, i)).ToList();
+                double minX = xs.Min(), maxX = xs.Max();
+                if (maxX - minX < 1e-9) maxX = minX + 1;
+                var line = list.Select((p, i) =>
+                {
+                    double fx = (xs[i] - minX) / (maxX - minX);
+                    if (d.AxisX.Reverse) fx = 1 - fx;
+                    return new PointF(r.Left + (float)(fx * r.Width), r.Bottom - (float)((p.Values[0] - minY) / (maxY - minY) * r.Height));
+                }).ToArray();
+                var view = s.View as LineSeriesView;
+                using (var pen = new Pen(s.View?.Color ?? Color.SteelBlue, view?.LineStyle.Thickness ?? 1)) e.Graphics.DrawLines(pen, line);
+            }
+        }
+
+        static double ToDouble(object arg, int index)
+        {
+            if (arg is IConvertible c) try { return c.ToDouble(CultureInfo.InvariantCulture); } catch (FormatException) { } catch (InvalidCastException) { }
+            return index;
+        }
+    }
+}
+
+namespace DevExpress.XtraWizard
+{
+    public enum WizardPageAnimationType { None, Fade, Slide, Explosion }
+
+    public class CustomizeCommandButtonsEventArgs : EventArgs
+    {
+        public bool ShowToolTips { get; set; }
+    }
+
+    /// <summary>A page of a wizard (a panel).</summary>
+    public class BaseWizardPage : Panel
+    {
+        public string DescriptionText { get; set; }
+        public bool AllowNext { get; set; } = true;
+        public bool AllowBack { get; set; } = true;
+    }
+    public class WelcomeWizardPage : BaseWizardPage { public string IntroductionText { get; set; } }
+    public class WizardPage : BaseWizardPage { }
+    public class CompletionWizardPage : BaseWizardPage { public string FinishText { get; set; } }
+
+    public class WizardPageChangedEventArgs : EventArgs
+    {
+        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page) { PrevPage = prevPage; Page = page; }
+        public BaseWizardPage PrevPage { get; }
+        public BaseWizardPage Page { get; }
+    }
+    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+
+    /// <summary>Shows its pages one at a time with Back, Next/Finish and Cancel buttons.</summary>
+    public class WizardControl : System.Windows.Forms.Control, ISupportInitialize
+    {
+        readonly Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+        readonly Button back = new Button { Text = "< Back" }, next = new Button { Text = "Next >" }, cancel = new Button { Text = "Cancel" };
+        BaseWizardPage selected;
+        public event EventHandler<CustomizeCommandButtonsEventArgs> CustomizeCommandButtons;
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+        public event CancelEventHandler FinishClick;
+        public event CancelEventHandler CancelClick;
+        public event EventHandler NextClick;
+        public event EventHandler PrevClick;
+
+        public WizardControl()
+        {
+            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { back, next, cancel });
+            buttons.Resize += (s, e) => { cancel.Location = new Point(buttons.Width - 85, 6); next.Location = new Point(buttons.Width - 170, 6); back.Location = new Point(buttons.Width - 255, 6); };
+            back.Click += (s, e) => { PrevClick?.Invoke(this, e); Move(-1); };
+            next.Click += (s, e) =>
+            {
+                if (Pages.IndexOf(selected) == Pages.Count - 1) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); }
+                else { NextClick?.Invoke(this, e); Move(1); }
+            };
+            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); };
+            Controls.Add(buttons);
+            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; p.Visible = selected == null || p == selected; if (selected == null) SelectedPage = p; } };
+        }
+
+        public IEnumerable<BaseWizardPage> PagesEnumerable => Pages;
+        List<BaseWizardPage> Pages => Controls.OfType<BaseWizardPage>().ToList();
+        public BaseWizardPage ExteriorPage { get; set; }
+        public WizardPageAnimationType PageAnimationType { get; set; }
+        public int PageAnimationInterval { get; set; }
+        public Size RestoreSize { get; set; }
+
+        public BaseWizardPage SelectedPage
+        {
+            get => selected;
+            set
+            {
+                if (selected == value) return;
+                var prev = selected;
+                selected = value;
+                foreach (var p in Pages) p.Visible = p == value;
+                bool last = value != null && Pages.IndexOf(value) == Pages.Count - 1;
+                next.Text = last ? "Finish" : "Next >";
+                back.Enabled = value != null && Pages.IndexOf(value) > 0;
+                CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
+                SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, value));
+            }
+        }
+
+        new void Move(int step)
+        {
+            var pages = Pages;
+            int i = pages.IndexOf(selected) + step;
+            if (i >= 0 && i < pages.Count) SelectedPage = pages[i];
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
