@@ -466,7 +466,25 @@ namespace DevExpress.XtraBars
         public bool ShowFullMenus { get; set; }
         public bool AutoSaveInRegistry { get; set; }
 
-        public Control Form { get => form; set { if (form == value) return; RemoveStrips(); form = value; Rebuild(); } }
+        public Control Form
+        {
+            get => form;
+            set
+            {
+                if (form == value) return;
+                RemoveStrips();
+                if (form != null) form.ControlAdded -= OnFormControlAdded;
+                form = value;
+                if (form != null) form.ControlAdded += OnFormControlAdded;
+                Rebuild();
+            }
+        }
+
+        /// <summary>Keeps the strips docked outermost when the form gets more controls.</summary>
+        void OnFormControlAdded(object sender, ControlEventArgs e)
+        {
+            if (!(e.Control is ToolStrip ts && ts.Tag is Bar)) OrderStrips();
+        }
         public Bar MainMenu { get => mainMenu; set { if (mainMenu == value) return; mainMenu = value; Rebuild(); } }
         public Bar StatusBar { get => statusBar; set { if (statusBar == value) return; statusBar = value; Rebuild(); } }
         public object Images { get => images; set { if (images == value) return; images = value; foreach (BarItem i in Items) i.UpdateViews(); } }
@@ -486,7 +504,6 @@ namespace DevExpress.XtraBars
         internal void Rebuild()
         {
             if (initCount > 0 || form == null || form.IsDisposed) return;
-            var order = new List<ToolStrip>();
             foreach (Control c in new ArrayList(form.Controls))
                 if (c is ToolStrip ts && ts.Tag is Bar owner && (owner.Manager != this || !Bars.Contains(owner))) { form.Controls.Remove(ts); ts.Dispose(); }
             foreach (Bar bar in Bars)
@@ -510,10 +527,20 @@ namespace DevExpress.XtraBars
                 bar.Strip.Items.Clear();
                 FillItems(bar.Strip.Items, bar.ItemLinks, isMenu);
                 bar.Strip.ResumeLayout();
-                order.Add(bar.Strip);
             }
-            // Strips sent to the back dock first, so the menu ends outermost, then the status bar, then toolbars.
+            OrderStrips();
+        }
+
+        /// <summary>Strips sent to the back dock first, so the menu ends outermost, then the status bar, then toolbars.</summary>
+        void OrderStrips()
+        {
+            var order = new List<ToolStrip>();
+            foreach (Bar bar in Bars) if (bar.Strip != null && bar.Strip.Parent == form) order.Add(bar.Strip);
             order.Sort((a, b) => Rank(a).CompareTo(Rank(b)));
+            int n = form.Controls.Count;
+            bool inPlace = true;
+            for (int i = 0; i < order.Count && inPlace; i++) inPlace = form.Controls.GetChildIndex(order[i]) == n - 1 - i;
+            if (inPlace) return;
             for (int i = order.Count - 1; i >= 0; i--) order[i].SendToBack();
         }
 

@@ -375,7 +375,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var ds = GridControl.DataSource;
             source = ds == null ? null : ListBindingHelper.GetList(ds, GridControl.DataMember) as IList;
             if (source == null && ds is IEnumerable en && !(ds is string)) source = en.Cast<object>().ToList();
-            props = ds == null ? null : ListBindingHelper.GetListItemProperties(ds, GridControl.DataMember, null);
+            props = source is ITypedList typed ? typed.GetItemProperties(null) : source != null ? TypeDescriptor.GetProperties(ListBindingHelper.GetListItemType(source)) : null;
             if ((props == null || props.Count == 0) && source != null && source.Count > 0 && source[0] != null) props = TypeDescriptor.GetProperties(source[0]);
             if (watched != null) watched.ListChanged -= OnListChanged;
             watched = source as IBindingList;
