@@ -383,7 +383,7 @@ namespace DevExpress.XtraPrinting
 {
     public enum PrintingSystemCommand { None, Print, PrintDirect, PageSetup, Find, Zoom, ZoomIn, ZoomOut, ViewWholePage, ShowFirstPage, ShowPrevPage, ShowNextPage, ShowLastPage, ExportFile, ExportXls, ExportTxt, ExportPdf, ClosePreview }
 
-    /// <summary>A document of the report's data tables, printed and previewed through a PrintDocument.</summary>
+    /// <summary>A document of the report's data tables: printed through a PrintDocument, previewed as page images.</summary>
     public class PrintingSystem : Component
     {
         int row, table;
@@ -391,21 +391,34 @@ namespace DevExpress.XtraPrinting
         {
             Document = new PrintDocument();
             Document.BeginPrint += (s, e) => { row = 0; table = 0; };
-            Document.PrintPage += PrintPage;
+            Document.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
         }
 
         public PrintDocument Document { get; }
         public string Title { get; set; } = "";
         internal DataSet Data { get; set; }
-        public int PageCount { get; private set; }
         public event EventHandler DocumentChanged;
         internal void OnDocumentChanged() { DocumentChanged?.Invoke(this, EventArgs.Empty); }
         public void Print() { Document.Print(); }
 
-        void PrintPage(object sender, PrintPageEventArgs e)
+        /// <summary>The pages drawn on images of an A4 page at 96 dpi (no printer needed).</summary>
+        internal List<Bitmap> RenderPages()
         {
-            var g = e.Graphics;
-            var area = e.MarginBounds;
+            var pages = new List<Bitmap>();
+            row = 0; table = 0;
+            bool more = true;
+            while (more && pages.Count < 500)
+            {
+                var bmp = new Bitmap(794, 1123);
+                using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); more = DrawPage(g, new Rectangle(60, 60, 674, 1003)); }
+                pages.Add(bmp);
+            }
+            return pages;
+        }
+
+        /// <summary>Draws the next rows into the area; true when rows are left for another page.</summary>
+        bool DrawPage(Graphics g, Rectangle area)
+        {
             float y = area.Top;
             using (var font = new Font(FontFamily.GenericSansSerif, 9f))
             using (var bold = new Font(font, FontStyle.Bold))
@@ -424,7 +437,7 @@ namespace DevExpress.XtraPrinting
                     g.DrawLine(Pens.Black, area.Left, y - 2, area.Right, y - 2);
                     for (; row < t.Rows.Count; row++)
                     {
-                        if (y + lh > area.Bottom) { e.HasMorePages = true; return; }
+                        if (y + lh > area.Bottom) return true;
                         for (int c = 0; c < cols.Count; c++)
                             g.DrawString(Convert.ToString(t.Rows[row][c], CultureInfo.CurrentCulture), font, Brushes.Black, new RectangleF(area.Left + c * w, y, w, lh));
                         y += lh;
@@ -432,19 +445,19 @@ namespace DevExpress.XtraPrinting
                     row = 0; table++; y += lh;
                 }
             }
-            e.HasMorePages = false;
+            return false;
         }
     }
 }
 
 namespace DevExpress.XtraPrinting.Control
 {
-    /// <summary>Shows a printing system's document in a print preview.</summary>
+    /// <summary>Shows a printing system's pages one under another in a scrolling preview.</summary>
     public class PrintControl : System.Windows.Forms.Control
     {
-        readonly PrintPreviewControl preview = new PrintPreviewControl { Dock = DockStyle.Fill, Zoom = 1.0, UseAntiAlias = true };
+        readonly FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
         PrintingSystem printingSystem;
-        public PrintControl() { Controls.Add(preview); }
+        public PrintControl() { Controls.Add(pages); }
         public PrintingSystem PrintingSystem
         {
             get => printingSystem;
@@ -453,12 +466,18 @@ namespace DevExpress.XtraPrinting.Control
                 if (printingSystem != null) printingSystem.DocumentChanged -= Reload;
                 printingSystem = value;
                 if (value != null) value.DocumentChanged += Reload;
-                preview.Document = value?.Document;
-                preview.InvalidatePreview();
+                Reload(this, EventArgs.Empty);
             }
         }
-        public double Zoom { get => preview.Zoom; set { if (preview.Zoom != value) preview.Zoom = value; } }
-        void Reload(object sender, EventArgs e) { preview.InvalidatePreview(); }
+
+        void Reload(object sender, EventArgs e)
+        {
+            foreach (System.Windows.Forms.Control c in pages.Controls.Cast<System.Windows.Forms.Control>().ToList()) { (c as PictureBox)?.Image?.Dispose(); c.Dispose(); }
+            pages.Controls.Clear();
+            if (printingSystem == null) return;
+            foreach (var page in printingSystem.RenderPages())
+                pages.Controls.Add(new PictureBox { Image = page, Size = page.Size, Margin = new Padding(10), BorderStyle = BorderStyle.FixedSingle });
+        }
         protected override Size DefaultSize => new Size(400, 400);
     }
 }
