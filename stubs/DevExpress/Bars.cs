@@ -18,9 +18,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -40,7 +39,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; } = "";
         public int Id { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
         public string ItemShortcutKeyDisplayString { get; set; }
         public Image LargeGlyph { get; set; }
         public string Caption { get => caption; set { if (caption == (value ?? "")) return; caption = value ?? ""; UpdateViews(); } }
@@ -56,9 +54,7 @@ namespace DevExpress.XtraBars
         internal virtual void OnClick(BarItemLink link)
         {
             if (!enabled) return;
-            var e = new ItemClickEventArgs(this, link);
-            ItemClick?.Invoke(this, e);
-            Manager?.OnItemClick(e);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
         internal Image Image
@@ -90,7 +86,7 @@ namespace DevExpress.XtraBars
             var img = Image;
             if (v.Image != img) v.Image = img;
             if (!(v is ToolStripMenuItem) && !(v is ToolStripControlHost)) v.DisplayStyle = img != null && string.IsNullOrEmpty(caption) ? ToolStripItemDisplayStyle.Image : img != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
-            string tip = superTip?.ToText() ?? Hint;
+            string tip = superTip?.ToText();
             if (v.ToolTipText != tip) v.ToolTipText = tip;
         }
 
@@ -100,19 +96,12 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
-    {
-        public BarButtonStyle ButtonStyle { get; set; }
-        public bool Down { get; set; }
-    }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public class BarButtonItem : BarItem { }
     public class BarLargeButtonItem : BarButtonItem { }
 
     /// <summary>Text in a bar; clicking it still raises ItemClick.</summary>
     public class BarStaticItem : BarItem
     {
-        public bool AutoSize { get; set; } = true;
-        public int Width { get; set; }
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             ToolStripItem v = inMenu ? new ToolStripMenuItem() : new ToolStripStatusLabel();
@@ -178,7 +167,7 @@ namespace DevExpress.XtraBars
                 if (edit is RepositoryItemCheckedComboBoxEdit cc)
                 {
                     var wanted = new HashSet<string>();
-                    foreach (var s in Convert.ToString(value, CultureInfo.CurrentCulture).Split(cc.SeparatorChar)) wanted.Add(s.Trim());
+                    foreach (var s in Convert.ToString(value, CultureInfo.CurrentCulture).Split(RepositoryItemCheckedComboBoxEdit.SeparatorChar)) wanted.Add(s.Trim());
                     foreach (CheckedListBoxItem i in cc.Items) i.CheckState = wanted.Contains(Convert.ToString(i.Value, CultureInfo.CurrentCulture)) ? CheckState.Checked : CheckState.Unchecked;
                 }
                 if (Equals(editValue, value)) return;
@@ -360,8 +349,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool RotateWhenVertical { get; set; } = true;
-        public bool UseWholeRow { get; set; }
-        public bool DrawSizeGrip { get; set; }
     }
 
     /// <summary>A menu, tool or status bar, shown as a ToolStrip on the manager's form.</summary>
@@ -389,7 +376,6 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; }
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; if (Strip != null) Strip.Visible = value; } }
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
     }
 
     public class Bars : CollectionBase
@@ -397,7 +383,6 @@ namespace DevExpress.XtraBars
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
         public Bar this[int index] => (Bar)List[index];
-        public Bar this[string name] { get { foreach (Bar b in List) if (b.BarName == name || b.Text == name) return b; return null; } }
         public int Add(Bar bar) => List.Add(bar);
         public bool Contains(Bar bar) => List.Contains(bar);
         public int IndexOf(Bar bar) => List.IndexOf(bar);
@@ -448,7 +433,6 @@ namespace DevExpress.XtraBars
         Bar mainMenu, statusBar;
         object images;
         int initCount;
-        public event ItemClickEventHandler ItemClick;
 
         public BarManager() { Bars = new Bars(this); Items = new BarItems(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
@@ -461,10 +445,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController Controller { get; set; }
         public Docking.DockManager DockManager { get; set; }
         public int MaxItemId { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool AutoSaveInRegistry { get; set; }
 
         public Control Form
         {
@@ -491,8 +471,6 @@ namespace DevExpress.XtraBars
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) Rebuild(); }
-
-        internal void OnItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
 
         void RemoveStrips()
         {
@@ -579,15 +557,12 @@ namespace DevExpress.XtraBars
     {
         ContextMenuStrip menu;
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(null); }
-        public PopupMenu(IContainer container) : this() { container?.Add(this); }
         public BarItemLinkCollection ItemLinks { get; }
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-
         public void ShowPopup(Point screenPoint)
         {
             if (menu != null) { BarManager.Detach(menu.Items); menu.Dispose(); }
@@ -596,7 +571,6 @@ namespace DevExpress.XtraBars
             menu.Show(screenPoint);
         }
 
-        public void HidePopup() { menu?.Close(); }
         protected override void Dispose(bool disposing) { if (disposing) menu?.Dispose(); base.Dispose(disposing); }
     }
 }

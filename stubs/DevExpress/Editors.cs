@@ -30,11 +30,6 @@ namespace DevExpress.XtraEditors
             if (ShowOverride != null) return ShowOverride(text, caption, buttons, icon);
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            if (ShowOverride != null) return ShowOverride(text, caption, buttons, icon);
-            return MessageBox.Show(owner, text, caption, buttons, icon);
-        }
     }
 
     public class XtraForm : Form
@@ -100,7 +95,6 @@ namespace DevExpress.XtraEditors
         RepositoryItem properties;
         protected Control Editor { get; private set; }
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public BaseEdit()
         {
@@ -148,12 +142,6 @@ namespace DevExpress.XtraEditors
         internal protected void ChangeEditValue(object value, bool fromUser)
         {
             if (Equals(editValue, value)) return;
-            if (EditValueChanging != null)
-            {
-                var args = new ChangingEventArgs(editValue, value);
-                EditValueChanging(this, args);
-                if (args.Cancel) { if (fromUser) UpdateDisplay(); return; }
-            }
             editValue = value;
             fromEditor = fromUser;
             try { if (!fromUser) UpdateDisplay(); OnEditValueChanged(); }
@@ -212,14 +200,6 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(100, 20);
     }
 
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-
     /// <summary>Text editor over a TextBox; Text shows EditValue.</summary>
     public class TextEdit : BaseEdit
     {
@@ -271,7 +251,7 @@ namespace DevExpress.XtraEditors
             if (Box is TextBox tb)
             {
                 if (tb.CharacterCasing != p.CharacterCasing) tb.CharacterCasing = p.CharacterCasing;
-                char pc = p.UseSystemPasswordChar ? '*' : p.PasswordChar;
+                char pc = p.UseSystemPasswordChar ? '*' : '\0';
                 if (tb.PasswordChar != pc) tb.PasswordChar = pc;
                 var align = p.HorzAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : p.HorzAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
                 if (tb.TextAlign != align) tb.TextAlign = align;
@@ -285,8 +265,6 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
         public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
         public void Select(int start, int length) { Box?.Select(start, length); }
-        public void SelectAll() { Box?.SelectAll(); }
-        public void DeselectAll() { Box?.DeselectAll(); }
     }
 
     public class ButtonEdit : TextEdit
@@ -295,13 +273,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
     }
 
-    public class PopupBaseEdit : ButtonEdit
-    {
-        public event EventHandler QueryPopUp;
-        public event EventHandler Closed;
-        public virtual void ShowPopup() { QueryPopUp?.Invoke(this, EventArgs.Empty); }
-        public virtual void ClosePopup() { Closed?.Invoke(this, EventArgs.Empty); }
-    }
+    public class PopupBaseEdit : ButtonEdit { }
 
     /// <summary>A text box whose drop-down holds a container the caller fills.</summary>
     public class PopupContainerEdit : PopupBaseEdit
@@ -316,16 +288,13 @@ namespace DevExpress.XtraEditors
         bool syncing;
         int lastIndex = -1;
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         protected override Control CreateEditor()
         {
             var combo = new ComboBox { IntegralHeight = false, FormattingEnabled = true };
             combo.SelectedIndexChanged += (s, e) => FromCombo();
-            combo.DropDown += (s, e) => ShowPopupEvents();
             return combo;
         }
-        void ShowPopupEvents() { base.ShowPopup(); }
         ComboBox Combo => (ComboBox)Editor;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
@@ -375,7 +344,6 @@ namespace DevExpress.XtraEditors
             if (i == lastIndex) return;
             lastIndex = i;
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Rebuilds the drop-down after Properties.Items changed.</summary>
@@ -422,9 +390,6 @@ namespace DevExpress.XtraEditors
             get => base.Text;
             set => EditValue = value;
         }
-
-        public override void ShowPopup() { base.ShowPopup(); if (Combo.IsHandleCreated) Combo.DroppedDown = true; }
-        public override void ClosePopup() { if (Combo.IsHandleCreated) Combo.DroppedDown = false; base.ClosePopup(); }
     }
 
     /// <summary>Date editor over a DateTimePicker; EditValue holds a DateTime.</summary>
@@ -635,7 +600,6 @@ namespace DevExpress.XtraEditors
             var p = Properties;
             string caption = p.Caption ?? "";
             if (Box.Text != caption) Box.Text = caption;
-            if (Box.ThreeState != p.AllowGrayed) Box.ThreeState = p.AllowGrayed;
             if (Box.AutoCheck == p.ReadOnly) Box.AutoCheck = !p.ReadOnly;
             p.Appearance.ApplyTo(Box, null);
         }
@@ -800,7 +764,6 @@ namespace DevExpress.XtraEditors
         public bool LineVisible { get; set; }
         public Color LineColor { get; set; }
         public LineLocation LineLocation { get; set; }
-        public bool AllowHtmlString { get; set; }
 
         public override Size GetPreferredSize(Size proposedSize)
         {
@@ -860,6 +823,7 @@ namespace DevExpress.XtraEditors
             button.KeyDown += (s, e) => OnKeyDown(e);
             button.KeyUp += (s, e) => OnKeyUp(e);
             button.KeyPress += (s, e) => OnKeyPress(e);
+            button.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             button.MouseDown += (s, e) => OnMouseDown(e);
             button.MouseUp += (s, e) => OnMouseUp(e);
             button.MouseEnter += (s, e) => OnMouseEnter(e);
@@ -869,8 +833,6 @@ namespace DevExpress.XtraEditors
 
         public DialogResult DialogResult { get => dialogResult; set => dialogResult = value; }
         public Image Image { get => button.Image; set { if (button.Image != value) button.Image = value; } }
-        public ContentAlignment ImageAlignment { get => button.ImageAlign; set => button.ImageAlign = value; }
-        public bool AllowFocus { get => button.TabStop; set => button.TabStop = value; }
 
         public override string Text
         {
@@ -949,7 +911,6 @@ namespace DevExpress.XtraEditors
             get => Orientation == Orientation.Vertical;
             set { var o = value ? Orientation.Vertical : Orientation.Horizontal; if (Orientation != o) Orientation = o; }
         }
-        public int SplitterPosition { get => SplitterDistance; set { if (SplitterDistance != value) SplitterDistance = value; } }
         public new SplitterPanel Panel1 => base.Panel1;
         public new SplitterPanel Panel2 => base.Panel2;
     }

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.XtraGrid
 {
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 
     /// <summary>Shows its MainView's rows of DataSource in a DataGridView.</summary>
     public class GridControl : Control, ISupportInitialize
@@ -65,19 +64,14 @@ namespace DevExpress.XtraGrid
 
         void EnsureView() { if (mainView == null) MainView = new GridView(); }
 
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView => mainView;
         public ViewRepositoryCollection ViewCollection { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public bool UseEmbeddedNavigator { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public void BeginUpdate() { mainView?.BeginUpdate(); }
         public void EndUpdate() { mainView?.EndUpdate(); }
         public void BeginInit() { }
         public void EndInit() { (mainView as ColumnView)?.Bind(); }
         public void ForceInitialize() { EnsureView(); (mainView as ColumnView)?.Bind(); }
-        public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Grid.CanFocus) Grid.Focus(); }
         protected override Size DefaultSize => new Size(400, 200);
@@ -115,17 +109,9 @@ namespace DevExpress.XtraGrid
     public class GridSummaryItem
     {
         public string FieldName { get; set; } = "";
-        public SummaryItemType SummaryType { get; set; }
-        public string DisplayFormat { get; set; } = "";
-        public object Tag { get; set; }
     }
 
-    public class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
-    }
-    public class GridGroupSummaryItem : GridSummaryItem { }
+    public class GridColumnSummaryItem : GridSummaryItem { }
 
     public class GridGroupSummaryItemCollection : CollectionBase
     {
@@ -136,15 +122,6 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class OptionsColumn
-    {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowMerge { get; set; } = true;
-    }
-
     /// <summary>A column: FieldName binds it, VisibleIndex places it (-1 = hidden).</summary>
     public class GridColumn
     {
@@ -157,18 +134,10 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { if (fieldName == (value ?? "")) return; fieldName = value ?? ""; Layout(); } }
         public string Caption { get => caption ?? fieldName; set { if (caption == value) return; caption = value; Layout(); } }
         public string Name { get => name; set => name = value ?? ""; }
-        public string ToolTip { get; set; }
         public object Tag { get; set; }
         public int Width { get => width; set { if (width == value) return; width = value; Layout(); } }
-        public int MinWidth { get; set; }
         public RepositoryItem ColumnEdit { get => columnEdit; set { if (columnEdit == value) return; columnEdit = value; Layout(); } }
         public ColumnSortMode SortMode { get; set; }
-        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public Type ColumnType => View?.GetProperty(fieldName)?.PropertyType ?? typeof(object);
-        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
 
         public bool Visible
         {
@@ -197,11 +166,9 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[int index] => (GridColumn)List[index];
         /// <summary>The column bound to the field (or named so), or null.</summary>
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
-        public GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
+        internal GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
+        internal GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
         public int Add(GridColumn column) => List.Add(column);
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = new GridColumn { FieldName = fieldName, Caption = caption }; Add(c); c.Visible = true; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) List.Add(c); }
         public int IndexOf(GridColumn column) => List.IndexOf(column);
         public bool Contains(GridColumn column) => List.Contains(column);
@@ -247,7 +214,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void OnUnlocked() { Dirty = false; }
         public virtual void RefreshData() { }
         public virtual BaseViewInfo GetViewInfo() => new BaseViewInfo();
-        public bool IsMainView => grid != null && grid.MainView == this;
+        internal bool IsMainView => grid != null && grid.MainView == this;
     }
 
     public class ColumnViewOptionsBehavior
@@ -257,7 +224,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ColumnViewOptionsBehavior(ColumnView view) { this.view = view; }
         public bool Editable { get => editable; set { if (editable == value) return; editable = value; view.ApplyOptions(); } }
         public bool ReadOnly { get => readOnly; set { if (readOnly == value) return; readOnly = value; view.ApplyOptions(); } }
-        public bool AllowIncrementalSearch { get; set; }
     }
 
     public class ColumnViewOptionsFind { public bool AlwaysVisible { get; set; } }
@@ -273,17 +239,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowPreview { get; set; }
         public bool ShowAutoFilterRow { get; set; }
-        public bool ShowFooter { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool AllowCellMerge { get; set; }
-    }
-
-    public class ColumnViewOptionsSelection
-    {
-        public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
 
     public class CellValueChangedEventArgs : EventArgs
@@ -310,7 +265,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
     }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public class CustomDrawEventArgs : EventArgs
     {
@@ -334,10 +288,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumnCollection columns;
 
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
-        public event EventHandler ColumnFilterChanged;
 
         public ColumnView()
         {
@@ -351,12 +302,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsBehavior OptionsBehavior { get; }
         public ColumnViewOptionsView OptionsView { get; }
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
         public object DataSource => IsMainView ? GridControl.DataSource : null;
         public int RowCount => rows.Count;
-        public int DataRowCount => rows.Count;
-        public GridColumn FocusedColumn { get; set; }
-        internal IReadOnlyList<object> Rows => rows;
 
         GridControl.GridHost Host => IsMainView ? GridControl.Grid : null;
 
@@ -397,7 +344,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged) RefreshData(); else Host?.Invalidate(); }
 
-        public void PopulateColumns()
+        void PopulateColumns()
         {
             Columns.Clear();
             if (props == null) return;
@@ -492,9 +439,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.HeaderText = c.Caption;
                     dc.Width = Math.Max(5, c.Width);
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (p != null && p.IsReadOnly) || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);
+                    dc.ReadOnly = (p != null && p.IsReadOnly) || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);
                     if (c.ColumnEdit is RepositoryItemMemoEdit) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-                    if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString)) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                     dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                     host.Columns.Add(dc);
                 }
@@ -571,7 +517,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncing) return;
             var cell = ((DataGridView)sender).CurrentCell;
-            if (cell != null) { FocusedColumn = ColumnOf((DataGridView)sender, cell.ColumnIndex); SetFocused(cell.RowIndex, false); }
+            if (cell != null) SetFocused(cell.RowIndex, false);
         }
 
         void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -588,7 +534,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var col = ColumnOf((DataGridView)sender, e.ColumnIndex);
-            if (col == null || !col.OptionsColumn.AllowSort || e.Button != MouseButtons.Left) return;
+            if (col == null || e.Button != MouseButtons.Left) return;
             var next = col.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             BeginUpdate();
             foreach (GridColumn c in Columns) if (c != col && c.GroupIndex < 0) c.SortOrder = ColumnSortOrder.None;
@@ -601,8 +547,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0) return;
             var col = ColumnOf((DataGridView)sender, e.ColumnIndex);
             var app = new AppearanceObject();
-            if (!col?.AppearanceCell.ForeColor.IsEmpty ?? false) app.ForeColor = col.AppearanceCell.ForeColor;
-            if (!col?.AppearanceCell.BackColor.IsEmpty ?? false) app.BackColor = col.AppearanceCell.BackColor;
             OnCellStyle(e.RowIndex, col, e.Value, app);
             if (!app.ForeColor.IsEmpty) { e.CellStyle.ForeColor = app.ForeColor; e.CellStyle.SelectionForeColor = app.ForeColor; }
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
@@ -653,15 +597,13 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
+        bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(focused);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public DataRow GetFocusedDataRow() => GetDataRow(focused);
         public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) && source != null ? source.IndexOf(rows[rowHandle]) : -1;
         public int GetRowListIndex(int rowHandle) => GetDataSourceRowIndex(rowHandle);
         public int GetVisibleRowHandle(int listIndex) => source != null && listIndex >= 0 && listIndex < source.Count ? rows.IndexOf(source[listIndex]) : GridControl.InvalidRowHandle;
-        public int GetRowHandle(int listIndex) => GetVisibleRowHandle(listIndex);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -669,13 +611,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             return row == null ? null : GetProperty(fieldName)?.GetValue(row);
         }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column), CultureInfo.CurrentCulture);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value, column); }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, fieldName, value, Columns.ColumnByFieldName(fieldName));
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
 
         /// <summary>Writes the value (converted to the field's type) into the row's object and raises CellValueChanged.</summary>
         void SetRowCellValue(int rowHandle, string fieldName, object value, GridColumn column)
@@ -684,7 +624,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = GetProperty(fieldName);
             if (row == null || p == null || p.IsReadOnly) return;
             object v = ConvertTo(value, p.PropertyType);
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, v));
             p.SetValue(row, v);
             var host = Host;
             if (host != null && rowHandle < host.RowCount) host.InvalidateRow(rowHandle);
@@ -710,11 +649,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void ShowEditor() { var h = Host; if (h?.CurrentCell != null && !h.ReadOnly) h.BeginEdit(true); }
-        public void CloseEditor() { Host?.EndEdit(); }
-        public bool PostEditor() => Host?.EndEdit() ?? true;
-        public void SelectRow(int rowHandle) { FocusedRowHandle = rowHandle; }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
     }
 }
 
@@ -722,13 +656,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class CellMergeEventArgs : EventArgs
     {
-        public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column, object value1, object value2)
-        { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = value1; CellValue2 = value2; }
+        public CellMergeEventArgs(int rowHandle1, GridColumn column) { RowHandle1 = rowHandle1; Column = column; }
         public GridColumn Column { get; }
         public int RowHandle1 { get; }
-        public int RowHandle2 { get; }
-        public object CellValue1 { get; }
-        public object CellValue2 { get; }
         public bool Merge { get; set; }
         public bool Handled { get; set; }
     }
@@ -739,7 +669,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ColumnHeaderCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds, GridColumn column) : base(cache, bounds, new AppearanceObject()) { Column = column; }
         public GridColumn Column { get; }
     }
-    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
@@ -793,32 +722,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class GridViewAppearances
-    {
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-    }
-
     /// <summary>The table view: rows with style, click and indicator events.</summary>
     public class GridView : ColumnView
     {
         int rowHeight = -1;
         public event CellMergeEventHandler CellMerge;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event RowClickEventHandler RowClick;
-        public event CustomSummaryEventHandler CustomSummaryCalculate;
 
-        public GridView() { }
-        public GridView(GridControl grid) { GridControl = grid; }
-
-        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
         public int RowHeight { get => rowHeight; set { if (rowHeight == value) return; rowHeight = value; ApplyOptions(); } }
@@ -829,10 +743,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void RefreshColumnHeaders() { GridControl?.Grid.InvalidateRow(-1); }
-        public void BestFitColumns() { if (IsMainView) GridControl.Grid.AutoResizeColumns(); }
+        public void RefreshColumnHeaders() { if (IsMainView) GridControl.Grid.Invalidate(); }
 
         internal override void ApplyRowHeight(DataGridView host)
         {
@@ -867,9 +778,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var hit = g.HitTest(pt.X, pt.Y);
             info.InColumnPanel = hit.Type == DataGridViewHitTestType.ColumnHeader;
             info.Column = hit.ColumnIndex >= 0 ? g.Columns[hit.ColumnIndex].Tag as GridColumn : null;
-            info.RowHandle = hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle;
-            info.InRow = hit.RowIndex >= 0;
-            info.InRowCell = hit.Type == DataGridViewHitTestType.Cell;
             return info;
         }
 
@@ -891,9 +799,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public GridColumn Column { get; internal set; }
         public bool InColumnPanel { get; internal set; }
-        public bool InRow { get; internal set; }
-        public bool InRowCell { get; internal set; }
-        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
     }
 
     public class GridViewInfo : BaseViewInfo
@@ -937,9 +842,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand() { Columns = new GridBandColumnCollection(this); }
         public string Caption { get; set; } = "";
         public string Name { get; set; } = "";
-        public int Width { get; set; }
         public GridBandColumnCollection Columns { get; }
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; View?.LayoutChanged(); } }
     }
 

@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get => readOnly; set { if (readOnly == value) return; readOnly = value; OnPropertiesChanged(); } }
         public bool AutoHeight { get => autoHeight; set => autoHeight = value; }
         public bool AllowFocused { get => allowFocused; set => allowFocused = value; }
-        public string NullText { get; set; } = "";
         public AppearanceObject Appearance
         {
             get
@@ -32,9 +31,6 @@ namespace DevExpress.XtraEditors.Repository
                 return appearance;
             }
         }
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
 
         /// <summary>Sets a field; when the value differs, the owner editor re-applies the settings.</summary>
         protected void Set<T>(ref T field, T value)
@@ -51,7 +47,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) OnPropertiesChanged(); }
-        public virtual string EditorTypeName => GetType().Name.Replace("RepositoryItem", "");
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -60,26 +55,15 @@ namespace DevExpress.XtraEditors.Repository
         CharacterCasing characterCasing;
         HorzAlignment horzAlignment;
         BorderStyles borderStyle;
-        char passwordChar;
         bool useSystemPasswordChar;
         public RepositoryItemTextEdit() { Mask = new MaskProperties(this); }
         public int MaxLength { get => maxLength; set => Set(ref maxLength, value); }
         public CharacterCasing CharacterCasing { get => characterCasing; set => Set(ref characterCasing, value); }
         public HorzAlignment HorzAlignment { get => horzAlignment; set => Set(ref horzAlignment, value); }
         public BorderStyles BorderStyle { get => borderStyle; set => Set(ref borderStyle, value); }
-        public char PasswordChar { get => passwordChar; set => Set(ref passwordChar, value); }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set => Set(ref useSystemPasswordChar, value); }
         public MaskProperties Mask { get; }
-        public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
     }
-
-    public class FormatInfo
-    {
-        public string FormatString { get; set; } = "";
-        public FormatType FormatType { get; set; }
-    }
-    public enum FormatType { None, Numeric, DateTime, Custom }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -91,14 +75,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
     }
 
-    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
-    {
-        public Control PopupControl { get; set; }
-    }
+    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase { }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
@@ -106,22 +85,16 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox() { Items.Changed += (s, e) => (OwnerEdit as ComboBoxEdit)?.ItemsChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get => dropDownRows; set => Set(ref dropDownRows, value); }
-        public bool Sorted { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase { }
-    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
-    {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
-        public string ValueMember { get; set; }
-    }
+    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase { }
 
     /// <summary>A drop-down of check boxes; the checked values make the edit value "a, b".</summary>
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public char SeparatorChar { get; set; } = ',';
+        internal const char SeparatorChar = ',';
         internal string CheckedText()
         {
             var parts = new System.Collections.Generic.List<string>();
@@ -135,7 +108,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; } = 1m;
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
-        public bool IsFloatValue { get; set; } = true;
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -144,17 +116,12 @@ namespace DevExpress.XtraEditors.Repository
         public int LinesCount { get; set; }
         public Rectangle TextRect { get; set; }
         public bool WordWrap { get => wordWrap; set => Set(ref wordWrap, value); }
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
-        bool allowGrayed;
         public string Caption { get => caption; set => Set(ref caption, value ?? ""); }
-        public bool AllowGrayed { get => allowGrayed; set => Set(ref allowGrayed, value); }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -274,7 +241,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Add(RadioGroupItem item) => List.Add(item);
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
         /// <summary>Index of the item whose value equals the given one (compared also as text, so 1 matches "1").</summary>
-        public int IndexOfValue(object value)
+        internal int IndexOfValue(object value)
         {
             if (value == null) return -1;
             for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i;
@@ -332,8 +299,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get => editMask; set { if (editMask == (value ?? "")) return; editMask = value ?? ""; owner?.OnPropertiesChanged(); } }
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
     }
 }
 

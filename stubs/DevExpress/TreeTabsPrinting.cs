@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -20,21 +19,6 @@ namespace DevExpress.XtraTreeList
         public TreeListNode Node { get; }
         public bool Handled { get; set; }
     }
-    public delegate void CustomDrawNodeCheckBoxEventHandler(object sender, CustomDrawNodeCheckBoxEventArgs e);
-
-    public class NodeEventArgs : EventArgs
-    {
-        public NodeEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; }
-    }
-    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
-
-    public class FocusedNodeChangedEventArgs : NodeEventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
-        public TreeListNode OldNode { get; }
-    }
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
     public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; }
 
@@ -44,10 +28,6 @@ namespace DevExpress.XtraTreeList
         bool showCheckBoxes;
         internal TreeListOptionsView(TreeList owner) { this.owner = owner; }
         public bool ShowCheckBoxes { get => showCheckBoxes; set { if (showCheckBoxes == value) return; showCheckBoxes = value; owner.ApplyCheckBoxes(); } }
-        public bool ShowColumns { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
     }
 
     /// <summary>A tree of nodes holding one value per column, shown in a TreeView.</summary>
@@ -55,22 +35,13 @@ namespace DevExpress.XtraTreeList
     {
         internal readonly TreeView View = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         bool syncing;
-        public event NodeEventHandler AfterCheckNode;
-        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
-        public event CustomDrawNodeCheckBoxEventHandler CustomDrawNodeCheckBox;
 
         public TreeList()
         {
-            Nodes = new TreeListNodes(this, null, View.Nodes);
+            Nodes = new TreeListNodes(null, View.Nodes);
             Columns = new TreeListColumnCollection(this);
             OptionsView = new TreeListOptionsView(this);
-            View.AfterCheck += (s, e) =>
-            {
-                if (syncing || !(e.Node.Tag is TreeListNode n)) return;
-                n.SetCheckState(e.Node.Checked ? CheckState.Checked : CheckState.Unchecked, false);
-                AfterCheckNode?.Invoke(this, new NodeEventArgs(n));
-            };
-            View.AfterSelect += (s, e) => FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(null, e.Node?.Tag as TreeListNode));
+            View.AfterCheck += (s, e) => { if (!syncing && e.Node.Tag is TreeListNode n) n.SetCheckState(e.Node.Checked ? CheckState.Checked : CheckState.Unchecked, false); };
             View.Click += (s, e) => OnClick(e);
             View.DoubleClick += (s, e) => OnDoubleClick(e);
             View.KeyDown += (s, e) => OnKeyDown(e);
@@ -85,9 +56,6 @@ namespace DevExpress.XtraTreeList
         public TreeListColumnCollection Columns { get; }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public TreeListNode FocusedNode { get => View.SelectedNode?.Tag as TreeListNode; set => View.SelectedNode = value?.View; }
-        public Nodes.Operations.TreeListNodesIterator NodesIterator => new Nodes.Operations.TreeListNodesIterator(this);
 
         /// <summary>Adds a node with the values (one per column) under parent (null = root).</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
@@ -97,14 +65,7 @@ namespace DevExpress.XtraTreeList
             return node;
         }
 
-        public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, (TreeListNode)null);
         public void ExpandAll() { View.ExpandAll(); }
-        public void CollapseAll() { View.CollapseAll(); }
-        public void ClearNodes() { Nodes.Clear(); }
-        public void BeginUpdate() { View.BeginUpdate(); }
-        public void EndUpdate() { View.EndUpdate(); }
-        public void BeginUnboundLoad() { View.BeginUpdate(); }
-        public void EndUnboundLoad() { View.EndUpdate(); }
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -134,7 +95,6 @@ namespace DevExpress.XtraTreeList
             return -1;
         }
 
-        internal void RaiseCustomDrawNodeCheckBox(TreeListNode node) { CustomDrawNodeCheckBox?.Invoke(this, new CustomDrawNodeCheckBoxEventArgs(node)); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (View.CanFocus) View.Focus(); }
         protected override Size DefaultSize => new Size(200, 200);
     }
@@ -150,8 +110,6 @@ namespace DevExpress.XtraTreeList.Columns
         public string Name { get; set; } = "";
         public string Caption { get; set; } = "";
         public bool Visible { get; set; }
-        public int VisibleIndex { get; set; } = -1;
-        public int Width { get; set; } = 100;
     }
 
     public class TreeListColumnCollection : CollectionBase
@@ -159,10 +117,7 @@ namespace DevExpress.XtraTreeList.Columns
         readonly TreeList owner;
         internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
         public TreeListColumn this[int index] => (TreeListColumn)List[index];
-        public TreeListColumn this[string fieldName] { get { foreach (TreeListColumn c in List) if (c.FieldName == fieldName) return c; return null; } }
         public TreeListColumn Add() { var c = new TreeListColumn(); List.Add(c); return c; }
-        public int Add(TreeListColumn column) => List.Add(column);
-        public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) List.Add(c); }
         public int IndexOf(TreeListColumn column) => List.IndexOf(column);
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).Owner = owner; }
     }
@@ -183,7 +138,7 @@ namespace DevExpress.XtraTreeList.Nodes
             TreeList = owner;
             values = new List<object>(data);
             View.Tag = this;
-            Nodes = new TreeListNodes(owner, this, View.Nodes);
+            Nodes = new TreeListNodes(this, View.Nodes);
             UpdateView();
         }
 
@@ -193,10 +148,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNodes Parent => ParentNode?.Nodes;
         public bool HasChildren => Nodes.Count > 0;
         public object Tag { get; set; }
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public int Id => GetHashCode();
-        public bool Expanded { get => View.IsExpanded; set { if (value) View.Expand(); else View.Collapse(); } }
-        public bool Selected { get => View.IsSelected; set { if (value) TreeList.View.SelectedNode = View; } }
 
         /// <summary>The check state; set as given (no propagation to parents or children).</summary>
         public CheckState CheckState { get => checkState; set => SetCheckState(value, true); }
@@ -224,8 +175,6 @@ namespace DevExpress.XtraTreeList.Nodes
             UpdateView();
         }
 
-        public string GetDisplayText(object column) => Convert.ToString(GetValue(column), CultureInfo.CurrentCulture);
-
         internal void UpdateView()
         {
             string text = Convert.ToString(values.Count > 0 ? values[0] : null, CultureInfo.CurrentCulture) ?? "";
@@ -236,20 +185,14 @@ namespace DevExpress.XtraTreeList.Nodes
 
     public class TreeListNodes : IEnumerable
     {
-        readonly TreeList owner;
         readonly TreeListNode parent;
         readonly TreeNodeCollection view;
         readonly List<TreeListNode> list = new List<TreeListNode>();
-        internal TreeListNodes(TreeList owner, TreeListNode parent, TreeNodeCollection view) { this.owner = owner; this.parent = parent; this.view = view; }
+        internal TreeListNodes(TreeListNode parent, TreeNodeCollection view) { this.parent = parent; this.view = view; }
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
-        public TreeListNode FirstNode => list.Count > 0 ? list[0] : null;
-        public TreeListNode LastNode => list.Count > 0 ? list[list.Count - 1] : null;
-        public TreeListNode ParentNode => parent;
         internal void AddNode(TreeListNode node) { node.ParentNode = parent; list.Add(node); view.Add(node.View); }
-        public void Remove(TreeListNode node) { if (list.Remove(node)) view.Remove(node.View); }
         public void Clear() { list.Clear(); view.Clear(); }
-        public int IndexOf(TreeListNode node) => list.IndexOf(node);
         public IEnumerator GetEnumerator() => list.ToList().GetEnumerator();
         internal void ForAll(Action<TreeListNode> act) { foreach (var n in list) { act(n); n.Nodes.ForAll(act); } }
     }
@@ -257,23 +200,10 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList.Nodes.Operations
 {
-    /// <summary>An action run on each node by the tree's nodes iterator.</summary>
+    /// <summary>An action on a node (the project's operations derive from it).</summary>
     public abstract class TreeListOperation
     {
         public abstract void Execute(TreeListNode node);
-        public virtual bool NeedsVisitChildren(TreeListNode node) => true;
-    }
-
-    public class TreeListNodesIterator
-    {
-        readonly TreeList tree;
-        internal TreeListNodesIterator(TreeList tree) { this.tree = tree; }
-        public void DoOperation(TreeListOperation operation) { Visit(tree.Nodes, operation); }
-        public void DoOperation(Action<TreeListNode> operation) { tree.Nodes.ForAll(operation); }
-        static void Visit(TreeListNodes nodes, TreeListOperation op)
-        {
-            foreach (TreeListNode n in nodes) { op.Execute(n); if (op.NeedsVisitChildren(n)) Visit(n.Nodes, op); }
-        }
     }
 }
 
@@ -282,33 +212,12 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         public XtraTabPage() { UseVisualStyleBackColor = true; }
-        public bool PageVisible { get; set; } = true;
     }
-
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     /// <summary>A tab control whose pages are XtraTabPages.</summary>
-    public class XtraTabControl : TabControl, ISupportInitialize
+    public class XtraTabControl : TabControl
     {
-        XtraTabPage last;
-        public event TabPageChangedEventHandler SelectedPageChanged;
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (SelectedTab != value) SelectedTab = value; } }
-        public int SelectedTabPageIndex { get => SelectedIndex; set { if (SelectedIndex != value) SelectedIndex = value; } }
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            var now = SelectedTabPage;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(last, now));
-            last = now;
-        }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }
 
@@ -349,10 +258,6 @@ namespace DevExpress.XtraTabbedMdi
             }
         }
 
-        public XtraMdiTabControl TabControl => tabs;
-        public Form SelectedPage => mdiParent?.ActiveMdiChild;
-        public bool ClosePageButtonShowMode { get; set; }
-
         void OnChildActivate(object sender, EventArgs e)
         {
             syncing = true;
@@ -381,43 +286,30 @@ namespace DevExpress.XtraTabbedMdi
 
 namespace DevExpress.XtraPrinting
 {
-    public enum PrintingSystemCommand { None, Print, PrintDirect, PageSetup, Find, Zoom, ZoomIn, ZoomOut, ViewWholePage, ShowFirstPage, ShowPrevPage, ShowNextPage, ShowLastPage, ExportFile, ExportXls, ExportTxt, ExportPdf, ClosePreview }
-
-    /// <summary>A document of the report's data tables: printed through a PrintDocument, previewed as page images.</summary>
+    /// <summary>The report's document: its data tables laid out on A4 page images (no printer needed).</summary>
     public class PrintingSystem : Component
     {
-        int row, table;
-        public PrintingSystem()
-        {
-            Document = new PrintDocument();
-            Document.BeginPrint += (s, e) => { row = 0; table = 0; };
-            Document.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
-        }
-
-        public PrintDocument Document { get; }
-        public string Title { get; set; } = "";
+        internal string Title { get; set; } = "";
         internal DataSet Data { get; set; }
-        public event EventHandler DocumentChanged;
+        internal event EventHandler DocumentChanged;
         internal void OnDocumentChanged() { DocumentChanged?.Invoke(this, EventArgs.Empty); }
-        public void Print() { Document.Print(); }
 
-        /// <summary>The pages drawn on images of an A4 page at 96 dpi (no printer needed).</summary>
         internal List<Bitmap> RenderPages()
         {
             var pages = new List<Bitmap>();
-            row = 0; table = 0;
+            int table = 0, row = 0;
             bool more = true;
             while (more && pages.Count < 500)
             {
                 var bmp = new Bitmap(794, 1123);
-                using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); more = DrawPage(g, new Rectangle(60, 60, 674, 1003)); }
+                using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); more = DrawPage(g, new Rectangle(60, 60, 674, 1003), ref table, ref row); }
                 pages.Add(bmp);
             }
             return pages;
         }
 
         /// <summary>Draws the next rows into the area; true when rows are left for another page.</summary>
-        bool DrawPage(Graphics g, Rectangle area)
+        bool DrawPage(Graphics g, Rectangle area, ref int table, ref int row)
         {
             float y = area.Top;
             using (var font = new Font(FontFamily.GenericSansSerif, 9f))
@@ -497,19 +389,10 @@ namespace DevExpress.XtraPrinting.Preview
         public Control.PrintControl PrintControl { get; set; }
     }
 
-    public class PrintPreviewBarItem : BarButtonItem
-    {
-        public PrintingSystemCommand Command { get; set; }
-        public bool ContextSpecifics { get; set; }
-    }
-    public class PrintPreviewBarCheckItem : BarButtonItem
-    {
-        public PrintingSystemCommand Command { get; set; }
-        public bool Checked { get; set; }
-        public string GroupIndex { get; set; }
-    }
-    public class PrintPreviewSubItem : BarSubItem { public PrintingSystemCommand Command { get; set; } }
-    public class PrintPreviewStaticItem : BarStaticItem { public string Type { get; set; } }
+    public class PrintPreviewBarItem : BarButtonItem { }
+    public class PrintPreviewBarCheckItem : BarButtonItem { }
+    public class PrintPreviewSubItem : BarSubItem { }
+    public class PrintPreviewStaticItem : BarStaticItem { }
     public class ZoomBarEditItem : BarEditItem { }
     public class ZoomTrackBarEditItem : BarEditItem { }
     public class ProgressBarEditItem : BarEditItem { }
@@ -524,7 +407,6 @@ namespace DevExpress.XtraReports.UI
     public class XtraReport : Component
     {
         public object DataSource { get; set; }
-        public string DataMember { get; set; } = "";
         public string Name { get; set; } = "";
         public PrintingSystem PrintingSystem { get; } = new PrintingSystem();
 
@@ -537,12 +419,6 @@ namespace DevExpress.XtraReports.UI
             PrintingSystem.Data = ds;
             PrintingSystem.OnDocumentChanged();
         }
-
-        public void ShowPreview()
-        {
-            CreateDocument();
-            using (var dlg = new PrintPreviewDialog { Document = PrintingSystem.Document }) dlg.ShowDialog();
-        }
     }
 }
 
@@ -551,8 +427,8 @@ namespace DevExpress.XtraCharts
     public enum DashStyle { Empty, Solid, Dash, Dot, DashDot, DashDotDot }
 
     public class AxisLabel { public Font Font { get; set; } }
-    public class GridLines { public Color Color { get; set; } = Color.LightGray; public bool Visible { get; set; } = true; }
-    public class LineStyle { public DashStyle DashStyle { get; set; } = DashStyle.Solid; public int Thickness { get; set; } = 1; }
+    public class GridLines { public Color Color { get; set; } = Color.LightGray; }
+    public class LineStyle { public DashStyle DashStyle { get; set; } = DashStyle.Solid; }
     public class MarkerBase { public Color Color { get; set; } }
     public class NumericScaleOptions { public double GridSpacing { get; set; } = 1; }
     public class RectangleIndents { public int Left { get; set; } public int Right { get; set; } public int Top { get; set; } public int Bottom { get; set; } }
@@ -588,11 +464,9 @@ namespace DevExpress.XtraCharts
     /// <summary>A point: its argument and values.</summary>
     public class SeriesPoint
     {
-        public SeriesPoint() { Values = new double[0]; }
         public SeriesPoint(object argument, double[] values) { Argument = argument; Values = values ?? new double[0]; }
-        public SeriesPoint(object argument, double value) : this(argument, new[] { value }) { }
-        public object Argument { get; set; }
-        public double[] Values { get; set; }
+        public object Argument { get; }
+        public double[] Values { get; }
     }
 
     public class SeriesPointCollection : CollectionBase
@@ -608,14 +482,10 @@ namespace DevExpress.XtraCharts
 
     public class Series
     {
-        public Series() { }
-        public Series(string name, ViewType viewType) { Name = name; }
-        public string Name { get; set; } = "";
         public SeriesPointCollection Points { get; } = new SeriesPointCollection();
         public SeriesViewBase View { get; set; } = new LineSeriesView();
         public string CrosshairLabelPattern { get; set; }
     }
-    public enum ViewType { Line, SwiftPlot, Spline, Bar, Point }
 
     public class SeriesCollection : CollectionBase
     {
@@ -667,8 +537,7 @@ namespace DevExpress.XtraCharts
                     if (d.AxisX.Reverse) fx = 1 - fx;
                     return new PointF(r.Left + (float)(fx * r.Width), r.Bottom - (float)((p.Values[0] - minY) / (maxY - minY) * r.Height));
                 }).ToArray();
-                var view = s.View as LineSeriesView;
-                using (var pen = new Pen(s.View?.Color ?? Color.SteelBlue, view?.LineStyle.Thickness ?? 1)) e.Graphics.DrawLines(pen, line);
+                using (var pen = new Pen(s.View?.Color ?? Color.SteelBlue)) e.Graphics.DrawLines(pen, line);
             }
         }
 
@@ -690,84 +559,56 @@ namespace DevExpress.XtraWizard
     }
 
     /// <summary>A page of a wizard (a panel).</summary>
-    public class BaseWizardPage : Panel
-    {
-        public string DescriptionText { get; set; }
-        public bool AllowNext { get; set; } = true;
-        public bool AllowBack { get; set; } = true;
-    }
-    public class WelcomeWizardPage : BaseWizardPage { public string IntroductionText { get; set; } }
+    public class BaseWizardPage : Panel { }
+    public class WelcomeWizardPage : BaseWizardPage { }
     public class WizardPage : BaseWizardPage { }
-    public class CompletionWizardPage : BaseWizardPage { public string FinishText { get; set; } }
-
-    public class WizardPageChangedEventArgs : EventArgs
-    {
-        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page) { PrevPage = prevPage; Page = page; }
-        public BaseWizardPage PrevPage { get; }
-        public BaseWizardPage Page { get; }
-    }
-    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+    public class CompletionWizardPage : BaseWizardPage { }
 
     /// <summary>Shows its pages one at a time with Back, Next/Finish and Cancel buttons.</summary>
-    public class WizardControl : System.Windows.Forms.Control, ISupportInitialize
+    public class WizardControl : System.Windows.Forms.Control
     {
         readonly Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
         readonly Button back = new Button { Text = "< Back" }, next = new Button { Text = "Next >" }, cancel = new Button { Text = "Cancel" };
         BaseWizardPage selected;
         public event EventHandler<CustomizeCommandButtonsEventArgs> CustomizeCommandButtons;
-        public event WizardPageChangedEventHandler SelectedPageChanged;
-        public event CancelEventHandler FinishClick;
-        public event CancelEventHandler CancelClick;
-        public event EventHandler NextClick;
-        public event EventHandler PrevClick;
 
         public WizardControl()
         {
             buttons.Controls.AddRange(new System.Windows.Forms.Control[] { back, next, cancel });
             buttons.Resize += (s, e) => { cancel.Location = new Point(buttons.Width - 85, 6); next.Location = new Point(buttons.Width - 170, 6); back.Location = new Point(buttons.Width - 255, 6); };
-            back.Click += (s, e) => { PrevClick?.Invoke(this, e); Move(-1); };
-            next.Click += (s, e) =>
-            {
-                if (Pages.IndexOf(selected) == Pages.Count - 1) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); }
-                else { NextClick?.Invoke(this, e); Move(1); }
-            };
-            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); };
+            back.Click += (s, e) => Step(-1);
+            next.Click += (s, e) => { if (Pages.IndexOf(selected) == Pages.Count - 1) FindForm()?.Close(); else Step(1); };
+            cancel.Click += (s, e) => FindForm()?.Close();
             Controls.Add(buttons);
-            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; p.Visible = selected == null || p == selected; if (selected == null) SelectedPage = p; } };
+            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; if (selected == null) ShowPage(p); else { p.Visible = false; UpdateButtons(); } } };
         }
 
-        public IEnumerable<BaseWizardPage> PagesEnumerable => Pages;
         List<BaseWizardPage> Pages => Controls.OfType<BaseWizardPage>().ToList();
         public BaseWizardPage ExteriorPage { get; set; }
         public WizardPageAnimationType PageAnimationType { get; set; }
         public int PageAnimationInterval { get; set; }
         public Size RestoreSize { get; set; }
 
-        public BaseWizardPage SelectedPage
+        void ShowPage(BaseWizardPage page)
         {
-            get => selected;
-            set
-            {
-                if (selected == value) return;
-                var prev = selected;
-                selected = value;
-                foreach (var p in Pages) p.Visible = p == value;
-                bool last = value != null && Pages.IndexOf(value) == Pages.Count - 1;
-                next.Text = last ? "Finish" : "Next >";
-                back.Enabled = value != null && Pages.IndexOf(value) > 0;
-                CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
-                SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, value));
-            }
+            selected = page;
+            foreach (var p in Pages) p.Visible = p == page;
+            UpdateButtons();
         }
 
-        new void Move(int step)
+        void UpdateButtons()
+        {
+            var pages = Pages;
+            next.Text = pages.IndexOf(selected) == pages.Count - 1 ? "Finish" : "Next >";
+            back.Enabled = pages.IndexOf(selected) > 0;
+            CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
+        }
+
+        void Step(int step)
         {
             var pages = Pages;
             int i = pages.IndexOf(selected) + step;
-            if (i >= 0 && i < pages.Count) SelectedPage = pages[i];
+            if (i >= 0 && i < pages.Count) ShowPage(pages[i]);
         }
-
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum DefaultBoolean { True, False, Default }
 
@@ -58,7 +57,6 @@ namespace DevExpress.Utils
         HorzAlignment hAlignment;
         internal TextOptions(AppearanceObject owner) { this.owner = owner; }
         public HorzAlignment HAlignment { get => hAlignment; set { if (hAlignment == value) return; hAlignment = value; owner.OnChanged(); } }
-        public VertAlignment VAlignment { get; set; }
         public Trimming Trimming { get; set; }
         public WordWrap WordWrap { get; set; }
     }
@@ -92,7 +90,6 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageList.ImageCollection Images => list.Images;
-        public Size ImageSize { get => list.ImageSize; set => list.ImageSize = value; }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { list.Images.Add(image); }
         public void AddImage(Image image, string key) { list.Images.Add(key, image); }
@@ -161,27 +158,20 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public LookAndFeelStyle Style { get; set; }
         public Color SkinMaskColor => Color.FromArgb(0x3B, 0x5B, 0x98);
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 }
 
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
 
     public class CustomSummaryEventArgs : EventArgs
     {
         public object CustomValue { get; set; }
         public object FieldValue { get; set; }
         public object Item { get; set; }
-        public int RowHandle { get; set; }
-        public CustomSummaryProcess SummaryProcess { get; set; }
     }
-    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }
 
 namespace DevExpress.XtraSplashScreen
@@ -217,29 +207,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public abstract class ValidationRule
     {
         public string ErrorText { get; set; } = "";
-        public ErrorType ErrorType { get; set; }
         public abstract bool Validate(Control control, object value);
     }
 
+    /// <summary>A rule that compares the value with another control's value.</summary>
     public class CompareAgainstControlValidationRule : ValidationRule
     {
         public Control Control { get; set; }
-        public CompareControlOperator CompareControlOperator { get; set; }
         public override bool Validate(Control control, object value)
         {
             object other = Control is BaseEdit be ? be.EditValue : Control?.Text;
-            int c = Comparer<object>.Default.Compare(value?.ToString(), other?.ToString());
-            switch (CompareControlOperator)
-            {
-                case CompareControlOperator.NotEquals: return c != 0;
-                case CompareControlOperator.Less: return c < 0;
-                case CompareControlOperator.LessOrEqual: return c <= 0;
-                case CompareControlOperator.Greater: return c > 0;
-                case CompareControlOperator.GreaterOrEqual: return c >= 0;
-                default: return c == 0;
-            }
+            return Equals(Convert.ToString(value), Convert.ToString(other));
         }
     }
-    public enum CompareControlOperator { Equals, NotEquals, Less, LessOrEqual, Greater, GreaterOrEqual }
-    public enum ErrorType { Default, Information, Warning, Critical, User1, None }
 }
