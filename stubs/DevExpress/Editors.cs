@@ -847,7 +847,7 @@ namespace DevExpress.XtraEditors
         }
 
         public void NotifyDefault(bool value) { button.NotifyDefault(value); }
-        public void PerformClick() { if (Enabled && Visible) OnClick(EventArgs.Empty); }
+        public void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (button.CanFocus) button.Focus(); }
         protected override void Select(bool directed, bool forward) { if (button.CanSelect) button.Select(); else base.Select(directed, forward); }
