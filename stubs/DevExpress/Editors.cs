@@ -200,19 +200,47 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(100, 20);
     }
 
-    /// <summary>Text editor over a TextBox; Text shows EditValue.</summary>
+    /// <summary>Text editor over a borderless TextBox inside its own painted frame; Text shows EditValue.</summary>
     public class TextEdit : BaseEdit
     {
         bool pushing;
 
         public TextEdit()
         {
+            SetStyle(ControlStyles.ResizeRedraw, true);
             HostEditor(CreateEditor());
             Editor.TextChanged += (s, e) => OnEditorTextChanged();
+            if (Editor is TextBox) Editor.Dock = DockStyle.None;
             ApplyProperties();
         }
 
-        protected virtual Control CreateEditor() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected virtual Control CreateEditor() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
+
+        /// <summary>Width kept free at the right edge (spin buttons).</summary>
+        internal virtual int ReservedRight => 0;
+
+        /// <summary>Places the box inside the frame, a single-line box centred vertically.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (!(Editor is TextBox tb)) return;
+            var c = ClientSize;
+            int h = tb.Multiline ? c.Height - 4 : tb.PreferredHeight;
+            var r = new Rectangle(3, tb.Multiline ? 2 : Math.Max(1, (c.Height - h) / 2), Math.Max(0, c.Width - 5 - ReservedRight), Math.Max(0, h));
+            if (tb.Bounds != r) tb.Bounds = r;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!(Editor is TextBox tb)) return;
+            using (var b = new SolidBrush(tb.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+            if (Properties.BorderStyle != BorderStyles.NoBorder)
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, ContainsFocus ? SystemColors.Highlight : SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); Invalidate(); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); Invalidate(); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         TextBoxBase Box => Editor as TextBoxBase;
@@ -255,10 +283,9 @@ namespace DevExpress.XtraEditors
                 if (tb.PasswordChar != pc) tb.PasswordChar = pc;
                 var align = p.HorzAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : p.HorzAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
                 if (tb.TextAlign != align) tb.TextAlign = align;
-                var bs = p.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-                if (tb.BorderStyle != bs) tb.BorderStyle = bs;
             }
             p.Appearance.ApplyTo(Editor, null);
+            Invalidate();
         }
 
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
@@ -443,7 +470,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Multi-line text editor.</summary>
     public class MemoEdit : TextEdit
     {
-        protected override Control CreateEditor() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected override Control CreateEditor() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, BorderStyle = System.Windows.Forms.BorderStyle.None };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         internal protected override void ApplyProperties()
@@ -458,10 +485,11 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : ButtonEdit
     {
         public event SpinEventHandler Spin;
+        readonly SpinButtons buttons;
 
         public SpinEdit()
         {
-            var buttons = new SpinButtons(this) { Dock = DockStyle.Right, Width = 16 };
+            buttons = new SpinButtons(this) { Dock = DockStyle.Right, Width = 16 };
             Controls.Add(buttons);
             Editor.KeyDown += (s, e) =>
             {
@@ -472,6 +500,7 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+        internal override int ReservedRight => buttons?.Width ?? 0;
 
         public decimal Value
         {
