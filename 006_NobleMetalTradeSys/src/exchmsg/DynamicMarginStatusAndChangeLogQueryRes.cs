@@ -249,7 +249,7 @@ namespace exchmsg
             {
                 return _AllPropertiesExtensionObject
                        ?? (_AllPropertiesExtensionObject = createIfMissing
-                                                               ? new pb :: Extension ()
+                                                               ? new pb::BufferExtension()
                                                                : null);
             }
         }
@@ -260,7 +260,7 @@ namespace exchmsg
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
         {
             return _AllPropertiesExtensionObject
-                   ?? (_AllPropertiesExtensionObject = createIfMissing ? new pb::Extension() : null);
+                   ?? (_AllPropertiesExtensionObject = createIfMissing ? new pb::BufferExtension() : null);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using global::System.Collections.Generic;
-using ProtoBuf = global::ProtoBuf;
 
 namespace exchmsg
 {

@@ -129,6 +129,6 @@ namespace exchmsg
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return extensionObject = global::ProtoBuf.Extensible.GetExtensionObject(extensionObject, createIfMissing); }
+        { return extensionObject = global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

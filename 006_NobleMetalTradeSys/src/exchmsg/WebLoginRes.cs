@@ -57,7 +57,7 @@ namespace exchmsg
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
         {
             return _AllPropertiesExtensionObject
-                   ?? (_AllPropertiesExtensionObject = createIfMissing ? new pb :: Extension () : null);
+                   ?? (_AllPropertiesExtensionObject = createIfMissing ? new pb::BufferExtension() : null);
         }
     }
 }

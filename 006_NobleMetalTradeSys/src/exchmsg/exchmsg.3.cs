@@ -283,6 +283,8 @@ namespace exchmsg
           => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
       }
 
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -373,6 +375,8 @@ namespace exchmsg
           => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
       }
 
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

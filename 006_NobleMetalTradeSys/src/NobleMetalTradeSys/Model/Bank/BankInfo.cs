@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using exchmsg;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Enums;
 using ProtoBuf;
 
 namespace NobleMetalTradeSys.Model.Bank

@@ -1,5 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using exchmsg.exchcommdefine;
 
 namespace NobleMetalTradeSys.Model.Bank
 {

@@ -22,5 +22,21 @@ namespace NobleMetalTradeSys.Model.BusinessService
         /// SID属性，从登陆服务接口到用户请求服务都需要赋值
         /// </summary>
         public string SID { set; get; }
+
+        public virtual int LoginID { set; get; }
+
+        /// <summary>
+        /// Command code of the request function this request was built for (0 when not given).
+        /// </summary>
+        public int RequestFunc { get; private set; }
+
+        public BaseRequest()
+        {
+        }
+
+        public BaseRequest(int requestFunc)
+        {
+            RequestFunc = requestFunc;
+        }
     }
 }

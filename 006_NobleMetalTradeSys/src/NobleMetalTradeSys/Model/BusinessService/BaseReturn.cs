@@ -6,7 +6,7 @@ namespace NobleMetalTradeSys.Model.BusinessService
     public class BaseReturn
     {
 
-        private Model.ErrorCode _errCode;
+        private ErrorCode _errCode;
 
         /// <summary>
         /// This field is never read; IsMultiplePacketReturn returns a constant instead.
@@ -26,7 +26,7 @@ namespace NobleMetalTradeSys.Model.BusinessService
         /// </summary>
         private string _retString;
 
-        private Model.ReturnCode _returnCode;
+        private ReturnCode _returnCode;
 
         private string _error;
 
@@ -48,13 +48,13 @@ namespace NobleMetalTradeSys.Model.BusinessService
             set { _retString = value; }
         }
 
-        public Model.ReturnCode ReturnCode
+        public ReturnCode ReturnCode
         {
             get { return _returnCode; }
             set { _returnCode = value; }
         }
 
-        public Model.ErrorCode ErrorCode
+        public ErrorCode ErrorCode
         {
             get { return _errCode; }
             set { _errCode = value; }
@@ -65,6 +65,12 @@ namespace NobleMetalTradeSys.Model.BusinessService
             get { return _error; }
             set { _error = value; }
         }
+
+        public virtual int LoginID { set; get; }
+
+        public virtual int TotalRecord { set; get; }
+
+        public virtual int TotalRecordNum { set; get; }
 
         /// <summary>
         /// Always true here; a subclass must override it to report a single-packet reply.
@@ -79,15 +85,15 @@ namespace NobleMetalTradeSys.Model.BusinessService
         /// A plain cast, so a code with no matching ErrorCode member still converts and keeps its
         /// number.
         /// </summary>
-        public Model.ErrorCode TranslateErrorCode(int retCode)
+        public ErrorCode TranslateErrorCode(int retCode)
         {
-            return (Model.ErrorCode)retCode;
+            return (ErrorCode)retCode;
         }
 
         /// <summary>
         /// Returns the enum member name, or the bare number when the code has no named member.
         /// </summary>
-        public string GetErrorMsg(Model.ErrorCode eCode)
+        public string GetErrorMsg(ErrorCode eCode)
         {
             return eCode.ToString();
         }

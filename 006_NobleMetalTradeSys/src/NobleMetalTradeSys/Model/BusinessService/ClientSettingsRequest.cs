@@ -1,8 +1,4 @@
-using NobleMetalTradeSys.Model.Common;
-using exchmsg.exchcommdefine;
 using exchmsg;
-using exchmsg.commdefines;
-using exchmsg.BasicSettingsRes;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

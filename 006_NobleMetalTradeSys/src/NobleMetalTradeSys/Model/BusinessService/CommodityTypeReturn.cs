@@ -1,5 +1,4 @@
 using System;
-using NobleMetalTradeSys.Model.Commodity;
 using ProtoBuf;
 
 namespace NobleMetalTradeSys.Model.BusinessService

@@ -1,5 +1,4 @@
 using System;
-using exchmsg.commdefines;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.BaseDataManage;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

@@ -1,4 +1,3 @@
-using DataModel;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

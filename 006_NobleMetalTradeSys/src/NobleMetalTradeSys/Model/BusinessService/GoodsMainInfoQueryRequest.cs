@@ -1,6 +1,5 @@
 namespace NobleMetalTradeSys.Model.BusinessService
 {
-    using NobleMetalTradeSys.Model.CommonDefine;
 
     /// <summary>
     /// Request for one commodity's main details, keyed by CommodityId.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DataModel;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

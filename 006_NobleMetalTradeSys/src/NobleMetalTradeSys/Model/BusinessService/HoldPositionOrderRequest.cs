@@ -21,7 +21,7 @@ namespace NobleMetalTradeSys.Model.BusinessService
         /// The base is tagged with HoldPositionOrder, which selects the request function.
         /// </summary>
         public HoldPositionOrderRequest()
-            : base(eRequestFunc.HoldPositionOrder)
+            : base(Command.CommandCodeType.HoldPositionOrder_Req)
         {
         }
     }

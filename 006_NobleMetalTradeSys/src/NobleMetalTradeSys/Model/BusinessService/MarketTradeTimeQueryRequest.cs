@@ -1,6 +1,5 @@
 namespace NobleMetalTradeSys.Model.BusinessService
 {
-    using NobleMetalTradeSys.Model.CommonDefine;
 
     /// <summary>
     /// Request for one year's market trading hours, paged by CurrentPage and PageSize, with sorting

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NobleMetalTradeSys.Common;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

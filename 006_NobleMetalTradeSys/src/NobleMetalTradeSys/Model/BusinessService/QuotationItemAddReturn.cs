@@ -1,6 +1,5 @@
 namespace NobleMetalTradeSys.Model.BusinessService
 {
-    using NobleMetalTradeSys.Model.CommonDefine;
 
     public class QuotationItemAddReturn : BaseReturn
     {

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System;
-using NobleMetalTradeSys.Model.Data;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

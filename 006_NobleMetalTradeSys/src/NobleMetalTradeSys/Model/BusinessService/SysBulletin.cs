@@ -1,8 +1,5 @@
 using System;
-using NobleMetalTradeSys.Model.Common;
-using exchmsg.exchcommdefine;
 using exchmsg;
-using exchmsg.commdefines;
 
 namespace NobleMetalTradeSys.Model.BusinessService
 {

@@ -3,7 +3,6 @@
  * exchmsg.DefaultSettleMemSpreadQueryRes.SpreadInfo items plus LoginID at field 1.
  */
 using ProtoBuf;
-using exchmsg=MivaNia.Bratevio.exchange.protocol.exchmsg;
 namespace NobleMetalTradeSys.Model.GoodsManage
 {
     [ProtoContract]

@@ -1,4 +1,3 @@
-using Protocol;
 using NobleMetalTradeSys.Model;
 
 namespace NobleMetalTradeSys.Model.Monitor

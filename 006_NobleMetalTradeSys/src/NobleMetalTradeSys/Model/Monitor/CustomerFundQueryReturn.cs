@@ -1,5 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using exchmsgInterface;
 
 namespace NobleMetalTradeSys.Model.Monitor
 {

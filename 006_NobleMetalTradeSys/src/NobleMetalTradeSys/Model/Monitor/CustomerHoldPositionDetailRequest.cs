@@ -1,5 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Enums;
 
 namespace NobleMetalTradeSys.Model.Monitor
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using NobleMetalTradeSys.Model.BusinessService;
-using exchmsg.CustomerGeneralMonitorGrpRes;
+using static exchmsg.CustomerGeneralMonitorGrpRes;
 
 namespace NobleMetalTradeSys.Model.Monitor
 {

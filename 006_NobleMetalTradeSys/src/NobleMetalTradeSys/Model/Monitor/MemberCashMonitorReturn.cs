@@ -1,4 +1,3 @@
-using NobleMetalTradeSys.Common;
 using NobleMetalTradeSys.Model.BusinessService;
 
 namespace NobleMetalTradeSys.Model.Monitor

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using ServerModel;
 using NobleMetalTradeSys.Model.BusinessService;
 
 namespace NobleMetalTradeSys.Model.PermissionManage

@@ -1,8 +1,11 @@
 using System;
+using ProtoBuf;
 
 namespace NobleMetalTradeSys.Model.Protocal
 {
     // 报文头结构
+    // Serialized by protobuf-net as the frame header; built without its constructor when read.
+    [ProtoContract(SkipConstructor = true)]
     public class PackageHeader
     {
 
@@ -30,6 +33,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 报文头中的版本号
+        [ProtoMember(1)]
         public int Version
         {
             get;
@@ -37,6 +41,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 报文长度，包括报文头和报文体
+        [ProtoMember(2)]
         public int Length
         {
             get;
@@ -44,6 +49,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 报文中的命令号，实际上是消息处理函数的编号
+        [ProtoMember(3)]
         public int Command
         {
             get;
@@ -51,6 +57,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 发送厂商ID
+        [ProtoMember(4)]
         public int VendorID
         {
             get;
@@ -58,6 +65,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 交易模式，取值为E_JTF_TRADE_MODE中的一个
+        [ProtoMember(5)]
         public int Market
         {
             get;
@@ -65,6 +73,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 是否需要进行CHECKSUM校验，取值范围为E_BOOL结构中的一个
+        [ProtoMember(6)]
         public int IsCksum
         {
             get;
@@ -72,6 +81,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 报文内容的校验值
+        [ProtoMember(7)]
         public int CheckSum
         {
             get;
@@ -79,6 +89,7 @@ namespace NobleMetalTradeSys.Model.Protocal
         }
 
         // 扩充字段，目前不使用
+        [ProtoMember(8)]
         public int Extend
         {
             get;

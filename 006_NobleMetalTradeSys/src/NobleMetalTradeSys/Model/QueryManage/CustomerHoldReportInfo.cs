@@ -1,6 +1,4 @@
 using System;
-using NobleMetalTradeSys.Model.VO;
-using NobleMetalTradeSys.Model.ConvertFactory;
 
 namespace NobleMetalTradeSys.Model.QueryManage
 {

@@ -1,5 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Enums;
 using ProtoBuf;
 
 namespace NobleMetalTradeSys.Model.QueryManage

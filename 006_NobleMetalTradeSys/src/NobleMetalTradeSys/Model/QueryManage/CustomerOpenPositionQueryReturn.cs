@@ -1,8 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Util;
-using NobleMetalTradeSys.Util.Type;
-using exchclient = NobleMetalTradeSys.Model.Common.managerlogic;
-using exchmsg = NobleMetalTradeSys.Model.Common;
 using System.Windows.Forms;
 using NobleMetalTradeSys.Model.QueryManage;
 using ProtoBuf;

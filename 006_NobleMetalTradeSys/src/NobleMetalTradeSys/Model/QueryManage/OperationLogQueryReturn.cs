@@ -5,7 +5,7 @@ namespace NobleMetalTradeSys.Model.QueryManage
     /// <summary>
     /// 用户操作日志查询返回
     /// </summary>
-    public class OperationLogQueryReturn:NobleMetalTradeSys.Model.BusinessService.BaseMultiPacketReturn<exchmsg.OperationLogQueryRes.OperationLogQueryGroup>
+    public class OperationLogQueryReturn:NobleMetalTradeSys.Model.BaseMultiPacketReturn<exchmsg.OperationLogQueryRes.OperationLogQueryGroup>
     {
         /// <summary>
         /// 登录ID

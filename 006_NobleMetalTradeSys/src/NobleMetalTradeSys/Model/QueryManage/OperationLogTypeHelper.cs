@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NobleMetalTradeSys.Common;
-using NobleMetalTradeSys.Model.BusinessReport;
 using NobleMetalTradeSys.Model.BusinessService;
 
 

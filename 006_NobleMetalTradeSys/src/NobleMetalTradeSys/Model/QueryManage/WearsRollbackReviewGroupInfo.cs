@@ -1,4 +1,3 @@
-using NobleMetalTradeSys.Model.MemberManage;
 
 
 namespace NobleMetalTradeSys.Model.QueryManage

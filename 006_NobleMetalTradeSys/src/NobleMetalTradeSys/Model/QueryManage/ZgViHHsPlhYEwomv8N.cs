@@ -1,8 +1,5 @@
-using NobleMetalTradeSys.Model.Attribute;
-using NobleMetalTradeSys.Model.Utils.XmlHelper;
 using NobleMetalTradeSys.Model.BusinessService;
 using exchmsg;
-using NobleMetalTradeSys.Model.Enum;
 namespace NobleMetalTradeSys.Model.QueryManage
 {
 	/// <summary>

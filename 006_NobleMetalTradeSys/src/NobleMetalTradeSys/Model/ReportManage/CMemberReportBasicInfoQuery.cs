@@ -2,7 +2,6 @@ namespace NobleMetalTradeSys.Model.ReportManage
 {
     using exchmsg;
     using NobleMetalTradeSys.Model.BusinessService;
-    using NobleMetalTradeSys.Model.CommonDefine;
     using ProtoBuf;
 
     public class CMemberReportBasicInfoQueryRequest : BaseRequest

@@ -3,7 +3,6 @@
  * CommissionReportCMHedgeCommDetailGroup rows and LoginId and AllRecordNum travel alongside them.
  */
 using ProtoBuf;
-using exchmsg=MivaNia.Bratevio.exchange.protocol.exchmsg;
 namespace NobleMetalTradeSys.Model.ReportManage
 {
     [ProtoContract]

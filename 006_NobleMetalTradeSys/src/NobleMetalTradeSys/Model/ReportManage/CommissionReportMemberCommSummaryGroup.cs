@@ -4,8 +4,6 @@
  * salesperson's or manager's commission total. Each value sits in a private field behind a get/set
  * property that does no checking, so callers fill and read rows directly.
  */
-using NobleMetalTradeSys.Model.SystemManage;
-using NobleMetalTradeSys.Model.AccountManage;
 
 namespace NobleMetalTradeSys.Model.ReportManage
 {

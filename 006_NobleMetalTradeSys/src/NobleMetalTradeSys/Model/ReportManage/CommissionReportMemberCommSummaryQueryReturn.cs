@@ -3,7 +3,6 @@
  * items in the inherited multi-packet list, with LoginId and AllRecordNum as fields 1 and 2.
  */
 using ProtoBuf;
-using exchmsg=MivaNia.Bratevio.exchange.protocol.exchmsg;
 namespace NobleMetalTradeSys.Model.ReportManage
 {
     [ProtoContract]

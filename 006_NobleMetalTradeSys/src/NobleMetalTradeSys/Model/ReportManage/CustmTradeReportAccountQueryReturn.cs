@@ -1,5 +1,4 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using DotNet.Utilities;
 using exchmsg;
 namespace NobleMetalTradeSys.Model.ReportManage
 {

@@ -3,7 +3,7 @@ namespace NobleMetalTradeSys.Model.ReportManage
     /// <summary>
     /// 会员当日资金信息查询返回
     /// </summary>
-    public class TradeSummaryReportFundInfoQueryReturn : NobleMetalTradeSys.Model.BusinessService.BaseMultiPacketReturn<exchmsg.TradeSummaryReportFundInfoQueryRes.TradeSummaryReportFundInfoGroup>
+    public class TradeSummaryReportFundInfoQueryReturn : NobleMetalTradeSys.Model.BaseMultiPacketReturn<exchmsg.TradeSummaryReportFundInfoQueryRes.TradeSummaryReportFundInfoGroup>
     {
         /// <summary>
         /// 登录ID

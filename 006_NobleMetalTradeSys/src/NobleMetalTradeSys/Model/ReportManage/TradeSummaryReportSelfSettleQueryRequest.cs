@@ -1,10 +1,6 @@
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Util.Type;
-using NobleMetalTradeSys.Util;
 using System.Windows.Forms;
 using ProtoBuf;
-using exchclient = NobleMetalTradeSys.Model.Common.managerlogic;
-using exchmsg = NobleMetalTradeSys.Model.Common;
 
 namespace NobleMetalTradeSys.Model.ReportManage
 {

@@ -1,7 +1,4 @@
-using NobleMetalTradeSys.Model.Common;
-using exchmsg.exchcommdefine;
 using exchmsg;
-using exchmsg.commdefines;
 
 namespace NobleMetalTradeSys.Model.Trade
 {

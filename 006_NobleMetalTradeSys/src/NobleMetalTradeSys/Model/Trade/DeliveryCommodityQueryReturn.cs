@@ -1,5 +1,4 @@
 using System;
-using NobleMetalTradeSys.Model.Common;
 
 namespace NobleMetalTradeSys.Model.Trade
 {

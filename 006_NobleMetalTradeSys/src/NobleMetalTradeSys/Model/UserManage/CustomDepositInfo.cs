@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using NobleMetalTradeSys.Toolkit.Serialization;
 
 namespace NobleMetalTradeSys.Model.UserManage
 {

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Toolkit.Serialization;
 
 namespace NobleMetalTradeSys.Model.UserManage
 {

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Data;
 
 namespace NobleMetalTradeSys.Model.UserManage
 {

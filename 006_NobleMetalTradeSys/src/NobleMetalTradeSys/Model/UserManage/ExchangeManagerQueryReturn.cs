@@ -1,4 +1,3 @@
-using NobleMetalTradeSys.Model.BaseData.LoginManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
-using NobleMetalTradeSys.Model.BaseData;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Common.Entity;
 using System.Collections.Generic;
 
 namespace NobleMetalTradeSys.Model.UserManage

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Data;
 
 namespace NobleMetalTradeSys.Model.UserManage
 {

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using NobleMetalTradeSys.Toolkit.Serialization;
 using NobleMetalTradeSys.Model.BusinessService;
 
 namespace NobleMetalTradeSys.Model.UserManage

@@ -1,5 +1,3 @@
-using WebUtilitys;
-using exchmsg = NobleMetalTradeSys.Msg;
 
 namespace NobleMetalTradeSys.Model.Trade.MemberPunish
 {
