@@ -1,6 +1,8 @@
 using System;
+using System.Reflection;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Network;
+using NobleMetalTradeSys.NetworkInterface;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -27,7 +29,8 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         protected static readonly object obj = new object();//执行锁对象
         /// <summary>
-        /// Public and never set in this class, so any caller can read or change it.
+        /// Set by Execute and cleared when the last packet or the timeout arrives; a second Execute
+        /// while it is set sends nothing.
         /// </summary>
         public bool m_bExecute; //true正执行,false未执行
         /// <summary>
@@ -56,16 +59,40 @@ namespace NobleMetalTradeSys.BusinessService
         
 
         /// <summary>
-        /// Left for the caller or a subclass to set; the base class never assigns it.
+        /// Socket request of the current run; Execute builds it.
         /// </summary>
         public virtual SocketRequest NetworkSocketRequest { get; set; }
 
         /// <summary>
         /// 通过网络请求同步数据
+        /// 生成请求数据,填SID(请求第1个字段),序列化后以本服务的命令码发送
         /// </summary>
         /// <returns></returns>
         public virtual void Execute()
         {
+            lock (obj)
+            {
+                if (m_bExecute)
+                {
+                    return;
+                }
+                m_bExecute = true;
+            }
+            InitSocketRequest();
+            TReq req = BuildRequestData();
+            PropertyInfo sidProperty = typeof(TReq).GetProperty("SID");
+            string sid = sidProperty == null ? null : sidProperty.GetValue(req, null) as string;
+            if (string.IsNullOrEmpty(sid))
+            {
+                sid = Request != null && !string.IsNullOrEmpty(Request.SID) ? Request.SID : Guid.NewGuid().ToString("N");
+                if (sidProperty != null)
+                {
+                    sidProperty.SetValue(req, sid, null);
+                }
+            }
+            NetworkSocketRequest = new SocketRequest(sid, CommandReqCode, CommandResCode, DataReceived, SerializeHelper.Serialize(req));
+            NetworkSocketRequest.OnRequestTimeOut = OnRequestTimeOut;
+            SocketManager.Send(NetworkSocketRequest);
         }
 
         /// <summary>
@@ -77,10 +104,24 @@ namespace NobleMetalTradeSys.BusinessService
 
         /// <summary>
         /// 网络返回结果的消息通知回调函数
+        /// PackageFlag为0(仍有分包)时请求继续等待后续分包
         /// </summary>
         /// <returns></returns>
         protected virtual void DataReceived(ResponseEventArgs e)
         {
+            FillReturnData(e.Result);
+            PropertyInfo flagProperty = typeof(TRes).GetProperty("PackageFlag");
+            bool morePackets = flagProperty != null
+                && Convert.ToInt32(flagProperty.GetValue(SerializeHelper.Deserialize(e.Result, typeof(TRes)), null)) == 0;
+            NetworkSocketRequest.IsProcessed = !morePackets;
+            if (!morePackets)
+            {
+                m_bExecute = false;
+            }
+            if (Request != null && Request.DataReady != null)
+            {
+                Request.DataReady(new DataReadyEventArgs(Return));
+            }
         }
 
         /// <summary>
@@ -89,6 +130,11 @@ namespace NobleMetalTradeSys.BusinessService
         /// <returns></returns>
         protected virtual void OnRequestTimeOut()
         {
+            m_bExecute = false;
+            if (Request != null && Request.RequestTimeOut != null)
+            {
+                Request.RequestTimeOut();
+            }
         }
 
         /// <summary>

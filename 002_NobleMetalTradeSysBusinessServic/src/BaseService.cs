@@ -23,3 +23,18 @@ namespace NobleMetalTradeSys.BusinessService
         }
     }
 }
+
+namespace NobleMetalTradeSys.Model.Business
+{
+    using NobleMetalTradeSys.Model.BusinessService;
+
+    /// <summary>
+    /// 业务服务接口
+    /// </summary>
+    public interface IService
+    {
+        void Execute();
+
+        BaseReturn Return { get; }
+    }
+}

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.Protocal;
+using ProtoBuf.Meta;
 
 namespace NobleMetalTradeSys.NetworkInterface
 {
@@ -28,41 +30,54 @@ namespace NobleMetalTradeSys.NetworkInterface
                 while (true)
                 {
                     int messageLength = 0;
-                    if (!GetCompleteMessage(bufferStream.ToArray(), bufferStream.Count, out messageLength))
+                    if (!GetCompleteMessage(bufferStream.ToArray(), bufferStream.Count, HeadNetworkByteOrder, out messageLength))
                     {
                         return;
                     }
+                    byte[] message = bufferStream.GetRange(0, messageLength).ToArray();
                     bufferStream.RemoveRange(0, messageLength);
-                    SocketResponseProcessor.ProcessResponse(new object());
+                    using (BinaryReader reader = new BinaryReader(new MemoryStream(message)))
+                    {
+                        PackageHeader header = null;
+                        ReadHeadDAO(reader, ref header, HeadNetworkByteOrder);
+                        ReadBodyDAO(reader, header);
+                    }
                 }
             }
         }
 
-        private static bool GetCompleteMessage(byte[] buf, int BufLen, out int messageLength)
+        /// <summary>
+        /// 报文格式与PackageDataGenerator一致：4字节报文头长度，protobuf报文头，报文体(长度为报文头的BodyLength)
+        /// </summary>
+        private static bool GetCompleteMessage(byte[] buf, int BufLen, bool HeadNetworkByteOrder, out int messageLength)
         {
-            if (BufLen < 32)
+            messageLength = -1;
+            if (BufLen < 4)
             {
-                messageLength = -1;
                 return false;
             }
 
-            int lenBuffer = GetHeadLenByBuffer(buf, 2);
+            int lenBuffer = GetHeadLenByBuffer(buf, HeadNetworkByteOrder);
 
             //头长度不正确
-            if (lenBuffer < 32)
+            if (lenBuffer <= 0)
             {
                 throw new InvalidDataException("Head length incorrect.");
             }
-            //总报文长度字段不正确
-            int messageLengthBuffer = TypeConvert.ParseInt32(buf);
-            if (messageLengthBuffer < lenBuffer)
+            if (BufLen < 4 + lenBuffer)
+            {
+                return false;
+            }
+            PackageHeader header = (PackageHeader)RuntimeTypeModel.Default.Deserialize(new MemoryStream(buf, 4, lenBuffer), null, typeof(PackageHeader));
+            //包体长度字段不正确
+            if (header.BodyLength < 0)
             {
                 throw new InvalidDataException("Head message length is incorrect.");
             }
+            int messageLengthBuffer = 4 + lenBuffer + header.BodyLength;
             //小于总长度
             if (BufLen < messageLengthBuffer)
             {
-                messageLength = -1;
                 return false;
             }
             messageLength = messageLengthBuffer;
@@ -74,61 +89,33 @@ namespace NobleMetalTradeSys.NetworkInterface
 
         private static readonly object lockStreamObj = new object();
 
-        private static readonly int socketIndex = 32;
-
         /// <summary>
         /// 根据Buffer获取头报文长度
         /// </summary>
         /// <param name="buffer"></param>
-        /// <param name="messageOrder"></param>
+        /// <param name="HeadNetworkByteOrder">长度是否为网络字节序</param>
         /// <returns></returns>
-        private static int GetHeadLenByBuffer(byte[] buffer, int messageOrder)
+        private static int GetHeadLenByBuffer(byte[] buffer, bool HeadNetworkByteOrder)
         {
-            int messageLengthBuffer = 0;
-            byte[] messageBytes = new byte[2];
-            Array.Copy(buffer, 2, messageBytes, 0, 2);
-            messageLengthBuffer = BitConverter.ToUInt16(messageBytes, 0);
+            int messageLengthBuffer = BitConverter.ToInt32(buffer, 0);
+            if (HeadNetworkByteOrder)
+            {
+                messageLengthBuffer = IPAddress.NetworkToHostOrder(messageLengthBuffer);
+            }
             return messageLengthBuffer;
         }
 
         /// <summary>
-        /// 根据DAO对象获得头长度
+        /// 读取报文头
         /// </summary>
         /// <param name="reader"></param>
         /// <param name="header"></param>
-        private static void ReadHeadDAO(BinaryReader reader, ref PackageHeader header)
+        private static void ReadHeadDAO(BinaryReader reader, ref PackageHeader header, bool HeadNetworkByteOrder)
         {
             #region 获取头报文
             //头长度
-            header.HeadSize = reader.ReadUInt16();
-            if (header.HeadSize < 32)
-            {
-                reader.ReadBytes(30);
-                header.BodySize = reader.ReadUInt16();
-                header.AllSize = header.HeadSize + header.BodySize;
-                return;
-            }
-            //总长度
-            header.AllSize = reader.ReadInt32();
-            //本地IP
-            header.LocalIP = new byte[4];
-            for (int i = 0; i < 4; i++)
-            {
-                header.LocalIP[i] = reader.ReadByte();
-            }
-            //本地端口
-            header.LocalPort = reader.ReadUInt16();
-
-            //远程IP
-            header.RemoteIP = new byte[4];
-            for (int i = 0; i < 4; i++)
-            {
-                header.RemoteIP[i] = reader.ReadByte();
-            }
-            //远程端口
-            header.RemotePort = reader.ReadUInt16();
-            //包体大小
-            header.BodySize = reader.ReadUInt32();
+            int headSize = GetHeadLenByBuffer(reader.ReadBytes(4), HeadNetworkByteOrder);
+            header = (PackageHeader)RuntimeTypeModel.Default.Deserialize(new MemoryStream(reader.ReadBytes(headSize)), null, typeof(PackageHeader));
             #endregion
         }
 
@@ -137,35 +124,18 @@ namespace NobleMetalTradeSys.NetworkInterface
         {
             #region 获取包体
             BodyObject body = new BodyObject();
-            int mainFunc = 0;
-            int subFunc = 0;
-            if (header.HeadSize > socketIndex)
-            {
-                byte[] headBytes = new byte[header.HeadSize - socketIndex];
-                reader.ReadBytes(socketIndex);
-                header.HeadBytes = headBytes;
-                reader.ReadBytes(header.HeadSize - socketIndex);
-                reader.ReadBytes(4);
-                header.HeadSign = reader.ReadByte();
-                header.HeadByteOrder = reader.ReadByte();
-                mainFunc = reader.ReadInt32();
-                subFunc = reader.ReadInt32();
-                body.Command = subFunc;
-            }
-            if (header.BodySize == 0)
-            {
-                SocketResponseProcessor.ProcessResponse(new object());
-                return;
-            }
-            header.BodyBytes = reader.ReadBytes((int)header.BodySize);
-            body.BodyData = header.BodyBytes;
+            body.Command = header.Command;
+            body.BodyData = reader.ReadBytes(header.BodyLength);
             SocketResponseProcessor.ProcessResponse(body);
             #endregion
         }
 
         public static void ClearData()
         {
-            bufferStream.Clear();
+            lock (lockStreamObj)
+            {
+                bufferStream.Clear();
+            }
         }
     }
 }

@@ -1,6 +1,6 @@
+using System;
 using System.Timers;
 using System.Net.Sockets;
-using System.Windows.Forms;
 using NobleMetalTradeSys.Commom;
 
 namespace NobleMetalTradeSys.NetworkInterface
@@ -21,23 +21,37 @@ namespace NobleMetalTradeSys.NetworkInterface
 
         public void StartMonitorNetwork()
         {
-            timer = new System.Timers.Timer(AppConst.HeartBeatSpan);
+            timer = new System.Timers.Timer(Constant.CheckNetworkStatusTimerInterval * 1000);
             timer.Elapsed += new ElapsedEventHandler(HandleTimerElapsed);
             timer.AutoReset = true;
             timer.Enabled = true;
         }
 
+        public void StopMonitorNetwork()
+        {
+            if (timer != null)
+            {
+                timer.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// 断线时关闭连接，SocketManager的接收线程随即通知断线(NotificationManager)并重连
+        /// </summary>
         private void HandleTimerElapsed(object o, ElapsedEventArgs r)
         {
             if (!DetectNetworkStatus())
             {
-                MessageBox.Show(AppConst.NetworkLinkFailure, AppConst.MessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                client.Close();
             }
         }
 
+        /// <summary>
+        /// 三个心跳间隔内未收到任何数据(心跳应答也没有)视为断线
+        /// </summary>
         private bool DetectNetworkStatus()
         {
-            return true;
+            return (DateTime.Now - SocketManager.LastReceiveTime).TotalSeconds < Constant.PollSocketRequestInterval * 3;
         }
     }
 

@@ -1,6 +1,3 @@
-using OpenSSL;
-using OpenSSL.Crypto;
-
 namespace NobleMetalTradeSys.NetworkInterface
 {
     /// <summary>

@@ -51,7 +51,7 @@ namespace NobleMetalTradeSys.NetworkInterface
         }
 
         /// <summary>
-        /// 返回TCP连接
+        /// 返回TCP连接，没有已连接的则新建连接
         /// </summary>
         /// <param name="hostName">主机Ip</param>
         /// <param name="port">端口</param>
@@ -60,13 +60,15 @@ namespace NobleMetalTradeSys.NetworkInterface
         {
             lock (syncRoot)
             {
-                if (tcpClients.ContainsKey(new TcpEndPoint(hostName, port)))
+                if (tcpClients.ContainsKey(new TcpEndPoint(hostName, port)) && tcpClients[new TcpEndPoint(hostName, port)].Connected)
                 {
                     return tcpClients[new TcpEndPoint(hostName, port)];
                 }
                 else
                 {
-                    return null;
+                    TcpClient tcpClient = new TcpClientWithTimeOut(hostName, port).Connect();
+                    tcpClients[new TcpEndPoint(hostName, port)] = tcpClient;
+                    return tcpClient;
                 }
             }
         }
@@ -85,12 +87,16 @@ namespace NobleMetalTradeSys.NetworkInterface
         /// </summary>
         public void CloseTcpConnection()
         {
-            foreach (var tcpClient in tcpClients.Values)
+            lock (syncRoot)
             {
-                if (tcpClient.Client != null)
+                foreach (var tcpClient in tcpClients.Values)
                 {
-                    tcpClient.Close();
+                    if (tcpClient.Client != null)
+                    {
+                        tcpClient.Close();
+                    }
                 }
+                tcpClients.Clear();
             }
         }
     }

@@ -77,10 +77,10 @@ namespace NobleMetalTradeSys.NetworkInterface
         /// </summary>
         /// <param name="hostname">IP地址</param>
         /// <param name="port">端口</param>
-        /// <param name="milliseconds">超时时间，不能大于1000毫秒</param>
+        /// <param name="milliseconds">超时时间，单位毫秒，0取默认5000毫秒</param>
         public TcpClientWithTimeOut(string hostname, int port, int milliseconds = 5000)
         {
-            timeOut = milliseconds == 0 ? AppConst.TcpTimeOutMilliSeconds : milliseconds;
+            timeOut = milliseconds == 0 ? 5000 : milliseconds;
             this.hostName = hostname;
             this.port = port;
         }

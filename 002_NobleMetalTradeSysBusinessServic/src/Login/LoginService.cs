@@ -1,8 +1,7 @@
 using exchmsg;
-using NobleMetalTradeSys.CommunicateInterface.Interface;
-using NobleMetalTradeSys.CommunicateInterface.PacketBase;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Login;
 
 namespace NobleMetalTradeSys.BusinessService.Login
@@ -18,34 +17,31 @@ namespace NobleMetalTradeSys.BusinessService.Login
         private LoginReturn _Return; 
 
         /// <summary>
-        /// The base-typed Request and Return return null and ignore assignment. The real state is
-        /// only in the private typed fields, reached through this class's methods.
+        /// The base-typed Request and Return are the private typed fields; a request that is not a
+        /// LoginRequest is ignored.
         /// </summary>
         public override BaseRequest Request
         {
-            get { return null; }
-            set { }
+            get { return _Request; }
+            set { if (value is LoginRequest) _Request = rReq = (LoginRequest)value; }
         }
         public override BaseReturn Return
         {
-            get { return null; }
+            get { return _Return; }
         }
 
-        /// <summary>
-        /// Both command codes are reported as 0 by this class.
-        /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.Login_Req; }
         }
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.Login_Res; }
         }
 
         /// <summary>
-        /// Static, so it refers to the request of the most recently constructed LoginService. Each
-        /// new instance replaces it.
+        /// Static, so it refers to the request of the most recently constructed LoginService or the
+        /// request last assigned to one. Each new instance replaces it.
         /// </summary>
         public static LoginRequest rReq;
         //重设登录请求值
@@ -54,10 +50,8 @@ namespace NobleMetalTradeSys.BusinessService.Login
             // Account comes from the shared static request, not this instance's own field, so it
             // follows whichever instance was built last. It is null until some LoginService has
             // been constructed.
-            _Request.Account = (rReq.Account);
-            _Request.Password = pwd;
-            // A reset login always sends 0 for IsUpdateClient, whatever was set before.
-            _Request.IsUpdateClient = 0;
+            _Request.LoginAccount = (rReq.LoginAccount);
+            _Request.LoginPwd = pwd;
         }
 
         /// <summary>重设登录配置内登录标识</summary>
@@ -71,8 +65,8 @@ namespace NobleMetalTradeSys.BusinessService.Login
         /// <returns>客户端算法起始时间，时区是UTC，单位秒 </returns>
         public long RetClientStartTime()
         { 
-            // Stays 0 until FillReturnData has handled a reply.
-            return _Return.ClientStartTime;
+            // Stays 0 until the caller sets it on the request.
+            return _Request.ClientStartTime;
         }
 
         protected override void InitSocketRequest()
@@ -81,10 +75,17 @@ namespace NobleMetalTradeSys.BusinessService.Login
         protected override exchmsg.LoginReq BuildRequestData()
         {
             exchmsg.LoginReq loginReq = new exchmsg.LoginReq();
-            loginReq.Account = _Request.Account;
-            loginReq.Password = _Request.Password;
-            loginReq.IsUpdateClient = _Request.IsUpdateClient;
+            loginReq.SID = _Request.SID;
+            loginReq.LoginAccount = _Request.LoginAccount;
+            loginReq.LoginPwd = _Request.LoginPwd;
+            loginReq.LoginIp = _Request.LoginIp ?? "";
+            loginReq.LoginPort = _Request.LoginPort;
+            loginReq.ClientVertion = _Request.ClientVertion ?? "";
+            loginReq.VendorID = _Request.VendorID;
+            loginReq.MACaddr = _Request.MACaddr ?? "";
             loginReq.LoginFlag = _Request.LoginFlag;
+            if (_Request.GroupTradeModeList != null)
+                loginReq.TradeModeGroup.AddRange(_Request.GroupTradeModeList);
 
             return loginReq;
         }
@@ -94,42 +95,29 @@ namespace NobleMetalTradeSys.BusinessService.Login
             // "as" yields null if the payload is not a LoginRes, and the assignments below then
             // throw NullReferenceException.
             exchmsg.LoginRes loginRes = SerializeHelper.Deserialize(data, typeof(exchmsg.LoginRes)) as LoginRes;
-            this._Return.Token = loginRes.Token;
-            this._Return.UserID = loginRes.UserID;
-            this._Return.UserName = loginRes.UserName;
-            this._Return.UserRoleBits = loginRes.UserRoleBits;
-            this._Return.UserRights = loginRes.AaRights;
-            this._Return.OperatorID = loginRes.OperatorID;
-            this._Return.OperatorName = loginRes.OperatorName;
-            this._Return.IndependentAccount = loginRes.IndependentAccount;
-            this._Return.OpenOrClose = loginRes.OpenOrClose;
-                         
-            this._Return.ServerIP = loginRes.ServerIP;
-            this._Return.ServerTime = loginRes.ServerTime;  
-            
-            this._Return.UpdateClient = loginRes.IsUpdateClient;
-            this._Return.UpdatePwd = loginRes.IsUpdatePwd;
-            this._Return.UpdateClientAddr = loginRes.UpdateClientAddr;
-            
-            this._Return.ClientDownLoadUrl = loginRes.ClientDownLoadUrl;
-            this._Return.ClientVersion = loginRes.ClientVersion;
-            this._Return.ClientStartTime = loginRes.ClientStartTime;
-            this._Return.ClientMd5 = loginRes.ClientMd5;
-            this._Return.ClientUpdateType = loginRes.ClientUpdateType;
-
-
-            this._Return.NoticeVersion = loginRes.NoticeInIsRead;
-            this._Return.NoticeInIsRead = loginRes.NoticeInIsRead;
-
-            // These three reply values are stored on the request object, not the return.
-            // BuildRequestData does not send them back.
-            this._Request.LogFlt = loginRes.LogFlt;
-            this._Request.KLogFlt = loginRes.KLogFlt; 
-            this._Request.MaxHoldPosCnt = loginRes.MaxHoldPosCnt;
-
-            this._Return.MarginIsCash = loginRes.MarginIsCash;
-            this._Return.QtypeAppearType = loginRes.QtypeAppearType;
-            this._Return.MaxOnePosQty = loginRes.MaxOnePosQty;
+            this._Return.RetCode = loginRes.RetCode;
+            this._Return.SID = loginRes.SID;
+            this._Return.ReturnCode = loginRes.RetCode == (int)ReturnCode.处理成功 ? ReturnCode.处理成功 : ReturnCode.处理失败;
+            this._Return.LoginId = loginRes.LoginId;
+            this._Return.LoginAccount = loginRes.LoginAccount;
+            this._Return.CustomerID = loginRes.CustomerId;
+            this._Return.PwdFlag = loginRes.PwdFlag;
+            this._Return.FirstPwdUpdFlag = loginRes.FirstPwdUpdFlag;
+            this._Return.UserGroup = loginRes.UserGroup;
+            this._Return.LoginTime = loginRes.LoginTime;
+            this._Return.CustomerName = loginRes.CustomerName;
+            this._Return.LoginRemainTimes = loginRes.LoginRemainTimes;
+            this._Return.WarnTimesThreshold = loginRes.WarnTimesThreshold;
+            this._Return.CustomerNum = loginRes.CustomerNum;
+            this._Return.LoginAccountType = loginRes.LoginAccountType;
+            this._Return.WayType = loginRes.WayType;
+            this._Return.EnvironmentType = loginRes.EnvironmentType;
+            this._Return.CustomerOpenType = loginRes.CustomerOpenType;
+            this._Return.AddressFlag = loginRes.AddressFlag;
+            this._Return.ACType = loginRes.ACType;
+            this._Return.IsCheck = loginRes.IsCheck;
+            this._Return.SwitchSignBank = loginRes.SwitchSignBank;
+            this._Return.BindTokenFlag = loginRes.BindTokenFlag;
         }
 
         public LoginService()

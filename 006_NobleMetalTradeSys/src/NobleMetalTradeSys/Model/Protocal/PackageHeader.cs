@@ -95,6 +95,14 @@ namespace NobleMetalTradeSys.Model.Protocal
             get;
             set;
         }
+
+        // 报文体长度，PackageDataGenerator组包时填写
+        [ProtoMember(9)]
+        public int BodyLength
+        {
+            get;
+            set;
+        }
     }
 
     
