@@ -67,10 +67,15 @@ namespace NobleMetalTradeSys.NetworkInterface
         public static NetworkStatus Status { get; private set; } = NetworkStatus.DisConnected;
 
         /// <summary>
-        /// 连接服务器，失败时抛出异常
+        /// 连接服务器(先关闭已有的连接)，失败时抛出异常
         /// </summary>
         public static void Connect(string hostName, int port)
         {
+            if (socket != null)
+            {
+                socket = null;
+                StopConnection();
+            }
             SocketManager.hostName = hostName;
             SocketManager.port = port;
             closed = false;
