@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using ExchangeServer;
@@ -16,25 +15,8 @@ using Xunit;
 
 namespace NobleMetalTradeSys.Tests
 {
-    /// <summary>Starts the exchange stand-in on a free loopback port and connects the client transport to it.</summary>
-    public class ExchangeFixture : IDisposable
-    {
-        public Exchange Exchange { get; }
-
-        public ExchangeFixture()
-        {
-            Exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
-            SocketManager.Connect("127.0.0.1", Exchange.Start(0));
-        }
-
-        public void Dispose()
-        {
-            SocketManager.Close();
-            Exchange.Stop();
-        }
-    }
-
-    public class TransportTests : IClassFixture<ExchangeFixture>
+    [Collection("Exchange")]
+    public class TransportTests
     {
         private readonly Exchange exchange;
 
