@@ -57,7 +57,7 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
             {
                 ExcelWS.PrinterSettings.PrintArea = ExcelWS.Cells[cellsRange];
                 //force to new page
-                ExcelWS.PrinterSettings.PrintArea.EntireColumn.PageBreak = true;
+                for (int col = ExcelWS.PrinterSettings.PrintArea.Start.Column; col <= ExcelWS.PrinterSettings.PrintArea.End.Column; col++) ExcelWS.Column(col).PageBreak = true;
             }
             // The package is saved into a stream that is closed and never read; the returned bytes
             // come from GetAsByteArray below.
@@ -100,7 +100,7 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                 // AddSheet writes.
                 ExcelWS.PrinterSettings.PrintArea = ExcelWS.Cells[cellsRange];
                 //force to new page
-                ExcelWS.PrinterSettings.PrintArea.EntireColumn.PageBreak = true;
+                for (int col = ExcelWS.PrinterSettings.PrintArea.Start.Column; col <= ExcelWS.PrinterSettings.PrintArea.End.Column; col++) ExcelWS.Column(col).PageBreak = true;
             }
             xlApp.SaveAs(ms);
             ms.Close();
@@ -141,7 +141,7 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
             {
                 ExcelWS.PrinterSettings.PrintArea = ExcelWS.Cells[cellsRange];
                 //force to new page
-                ExcelWS.PrinterSettings.PrintArea.EntireColumn.PageBreak = true;
+                for (int col = ExcelWS.PrinterSettings.PrintArea.Start.Column; col <= ExcelWS.PrinterSettings.PrintArea.End.Column; col++) ExcelWS.Column(col).PageBreak = true;
             }
             xlApp.SaveAs(ms);
             ms.Close();
@@ -418,11 +418,6 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                                         range.Style.Numberformat.Format = "#,##0";
                                     }
                                 }
-                                else if (myColumnArray[i].EndsWith("当前状态") || myColumnArray[i].EndsWith("告警等级") || myColumnArray[i].EndsWith("确认状态"))
-                                {  //值转换
-                                    range.Style.Numberformat.Format = "#,##0";
-                                    range.Value = ConstUtils.ResultAlarmCurStatusName(myRows[j][myColumnArray[i]].ToString());
-                                }
                                 else if (myColumnArray[i].IndexOf("有功") > 0 || myColumnArray[i].IndexOf("无功") > 0 ||
                                          myColumnArray[i].IndexOf("尖电度") > 0 || myColumnArray[i].IndexOf("峰电度") > 0 ||
                                          myColumnArray[i].IndexOf("平电度") > 0 || myColumnArray[i].IndexOf("谷电度") > 0 ||
@@ -442,24 +437,9 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                             {
                                 range.Style.Numberformat.Format = "@";    //text format
 
-                                if (myColumnArray[i].Equals("故障影响") || myColumnArray[i].Equals("电压等级"))
-                                {  //值转换
-                                    range.Value = ConstUtils.DicToName(myRows[j][myColumnArray[i]].ToString());
-                                }
-                                else if (myColumnArray[i].Equals("告警重要度"))
                                 {
-                                    range.Value = ConstUtils.DicToAlarm(myRows[j][myColumnArray[i]].ToString());
-                                }
-                                else
-                                {
-                                    if (myColumnArray[i].Equals("维护状态"))
-                                    {
-                                        range.Value = ConstUtils.ResultMatenanceStatus(myRows[j][myColumnArray[i]].ToString());
-                                    }
-                                    else if (myColumnArray[i].Equals("检修类型"))
-                                        range.Value = ConstUtils.ResultMatenance(myRows[j][myColumnArray[i]].ToString());
                                     //字典类型有效无效特殊处理
-                                    else if (myColumnArray[i].Equals("dicstatus"))
+                                    if (myColumnArray[i].Equals("dicstatus"))
                                         range.Value = myRows[j]["dicstatustext"];
                                     else if (myColumnArray[i].Equals("ACCESSPOINTID"))
                                         range.Value = myRows[j]["POINTTAGID"];

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using log4net;
-using NobleMetalTradeSys.TradeServer;
 
 
 namespace NobleMetalTradeSys.Commom.Log

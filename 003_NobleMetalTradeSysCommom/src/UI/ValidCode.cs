@@ -39,6 +39,18 @@ namespace NobleMetalTradeSys.Commom.UI
         }
 
         /// <summary>
+        /// 4 位数字验证码（登录窗体用）
+        /// </summary>
+        public ValidCode() : this(4, CodeType.Numbers)
+        {
+        }
+
+        /// <summary>
+        /// 登录窗体按服务器要求显示或隐藏验证码
+        /// </summary>
+        public bool Visible { get; set; }
+
+        /// <summary>
         /// 获取验证码
         /// </summary>
         public string CheckCode
