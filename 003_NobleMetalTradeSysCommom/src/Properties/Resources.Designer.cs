@@ -25,7 +25,10 @@ namespace NobleMetalTradeSys.Commom.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("NobleMetalTradeSys.Commom.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
             }
         }
         
@@ -75,6 +78,24 @@ namespace NobleMetalTradeSys.Commom.Properties {
         internal static System.Drawing.Bitmap warning {
             get {
                 return null;
+            }
+        }
+
+        internal static System.Drawing.Bitmap icon_shift_l {
+            get {
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("icon_shift_l", resourceCulture);
+            }
+        }
+
+        internal static System.Drawing.Bitmap icon_caps_l {
+            get {
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("icon_caps_l", resourceCulture);
+            }
+        }
+
+        internal static System.Drawing.Bitmap icon_caps_d {
+            get {
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("icon_caps_d", resourceCulture);
             }
         }
     }

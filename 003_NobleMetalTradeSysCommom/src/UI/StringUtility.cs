@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace NobleMetalTradeSys.Commom.UI
 {
     /// <summary>
@@ -13,10 +15,10 @@ namespace NobleMetalTradeSys.Commom.UI
         /// 验证座机电话号码
         /// </summary>
         /// <returns></returns>
-        public static bool IsTelNum(string value)
+        public static bool IsTelNum(this string value)
         {
-                // Returns true for every input, null and empty included.
-                return true;
+                // 区号（3-4位，以0开头，可带"-"）可省，号码7-8位，可带"-"分机号；空串不合法
+                return value != null && Regex.IsMatch(value, @"^(0\d{2,3}-?)?[1-9]\d{6,7}(-\d{1,6})?$");
         }
         #endregion
 
@@ -25,10 +27,10 @@ namespace NobleMetalTradeSys.Commom.UI
         /// 验证手机号码
         /// </summary>
         /// <returns></returns>
-        public static bool IsMobileNum(string value)
+        public static bool IsMobileNum(this string value)
         {
-            // Returns true for every input, null and empty included.
-            return true;
+            // 11位，以1开头、第二位3-9；空串不合法
+            return value != null && Regex.IsMatch(value, @"^1[3-9]\d{9}$");
         }
         #endregion
 
@@ -37,10 +39,26 @@ namespace NobleMetalTradeSys.Commom.UI
         /// 验证email是否合法
         /// </summary>
         /// <returns></returns>
-        public static bool IsEmail(string value)
+        public static bool IsEmail(this string value)
         {
-            // Returns true for every input, null and empty included.
-            return true;
+            // 与 EmailValidateRule 同一规则；空串不合法
+            return value != null && Regex.IsMatch(value, "^[A-Za-z0-9]+[A-Za-z0-9_.-]+@([A-Za-z0-9-]+\\.)+[A-Za-z0-9]{2,4}$");
+        }
+
+        /// <summary>
+        /// string.Format 的扩展写法
+        /// </summary>
+        public static string FormatValue(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
+
+        /// <summary>
+        /// 转为字符串，null 为空串
+        /// </summary>
+        public static string AsString(this object value)
+        {
+            return value == null ? string.Empty : value.ToString();
         }
         #endregion
 

@@ -9,7 +9,10 @@ namespace NobleMetalTradeSys.Commom.UI
         /// Zero is Normal, so an unset mode means the full keyboard.
         /// </summary>
         Normal = 0,
-        Numeric = 1
+        Numeric = 1,
+        None = 2,
+        TextBox = 3,
+        TextEdit = 4
     }
 
     /// <summary>
@@ -25,6 +28,11 @@ namespace NobleMetalTradeSys.Commom.UI
         ID_LASTPAGE = 2,
         ID_LEFTPAGE = 3,
         ID_RIGHTPAGE = 4,
-        ID_GO = 5
+        ID_GO = 5,
+        FooterFirstLabel = 6,
+        FooterPreviousLabel = 7,
+        FooterNumberLabel = 8,
+        FooterNextLabel = 9,
+        FooterLabel = 10
     }
 }
