@@ -10,7 +10,7 @@ namespace NobleMetalTradeSys.Commom.Network
         {
             // Yields one "description : [AA-BB-…]" line per adapter. Adapters with no physical
             // address show "[]".
-            foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+            foreach (System.Net.NetworkInformation.NetworkInterface nic in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
             {
                 yield return String.Format("{0} : {1}",
                     nic.Description,
@@ -24,7 +24,7 @@ namespace NobleMetalTradeSys.Commom.Network
         /// </summary>
         public static IEnumerable<string> GetIPAddresses()
         {
-            foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+            foreach (System.Net.NetworkInformation.NetworkInterface nic in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
             {
                 var properties = nic.GetIPProperties();
                 if (properties.DhcpServerAddresses.Count > 0)

@@ -39,5 +39,35 @@ namespace NobleMetalTradeSys.Commom.UI {
         public void SetWindowTextSafe(string s) {
             this.Text = s;
         }
+
+        private readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        private ErrorProvider errorProvider;
+
+        /// <summary>
+        /// 编辑器属性（窗体按 TextEdit 的写法使用）
+        /// </summary>
+        public DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties {
+            get { return properties; }
+        }
+
+        /// <summary>
+        /// 编辑值即文本；设为 null 时清空
+        /// </summary>
+        public object EditValue {
+            get { return this.Text; }
+            set { this.Text = value == null ? string.Empty : value.ToString(); }
+        }
+
+        /// <summary>
+        /// 错误提示，显示在文本框旁；空串清除
+        /// </summary>
+        public string ErrorText {
+            get { return errorProvider == null ? string.Empty : errorProvider.GetError(this); }
+            set {
+                if (errorProvider == null)
+                    errorProvider = new ErrorProvider();
+                errorProvider.SetError(this, value);
+            }
+        }
     }
 }

@@ -2,13 +2,12 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.Model.Keys;
 
 
 namespace NobleMetalTradeSys.Commom.UI
 {
     /// <summary>
-    /// Carries the label that fired the event and its PAGER_LABEL_CONTROL_ID.
+    /// 翻页事件参数：目标页（从1起）与每页行数，或触发事件的标签及其 PAGER_LABEL_CONTROL_ID
     /// </summary>
     public class ExecuteEventArg : EventArgs
     {
@@ -20,6 +19,16 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             this.TrackLabel = label;
             this.ID = id;
+        }
+
+        public int PageIndex { get; set; }
+        public int PageSize { get; set; }
+
+        public ExecuteEventArg(int pageIndex, int pageSize)
+            : base()
+        {
+            this.PageIndex = pageIndex;
+            this.PageSize = pageSize;
         }
     }
 }

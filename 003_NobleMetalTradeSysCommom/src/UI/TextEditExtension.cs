@@ -68,7 +68,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 textEdit.Focus();
             }
 
-            if (textEdit.Text.Length < 6 || textEdit.Text.Length >1024)
+            if (textEdit.Text.Length < 6 || textEdit.Text.Length >12)
             {
                 result.HasError = true;
                 result.ErrorMsg = "密码长度6～12位";
@@ -96,7 +96,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 textEdit.Focus();
             }
 
-            if (textEdit.Text.Length < 6 || textEdit.Text.Length > 1024)
+            if (textEdit.Text.Length < 6 || textEdit.Text.Length > 12)
             {
                 result.HasError = true;
                 result.ErrorMsg = "密码长度6～12位";
@@ -376,8 +376,8 @@ namespace NobleMetalTradeSys.Commom.UI
 
             if (textEdit.Text.Length > 0)
             {
-                if (textEdit.Text.IsTelNumber() == false &&
-                    textEdit.Text.IsMobileNumber() ==false)
+                if (textEdit.Text.IsTelNum() == false &&
+                    textEdit.Text.IsMobileNum() ==false)
                 {
                     result.HasError = true;
                     result.ErrorMsg = subject+"格式不正确";
@@ -417,7 +417,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
             if (textEdit.Text.Length > 0)
             {
-                if ( textEdit.Text.IsMobileNumber() == false)
+                if ( textEdit.Text.IsMobileNum() == false)
                 {
                     result.HasError = true;
                     result.ErrorMsg = subject + "格式不正确";

@@ -213,7 +213,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 int selectLength = textBox.SelectionLength;
 
                 // With no selection, the code selects the single character before the caret;
-                // nothing is deleted here.
+                // the selected text is deleted below.
                 if (selectLength == 0)
                 {
                     //没有选中文本时，删除光标前的文本
@@ -270,11 +270,8 @@ namespace NobleMetalTradeSys.Commom.UI
                     //选中文本时
                     textBox.Select(selectStart, selectLength);
                 }
-                //将光标置前
-                textBox.SelectionStart = selectStart;
-                // Ending with a zero-length selection at selectStart leaves only the caret
-                // position set.
-                textBox.SelectionLength = 0;
+                //删除选中的文本，光标停在删除处
+                textBox.SelectedText = string.Empty;
             }
             else if (_VKInputMode == VK_INPUT_MODE.TextEdit)
             {
@@ -304,6 +301,10 @@ namespace NobleMetalTradeSys.Commom.UI
                     //选中文本时
                     textEdit.Select(selectStart, selectLength);
                 }
+                //删除选中的文本，光标停在删除处
+                int start = textEdit.SelectionStart;
+                textEdit.Text = textEdit.Text.Remove(start, textEdit.SelectionLength);
+                textEdit.SelectionStart = start;
             }
         }
 

@@ -77,8 +77,8 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <param name="confirmMsg"></param>
         /// <returns></returns>
         public static DialogResult ConfirmTradeInfo(this Form form, string confirmMsg) {
-            // Always Yes, so every trade confirmation is taken as accepted without a prompt.
-            return DialogResult.Yes;
+            // 用确认框询问，按钮为默认的“确定”“取消”
+            return form.ShowConfirmBox(confirmMsg, null, null);
         }
 
 
@@ -120,9 +120,9 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <param name="form"></param>
         /// <param name="confirmMsg"></param>
         /// <returns></returns>
-        public static XtraMessageBox.ntButtons ConfirmMessage(this Form form, string confirmMsg) {
-            // Always ntOK regardless of confirmMsg.
-            return XtraMessageBox.ntButtons.ntOK;
+        public static DialogResult ConfirmMessage(this Form form, string confirmMsg) {
+            // Always OK regardless of confirmMsg.
+            return DialogResult.OK;
         }
 
         /// <summary>
@@ -132,8 +132,12 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <param name="msg"></param>
         /// <returns></returns>
         public static DialogResult ShowConfirmBox(this Form form, string msg,string okBtnText,string cancelBtnText) {
-            // Always Yes; the button texts are not used.
-            return DialogResult.Yes;
+            // 按“确定”为 Yes，按“取消”或关闭为 No；按钮文本为空时用默认文本
+            using (XtraConfirmBox box = new XtraConfirmBox())
+            {
+                box.Show(msg, okBtnText, cancelBtnText);
+                return box.ReturnResult == DialogResult.OK ? DialogResult.Yes : DialogResult.No;
+            }
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace NobleMetalTradeSys.Commom.UI
         /// </summary>
         private EventHandler<ExecuteEventArg> execute;
         /// <summary>
-        /// Never assigned in this class, so it stays 0 and every ExecuteEventArg carries a page
-        /// size of 0 unless set elsewhere.
+        /// 每页行数，由 Init 设置
         /// </summary>
         private int intPageSize;
         private int intPageCount;
@@ -44,6 +43,29 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             add { this.execute = (EventHandler<ExecuteEventArg>)Delegate.Combine(this.execute, value); }
             remove { this.execute = (EventHandler<ExecuteEventArg>)Delegate.Remove(this.execute, value); }
+        }
+
+        /// <summary>
+        /// 同 Execute（翻页事件）
+        /// </summary>
+        public event EventHandler<ExecuteEventArg> Exec
+        {
+            add { this.Execute += value; }
+            remove { this.Execute -= value; }
+        }
+
+        /// <summary>
+        /// 按总行数、每页行数和当前页（从1起）设置分页：总页数向上取整，至少1页
+        /// </summary>
+        public void Init(int totalRows, int pageSize, int pageIndex)
+        {
+            this.intPageSize = pageSize;
+            this.PageCount = Math.Max(1, (totalRows + pageSize - 1) / pageSize);
+            this.PageCurrent = pageIndex;
+            this.PageTarget = pageIndex;
+            this.labelControl1.Text = pageSize + "条/页";
+            this.labelControl3.Text = "共" + totalRows;
+            this.InitPagerStatusAfterPagingSuccuss();
         }
         /// <summary>
         /// Page requested by the last navigation click; InitPagerStatusAfterPagingSuccuss shows it

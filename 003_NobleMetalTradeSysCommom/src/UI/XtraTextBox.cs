@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using System.ComponentModel;
 

@@ -13,8 +13,8 @@ namespace NobleMetalTradeSys.Commom.ValidateRules
         ///</summary>        
         public override bool Validate(Control control, object value)
         {
-            // Every value passes; no password rule is applied.
-            return true;
+            // 与资金密码同一规则：不能为空，长度6～12位
+            return FundPwdValidateRule.ValidatePwd(this, value);
         }
 
 

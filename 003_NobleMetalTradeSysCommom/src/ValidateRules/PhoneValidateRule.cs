@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using NobleMetalTradeSys.Commom.UI;
 
 namespace NobleMetalTradeSys.Commom.ValidateRules
 {
@@ -14,7 +15,7 @@ namespace NobleMetalTradeSys.Commom.ValidateRules
         public override bool Validate(Control control, object value)
         {
             TextEdit edit = control as TextEdit;
-            return CommomHelper.IsPhone(edit.Text);
+            return edit.Text.IsTelNum();
         }
     }
 }
