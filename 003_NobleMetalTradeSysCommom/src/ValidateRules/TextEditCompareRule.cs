@@ -13,8 +13,8 @@ namespace NobleMetalTradeSys.Commom.ValidateRules
         /// </summary>
         public override bool Validate(Control control, object value)
         {
-            // Every value passes; the comparison control and compare type are never used.
-            return true;
+            // 与 Control 的值按 CompareControlOperator 比较（如两次输入的密码须相同）
+            return base.Validate(control, value);
 
         }
 
