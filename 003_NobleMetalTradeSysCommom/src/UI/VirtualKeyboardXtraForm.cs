@@ -167,9 +167,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 }
                 btnShift.ForeColor = Color.Black;
                 btnShift.Image = Properties.Resources.icon_shift_l;
-                // Caps is given the skin mask colour rather than black, which affects the colour
-                // check btnCaps_Click relies on.
-                btnCaps.ForeColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
+                btnCaps.ForeColor = Color.Black;
                 btnCaps.Image = Properties.Resources.icon_caps_l;
             }
             else if (i == 1)
@@ -315,8 +313,7 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <param name="e"></param>
         private void btnCaps_Click(object sender, EventArgs e)
         {
-            // Caps is on whenever its text colour is not black, which includes the skin mask
-            // colour set by SetBtnStatus(0).
+            // Caps is on whenever its text colour is not black.
             if (btnCaps.ForeColor == Color.Black)
             {
                 SetBtnStatus(2);
