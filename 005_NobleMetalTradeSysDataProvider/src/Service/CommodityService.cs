@@ -13,6 +13,12 @@ namespace NobleMetalTradeSys.DataProvider.Service
     public class CommodityService : BaseService
     {
         /// <summary>
+        /// Rows of the packets received so far for the running request; each packet carries only
+        /// its own rows.
+        /// </summary>
+        private List<CommodityBase> m_packetRows = new List<CommodityBase>();
+
+        /// <summary>
         /// 获取商品列表数据
         /// </summary>
         /// <param name="reload">是否强制重新读取数据</param>
@@ -50,6 +56,7 @@ namespace NobleMetalTradeSys.DataProvider.Service
         private void GoodsMainInfoQueryProcess()
         {
             // 发送请求
+            m_packetRows = new List<CommodityBase>();
             var request = new GoodsMainInfoQueryRequest();
             request.SID = SIDGenerator.GenerateSID();
             request.LoginID = LoginId;
@@ -82,9 +89,10 @@ namespace NobleMetalTradeSys.DataProvider.Service
                 return;
             }
 
-            if (ret.ReturnCode == ReturnCode.OnCompleted)
+            // PackageFlag 0: more packets follow; 1: the last packet; 2: server error.
+            if (ret.ReturnCode == ReturnCode.处理成功 && ret.PackageFlag != 2)
             {
-                var cbList = new List<CommodityBase>();
+                var cbList = m_packetRows;
 
                 // Only the four fields are copied; WeightRate stays at 0.
                 foreach (var item in ret.CurrentPacketData)
@@ -97,9 +105,15 @@ namespace NobleMetalTradeSys.DataProvider.Service
                     cbList.Add(cb);
                 }
 
+                if (ret.PackageFlag == 0)
+                {
+                    return;
+                }
+
                 // Writes directly through CacheHelper with no hours argument, so the expiry is
                 // whatever CreateCache defaults to and not DataCacheManage's explicit one hour.
                 this.cache.CreateCache(CacheKeyType.COMMODITY_LIST, cbList);
+                RegControlCommon.CommodityListControlUpdate(null);
 
                 // The event carries the same list instance that was just cached, so changes made
                 // by a subscriber also change the cached copy.
@@ -114,7 +128,7 @@ namespace NobleMetalTradeSys.DataProvider.Service
             {
                 if (RequestCacheReady != null)
                 {
-                    // Any return code other than OnCompleted is reported as a null argument, with
+                    // Any failed return code or server error is reported as a null argument, with
                     // no error detail passed on.
                     RequestCacheReady(null);
                 }
