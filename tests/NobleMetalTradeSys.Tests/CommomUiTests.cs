@@ -99,6 +99,20 @@ namespace NobleMetalTradeSys.Tests
         {
             Assert.Equal(valid, new TextEditCompareRule { Control = Edit(other) }.Validate(null, value));
         }
+
+        [Fact]
+        public void FormChecksSetErrorTextOnTheEditor()
+        {
+            TextEdit mobile = Edit("1391234");
+            Assert.True(mobile.ValidateMobileNum("手机").HasError);
+            Assert.Equal("手机格式不正确", mobile.ErrorText);
+            Assert.False(Edit("13912345678").ValidateMobileNum("手机").HasError);
+            Assert.True(Edit("").ValidateTelNum("电话", false).HasError);
+            Assert.False(Edit("").ValidateEmail().HasError);
+            Assert.True(Edit("a@b").ValidateEmail().HasError);
+            Assert.True(Edit("abcdefghij123").ValidateFundPwd().HasError);
+            Assert.False(Edit("abc123").ValidateFundPwd().HasError);
+        }
     }
 
     public class CommomPagerTests

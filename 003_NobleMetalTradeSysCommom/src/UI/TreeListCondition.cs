@@ -97,6 +97,19 @@
             /// 列表节点值（一般为ID）
             /// </summary>
             public string Value { get; set; }
+
+            /// <summary>
+            /// 选中节点的ID，全部选中时为 null（TreeViewExtension 填写）
+            /// </summary>
+            public int[] Result { get; set; }
+            /// <summary>
+            /// 选中节点的显示文本，以逗号分隔
+            /// </summary>
+            public string Display { get; set; }
+            /// <summary>
+            /// 显示格式
+            /// </summary>
+            public string Format { get; set; }
         }
 
         public class TreeNodeConditionResultWrapper
@@ -120,6 +133,19 @@
             /// 树形节点条件结果
             /// </summary>
             public TreeNodeConditionResult Result { get; set; }
+
+            /// <summary>
+            /// 选中节点的ID，全部选中时为 null（TreeViewExtension.BuildConditionResult 填写）
+            /// </summary>
+            public int[] QueryCondition { get; set; }
+            /// <summary>
+            /// 选中节点的显示文本
+            /// </summary>
+            public string DisplayText { get; set; }
+            /// <summary>
+            /// 显示格式
+            /// </summary>
+            public string Format { get; set; }
 
         }
 
