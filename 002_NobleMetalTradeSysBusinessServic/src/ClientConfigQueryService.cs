@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -15,8 +16,8 @@ namespace NobleMetalTradeSys.BusinessService
 
         public override BaseRequest Request
         {
-            get;
-            set;
+            get { return _req; }
+            set { _req = value as ClientSettingsRequest; }
         }
 
         public override BaseReturn Return
@@ -26,17 +27,16 @@ namespace NobleMetalTradeSys.BusinessService
 
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.CmdCodes.ClientConfigQueryReq; }
+            get { return CommandCodeType.ClientConfigQueryReq; }
         }
 
         public override int CommandResCode
         {
-            get { return (int)exchmsg.CmdCodes.ClientConfigQueryRes; }
+            get { return CommandCodeType.ClientConfigQueryRes; }
         }
 
        /// <summary>
-       /// Stores the request in the private field only; BuildRequestData overwrites that field from
-       /// Request, so this value is never sent.
+       /// Stores the request in the private field that Request also reads and writes.
        /// </summary>
        public void SetRequest(ClientSettingsRequest req)
         {
@@ -60,11 +60,10 @@ namespace NobleMetalTradeSys.BusinessService
 
             _ret = new ClientSettingsReturn();
             var cmdReq = new exchmsg.ClientConfigQueryReq();
-            // ALL is always sent, whatever the request holds, so the request only decides whether
-            // anything is sent.
-            cmdReq.SetDataQueryType(exchmsg.ClientConfigQueryReq.DataType.ALL);
-            
-            _ret.Response.Append("获取客户端设置。").NewLine();
+            cmdReq.SID = _req.SID;
+            cmdReq.LoginId = _req.LoginID;
+            cmdReq.UserId = _req.UserID;
+            cmdReq.MemberId = _req.MemberID;
             return cmdReq;
         }
 
@@ -74,37 +73,17 @@ namespace NobleMetalTradeSys.BusinessService
             {
                 return;
             }
-           // Every server item is copied field by field into the model type; a field added to the
-           // server item stays out of the return until it is mapped here.
-           NetworkInterface.BaseCommandPacket.ProcessMultiPacketResponsePackage<exchmsg.ClientConfigQueryRes.GroupConfigItem>(data,
-                (a,currentPacketData,b)=>{
-                   foreach (var gci in currentPacketData)
-                    {
-
-                        // Items are appended per packet, so the order of the groups follows the
-                        // order in which the packets arrive.
-                        this._ret.GroupConfigItems.Add(new Model.BusinessService.GroupConfigItemData
-                        {
-                            GroupMonitorItems = gci.GroupMonitorItems,
-                            IsActiveEdit = gci.IsActiveEdit,
-                            GroupMonitorItemNames = gci.GroupMonitorItemNames,
-                            GroupMonitorItemEditTips = gci.GroupMonitorItemEditTips,
-                            GroupMonitorItemsDataGridCellType = gci.GroupMonitorItemsDataGridCellType,
-                            GroupMonitorItemsDataGridColumnSet = gci.GroupMonitorItemsDataGridColumnSet,
-                            GroupSetting = gci.GroupSetting,
-                            Key = gci.Key,
-                            Name = gci.Name,
-                            NotMaskableValueField = gci.NotMaskableValueField,
-                            ValueType = gci.ValueType,
-                            DefaultValue = gci.DefaultValue
-                        });
-
-                        
-                    }
-                });
-
-            
-          
+            var res = SerializeHelper.Deserialize(data, typeof(exchmsg.ClientConfigQueryRes)) as exchmsg.ClientConfigQueryRes;
+            if (_ret == null)
+            {
+                _ret = new ClientSettingsReturn();
+            }
+            _ret.RetCode = ((BaseReturn)_ret).RetCode = res.RetCode;
+            _ret.SID = res.SID;
+            _ret.LoginID = res.LoginId;
+            _ret.PackageFlag = res.PackageFlag;
+            // Items are kept per packet, in the order in which the packets arrive.
+            _ret.CurrentPacketData = res.GroupConfig;
         }
     }
 }

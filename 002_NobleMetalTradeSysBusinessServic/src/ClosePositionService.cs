@@ -1,13 +1,14 @@
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
     /// <summary>
     /// 客户平仓服务
     /// </summary>
-    public class ClosePositionService : BaseService
+    public class ClosePositionService : BaseBusinessService<exchmsg.ClosePositionReq, exchmsg.ClosePositionRes>
     {
         #region 定义业务专用数据
         /// <summary>
@@ -57,11 +58,14 @@ namespace NobleMetalTradeSys.BusinessService
         #endregion
 
         #region 外部接口定义
-        /// <summary>
-        /// 执行请求
-        /// </summary>
-        public override void Execute()
+        public override int CommandReqCode
         {
+            get { return CommandCodeType.Close_Position_Req; }
+        }
+
+        public override int CommandResCode
+        {
+            get { return CommandCodeType.Close_Position_Res; }
         }
         #endregion
 
@@ -70,14 +74,31 @@ namespace NobleMetalTradeSys.BusinessService
         /// 服务反馈事件处理方法
         /// </summary>
         /// <param name="e"></param>
-        void ClosePositionService_ResponseEvent(ResponseEventArgs e)
-        {   
-            
+        protected override void FillReturnData(byte[] data)
+        {
+            exchmsg.ClosePositionRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.ClosePositionRes)) as exchmsg.ClosePositionRes;
+            _Return = new ClosePositionReturn();
+            _Return.RetCode = ((BaseReturn)_Return).RetCode = res.RetCode;
+            _Return.SID = res.SID;
+            _Return.UserID = res.UserID;
+            _Return.LoginId = res.LoginId;
+            _Return.CloseOrderInfo = res.CloseOrderInfo.ConvertAll(o => new OrderInfo { OrderID = o.OrderID, Margin = o.Margin, Commission = o.Commission });
         }
 
-        private void InitServiceRequest()
+        protected override exchmsg.ClosePositionReq BuildRequestData()
         {
-
+            exchmsg.ClosePositionReq req = new exchmsg.ClosePositionReq();
+            req.SID = _Request.SID;
+            req.UserID = _Request.UserID;
+            req.LoginId = _Request.LoginId;
+            req.MemberID = _Request.MemberID;
+            req.CommodityID = _Request.CommodityID;
+            req.HoldPositionID = _Request.HoldPositionID;
+            req.ClosePositionType = (int)_Request.CloseType;
+            req.Price = _Request.Price;
+            req.Quantity = _Request.Quantity;
+            req.TradeRange = _Request.TradeRange;
+            return req;
         }
         #endregion 
     }    

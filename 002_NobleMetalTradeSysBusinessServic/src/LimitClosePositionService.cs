@@ -1,9 +1,8 @@
 using System;
 using System.Net.Sockets;
 using exchmsg;
-using NobleMetalTradeSys.CommonSocket.SocketManage;
-using NobleMetalTradeSys.CommonSocket.SocketManage.Base;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -24,25 +23,24 @@ namespace NobleMetalTradeSys.BusinessService
             }
         }
         /// <summary>
-        /// Return always builds a new object and stores it in myReturn, so FillReturnData fills the
-        /// instance from the most recent read.
+        /// The return that FillReturnData built from the last reply.
         /// </summary>
         public override Model.BusinessService.BaseReturn Return
         {
             get
             {
-                return myReturn = new Model.BusinessService.LimitClosePositionReturn();
+                return myReturn;
             }
         }
 
         public override int CommandReqCode
         {
-            get { return (int)ServiceCodeType.LimitClosePositionReqCode; }
+            get { return CommandCodeType.Limit_ClosePosition_Req; }
         }
 
         public override int CommandResCode
         {
-            get { return (int)ServiceCodeType.LimitClosePositionResCode; }
+            get { return CommandCodeType.Limit_ClosePosition_Res; }
         }
 
         private Model.BusinessService.LimitClosePositionRequest myRequest;
@@ -50,36 +48,38 @@ namespace NobleMetalTradeSys.BusinessService
         private Model.BusinessService.LimitClosePositionReturn myReturn;
 
         /// <summary>
-        /// Stonumber is always marked specified, and clientseqSpecified is set although no client
-        /// sequence value is assigned here; the other fields are sent as they stand.
+        /// Every field of the request is sent as it stands.
         /// </summary>
         protected override exchmsg.LimitClosePositionReq BuildRequestData()
         {
             exchmsg.LimitClosePositionReq req = new exchmsg.LimitClosePositionReq();
-            req.Stonumber = myRequest.stonumber;
-            req.Stotime1 = myRequest.stotime1;
-            req.ClientNo = myRequest.ClientNo;
-            req.StonumberSpecified = true;
-            req.clientseqSpecified = true;
-            req.MerchNo = myRequest.MerchNo;
-
+            req.SID = myRequest.SID;
+            req.UserID = myRequest.UserID;
+            req.LoginId = myRequest.LoginId;
+            req.MemberID = myRequest.MemberID;
+            req.CommodityID = myRequest.CommodityID;
+            req.OrderType = (int)myRequest.OrderType;
+            req.HoldPositionID = myRequest.HoldPositionID;
+            req.ClosePrice = myRequest.ClosePrice;
+            req.TPPrice = myRequest.TPPrice;
+            req.SLPrice = myRequest.SLPrice;
+            req.ExpireType = (int)myRequest.ExpireType;
+            req.CustomerLoginId = myRequest.CustomerLoginID;
+            req.Quantity = myRequest.Quantity;
             return req;
         }
 
         protected override void FillReturnData(byte[] data)
         {
-            try
-            {
-                // Only status and stonumber are copied back; this reply is a single packet and
-                // never paged.
-                exchmsg.LimitClosePositionRes queryRes = (exchmsg.LimitClosePositionRes)DataConvertTool.FromProtobuf(data, typeof(exchmsg.LimitClosePositionRes));
-                myReturn.status = queryRes.status;
-                myReturn.stonumber = queryRes.stonumber;
-            }
-            catch (Exception ex)
-            {
-                this.ErrorMessage = ex.Message;
-            }
+            exchmsg.LimitClosePositionRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.LimitClosePositionRes)) as exchmsg.LimitClosePositionRes;
+            myReturn = new Model.BusinessService.LimitClosePositionReturn();
+            myReturn.RetCode = ((BaseReturn)myReturn).RetCode = res.RetCode;
+            myReturn.SID = res.SID;
+            myReturn.UserID = res.UserID;
+            myReturn.LoginId = res.LoginId;
+            myReturn.HoldPositionID = res.HoldPositionID;
+            myReturn.TPLimitOrderID = res.TPLimitOrderID;
+            myReturn.SLLimitOrderID = res.SLLimitOrderID;
         }
     }
 }

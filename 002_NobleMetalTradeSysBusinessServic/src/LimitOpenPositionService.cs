@@ -3,7 +3,7 @@ using System.Linq;
 using System.Text;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Commander;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -40,12 +40,12 @@ namespace NobleMetalTradeSys.BusinessService
 
         public override int CommandReqCode
         {
-            get { return ExchangeCommandList.Exch_CMD_COC_REQ_COMPSHP; }
+            get { return CommandCodeType.Limit_OpenPosition_Req; }
         }
 
         public override int CommandResCode
         {
-            get { return ExchangeCommandList.Exch_CMD_COC_RES_COMPSHP; }
+            get { return CommandCodeType.Limit_OpenPosition_Res; }
         }
 
         #endregion
@@ -66,66 +66,39 @@ namespace NobleMetalTradeSys.BusinessService
         #region Private Methods
 
         /// <summary>
-        /// Builds the position limit request for one market and a list of member codes, stamped
-        /// with the current time as validityValue.
+        /// Builds the limit open-position request from the typed request.
         /// </summary>
         protected override exchmsg.LimitOpenPositionReq BuildRequestData()
         {
-            LogManager.Record("LimitOpenPositionService开始BuildRequestData", LogRecordType.BusinessService);
-            request = (LimitOpenPositionRequest)Request;
-
             exchmsg.LimitOpenPositionReq req = new exchmsg.LimitOpenPositionReq();
-            req.sign = request.Sign;
-            req.marketId = (uint)request.MarketId;
-
-            // A null MemberCodeList throws; an empty list sends no members.
-            foreach (var item in request.MemberCodeList)
-            {
-                req.memberCode.Add(item);
-            }
-
-            // Seconds are counted from 1970-01-01 in local time, because DateTime.Now is local, so
-            // the stamp includes the machine's UTC offset.
-            DateTime day = new DateTime(1970, 1, 1, 0, 0, 0,0);
-            double tvTimeSpan = (DateTime.Now - day).TotalSeconds;
-            // Floor drops fractions. Example: 1.7 seconds becomes 1.
-            var l64TvTimeSpan = (long)Math.Floor(tvTimeSpan);
-            var bTvTimeSpan = BitConverter.GetBytes(l64TvTimeSpan);
-            // Reversing the bytes on a little-endian host places the value in big-endian order.
-            // Example: 1 becomes 0x0100000000000000 when read back as a number.
-            Array.Reverse(bTvTimeSpan);
-            // Reading the bytes back as unsigned keeps the bit pattern; no value is clamped.
-            var at = BitConverter.ToUInt64(bTvTimeSpan, 0);
-            req.validityValue = at;
-
-            LogManager.Record("LimitOpenPositionService完毕BuildRequestData", LogRecordType.BusinessService);
+            req.SID = request.SID;
+            req.UserID = request.UserID;
+            req.LoginId = request.LoginId;
+            req.MemberID = request.MemberID;
+            req.CommodityID = request.CommodityID;
+            req.OrderType = (int)request.OpenType;
+            req.OrderPrice = request.OrderPrice;
+            req.TPPrice = request.TPPrice;
+            req.SLPrice = request.SLPrice;
+            req.Quantity = request.Quantity;
+            req.OpenDirector = (int)request.OpenDirector;
+            req.ExpireType = (int)request.ExpireType;
+            req.CustomerLoginId = request.CustomerLoginID;
             return req;
         }
 
         /// <summary>
-        /// Only status fields are read from the reply.
+        /// The return code, the ids and the new limit order id are read from the reply.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            LogManager.Record("LimitOpenPositionService开始执行FillReturnData()", LogRecordType.BusinessService);
-            LimitOpenPositionReturn businessReturn = new LimitOpenPositionReturn();
-            try
-            {
-                ResponseData = Utils.Router.ExchangeMessageParser.Parse<exchmsg.LimitOpenPositionRes>(data);
-                businessReturn.IsSelfSucceed = ResponseData.flag == 1;
-                businessReturn.IsSucceed = businessReturn.IsSelfSucceed;
-                if (ResponseData.rspInfo != null)
-                {
-                    businessReturn.ErrorCode = ResponseData.rspInfo.errorNo;
-                    businessReturn.ErrorInformation = ResponseData.rspInfo.errorInfo;
-                }
-            }
-            catch (Exception e)
-            {
-                LogManager.Record("LimitOpenPositionService的FillReturnData()的异常：" + e.StackTrace, LogRecordType.BusinessService);
-            }
-
-            @return = businessReturn;
+            exchmsg.LimitOpenPositionRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.LimitOpenPositionRes)) as exchmsg.LimitOpenPositionRes;
+            @return = new LimitOpenPositionReturn();
+            @return.RetCode = ((BaseReturn)@return).RetCode = res.RetCode;
+            @return.SID = res.SID;
+            @return.UserID = res.UserID;
+            @return.LoginId = res.LoginId;
+            @return.LimitOrderId = res.LimitOrderId;
         }
 
         #endregion

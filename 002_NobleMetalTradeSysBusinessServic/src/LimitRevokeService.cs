@@ -1,11 +1,10 @@
-using exchmsg = global::NobleMetalTradeServerGate.Message;
-using pbuf = global::Google.ProtocolBuffers;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
     /// <summary>
-    /// Cancels one limit order, identified by its detail GUID and the operating organisation type.
+    /// Cancels one limit order, identified by its order id, order type and limit type.
     /// </summary>
     public class LimitRevokeService:BaseBusinessService<exchmsg.LimitRevokeReq,exchmsg.LimitRevokeRes>
     {
@@ -38,7 +37,7 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get 
             {
-                return (int)exchmsg.FunctionID.LimitRevokeReqV1;
+                return CommandCodeType.Limit_Revoke_Req;
             }
         }
 
@@ -46,7 +45,7 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get 
             {
-                return (int)exchmsg.FunctionID.LimitRevokeResV1;
+                return CommandCodeType.Limit_Revoke_Res;
             }
         }
         
@@ -55,31 +54,30 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         protected override exchmsg.LimitRevokeReq BuildRequestData()
         {
-            exchmsg.LimitRevokeReq.Builder Builder = exchmsg.LimitRevokeReq.CreateBuilder();
-
-            Builder.Detailguid = this.Request_Obj.Detailguid;
-            Builder.OperOrgType = this.Request_Obj.OperOrgType;
-            return Builder.Build();
+            exchmsg.LimitRevokeReq req = new exchmsg.LimitRevokeReq();
+            req.SID = this.Request_Obj.SID;
+            req.UserID = this.Request_Obj.UserID;
+            req.LoginId = this.Request_Obj.LoginId;
+            req.MemberID = this.Request_Obj.MemberID;
+            req.CommodityID = this.Request_Obj.CommodityID;
+            req.OrderType = (int)this.Request_Obj.OrderType;
+            req.LimitOrderId = this.Request_Obj.LimitOrderId;
+            req.LimitType = (int)this.Request_Obj.LimitType;
+            req.CustomerLoginId = this.Request_Obj.CustomerLoginID;
+            return req;
         }
 
         /// <summary>
-        /// The reply carries only a success flag and error text. The header fields are copied from
-        /// the message header.
+        /// The reply carries only the return code and the user and login ids.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.LimitRevokeRes ret = exchmsg.LimitRevokeRes.ParseFrom(data);
-            LimitRevokeReturn rtn = new LimitRevokeReturn()
-            {
-                FlowTransNo = base.MessangerHead.FlowTransNo,
-                FunctionClintCode = (exchmsg.FunctionClientCode)base.MessangerHead.FunctionClientCode,
-                UserID = base.MessangerHead.UserID,
-                FunCode = base.MessangerHead.FunCode,
-                SignedValue = base.MessangerHead.SignedValue,
-                IsSuccess = ret.IsSuccess,
-                ErrorMessage = ret.ErrorMessage
-            };
-            this.Return_Obj = rtn;
+            exchmsg.LimitRevokeRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.LimitRevokeRes)) as exchmsg.LimitRevokeRes;
+            this.Return_Obj = new LimitRevokeReturn();
+            this.Return_Obj.RetCode = ((BaseReturn)this.Return_Obj).RetCode = res.RetCode;
+            this.Return_Obj.SID = res.SID;
+            this.Return_Obj.UserID = res.UserID;
+            this.Return_Obj.LoginId = res.LoginId;
         }
     }
 }

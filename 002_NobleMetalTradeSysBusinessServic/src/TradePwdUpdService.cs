@@ -1,4 +1,5 @@
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -9,7 +10,7 @@ namespace NobleMetalTradeSys.BusinessService
     public class TradePwdUpdService : BaseBusinessService<exchmsg.TradePwdUpdReq, exchmsg.TradePwdUpdRes>
     {
         /// <summary>
-        /// Set through Request; carries the trader id and both passwords.
+        /// Set through Request; carries the login and both passwords.
         /// </summary>
         private TradePwdUpdRequest _request;
         private TradePwdUpdReturn _return;
@@ -29,7 +30,7 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)SpecialApiCode3.Exch_Business_UpdateTraderPassword_Query_Req; }
+            get { return CommandCodeType.TradePwd_Upd_Req; }
         }
 
         /// <summary>
@@ -37,7 +38,7 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)SpecialApiCode3.Exch_Business_UpdateTraderPassword_Query_Res; }
+            get { return CommandCodeType.TradePwd_Upd_Res; }
         }
 
         #region "BaseBusinessService Implement Member"
@@ -47,19 +48,24 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         protected override exchmsg.TradePwdUpdReq BuildRequestData()
         {
-            exchmsg.TradePwdUpdReq tradePwdUpdReq = new exchmsg.TradePwdUpdReq();
-            tradePwdUpdReq.TraderID = _request.TraderId;
-            tradePwdUpdReq.NewPassword = _request.NewPassword;
-            tradePwdUpdReq.OldPassword = _request.OldPassword;
-            return tradePwdUpdReq;
+            exchmsg.TradePwdUpdReq req = new exchmsg.TradePwdUpdReq();
+            req.SID = _request.SID;
+            req.LoginId = _request.LoginID;
+            req.OldTradePwd = _request.OldTradePwd;
+            req.NewTradePwd = _request.NewTradePwd;
+            return req;
         }
 
         /// <summary>
-        /// Empty: no result is parsed, so Return holds no outcome of the change.
+        /// Builds a new return holding the outcome of the change.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            
+            exchmsg.TradePwdUpdRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.TradePwdUpdRes)) as exchmsg.TradePwdUpdRes;
+            _return = new TradePwdUpdReturn();
+            _return.RetCode = res.RetCode;
+            _return.SID = res.SID;
+            _return.LoginID = res.LoginId;
         }
 #endregion
     }

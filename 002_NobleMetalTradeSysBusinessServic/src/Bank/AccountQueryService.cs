@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Bank;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
     /// <summary>
@@ -10,7 +11,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
     {
         private AccountQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Account rows from successive replies are appended, not replaced.
+        /// Replaced by each reply.
         /// </summary>
         private AccountQueryReturn _ret = null;
 
@@ -23,8 +24,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             {
                 return _req;
             }
-            // The setter ignores its value. ReSetRequest is the way to supply the request.
-            set { }
+            set { _req = value as AccountQueryRequest; }
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_BANK_ACCOUNT_QUERY_REQ; }
+            get { return CommandCodeType.AccountQuery_Req; }
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_BANK_ACCOUNT_QUERY_RES; }
+            get { return CommandCodeType.AccountQuery_Res; }
         }
 
         /// <summary>
@@ -73,48 +73,22 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         protected override exchmsg.AccountQueryReq BuildRequestData()
         {
             exchmsg.AccountQueryReq req = new exchmsg.AccountQueryReq();
-            req.loginTocken = CommBusinessModel.GetInstance().UserLoginTocken;
-            // bankId is sent without a flag. Only the account and account-name fields carry int
-            // match flags.
-            req.bankId = _req.BankId;
-            req.account = _req.Account;
-            // Flags are cast to int, so the server depends on the enum's numeric values.
-            req.accountNameFlag =(int)_req.AccountNameFlag;
-            req.accountName = _req.AccountName;
-            req.accountFlag = (int)_req.AccountFlag;
+            req.SID = _req.SID;
+            req.LoginId = _req.LoginID;
+            req.UserId = _req.UserID;
+            req.UserType = _req.UserType;
             return req;
         }
 
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.AccountQueryRes res = exchmsg.AccountQueryRes.Deserialize(data);
-            // The return object is created either here when qryRes exists, or on the first account
-            // row below.
-            if (res != null && res.qryRes != null)
-            {
-                if (_ret == null)
-                {
-                    _ret = new AccountQueryReturn();
-                }
-            }
-            // With no qryRes and no account rows, Return stays null.
-            if (res.accDetails != null && res.accDetails.Count > 0)
-            {
-                for (int i = 0; i < res.accDetails.Count; i++)
-                {
-                    if (_ret == null)
-                    {
-                        _ret = new AccountQueryReturn();
-                    }
-                    _ret.AccDetails.Add(new AccountQueryReturnDetail
-                    {
-                        Account = res.accDetails[i].account,
-                        AccountName = res.accDetails[i].accountName,
-                        BankId = res.accDetails[i].bankId,
-                        BankName = res.accDetails[i].bankName
-                    });
-                }
-            }
+            exchmsg.AccountQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.AccountQueryRes)) as exchmsg.AccountQueryRes;
+            _ret = new AccountQueryReturn();
+            _ret.RetCode = res.RetCode;
+            _ret.SID = res.SID;
+            _ret.LoginID = res.LoginId;
+            _ret.UserID = res.UserId;
+            _ret.Amount = res.Amount;
         }
     }
 }

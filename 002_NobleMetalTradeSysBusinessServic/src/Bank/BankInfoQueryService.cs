@@ -1,5 +1,6 @@
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
     /// <summary>
@@ -9,7 +10,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
     {
         private BankInfoQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Bank rows from every reply accumulate in ListReturnDetail.
+        /// Kept across calls. Bank rows from every reply accumulate in BankInfoList.
         /// </summary>
         private BankInfoQueryReturn _ret = null;
 
@@ -22,8 +23,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             {
                 return _req;
             }
-            // The setter ignores its value. ReSetRequest is the only way to change the request.
-            set { }
+            set { _req = value as BankInfoQueryRequest; }
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_BANK_INFO_QUERY_REQ; }
+            get { return CommandCodeType.BankInfoQueryReq; }
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_BANK_INFO_QUERY_RES; }
+            get { return CommandCodeType.BankInfoQueryRes; }
         }
 
         /// <summary>
@@ -72,43 +72,30 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         protected override exchmsg.BankInfoQueryReq BuildRequestData()
         {
             exchmsg.BankInfoQueryReq req = new exchmsg.BankInfoQueryReq();
-            req.loginTocken = CommBusinessModel.GetInstance().UserLoginTocken;
-            req.bankId = _req.BankId;
-            // Each flag travels as its int enum value, next to the field it qualifies: bankIdFlag
-            // with bankId and bankNameFlag with bankName.
-            req.bankIdFlag = (int)_req.BankIdFlag;
-            req.bankName = _req.BankName;
-            req.bankNameFlag = (int)_req.BankNameFlag;
+            req.SID = _req.SID;
+            req.LoginId = _req.LoginID;
+            req.UserId = _req.UserID;
             return req;
         }
 
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.BankInfoQueryRes res = exchmsg.BankInfoQueryRes.Deserialize(data);
-            // The return object is created when qryRes is present. Otherwise it is created inside
-            // the loop, on the first row only.
-            if (res != null && res.qryRes != null)
+            exchmsg.BankInfoQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.BankInfoQueryRes)) as exchmsg.BankInfoQueryRes;
+            if (_ret == null)
             {
-                if (_ret == null)
-                {
-                    _ret = new BankInfoQueryReturn();
-                }
+                _ret = new BankInfoQueryReturn();
             }
-            // With no bank rows and no qryRes, _ret stays null and Return yields null.
-            if (res.bankDetails != null && res.bankDetails.Count > 0)
+            _ret.RetCode = res.RetCode;
+            _ret.SID = res.SID;
+            _ret.LoginID = res.LoginId;
+            if (_ret.BankInfoList == null)
             {
-                for (int i = 0; i < res.bankDetails.Count; i++)
-                {
-                    if (_ret == null)
-                    {
-                        _ret = new BankInfoQueryReturn();
-                    }
-                    _ret.ListReturnDetail.Add(new BankInfoQueryReturnDetail
-                    {
-                        BankId = res.bankDetails[i].bankId,
-                        BankName = res.bankDetails[i].bankName
-                    });
-                }
+                _ret.BankInfoList = new System.Collections.Generic.List<BankInfo>();
+            }
+            // Bank rows accumulate across packets.
+            foreach (var bank in res.GroupBank)
+            {
+                _ret.BankInfoList.Add(new BankInfo { BankID = bank.BankId, BankName = bank.BankName });
             }
         }
     }

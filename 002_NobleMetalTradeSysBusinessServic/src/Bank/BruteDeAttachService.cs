@@ -1,10 +1,7 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Bank;
-using NobleMetalTradeSys.Socket;
-using NobleMetalTradeSys.Commom.Utils;
 using exchmsg;
-using NobleMetalTradeSys.Commom.CacheService;
-using NobleMetalTradeSys.Commom.Msg;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
@@ -55,7 +52,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)CmdCode.E2EBruteDeAttachReq; }
+            get { return CommandCodeType.E2EBruteDeAttachReq; }
         }
 
         /// <summary>
@@ -63,7 +60,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)CmdCode.E2EBruteDeAttachRsp; }
+            get { return CommandCodeType.E2EBruteDeAttachRsp; }
         }
 
         /// <summary>
@@ -72,29 +69,16 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <returns></returns>
         protected override E2EBruteDeAttachReq BuildRequestData()
         {
-            //在脱绑时，LastBindClientCode不能为空，规避BCP MIN_BIND；否则调用DCP_BIND导致无法脱绑
-            if (string.IsNullOrEmpty(_tRequest.LastBindClientCode))
-            {
-                // The send still goes ahead; the empty code is only logged, and ClientCode is used
-                // in its place below.
-                eventLog.LogDebug("上次绑定的客户编码为Null！可能无法脱绑！");
-            }            
-            var req = new E2EBruteDeAttachReq
-            {
-                F2C_FirmNo = _tRequest.CounterCode,
-                C2S_BankCust = _tRequest.BranchClientCode,
-                C2S_BankNo = _tRequest.BranchCode,
-                BankCode = _tRequest.BranchName,
-                BankCounterCode = _tRequest.BranchCounterCode,
-                SystemCode = _tRequest.SystemCode,
-                ClientCode = _tRequest.ClientCode,
-                ZjBankCustCode = _tRequest.LastBindBankClientCode,
-                ZjBankCode = _tRequest.LastBindBankCode,
-                ZjBankCounterCode = _tRequest.LastBindBankCounterCode,
-                LastBindClientCode = string.IsNullOrEmpty(_tRequest.LastBindClientCode) ? _tRequest.ClientCode : _tRequest.LastBindClientCode,
-                ZjCurrencyType = _tRequest.LastBindBankAccountType,
-                Memo = _tRequest.Memo
-            };
+            exchmsg.E2EBruteDeAttachReq req = new exchmsg.E2EBruteDeAttachReq();
+            req.SID = _tRequest.SID;
+            req.LoginId = _tRequest.LoginID;
+            req.CustomerId = _tRequest.CustomerID;
+            req.UserId = _tRequest.UserID;
+            req.MemberId = _tRequest.MemberID;
+            req.BankId = _tRequest.BankID;
+            req.BankAcct = _tRequest.BankAccount;
+            req.type = _tRequest.OperType;
+            req.Main = _tRequest.IsMaster;
             return req;
         }
 
@@ -104,20 +88,14 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <param name="data"></param>
         protected override void FillReturnData(byte[] data)
         {
-            var Dto = new E2EBruteDeAttachRsp(data);
-            if (null != Dto)
-            {
-                _tReturn.YhSerial = Dto.YhSerial;
-                _tReturn.DwRetCode = Dto.DwRetCode;
-                _tReturn.SFMM = Dto.SFMM;
-                _tReturn.ErrorMessage = Dto.ErrorMessage;
-                // IsAdd is always set to 1 on any parsed reply.
-                _tReturn.IsAdd = 1;
-                
-                // A negative YhSerial is treated as failure, with DwRetCode as the code; otherwise
-                // the code is "0", so the reply's own Code field is never used.
-                _tReturn.Code = _tReturn.YhSerial < 0 ? _tReturn.DwRetCode.ToString() : "0";
-            }
+            exchmsg.E2EBruteDeAttachRsp res = SerializeHelper.Deserialize(data, typeof(exchmsg.E2EBruteDeAttachRsp)) as exchmsg.E2EBruteDeAttachRsp;
+            _tReturn = new BruteDeAttachReturn();
+            _tReturn.RetCode = res.RetCode;
+            _tReturn.SID = res.SID;
+            _tReturn.LoginID = res.LoginId;
+            _tReturn.CustomerID = res.CustomerId;
+            _tReturn.UserID = res.UserId;
+            _tReturn.MemberID = res.MemberId;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
@@ -25,19 +26,19 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <summary>
         /// 具体业务请求对象
         /// </summary>
-        public override BaseRequest Request { get; set; }
+        public override BaseRequest Request { get { return request; } set { request = value as CustomerBankInfoRequest; } }
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int CommandReqCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.CustomerBankInfoQueryReq; } }
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int CommandResCode { get; }
+        public override int CommandResCode { get { return CommandCodeType.CustomerBankInfoQueryRes; } }
         #endregion
 
         #region ---Methods...
@@ -58,22 +59,15 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         }
 
         /// <summary>
-        /// Customer ID, account and bank are sent exactly as entered; empty strings are not turned
-        /// into null.
+        /// The session, login and user are sent exactly as set on the request.
         /// </summary>
         protected override CustomerBankInfoReq BuildRequestData()
         {
             return new CustomerBankInfoReq
             {
-                Body = new CustomerBankInfoReq.CustomerBankInfoQueryReqBody
-                {
-                    QueryCondition = new CustomerBankInfoReq.CustomerBankInfoQueryReqBody.QueryConditionGroup
-                    {
-                        CustomerID = request.CustomerID,
-                        CustomerAccount = request.CustomerAccount,
-                        Bank = request.Bank
-                    }
-                }
+                SID = request.SID,
+                LoginId = request.LoginID,
+                UserId = request.UserID
             };
         }
 
@@ -82,29 +76,19 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            CustomerBankInfoRes response = data.DecodeProtoBuff<CustomerBankInfoRes>();
-
+            CustomerBankInfoRes response = SerializeHelper.Deserialize(data, typeof(CustomerBankInfoRes)) as CustomerBankInfoRes;
             // 解析报文并返回_return
             _Return = new CustomerBankInfoReturn();
-
-            // Model fields carry an "Re" prefix and are filled one-to-one from the query result.
-            // The Ar and Lc groups are copied as separate sets of fields.
-            _Return.ReCustomerID = response.Body.QueryResult.CustomerID;
-            _Return.ReCustomerAccount = response.Body.QueryResult.CustomerAccount;
-            _Return.ReBank = response.Body.QueryResult.Bank;
-            _Return.ReCurrency = response.Body.QueryResult.Currency;
-            _Return.ReAccountLevel = response.Body.QueryResult.AccountLevel;
-            _Return.ReArCustomerID = response.Body.QueryResult.ArCustomerID;
-            _Return.ReArCustomerAccount = response.Body.QueryResult.ArCustomerAccount;
-            _Return.ReArCustomerName = response.Body.QueryResult.ArCustomerName;
-            _Return.ReLcCustomerID = response.Body.QueryResult.LcCustomerID;
-            _Return.ReLcCustomerAccount = response.Body.QueryResult.LcCustomerAccount;
-            _Return.ReLcCustomerName = response.Body.QueryResult.LcCustomerName;
-            _Return.ReArAccountLevel = response.Body.QueryResult.ArAccountLevel;
-            _Return.ReArCurrency = response.Body.QueryResult.ArCurrency;
-            _Return.ReAccountName = response.Body.QueryResult.AccountName;
-            // The check flag is copied as received; its meaning is left to the caller.
-            _Return.ReCheckFlag = response.Body.QueryResult.CheckFlag;
+            _Return.RetCode = response.RetCode;
+            _Return.SID = response.SID;
+            _Return.LoginID = response.LoginId;
+            _Return.BankID = response.BankId;
+            _Return.FundPwd = response.FundPwd;
+            _Return.BankAccount = response.BankAccount;
+            _Return.SignStatus = response.SignStatus;
+            _Return.BankName = response.BankName;
+            _Return.CertificateType = response.CertificateType;
+            _Return.CertificateNum = response.CertificateNum;
         }
 
         #endregion

@@ -1,9 +1,9 @@
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
     using NobleMetalTradeSys.Model.Bank;
-    using NobleMetalTradeSys.Model.NetworkInterface;
 
     // 资金出入金服务
     public class FundInOutService : BaseBusinessService<exchmsg.E2EInOutMoneyReq, exchmsg.E2EInOutMoneyRsp>
@@ -42,7 +42,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         {
             get
             {
-                return (int)NetworkInterface.e_MSG_TYPE_N.MSG_TYPE_E2E_INOUT_MONEY_REQ;
+                return CommandCodeType.E2EInOutMoneyReq;
             }
         }
 
@@ -51,7 +51,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         {
             get
             {
-                return (int)NetworkInterface.e_MSG_TYPE_N.MSG_TYPE_E2E_INOUT_MONEY_RSP;
+                return CommandCodeType.E2EInOutMoneyRsp;
             }
         }
         #endregion
@@ -61,31 +61,18 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         protected override exchmsg.E2EInOutMoneyReq BuildRequestData()
         {
             exchmsg.E2EInOutMoneyReq req = new exchmsg.E2EInOutMoneyReq();
-            req.BankId = this.request.NumBankID;
-            req.BankName = this.request.NvchBankName;
-            req.E2EBalance = this.request.NE2EBalance;
-            // Both the E2E amount and type and the bank-side amount and type are sent. They are
-            // copied as they stand, with no check that they agree.
-            req.E2EBalanceType = this.request.C_E2EBALANCETYPE;
-            req.BankAccount = this.request.NvchBankAccount;
-            // The bank password goes into the message just as it was entered.
-            req.BankPassword = this.request.NvchBankPassword;
-            req.BalanceType = this.request.NvchBalanceType;
-            req.Balance = this.request.NvchBalance;
-            req.ExchangeType = this.request.NvchExchangeType;
-            // Both serial numbers are passed through unchanged, so whoever sets the request must
-            // supply them.
-            req.BankExchangeNo = this.request.C_BANK_EXCHANGE_NO;
-            req.E2EExchangeNo = this.request.C_E2E_EXCHANGE_NO;
-            req.BankReceiveDate = this.request.NvchBankReceive_Date;
-            req.BankReceiveTime = this.request.NvchBankReceive_Time;
-            req.ReferenceE2EDate = this.request.NvchReferenceE2EDate;
-            req.ReferenceSerialNo = this.request.NvchReferenceSerialNO;
-            req.TransferMemo = this.request.NvchTransferMemo;
-            req.LipNo = this.request.NvchLipNo;
-            req.TransactionMemo = this.request.NvchTransactionMemo;
-            req.BusinessType = this.request.NvchBusinessType;
-
+            req.SID = this.request.SID;
+            req.LoginId = this.request.LoginID;
+            req.CustomerId = this.request.CustomerID;
+            req.UserId = this.request.UserID;
+            req.MemberId = this.request.MemberID;
+            req.BankId = this.request.BankID;
+            req.OperateType = this.request.OperateType;
+            req.Currency = this.request.Currency;
+            req.Amount = this.request.Amount;
+            req.FundPsw = this.request.FundPwd;
+            req.Main = this.request.IsMaster;
+            req.BankPsw = this.request.BankPwd;
             return req;
         }
 
@@ -95,10 +82,17 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         }
 
         /// <summary>
-        /// The reply body is ignored, so Return is never filled in by this service.
+        /// Builds a new return from each reply.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.E2EInOutMoneyRsp res = SerializeHelper.Deserialize(data, typeof(exchmsg.E2EInOutMoneyRsp)) as exchmsg.E2EInOutMoneyRsp;
+            this.retn = new FundInOutReturn();
+            this.retn.RetCode = res.RetCode;
+            this.retn.SID = res.SID;
+            this.retn.LoginID = res.LoginId;
+            this.retn.CustomerID = (int)res.CustomerId;
+            this.retn.MemberID = res.MemberId;
         }
         #endregion
     }

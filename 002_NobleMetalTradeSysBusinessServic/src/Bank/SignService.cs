@@ -1,12 +1,11 @@
 using System;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.SocketAsync;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Bank;
 using exchmsg;
-using NobleMetalTradeSys.ClientSvc;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
@@ -29,33 +28,24 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         #region 组织请求数据
         protected override E2EAttachAcctReq BuildRequestData()
         {
-            E2EAttachAcctReq req = new E2EAttachAcctReq();
-
-            // 设置通用请求参数
-            req.SffErklac = (int)QueryStatus.Normal;
-            req.VtsNe9CaK = string.Empty;
-
-            req.Header.SecID = this.GetRequestID().Trim();
-            req.Header.ComInfo = this.requestInfo.cominfo;
-            req.Header.UserInfo = this.requestInfo.userinfo;
-            req.Header.OperatorAccount = this.OperatorAccount.Trim();
-            req.Header.SessionKey = this.SessionKey.Trim();
-            // A pass value of "03" maps to password type "2". Anything else, including null, maps
-            // to "3".
-            req.Header.PasswordType = ("03".Equals(this.requestInfo.pass)) ? "2" : "3";
-            // ProcessNow is always "1" for signing.
-            req.Header.ProcessNow = "1";
-            // The generated SecID is written back into the request so callers can match the reply
-            // to this request.
-            this.requestInfo.SecID = req.Header.SecID;
-
-            // 请求参数
-            req.Body.BankID = this.requestInfo.BankID;// 银行ID
-            req.Body.BankFundAccount = this.requestInfo.BankFundAccount;// 银行账号
-            req.Body.BankFundPassword = this.requestInfo.BankFundPassword;// 银行赍金密码
-            req.Body.IDType = this.requestInfo.IDType;// 证件类型
-            req.Body.IDNo = this.requestInfo.IDNo;// 证件号码
-
+            exchmsg.E2EAttachAcctReq req = new exchmsg.E2EAttachAcctReq();
+            req.SID = this.requestInfo.SID;
+            req.LoginId = this.requestInfo.LoginId;
+            req.CustomerId = this.requestInfo.CustomerID;
+            req.UserId = this.requestInfo.UserID;
+            req.MemberId = this.requestInfo.MemberID;
+            req.BankId = this.requestInfo.BankId;
+            req.ReckonFlag = this.requestInfo.RechonFlag;
+            req.BankAcct = this.requestInfo.BankAccount;
+            req.CustName = this.requestInfo.CustomName;
+            req.IdType = this.requestInfo.IdType;
+            req.IdNumber = this.requestInfo.IdNumber;
+            req.FundPsw = this.requestInfo.FundPwd;
+            req.Main = this.requestInfo.IsMaster;
+            req.AgentName = this.requestInfo.AgentName;
+            req.AgentIdType = this.requestInfo.AgentIdType;
+            req.AgentIdNumber = this.requestInfo.AggentIdNumber;
+            req.BankPsw = this.requestInfo.BankPwd;
             return req;
         }
         #endregion
@@ -63,20 +53,20 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         #region 社区套接字请求初始化
         protected override void InitSocketRequest()
         {
-            throw new Exception("未实现接口");
         }
         #endregion
 
         #region 社区套接字接收回报数据处理
         protected override void FillReturnData(byte[] data)
         {
-            this.ReturnHandler.CheckReturn<E2EAttachAcctRsp>(data);
-            // The flag, message and WID are read by field name from the raw reply after the check
-            // passes.
-            this.Return.Flag = this.ReturnHandler.GetFieldValue(data, "E2EAttachAcctRsp", "SffErklac");
-            this.Return.Message = this.ReturnHandler.GetFieldValue(data, "E2EAttachAcctRsp", "VtsNe9CaK");
-            this.Return.WID = this.ReturnHandler.GetFieldValue(data, "E2EAttachAcctRsp", "YtxJqDufS");
-
+            exchmsg.E2EAttachAcctRsp res = SerializeHelper.Deserialize(data, typeof(exchmsg.E2EAttachAcctRsp)) as exchmsg.E2EAttachAcctRsp;
+            this.returnInfo = new SignReturn();
+            this.returnInfo.RetCode = res.RetCode;
+            this.returnInfo.SID = res.SID;
+            this.returnInfo.LoginId = res.LoginId;
+            this.returnInfo.CustomerID = res.CustomerId;
+            this.returnInfo.MemberID = res.MemberId;
+            this.returnInfo.RetDesc = res.RetMsg;
         }
         #endregion
 
@@ -105,7 +95,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         {
             get
             {
-                return (int)ServiceCode.银行帐签约请求;
+                return CommandCodeType.E2EAttachAcctReq;
             }
         }
 
@@ -113,7 +103,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         {
             get
             {
-                return (int)ServiceCode.银行帐签约回报;
+                return CommandCodeType.E2EAttachAcctRsp;
             }
         }
     }

@@ -3,12 +3,12 @@ using NobleMetalTradeSys.Model.Bulletin;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
-using NobleMetalTradeSys.BusinessService.Global;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bulletin
 {
     /// <summary>
-    /// Service that queries bulletins for one market and commodity package, page by page.
+    /// Service that queries bulletins by header, publisher and date, page by page.
     /// </summary>
     public class BulletinQueryService : BaseBusinessService<BulletinQueryReq, BulletinQueryRes>
     {
@@ -51,7 +51,7 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// </summary>
         public override int CommandReqCode
         {
-            get { return NetworkDefine.CommAPI.CommandID.CSCMID_BULLETINQUERY; }
+            get { return CommandCodeType.Bulletin_Query_Req; }
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// </summary>
         public override int CommandResCode
         {
-            get { return NetworkDefine.CommAPI.CommandID.SCCMID_BULLETINQUERY; }
+            get { return CommandCodeType.Bulletin_Query_Res; }
         }
 
         #endregion 属性
@@ -80,12 +80,19 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// <returns>请求数据</returns>
         protected override BulletinQueryReq BuildRequestData()
         {
-            var cSCMID_BULLETINQUERY = new BulletinQueryReq();
-            // A null MarketPackage or MarketGroup throws here.
-            cSCMID_BULLETINQUERY.MarketID = m_monitorTradeOrderQueryRequest.MarketPackage.MarketGroup.MarketID;
-            cSCMID_BULLETINQUERY.PackageID = m_monitorTradeOrderQueryRequest.MarketPackage.CommodityPackageID;
-
-            return cSCMID_BULLETINQUERY;
+            exchmsg.BulletinQueryReq req = new exchmsg.BulletinQueryReq();
+            req.SID = m_monitorTradeOrderQueryRequest.SID;
+            req.LoginId = m_monitorTradeOrderQueryRequest.LoginID;
+            req.OperationType = m_monitorTradeOrderQueryRequest.OperationType;
+            req.BulletinHeader = m_monitorTradeOrderQueryRequest.BulletinHeader;
+            req.Publisher = m_monitorTradeOrderQueryRequest.Publisher;
+            req.StartDate = m_monitorTradeOrderQueryRequest.StartDate;
+            req.EndDate = m_monitorTradeOrderQueryRequest.EndDate;
+            req.BeginRow = m_monitorTradeOrderQueryRequest.BeginRow;
+            req.EndRow = m_monitorTradeOrderQueryRequest.EndRow;
+            req.SortColumn = m_monitorTradeOrderQueryRequest.SortColumn;
+            req.SortMode = m_monitorTradeOrderQueryRequest.SortMode;
+            return req;
         }
 
         /// <summary>
@@ -93,10 +100,6 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// </summary>
         protected override void InitSocketRequest()
         {
-            // Only the first page is requested here. Each successful reply supplies the callback
-            // for the next page.
-            this.NextSocketRequest();
-
         }
 
         /// <summary>
@@ -105,64 +108,16 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// <param name="data">返回的Body数据</param>
         protected override void FillReturnData(byte[] data)
         {
-            // Null data returns early. ResultValue and the return object then keep the previous
-            // reply's values, and no new callback is set.
-            if(data == null)
-            {
-                return;
-            }
-            var exchmsgMonitorTradeOrderQueryRes = new BulletinQueryRes();
-            // The unpack result is the error code. Paging data is updated only on COMM_SUCCESS.
-            ResultValue = exchmsgMonitorTradeOrderQueryRes.Unpack(data);
-            m_monitorTradeOrderQueryOptimizeReturn.nReturnValue = (ErrorCode)ResultValue;
-
-            //类型转化
-            if (m_monitorTradeOrderQueryOptimizeReturn.nReturnValue == ErrorCode.COMM_SUCCESS)
-            {
-                m_monitorTradeOrderQueryOptimizeReturn.nMonitorTotalCount = exchmsgMonitorTradeOrderQueryRes.nMonitorTotalCount;
-                m_monitorTradeOrderQueryOptimizeReturn.nMonitorPacketCount = exchmsgMonitorTradeOrderQueryRes.nMonitorPacketCount;
-                m_monitorTradeOrderQueryOptimizeReturn.nMonitorCurrentIndex = exchmsgMonitorTradeOrderQueryRes.nMonitorCurrentIndex;
-                m_monitorTradeOrderQueryOptimizeReturn.nMonitorPacketCapacity = exchmsgMonitorTradeOrderQueryRes.nMonitorPacketCapacity;
-
-                // Null records stay as null items, keeping one slot per record.
-                var currentPacketData =
-                    exchmsgMonitorTradeOrderQueryRes.CurrentPacketData.ConvertAll(
-                        ConvertMonitorTradeOrderGroup2MonitorTradeOrderInfo);
-
-                m_monitorTradeOrderQueryOptimizeReturn.CurrentPacketData = currentPacketData;
-                //socket获取下一包数据
-                m_monitorTradeOrderQueryOptimizeReturn.SocketRequestCallBack = NextSocketRequest;
-            }
+            exchmsg.BulletinQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.BulletinQueryRes)) as exchmsg.BulletinQueryRes;
+            m_monitorTradeOrderQueryOptimizeReturn = new BulletinQueryReturn();
+            m_monitorTradeOrderQueryOptimizeReturn.RetCode = res.RetCode;
+            m_monitorTradeOrderQueryOptimizeReturn.SID = res.SID;
+            m_monitorTradeOrderQueryOptimizeReturn.LoginID = res.LoginId;
+            m_monitorTradeOrderQueryOptimizeReturn.TotalRecordNum = res.TotalRecordNum;
+            m_monitorTradeOrderQueryOptimizeReturn.PackageFlag = res.PackageFlag;
+            m_monitorTradeOrderQueryOptimizeReturn.CurrentPacketData = res.BulletinInfo;
         }
 
-        /// <summary>
-        /// 公告信息格式转换（exchge格式->标准格式）
-        /// </summary>
-        /// <param name="monitorTradeOrderGroup">Exchange原始格式</param>
-        /// <returns>标准格式(BulletinInfo)</returns>
-        private BulletinInfo ConvertMonitorTradeOrderGroup2MonitorTradeOrderInfo(BulletinQueryRes.BulletinInfoGroup monitorTradeOrderGroup)
-        {
-            // Null records map to null instead of throwing.
-            if (monitorTradeOrderGroup == null) return null;
-
-            // IsHotTip takes the raw flag unchanged. Times holds the text date and NoticeDate the
-            // numeric one.
-            var bulletinInfo = new BulletinInfo
-            {
-                Varity = monitorTradeOrderGroup.szAssetClassName,
-                IsHotTip = monitorTradeOrderGroup.cHotPointFlag,
-                Times = monitorTradeOrderGroup.szNoticeDate,
-                NoticeClassName = monitorTradeOrderGroup.szNoticeClassName,
-                NoticeContent = monitorTradeOrderGroup.szNoticeContent,
-                NoticeRichTextContent = monitorTradeOrderGroup.szNoticeRichTextContent,
-                NoticeDate = monitorTradeOrderGroup.sNoticeDate,
-                NoticeTime = monitorTradeOrderGroup.sNoticeTime,
-                NoticeID = monitorTradeOrderGroup.nNoticeID
-
-            };
-
-            return bulletinInfo;
-        }
         #endregion 方法
     }
 }

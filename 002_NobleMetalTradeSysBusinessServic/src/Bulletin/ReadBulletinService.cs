@@ -1,14 +1,13 @@
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bulletin
 {
-    using NobleMetalTradeSys.Commom.SocketPackage;
     using NobleMetalTradeSys.Model.Bulletin;
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Sends a bulletin read request for one user and newspaper. The reply is decoded but not
-    /// mapped, so Return stays a fresh ReadBulletinReturn.
+    /// Marks one bulletin as read. Each reply gives a new ReadBulletinReturn.
     /// </summary>
     public class ReadBulletinService : BaseBusinessService<exchmsg.ReadBulletinReq, exchmsg.ReadBulletinRes>
     {
@@ -22,13 +21,16 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override exchmsg.ReadBulletinReq BuildRequestData() =>
-            new exchmsg.ReadBulletinReq { username = this._req.Username, newspaper = this._req.NewsPaper };
+            new exchmsg.ReadBulletinReq { SID = this._req.SID, LoginId = this._req.LoginID, EndFlag = this._req.EndFlag, PacketNum = this._req.PacketNum, UTCMicroseconds = this._req.UTCMicrosecond, BulletinId = this._req.BulletinID };
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void FillReturnData(byte[] data)
         {
-            // The decoded reply is held only in a local, so nothing from it reaches _rtn.
-            exchmsg.ReadBulletinRes res = PBSerializer.NetDeserialize<exchmsg.ReadBulletinRes>(data);
+            exchmsg.ReadBulletinRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.ReadBulletinRes)) as exchmsg.ReadBulletinRes;
+            this._rtn = new ReadBulletinReturn();
+            this._rtn.RetCode = res.RetCode;
+            this._rtn.SID = res.SID;
+            this._rtn.LoginID = res.LoginId;
         }
 
         public override BaseRequest Request
@@ -47,15 +49,13 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         public override int CommandReqCode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get =>
-                MessageCodeBase.BULLETIN_READ_REQ;
+            get => CommandCodeType.ReadBulletin_Req;
         }
 
         public override int CommandResCode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get =>
-                MessageCodeBase.BULLETIN_READ_RES;
+            get => CommandCodeType.ReadBulletin_Res;
         }
     }
 }

@@ -1,15 +1,14 @@
 using System.Collections.Generic;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
-    using NobleMetalTradeSys.CommonUtility;
     using NobleMetalTradeSys.Model.BusinessService;
     using NobleMetalTradeSys.Model.GoodsManage;
-    using NobleMetalTradeSys.Model.NetworkInterface;
 
     /// <summary>
-    /// Queries users' commodity fee groups. Paged replies are gathered into one list of message
-    /// items, used as they arrive with no conversion.
+    /// Queries users' commodity fee groups. Each packet's message items are handed out as they
+    /// arrive, with no conversion.
     /// </summary>
     public class UserCommodityFeeItemQueryService : BaseBusinessService<exchmsg.UserCommodityFeeGroupReq, exchmsg.UserCommodityFeeGroupRes>
     {
@@ -47,7 +46,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             get
             {
-                return (int)e_MSG_TYPE_N.MSG_TYPE_USER_COMMODITY_FEE_GROUP_REQ;
+                return CommandCodeType.UserCommodityFeeGroupReq;
             }
         }
 
@@ -55,7 +54,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             get
             {
-                return (int)e_MSG_TYPE_N.MSG_TYPE_USER_COMMODITY_FEE_GROUP_RES;
+                return CommandCodeType.UserCommodityFeeGroupRes;
             }
         }
 
@@ -64,11 +63,11 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         #region 方法
 
         /// <summary>
-        /// Does nothing. The request has to be set through the Request property instead.
+        /// Sets the request, as the Request property does.
         /// </summary>
         public void SetRequest(UserCommodityFeeGroupRequest req)
         {
-
+            this.request = req;
         }
 
         protected override void InitSocketRequest()
@@ -78,40 +77,25 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         protected override exchmsg.UserCommodityFeeGroupReq BuildRequestData()
         {
             exchmsg.UserCommodityFeeGroupReq req = new exchmsg.UserCommodityFeeGroupReq();
-            // A condition is sent only when UserId is positive or a commodity or market is given.
-            // A UserId of 0 or less alone leaves the query without any filter.
-            if ((0 < request.UserId) || string.IsNullOrEmpty(request.CommodityId) == false 
-                || string.IsNullOrEmpty(request.LocalMarket) == false)
-            {
-                exchmsg.UserCommodityFeeGroupReq.Condition condition = new exchmsg.UserCommodityFeeGroupReq.Condition();
-                condition.LocalMarket = this.request.LocalMarket;
-                condition.U_USER_ID = this.request.UserId;
-                condition.N_COMMODITY_ID = this.request.CommodityId;
-                req.Criteria = condition;
-            }
-
+            req.SID = this.request.SID;
+            req.LoginId = this.request.LoginID;
+            req.UserId = this.request.UserID;
+            req.MemberId = this.request.MemberID;
             return req;
         }
 
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.UserCommodityFeeGroupRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.UserCommodityFeeGroupRes)) as exchmsg.UserCommodityFeeGroupRes;
             this.retn = new UserCommodityFeeGroupReturn();
-            this.retn.CurrentPacketData = new List<exchmsg.UserCommodityFeeGroupRes.GroupItem>();
-            this.ParseVarResData<exchmsg.UserCommodityFeeGroupRes.GroupItem>(ref data, this.AppendPacketData);
+            this.retn.RetCode = res.RetCode;
+            this.retn.SID = res.SID;
+            this.retn.LoginID = res.LoginId;
+            this.retn.PackageNum = res.PackageNum;
+            this.retn.PackageFlag = ((Model.BaseMultiPacketReturn<exchmsg.UserCommodityFeeGroupRes.GroupItem>)this.retn).PackageFlag = res.PackageFlag;
+            this.retn.CurrentPacketData = res.FeeItemgroup;
         }
         
-        /// <summary>
-        /// TotalRecord keeps the value from the last packet handled, and rows pile up across
-        /// packets.
-        /// </summary>
-        private void AppendPacketData(int totalRecord, List<exchmsg.UserCommodityFeeGroupRes.GroupItem> currentPacketData, int packetIndex)
-        {
-            foreach (exchmsg.UserCommodityFeeGroupRes.GroupItem io in currentPacketData)
-            {
-                this.retn.CurrentPacketData.Add(io);
-            }
-            this.retn.Variable.TotalRecord = totalRecord;
-        }
 
         #endregion
     }

@@ -1,4 +1,3 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using System.Collections.Generic;
 

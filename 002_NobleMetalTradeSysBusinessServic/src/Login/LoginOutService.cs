@@ -1,18 +1,17 @@
 using System.Diagnostics.Contracts;
-using Google.ProtocolBuffers;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
-using NobleMetalTradeSys.BusinessService.OrderManage;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Login
 {
     /// <summary>
     /// 交易商或资金账号签出(实时查询ABX-F103).LoginOut = 91
     /// </summary>
-    public class LoginOutService : BaseBusinessService<exchmsg.PlaceOrderLoginOutReq, exchmsg.PlaceOrderLoginOutReq>
+    public class LoginOutService : BaseBusinessService<exchmsg.PlaceOrderLoginOutReq, exchmsg.PlaceOrderLoginOutRes>
     {
         #region 服务特定属性
         /// <summary>
@@ -49,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.Login
         {
             get
             {
-                return (int)CommandDefine.LoginOut_NoDataRequest;
+                return CommandCodeType.PlaceOrderLoginOut_Req;
             }
         }
 
@@ -57,7 +56,7 @@ namespace NobleMetalTradeSys.BusinessService.Login
         {
             get
             {
-                return (int)CommandDefine.LoginOut_NoDataResponse;
+                return CommandCodeType.PlaceOrderLoginOut_Res;
             }
         }
         #endregion
@@ -65,40 +64,25 @@ namespace NobleMetalTradeSys.BusinessService.Login
         #region 服务特定方法
         protected override void InitSocketRequest()
         {
-            SocketRequest.Method = (int)CommandDefine.LoginOut_NoDataRequest;
-            // A response is required before sign-out counts as done.
-            SocketRequest.NeedResponse = true;
-            SocketRequest.RequestSubNumber = 0;
-            // The request is tagged with the TSDataSync trade state.
-            SocketRequest.TradeState = (int)TradeState.TSDataSync;
         }
 
         //创建通信请求包
         protected override exchmsg.PlaceOrderLoginOutReq BuildRequestData()
         {
-            exchmsg.PlaceOrderLoginOutReq.Builder requestData = exchmsg.PlaceOrderLoginOutReq.CreateBuilder();
-
-            if (m_requestLoginOut.UserNo != null)
-            {
-                requestData.SetUserNo(new UID(m_requestLoginOut.UserNo).Uint);
-            }
-
-            return requestData.Build();
+            exchmsg.PlaceOrderLoginOutReq requestData = new exchmsg.PlaceOrderLoginOutReq();
+            requestData.SID = m_requestLoginOut.SID;
+            requestData.LoginId = m_requestLoginOut.LoginID;
+            return requestData;
         }
 
         //填充返回数据
         protected override void FillReturnData(byte[] data)
         {
-            
-
-            // The log label has no "IntoMonitor" suffix, unlike the monitor services.
-            if (OnDealDataMethod != null)
-            {
-                //打印接收数据
-                CommonFunc.PrintResponse(m_responseAttachAttribute.Description, (int)m_responseAttachAttribute.Command, SocketLob.SocketResponse.CurrentDataPackage);
-
-                OnDealDataMethod(new Model.BaseResultEventArgs());
-            }
+            exchmsg.PlaceOrderLoginOutRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.PlaceOrderLoginOutRes)) as exchmsg.PlaceOrderLoginOutRes;
+            m_returnLoginOut = new LoginOutReturn();
+            m_returnLoginOut.RetCode = res.RetCode;
+            m_returnLoginOut.SID = res.SID;
+            m_returnLoginOut.LoginID = res.LoginId;
         }
         #endregion
     }

@@ -1,10 +1,11 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.PwdManage
 {
     /// <summary>
-    /// Changes a fund password; the reply is not read back.
+    /// Changes a fund password and reads the outcome back.
     /// </summary>
     public class FundPwdUpdService : BaseBusinessService<exchmsg.FundPwdUpdReq, exchmsg.FundPwdUpdRes>
     {
@@ -23,11 +24,11 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         }
         public override int CommandReqCode
         {
-            get { return CommandType.PwdManage.FundPwdUpd_REQ; }
+            get { return CommandCodeType.FundPwd_Upd_Req; }
         }
         public override int CommandResCode
         {
-            get { return CommandType.PwdManage.FundPwdUpd_RES; }
+            get { return CommandCodeType.FundPwd_Upd_Res; }
         }
 
         /// <summary>
@@ -35,26 +36,24 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         /// </summary>
         protected override exchmsg.FundPwdUpdReq BuildRequestData()
         {
-            exchmsg.FundPwdUpdReq req;
-            req = new exchmsg.FundPwdUpdReq();
-
-            req.mem_broker_id = _request.mem_broker_id;
-            req.pwd_inputtype = _request.pwd_inputtype;
-            req.user_type = _request.user_type;
-            req.old_fundpwd1 = _request.old_fundpwd1;
-            req.new_fundpwd1 = _request.new_fundpwd1;
-
-            _socket.SetRequestData(NobleSocket.Command.commandType.PwdManage,
-                                   NobleSocket.Command.subCommandType.FundPwdUpd,
-                                   req);
+            exchmsg.FundPwdUpdReq req = new exchmsg.FundPwdUpdReq();
+            req.SID = _request.SID;
+            req.LoginId = _request.LoginID;
+            req.OldFundPwd = _request.OldFundPwd;
+            req.NewFundPwd = _request.NewFundPwd;
             return req;
         }
 
         /// <summary>
-        /// Left empty, so Return stays null and success must be judged elsewhere.
+        /// Builds a new return holding the outcome of the change.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.FundPwdUpdRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.FundPwdUpdRes)) as exchmsg.FundPwdUpdRes;
+            _return = new FundPwdUpdReturn();
+            _return.RetCode = res.RetCode;
+            _return.SID = res.SID;
+            _return.LoginID = res.LoginId;
         }
         #endregion
     }

@@ -1,5 +1,6 @@
 using System;
 using NobleMetalTradeSys.Model.PwdManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.PwdManage
 {
@@ -52,7 +53,7 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         {
             get
             {
-                return (int)Model.BusinessService.EnumCommandCode.UserManage_PwdSet;
+                return CommandCodeType.Pwd_Set_Req;
             }
         }
 
@@ -63,9 +64,7 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         {
             get
             {
-                // The response code is the same value as the request code, so replies are matched
-                // by one command number.
-                return (int)Model.BusinessService.EnumCommandCode.UserManage_PwdSet;
+                return CommandCodeType.Pwd_Set_Res;
             }
         }
         #endregion
@@ -78,13 +77,13 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         protected override exchmsg.PwdSetReq BuildRequestData()
         {
             exchmsg.PwdSetReq req = new exchmsg.PwdSetReq();
-            req.RoleType = (int)m_request.RoleTradeType;
-            req.Version = m_request.Version;
-            // The old and new passwords are copied into the message as given, with no hashing in
-            // this method.
-            req.OldPwd = m_request.OldPwd;
-
-            req.NewPwd = m_request.NewPwd;
+            req.SID = m_request.SID;
+            req.LoginId = m_request.LoginID;
+            req.LoginPwd = m_request.LoginPwd;
+            req.FundPwd = m_request.FundPwd;
+            req.TelPwd = m_request.TelPwd;
+            req.TradePwd = m_request.TradePwd;
+            req.PwdFlag = m_request.PwdFlag;
             return req;
         }
 
@@ -94,16 +93,11 @@ namespace NobleMetalTradeSys.BusinessService.PwdManage
         /// <param name="data"></param>
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.PwdSetRes res = GetReturnFromExchangeResponse(data);
-
-            PwdSetReturn ret = new PwdSetReturn();
-            // The RoleType int is cast to RoleTradeType without checking its range.
-            ret.RoleTradeType = (Model.UserManage.RoleTradeType)res.RoleType;
-            ret.Version = res.Version;
-            ret.RetCode = res.RetCode;
-            ret.Result = res.Result;
-
-            m_return = ret;
+            exchmsg.PwdSetRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.PwdSetRes)) as exchmsg.PwdSetRes;
+            m_return = new PwdSetReturn();
+            m_return.RetCode = res.RetCode;
+            m_return.SID = res.SID;
+            m_return.LoginID = res.LoginId;
         }
         #endregion
     }

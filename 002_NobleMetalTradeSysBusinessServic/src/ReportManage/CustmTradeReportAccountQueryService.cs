@@ -1,9 +1,8 @@
-using NobleMetalTradeSys.BusinessService.GlobalVariable;
-using NobleMetalTradeSys.Commom.Debug;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.Model.ReportManage;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.ReportManage
 {
@@ -14,7 +13,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         private CustmTradeReportAccountQueryRequest m_Request;     //业务执行需要的参数
         /// <summary>
-        /// Never created in this class, so it must exist before FillReturnData.
+        /// Created anew by FillReturnData for every reply.
         /// </summary>
         private CustmTradeReportAccountQueryReturn m_Return;       //业务执行返回数据
 
@@ -41,12 +40,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public override int CommandReqCode
         {
-            get { return ServiceCommand.CMD_CUSTM_TRADE_REPORT_ACCOUNT_QUERY_REQ; }
+            get { return CommandCodeType.CustmTradeReportAccountQueryReq; }
         }
 
         public override int CommandResCode
         {
-            get { return ServiceCommand.CMD_CUSTM_TRADE_REPORT_ACCOUNT_QUERY_RES; }
+            get { return CommandCodeType.CustmTradeReportAccountQueryRes; }
         }
         /// <summary>
         /// 设置查询请求
@@ -63,19 +62,17 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// <returns>业务服务器要求的请求数据</returns>
         protected override CustmTradeReportAccountQueryReq BuildRequestData()
         {
-            Log4NetHelper.Info($"获取客户资金明细报表：UserID=={m_Request.CustomerCode}");
-
-            CustmTradeReportAccountQueryReq custmTradeReportAccountQueryReq = new CustmTradeReportAccountQueryReq
-            {
-                SearchTraderNum = m_Request.SearchTraderNum,                //查询员工号
-                SearchDateBegin = m_Request.SearchDate_Begin.ToInt32(),     //查询起始日期
-                SearchDateEnd = m_Request.SearchDate_End.ToInt32(),         //查询截止日期
-                CustomerCode = m_Request.CustomerCode,                      //客户代码
-                StartIdx = m_Request.Start_idx,
-                ResultRows = m_Request.Result_rows,
-                GoldNo = string.IsNullOrEmpty(m_Request.GoldNo) ? "" : m_Request.GoldNo
-            };
-            return custmTradeReportAccountQueryReq;
+            exchmsg.CustmTradeReportAccountQueryReq req = new exchmsg.CustmTradeReportAccountQueryReq();
+            req.SID = m_Request.SID;
+            req.LoginId = m_Request.LoginID;
+            req.MemberId = m_Request.MemberID;
+            req.QueryDateType = m_Request.QueryDateType;
+            req.BeginDate = m_Request.BeginDate;
+            req.EndDate = m_Request.EndDate;
+            req.LoginAccount = m_Request.LoginAccount;
+            req.CustomerName = m_Request.CustomerName;
+            req.UserId = m_Request.UserId;
+            return req;
         }
 
 
@@ -93,64 +90,15 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// <returns></returns>
         protected override void FillReturnData(byte[] data)
         {
-            // BuildPartial accepts a reply even when required fields are missing.
-            CustmTradeReportAccountQueryRes custmTradeReportAccountQueryRes = CustmTradeReportAccountQueryRes.CreateBuilder().BuildPartial().WithParsed(data);
-
-            m_Return.ResCode = custmTradeReportAccountQueryRes.ResCode;
-            m_Return.ResInfo = custmTradeReportAccountQueryRes.ResInfo;
-            m_Return.TotalCount = custmTradeReportAccountQueryRes.TotalCount;
-            // Zero means success; rows are still mapped when the code is not zero.
-            if (custmTradeReportAccountQueryRes.ResCode != 0)
-            {
-                m_Return.IsSucceed = false;
-            }
-            else
-            {
-                m_Return.IsSucceed = true;
-            }
-
-            // Rows are numbered on from Start_idx, for example 40 gives 41, 42 and so on.
-            int custmStartIdx = m_Request.Start_idx;
-            #region 字段映射
-            // Rows are appended to DataSource, which is never cleared here.
-            foreach (var detailGroup in custmTradeReportAccountQueryRes.CustmTradeReportAccountGroups)
-            {
-                m_Return.DataSource.Add(new CustmTradeReportAccountRes
-                {
-                    GCUST_NO = detailGroup.GCustNo,
-                    LAST_COMPENSE_QUOTA = detailGroup.LastCompenseQuota,
-                    COMPENSE_QUOTA = detailGroup.CompenseQuota,
-                    RUN_COMPENSE_QUOTA = detailGroup.RunCompenseQuota,
-                    OCCUPY_FUND = detailGroup.OccupyFund,
-                    CAN_USE_COMPENSE_QUOTA = detailGroup.CanUseComPenseQuota,
-                    USED_FUND = detailGroup.UsedFund,
-                    LAST_VALID_FUND = detailGroup.LastValidFund,
-                    IN_MONEY = detailGroup.InMoney,
-                    OUT_MONEY = detailGroup.OutMoney,
-                    INTEREST_FUND = detailGroup.InterestFund,
-                    DEAL_POUNDAGE = detailGroup.DealPoundage,
-                    STORAGE_FEE = detailGroup.StorageFee,
-                    AGEN_PAY_COMM = detailGroup.AgenPayComm,
-                    GOLD_FUND = detailGroup.GoldFund,
-                    CHECK_DIFF_FUND = detailGroup.CheckDiffFund,
-                    OTHER_FUND = detailGroup.OtherFund,
-                    PUNISH_FUND = detailGroup.PunishFund,
-                    CASHIER_DIFF_FUND = detailGroup.CashierDiffFund,
-                    LIQUIDATION_MONEY = detailGroup.LiquidationMoney,
-                    OPEN_COMM = detailGroup.OpenComm,
-                    OPEN_CLOSE_POUND = detailGroup.OpenClosePound,
-                    LAST_CANUSEFUND = detailGroup.LastCanUseFund,
-                    FUTURETRADE_FUND = detailGroup.FutureTradeFund,
-                    PROFITLOSS_FUND = detailGroup.ProfitLossFund,
-                    BANK_COMM = detailGroup.BankComm,
-                    SETTLE_DAY = detailGroup.SettleDay,
-                    Start_idx = ++custmStartIdx
-                });
-            }
-            #endregion
-
-            // The customer code is logged as the user ID.
-            Log4NetHelper.Info($"获取客户资金明细报表成功：UserID=={m_Request.CustomerCode}");
+            exchmsg.CustmTradeReportAccountQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.CustmTradeReportAccountQueryRes)) as exchmsg.CustmTradeReportAccountQueryRes;
+            m_Return = new CustmTradeReportAccountQueryReturn();
+            m_Return.RetCode = res.RetCode;
+            m_Return.SID = res.SID;
+            m_Return.LoginID = res.LoginId;
+            m_Return.PackageFlag = res.PackageFlag;
+            m_Return.CurrentPacketData = res.CustmTradeReportAccountList;
+            m_Return.LoginAccount = m_Request.LoginAccount;
+            m_Return.UserId = m_Request.UserId;
         }
     }
 }

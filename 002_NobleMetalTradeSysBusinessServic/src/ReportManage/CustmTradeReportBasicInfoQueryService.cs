@@ -1,9 +1,8 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.ReportManage;
-using NobleMetalTradeSys.NetworkInterface.Contract;
 using System.Collections.Generic;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.ReportManage
 {
@@ -21,11 +20,11 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         {
             get
             {
-                return null;
+                return _request;
             }
             set
             {
-
+                _request = value as CustmTradeReportBasicInfoQueryRequest;
             }
         }
 
@@ -34,7 +33,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         public override BaseReturn Return
         {
-            get { return null; }
+            get { return _return; }
         }
 
         /// <summary>
@@ -42,7 +41,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CustmTradeReportBasicInfoQueryReq; }
         }
 
         /// <summary>
@@ -50,16 +49,34 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CustmTradeReportBasicInfoQueryRes; }
         }
 
         public void SetQueryRequest(CustmTradeReportBasicInfoQueryRequest request)
         {
+            _request = request;
         }
 
         protected override exchmsg.CustmTradeReportBasicInfoQueryReq BuildRequestData()
         {
-            return null;
+            exchmsg.CustmTradeReportBasicInfoQueryReq req = new exchmsg.CustmTradeReportBasicInfoQueryReq();
+            req.SID = _request.SID;
+            req.LoginId = _request.LoginID;
+            req.MemberId = _request.MemberID;
+            req.QueryDateType = _request.QueryDateType;
+            req.BeginDate = _request.BeginDate;
+            req.EndDate = _request.EndDate;
+            req.QueryUserType = _request.QueryUserType;
+            req.QueryUserId = _request.QueryUserId;
+            req.QueryLoginId = _request.QueryLoginId;
+            req.LoginAccount = _request.LoginAccount;
+            req.CustomerName = _request.CustomerName;
+            req.BeginRow = _request.BeginRow;
+            req.EndRow = _request.EndRow;
+            req.FundAcct = _request.FundAcct;
+            req.SortMode = _request.SortMode;
+            req.SortColumn = _request.SortColumn;
+            return req;
         }
 
         protected override void InitSocketRequest()
@@ -68,6 +85,14 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.CustmTradeReportBasicInfoQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.CustmTradeReportBasicInfoQueryRes)) as exchmsg.CustmTradeReportBasicInfoQueryRes;
+            _return = new CustmTradeReportBasicInfoQueryReturn();
+            _return.RetCode = res.RetCode;
+            _return.SID = res.SID;
+            _return.LoginID = res.LoginId;
+            _return.AllRecordNum = res.AllRecordNum;
+            _return.PackageFlag = res.PackageFlag;
+            _return.CurrentPacketData = res.CustmTradeReportBasicInfoList;
         }
 
         private void BindDataSource(int pageNumber, List<exchmsg.CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup> currentPacketData, int pageSize)

@@ -1,25 +1,20 @@
 using System;
 using System.Collections.Generic;
-
-using ExchangeSDKPack.sdkparaser;
-using ExchangeSDKPack;
 using exchmsg;
 using NobleMetalTradeSys.Model;
-using NobleMetalTradeSys.Common;
-using NobleMetalTradeSys.Commandlib;
 using NobleMetalTradeSys.BusinessService;
 
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.ReportManage;
 using System.Collections.Generic;
 using exchmsg;
-using ExchangeSDKPack.sdkparaser;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.ReportManage
 {
     /// <summary>
-    /// Service for the trade close-position report query. It sends the login account and user id
-    /// with the search criteria and collects the batched reply groups into Return.Data.
+    /// Service for the trade close-position report query. It sends the request's search fields and
+    /// hands out each reply packet's groups through Return.
     /// </summary>
     public class CustmTradeReportClosepositionQueryService : BaseBusinessService<CustmTradeReportClosepositionQueryReq, CustmTradeReportClosepositionQueryRes>
     {
@@ -27,8 +22,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         private CustmTradeReportClosepositionQueryReturn _monitorReturn;
 
         /// <summary>
-        /// LoginAccount and UserId are copied into every request, so set them before the request is
-        /// built.
+        /// Stored only. The request's own LoginAccount and UserId are sent.
         /// </summary>
         private string loginaccount;
         private int userid;
@@ -66,12 +60,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public override int CommandReqCode
         {
-            get { return Commandlib.ReportManage.CmdKHDPCCBReq.Code; }
+            get { return CommandCodeType.CustmTradeReportClosepositionQueryReq; }
         }
 
         public override int CommandResCode
         {
-            get { return Commandlib.ReportManage.CmdKHDPCCBRes.Code; }
+            get { return CommandCodeType.CustmTradeReportClosepositionQueryRes; }
         }
 
         public void SetQueryRequest(CustmTradeReportClosepositionQueryRequest request)
@@ -80,30 +74,25 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         }
 
         /// <summary>
-        /// Fields left at their defaults when either criteria object is null are sent to the server
-        /// as those defaults.
+        /// Every search field of the request is sent as set.
         /// </summary>
         protected override CustmTradeReportClosepositionQueryReq BuildRequestData()
         {
-            CustmTradeReportClosepositionQueryReq tmpRequest = new CustmTradeReportClosepositionQueryReq();
-            tmpRequest.login_num = LoginAccount;
-            tmpRequest.user_id = this.UserId;
-
-
-            if (_monitorRequest._SearchCriteria_ != null)
-            {
-                // condition and qrytype both carry QueryType, narrowed to a byte.
-                tmpRequest.condition = (byte)_monitorRequest._SearchCriteria_.QueryType;
-                tmpRequest.qrytype = (byte)_monitorRequest._SearchCriteria_.QueryType;
-            }
-            if (_monitorRequest._SearchCriteriaEx_ != null)
-            {
-                tmpRequest.requestfield = _monitorRequest._SearchCriteriaEx_;
-                // searchgrn takes the OrgID from the extended criteria.
-                tmpRequest.searchgrn = (_monitorRequest._SearchCriteriaEx_.OrgID);
-            }
-
-            return tmpRequest;
+            exchmsg.CustmTradeReportClosepositionQueryReq req = new exchmsg.CustmTradeReportClosepositionQueryReq();
+            req.SID = _monitorRequest.SID;
+            req.LoginId = _monitorRequest.LoginID;
+            req.MemberId = _monitorRequest.MemberID;
+            req.QueryDateType = _monitorRequest.QueryDateType;
+            req.BeginDate = _monitorRequest.BeginDate;
+            req.EndDate = _monitorRequest.EndDate;
+            req.LoginAccount = _monitorRequest.LoginAccount;
+            req.CustomerName = _monitorRequest.CustomerName;
+            req.UserId = _monitorRequest.UserId;
+            req.BeginRow = _monitorRequest.BeginRow;
+            req.EndRow = _monitorRequest.EndRow;
+            req.SortMode = _monitorRequest.SortMode;
+            req.SortColumn = _monitorRequest.SortColumn;
+            return req;
         }
 
         /// <summary>
@@ -114,63 +103,24 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         }
 
         /// <summary>
-        /// The batch parser calls back once per packet. HaveMore then tells the base class whether
+        /// Each reply packet's groups become the current packet data; PackageFlag tells whether
         /// another reply packet follows.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            ExchangeSDKPack.sdkparaser.BatchUnpack<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup> unpack = new ExchangeSDKPack.sdkparaser.BatchUnpack<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup>(FillResponseCallBack);
-            unpack.CallBackwithArgs += new BatchUnpack<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup>.UnpackCallBackwithArgs(unpack_CallBackwithArgs);
-            unpack.BatchParse(data);
-
-            continueOperation = unpack.HaveMore;
-
-            _monitorReturn.RetCode = mRetCode;
-            // The error text is the description of the return code followed by any message the
-            // base class gathered.
-            _monitorReturn.ErrMsg = ((RetCode)mRetCode).ToDescriptionString() + ErrMsg;
-        }
-        /// <summary>
-        /// IsLast is true only when b is 1, and RecPacketID records a.
-        /// </summary>
-        void unpack_CallBackwithArgs(int a, List<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup> currentPacketData, int b)
-        {
-            IsLast = (b == 1 ? true : false);
-            RecPacketID = a;
-
-            // If any element of the packet is null, the whole packet is dropped, including its
-            // non-null rows.
-            if (currentPacketData.Exists(p => p == null))
+            exchmsg.CustmTradeReportClosepositionQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.CustmTradeReportClosepositionQueryRes)) as exchmsg.CustmTradeReportClosepositionQueryRes;
+            if (_monitorReturn == null)
             {
-                return;
+                _monitorReturn = new CustmTradeReportClosepositionQueryReturn();
             }
-
-            if (_monitorReturn.Data == null)
-            {
-                _monitorReturn.Data = new List<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup>();
-            }
-            
-            // The first row is passed to TODisplayData only for a non-zero query type. With no
-            // criteria, that step is skipped.
-            if (currentPacketData.Count > 0 && _monitorRequest._SearchCriteria_ != null && _monitorRequest._SearchCriteria_.QueryType != (byte)0)
-            {
-                this.TODisplayData(currentPacketData[0]);
-            }
-
-            currentPacketData.ForEach(p =>
-            {
-                // A row whose hash code equals one already collected is skipped. This keeps
-                // repeated packets from adding rows twice, but it relies on how the row type
-                // defines GetHashCode.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
-                {
-                    return;
-                }
-                else
-                {
-                    _monitorReturn.Data.Add(p);
-                }
-            });
+            _monitorReturn.RetCode = res.RetCode;
+            _monitorReturn.SID = res.SID;
+            _monitorReturn.LoginID = res.LoginId;
+            _monitorReturn.AllRecordNum = res.AllRecordNum;
+            _monitorReturn.PackageFlag = res.PackageFlag;
+            _monitorReturn.CurrentPacketData = res.CustmTradeReportClosepositionList;
+            _monitorReturn.LoginAccount = _monitorRequest.LoginAccount;
+            _monitorReturn.UserId = _monitorRequest.UserId;
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.Trade
 {
     /// <summary>
@@ -10,7 +11,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
     {
         private ClosePositionQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Close-position rows accumulate across replies.
+        /// Kept across calls; each reply replaces the rows of the current packet.
         /// </summary>
         private ClosePositionQueryReturn _ret = null;
 
@@ -23,8 +24,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             {
                 return _req;
             }
-            // The setter ignores its value. Use SetRequest.
-            set { }
+            set { _req = value as ClosePositionQueryRequest; }
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_CUST_CLOSE_POSITION_QUERY_REQ; }
+            get { return CommandCodeType.ClosePositionQueryReq; }
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_CUST_CLOSE_POSITION_QUERY_RES; }
+            get { return CommandCodeType.ClosePositionQueryRes; }
         }
 
         /// <summary>
@@ -71,88 +71,26 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         protected override exchmsg.ClosePositionQueryReq BuildRequestData()
         {
             exchmsg.ClosePositionQueryReq request = new exchmsg.ClosePositionQueryReq();
-            request.loginTocken = CommBusinessModel.GetInstance().UserLoginTocken;
-            request.subCustAcc = _req.SubCustAcc;
-            // A missing date is sent as a single space. Otherwise it is formatted as yyyyMMdd, so
-            // 5 March of a year gives "yyyy0305".
-            request.beginDate = _req.BeginDate == null ? " " : string.Format("{0:yyyyMMdd}", _req.BeginDate);
-            request.endDate = _req.EndDate == null ? " " : string.Format("{0:yyyyMMdd}", _req.EndDate);
-            request.commodityNo = _req.CommodityNo;
-            // Each filter value travels with its own int flag field, and both are cast from enums.
-            request.actionTypeFlag = (int)_req.ActionTypeFlag;
-            request.positionTypeFlag = (int)_req.PositionTypeFlag;
-            request.actionType = (int)_req.ActionType;
-            request.positionType = (int)_req.PositionType;
-            // Customer number and name are sent as given, without substituting "" for null, unlike
-            // the deliver query.
-            request.customerNo = _req.CustomerNo;
-            request.customerName = _req.CustomerName;
-            request.priceUnit = _req.PriceUnit;
-            request.floatingWinLoseFlag = (int)_req.FloatingWinLoseFlag;
+            request.SID = _req.SID;
+            request.LoginId = _req.LoginID;
+            request.UserId = _req.UserID;
             return  request;
         }
 
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.ClosePositionQueryRes res = exchmsg.ClosePositionQueryRes.Deserialize(data);
-            // The return object is created here when qryRes exists. FillDetails guarantees it
-            // otherwise.
-            if (res != null && res.qryRes != null)
-            {
-                if (_ret == null)
-                {
-                    _ret = new ClosePositionQueryReturn();
-                }
-            }
-            // closePositionCount and totalPacket are passed but not used by FillDetails.
-            FillDetails(res.closePositionCount, res.closePositionDetail, res.totalPacket);
-        }
-
-        private void FillDetails(int count, List<exchmsg.ClosePositionQueryRes.ClosePositionDetail> currentPacketData, int totalPacket)
-        {
+            exchmsg.ClosePositionQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.ClosePositionQueryRes)) as exchmsg.ClosePositionQueryRes;
             if (_ret == null)
             {
                 _ret = new ClosePositionQueryReturn();
             }
-            if (currentPacketData != null && currentPacketData.Count > 0)
-            {
-                for (int i = 0; i < currentPacketData.Count; i++)
-                {
-                    // Several display fields share one wire value. FRLossBefore and FRProfitBefore
-                    // both take floatingWinLose, and Fee and MatchFee both take fee.
-                    ClosePositionDetail detail = new ClosePositionDetail()
-                    {
-                        AccountID = currentPacketData[i].accountID,
-                        CurrencyNo = currentPacketData[i].currencyNo,
-                        CommodityNo = currentPacketData[i].commodityNo,
-                        CommodityName = currentPacketData[i].commodityName,
-                        PriceUnit = currentPacketData[i].priceUnit,
-                        MemberName = currentPacketData[i].memberName,
-                        CustomerNo = currentPacketData[i].customerNo,
-                        CustomerName = currentPacketData[i].customerName,
-                        MatchTime = currentPacketData[i].matchTime,
-                        OriginDealDate = currentPacketData[i].originDealDate,
-                        FirstOrder = currentPacketData[i].firstOrder,
-                        LastOrder = currentPacketData[i].lastOrder,
-                        ActionType = (int)currentPacketData[i].actionTypeFlag,
-                        PositionType = (int)currentPacketData[i].positionType,
-                        PositionNum = currentPacketData[i].positionNum,
-                        MatchPrice = currentPacketData[i].matchPrice,
-                        PositionPrice = currentPacketData[i].positionPrice,
-                        FRLossBefore = currentPacketData[i].floatingWinLose,
-                        PositionProfitLoss = currentPacketData[i].positionProfitLoss,
-                        PremiumBefore = currentPacketData[i].premium,
-                        StockHands = (int)currentPacketData[i].stockHands,
-                        Fee = currentPacketData[i].fee,
-                        FRProfitBefore =currentPacketData[i].floatingWinLose,
-                        MatchFee = currentPacketData[i].fee,
-                        LastFee = currentPacketData[i].lastFee,
-                        AfterFee = currentPacketData[i].match,
-                        TradingFee = currentPacketData[i].tradingFee
-                    };
-                    _ret.Details.Add(detail);
-                }
-            }
+            _ret.RetCode = res.RetCode;
+            _ret.SID = res.SID;
+            _ret.LoginID = res.LoginId;
+            _ret.UserID = res.UserId;
+            _ret.PackageFlag = res.PackageFlag;
+            _ret.CurrentPacketData = res.OrderDetail;
         }
+
     }
 }

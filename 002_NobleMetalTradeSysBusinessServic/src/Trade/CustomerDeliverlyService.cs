@@ -2,11 +2,12 @@ using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Trade;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Trade
 {
     /// <summary>
-    /// Sends a customer delivery change; the reply is not read back.
+    /// Sends a customer delivery application and reads the delivery orders back.
     /// </summary>
     public class CustomerDeliverlyService : BaseBusinessService<exchmsg.CustomerDeliverReq, exchmsg.CustomerDeliverRes>
     {
@@ -25,55 +26,51 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         }
         public override int CommandReqCode
         {
-            get { return CommandType.TradeManage.CustomerDeliver_REQ; }
+            get { return CommandCodeType.CustomerDeliver_Req; }
         }
         public override int CommandResCode
         {
-            get { return CommandType.TradeManage.CustomerDeliver_RES; }
+            get { return CommandCodeType.CustomerDeliver_Res; }
         }
         /// <summary>
-        /// Quantities and fees go out exactly as set on the request, with no rounding, sign or
-        /// range check on this side.
+        /// The fields go out exactly as set on the request, with no check on this side.
         /// </summary>
         protected override exchmsg.CustomerDeliverReq BuildRequestData()
         {
-            exchmsg.CustomerDeliverReq  req;
-
-            req = new exchmsg.CustomerDeliverReq();
-            
-            req.optype              = _request.optype;
-            req.change_state        = _request.change_state;
-            req.phy_operate_no      = _request.phy_operate_no;
-            req.commodity_id        = _request.commodity_id;
-            req.member_id           = _request.member_id;
-            req.pay_member_id       = _request.pay_member_id;
-            req.delivery_qty        = _request.delivery_qty;
-            req.trans_fee           = _request.trans_fee;
-            req.split_fee           = _request.split_fee;
-            req.commodity_specs     = _request.commodity_specs;
-            req.in_wh_id            = _request.in_wh_id;
-            req.in_wh_area_id       = _request.in_wh_area_id;
-            req.out_wh_id           = _request.out_wh_id;
-            req.out_wh_area_id      = _request.out_wh_area_id;
-            req.receive_name        = _request.receive_name;
-            req.cust_mobile         = _request.cust_mobile;
-            req.cust_tel            = _request.cust_tel;
-            req.cust_mmail          = _request.cust_mmail;
-            req.cust_address        = _request.cust_address;
-            req.delivery_memo       = _request.delivery_memo;          
-
-            // Uses the TradeManage command group, unlike the user-management services.
-            _socket.SetRequestData(NobleSocket.Command.commandType.TradeManage,
-                                   NobleSocket.Command.subCommandType.CustomerDeliver,
-                                   req);
+            exchmsg.CustomerDeliverReq req = new exchmsg.CustomerDeliverReq();
+            req.SID = _request.SID;
+            req.MakeOrderUserID = _request.MakeOrderUserID;
+            req.LoginID = _request.LoginID;
+            req.CommodityID = _request.CommodityID;
+            req.HoldPositionID = _request.HoldPositionID;
+            req.AppDesc = _request.AppDesc;
+            req.DeliveryCommodityID = _request.DeliveryCommodityID;
             return req;
         }
 
         /// <summary>
-        /// Left empty, so Return stays null after the call.
+        /// Builds a new return from each reply.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.CustomerDeliverRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.CustomerDeliverRes)) as exchmsg.CustomerDeliverRes;
+            _return = new CustomerDeliverReturn();
+            _return.RetCode = res.RetCode;
+            _return.SID = res.SID;
+            _return.LoginID = res.LoginID;
+            _return.DeliverOrderInfo = res.DeliverOrderInfo.ConvertAll(o => new Model.Trade.OrderInfo
+            {
+                OrderID = o.OrderID,
+                CommodityID = _request.CommodityID,
+                Margin = o.Margin,
+                Commission = o.Commission,
+                Quantity = o.Quantity,
+                DealPrice = o.DealPrice,
+                ReferenceOrderID = o.ReferenceOrderID,
+                ProfitOrLoss = o.ProfitOrLoss,
+                DealTime = o.DealTime.ToString()
+            });
+            _return.MakeOrderUserID = _request.MakeOrderUserID;
         }
         #endregion
     }

@@ -1,8 +1,7 @@
 using System;
-using exchmsg = global::NobleMetalTradeServerGate.Message;
-using pbuf = global::Google.ProtocolBuffers;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
@@ -44,7 +43,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get 
             {
-                return (int)exchmsg.FunctionID.NationalityQueryReqV1;
+                return CommandCodeType.Nationality_Query_Req;
             }
         }
 
@@ -52,7 +51,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get 
             {
-                return (int)exchmsg.FunctionID.NationalityQueryResV1;
+                return CommandCodeType.Nationality_Query_Res;
             }
         }
 
@@ -70,57 +69,38 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         protected override void InitSocketRequest()
         {
-            // Fails fast with a plain Exception before the header is built, instead of failing on
-            // a null dereference.
+            // Fails fast with a plain Exception instead of failing on a null dereference.
             if (this.Request_Obj == null)
                 throw new Exception("业务对象为空。");
-
-            base.SetHeadInfo(base.GetNextFlowTransNo()
-                             , this.Request_Obj.FunctionClientCode
-                             , this.Request_Obj.UserID
-                             , this.Request_Obj.FunCode
-                             , this.Request_Obj.SignedValue
-                            );
         }
 
         /// <summary>
-        /// Both the code and the name filter are sent, along with the page size and page number.
+        /// The session, login and member are sent; the server answers with every nationality.
         /// </summary>
         protected override exchmsg.NationalityQueryReq BuildRequestData()
         {
-            exchmsg.NationalityQueryReq.Builder Builder = exchmsg.NationalityQueryReq.CreateBuilder();
-
-            Builder.NationalityCode = this.Request_Obj.NationalityCode;
-            Builder.NationalityName = this.Request_Obj.NationalityName;
-            Builder.PageSize = this.Request_Obj.PageSize;
-            Builder.PageNumber = this.Request_Obj.PageNumber;
-            return Builder.Build();
+            exchmsg.NationalityQueryReq req = new exchmsg.NationalityQueryReq();
+            req.SID = this.Request_Obj.SID;
+            req.LoginId = this.Request_Obj.LoginID;
+            req.MemberId = this.Request_Obj.MemberID;
+            return req;
         }
 
         /// <summary>
-        /// One nationality is mapped from the reply fields, together with its paging totals.
+        /// Every nationality group of the reply is mapped into the return.
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.NationalityQueryRes ret = exchmsg.NationalityQueryRes.ParseFrom(data);
-            NationalityQueryReturn rtn = new NationalityQueryReturn()
+            exchmsg.NationalityQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.NationalityQueryRes)) as exchmsg.NationalityQueryRes;
+            this.Return_Obj = new NationalityQueryReturn();
+            this.Return_Obj.RetCode = res.RetCode;
+            this.Return_Obj.SID = res.SID;
+            this.Return_Obj.LoginID = res.LoginId;
+            this.Return_Obj.NationalityGroup = new System.Collections.Generic.List<NationalityInfo>();
+            foreach (var g in res.NationalityGroup)
             {
-                FlowTransNo = base.MessangerHead.FlowTransNo,
-                FunctionClintCode = (exchmsg.FunctionClientCode)base.MessangerHead.FunctionClientCode,
-                UserID = base.MessangerHead.UserID,
-                FunCode = base.MessangerHead.FunCode,
-                IsSuccess = ret.IsSuccess,
-                ErrorMessage = ret.ErrorMessage,
-                NationalityCode = ret.NationalityCode,
-                NationalityEnName = ret.NationalityEnName,
-                NationalityName = ret.NationalityName,
-                PageCount = ret.PageCount,
-                PageIndex = ret.PageIndex,
-                PageSize = ret.PageSize,
-                SignedValue = ret.SignedValue,
-                TotalRecordCount = ret.TotalRecordCount
-            };
-            this.Return_Obj = rtn;
+                this.Return_Obj.NationalityGroup.Add(new NationalityInfo() { AreaCodeID = g.AreaCodeId, ParentAreaCodeId = g.ParentAreaCodeId, AreaCode = g.AreaCode, AreaName = g.AreaName });
+            }
         }
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
     /// <summary>
@@ -11,8 +12,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
     {
         private TradeProtocolQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Group rows accumulate and SumCount keeps the last non-empty packet's
-        /// value.
+        /// Kept across calls. Group rows accumulate across packets.
         /// </summary>
         private TradeProtocolQueryReturn _ret = null;
 
@@ -25,8 +25,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             {
                 return _req;
             }
-            // The setter ignores its value. Use ReSetRequest instead.
-            set { }
+            set { _req = value as TradeProtocolQueryRequest; }
         }
 
         /// <summary>
@@ -42,7 +41,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_TRADE_AGREEMENT_GROUP_QUERY_REQ; }
+            get { return CommandCodeType.TradeProtocol_Query_Req; }
         }
 
         /// <summary>
@@ -50,7 +49,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)exchmsg.MsgCommandCode.COMMAND_TRADE_AGREEMENT_GROUP_QUERY_RES; }
+            get { return CommandCodeType.TradeProtocol_Query_Res; }
         }
 
         /// <summary>
@@ -74,51 +73,32 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <returns></returns>
         protected override exchmsg.TradeProtocolQueryReq BuildRequestData()
         {
-            // Only the login token is sent. The request object held in _req is never read when
-            // building.
             exchmsg.TradeProtocolQueryReq req = new exchmsg.TradeProtocolQueryReq();
-            req.loginTocken = CommBusinessModel.GetInstance().UserLoginTocken;
-
+            req.SID = _req.SID;
+            req.LoginId = _req.LoginID;
+            req.TradeMode = _req.TradeMode;
+            req.ProtocolType = _req.ProtocolType;
+            req.EnterMarketType = _req.EnterMarketType;
             return req;
         }
 
         protected override void FillReturnData(byte[] data)
         {
-            exchmsg.TradeProtocolQueryRes res = exchmsg.TradeProtocolQueryRes.Deserialize(data);
-            if (res != null && res.qryRes != null)
-            {
-                if (_ret == null)
-                {
-                    _ret = new TradeProtocolQueryReturn();
-                }
-            }
-            // totalPacket is passed but not used. Rows are appended per packet.
-            FillDetails(res.sumCount, res.details, res.totalPacket);
-        }
-
-        private void FillDetails(int sumCount, List<exchmsg.TradeProtocolQueryRes.GroupContent> currentPacketData, int totalPacket)
-        {
+            exchmsg.TradeProtocolQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.TradeProtocolQueryRes)) as exchmsg.TradeProtocolQueryRes;
             if (_ret == null)
             {
                 _ret = new TradeProtocolQueryReturn();
             }
-            // SumCount is updated only when this packet carries rows. An empty packet leaves the
-            // previous value.
-            if (currentPacketData != null && currentPacketData.Count > 0)
+            _ret.RetCode = res.RetCode;
+            _ret.SID = res.SID;
+            _ret.LoginID = res.LoginId;
+            _ret.PackageFlag = res.PackageFlag;
+            _ret.CurrentPacketData = res.ProtocalGroup;
+            foreach (var g in res.ProtocalGroup)
             {
-                // sumCount is the server's total and can differ from the rows received so far when
-                // results span several packets.
-                _ret.SumCount = sumCount;
-                for (int i = 0; i < currentPacketData.Count; i++)
-                {
-                    TradeProtocolQueryDetail detail = new TradeProtocolQueryDetail();
-                    detail.GroupId = currentPacketData[i].groupId;
-                    detail.GroupName = currentPacketData[i].groupName;
-                    detail.AgreementId   = currentPacketData[i].agreementId;
-                    detail.AgreementName = currentPacketData[i].agreementName;
-                    _ret.Details.Add(detail);
-                }
+                _ret.GroupContent.Add(new GroupProtocolContent() { ProtocolType = g.ProtocolType, ProtocolContent = g.ProtocolContent });
             }
         }
+
     }
 }

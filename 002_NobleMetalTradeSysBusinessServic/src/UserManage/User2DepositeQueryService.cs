@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
@@ -52,7 +50,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.User2DepositeQuery_Req; }
         }
 
         /// <summary>
@@ -60,7 +58,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.User2DepositeQuery_Res; }
         }
 
         /// <summary>
@@ -69,6 +67,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <param name="req"></param>
         public void ReSetRequest(User2DepositeQueryRequest req)
         {
+            _Request = req;
         }
 
         /// <summary>
@@ -83,7 +82,11 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         protected override exchmsg.User2DepositeQueryReq BuildRequestData()
         {
-            return null;
+            exchmsg.User2DepositeQueryReq req = new exchmsg.User2DepositeQueryReq();
+            req.SID = _Request.SID;
+            req.LoginId = _Request.LoginID;
+            req.UserId = _Request.UserID;
+            return req;
         }
 
         /// <summary>
@@ -91,7 +94,13 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            
+            exchmsg.User2DepositeQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.User2DepositeQueryRes)) as exchmsg.User2DepositeQueryRes;
+            _Return = new User2DepositeQueryReturn();
+            _Return.RetCode = res.RetCode;
+            _Return.SID = res.SID;
+            _Return.LoginID = res.LoginId;
+            _Return.PackageFlag = res.PackageFlag;
+            _Return.CurrentPacketData = res.GroupRefDeposite;
         }
 
         /// <summary>
