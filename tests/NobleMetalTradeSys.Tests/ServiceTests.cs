@@ -18,13 +18,11 @@ using NobleMetalTradeSys.Model.ReportManage;
 using NobleMetalTradeSys.Model.UserManage;
 using Xunit;
 
-// The transport (SocketManager) is static, so test classes that each start an exchange stand-in must not run at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The 002 services run end to end over the transport against the exchange stand-in.</summary>
-    public class ServiceTests : IClassFixture<ExchangeFixture>
+    [Collection("Exchange")]
+    public class ServiceTests
     {
         private readonly Exchange exchange;
 
