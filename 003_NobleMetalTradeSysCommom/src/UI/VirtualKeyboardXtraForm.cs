@@ -167,9 +167,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 }
                 btnShift.ForeColor = Color.Black;
                 btnShift.Image = Properties.Resources.icon_shift_l;
-                // Caps is given the skin mask colour rather than black, which affects the colour
-                // check btnCaps_Click relies on.
-                btnCaps.ForeColor = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor;
+                btnCaps.ForeColor = Color.Black;
                 btnCaps.Image = Properties.Resources.icon_caps_l;
             }
             else if (i == 1)
@@ -213,7 +211,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 int selectLength = textBox.SelectionLength;
 
                 // With no selection, the code selects the single character before the caret;
-                // nothing is deleted here.
+                // the selected text is deleted below.
                 if (selectLength == 0)
                 {
                     //没有选中文本时，删除光标前的文本
@@ -270,11 +268,8 @@ namespace NobleMetalTradeSys.Commom.UI
                     //选中文本时
                     textBox.Select(selectStart, selectLength);
                 }
-                //将光标置前
-                textBox.SelectionStart = selectStart;
-                // Ending with a zero-length selection at selectStart leaves only the caret
-                // position set.
-                textBox.SelectionLength = 0;
+                //删除选中的文本，光标停在删除处
+                textBox.SelectedText = string.Empty;
             }
             else if (_VKInputMode == VK_INPUT_MODE.TextEdit)
             {
@@ -304,6 +299,10 @@ namespace NobleMetalTradeSys.Commom.UI
                     //选中文本时
                     textEdit.Select(selectStart, selectLength);
                 }
+                //删除选中的文本，光标停在删除处
+                int start = textEdit.SelectionStart;
+                textEdit.Text = textEdit.Text.Remove(start, textEdit.SelectionLength);
+                textEdit.SelectionStart = start;
             }
         }
 
@@ -314,8 +313,7 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <param name="e"></param>
         private void btnCaps_Click(object sender, EventArgs e)
         {
-            // Caps is on whenever its text colour is not black, which includes the skin mask
-            // colour set by SetBtnStatus(0).
+            // Caps is on whenever its text colour is not black.
             if (btnCaps.ForeColor == Color.Black)
             {
                 SetBtnStatus(2);
