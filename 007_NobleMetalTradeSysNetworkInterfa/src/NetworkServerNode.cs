@@ -65,6 +65,24 @@ namespace NobleMetalTradeSys.NetworkInterface
         }
 
         /// <summary>
+        /// 服务器IP地址，同IPAddress（登录窗体的服务器列表使用）
+        /// </summary>
+        public string IP
+        {
+            get { return ipAddress; }
+            set { ipAddress = value; }
+        }
+
+        /// <summary>
+        /// 是否最近一次登录使用的服务器
+        /// </summary>
+        public bool IsActive { get; set; }
+
+        public NetworkServerNode()
+        {
+        }
+
+        /// <summary>
         /// 可用的服务器列表
         /// </summary>
         /// <param name="server">服务器IP地址</param>

@@ -21,10 +21,10 @@ namespace ExchangeServer
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
         }
 
-        /// <summary>Checks account and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
+        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
         private void Login(ExchangeSession session, LoginReq req)
         {
-            Account account = State.Accounts.FirstOrDefault(a => a.LoginAccount == req.LoginAccount);
+            Account account = State.Accounts.FirstOrDefault(a => string.Equals(a.LoginAccount, req.LoginAccount, StringComparison.OrdinalIgnoreCase));
             LoginRes res = new LoginRes { SID = req.SID };
             if (account == null)
             {

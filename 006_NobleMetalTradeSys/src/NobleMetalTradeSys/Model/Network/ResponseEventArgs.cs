@@ -43,6 +43,11 @@ namespace NobleMetalTradeSys.Model.Network
         }
 
         /// <summary>
+        /// A push the client dispatches by name: eventName and its payload obj. Null for replies.
+        /// </summary>
+        public ClientResponse response { get; set; }
+
+        /// <summary>
         /// Result is stored as given; a null or empty array is not checked here.
         /// </summary>
         public ResponseEventArgs(byte[] result, int resCode)
@@ -50,5 +55,15 @@ namespace NobleMetalTradeSys.Model.Network
             Result = result;
             ResponseCode = resCode;
         }
+    }
+
+    /// <summary>
+    /// Name and payload of a pushed event (see ResponseEventArgs.response).
+    /// </summary>
+    public class ClientResponse
+    {
+        public string eventName { get; set; }
+
+        public object obj { get; set; }
     }
 }
