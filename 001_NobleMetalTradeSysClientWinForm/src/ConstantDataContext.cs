@@ -85,7 +85,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         private static long _loginTime;
         private static System.Collections.Generic.List<LoginRes.GroupUser> _userGroup;
         private static EUserType _memberType;
-        private static System.Collections.Generic.List<SysBulletin> _bulletinList;
+        private static System.Collections.Generic.List<NobleMetalTradeSys.Model.BusinessService.SysBulletin> _bulletinList;
         private static ECommodityApplyStatus _commodityApplyStatus;
         private static EMarketStatus _marketStatus;
         private static int _environmentType;
@@ -180,7 +180,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             set { _memberType = value; }
         }
 
-        public static System.Collections.Generic.List<SysBulletin> BulletinList
+        public static System.Collections.Generic.List<NobleMetalTradeSys.Model.BusinessService.SysBulletin> BulletinList
         {
             get { return _bulletinList; }
             set { _bulletinList = value; }
@@ -302,6 +302,47 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             get { return _reconnectInterval; }
             set { _reconnectInterval = value; }
+        }
+
+        /// <summary>
+        /// The whole login result and its session id (SID), which every later request carries.
+        /// </summary>
+        public static NobleMetalTradeSys.Model.Login.LoginReturn LoginReturn { get; private set; }
+
+        public static string SID { get; private set; }
+
+        /// <summary>
+        /// 登录成功后保存会话状态
+        /// </summary>
+        public static void SetLogin(NobleMetalTradeSys.Model.Login.LoginReturn login, string account, string pwd, string serverIP, int serverPort, string serverName)
+        {
+            LoginReturn = login;
+            SID = login.SID;
+            LoginAccount = account;
+            LoginPwd = pwd;
+            LoginName = login.CustomerName;
+            LoginID = login.LoginId;
+            CustomerID = login.CustomerID;
+            CustomerNum = login.CustomerNum;
+            LoginTime = login.LoginTime;
+            UserGroup = login.UserGroup;
+            EnvironmentType = login.EnvironmentType;
+            AddressFlag = login.AddressFlag;
+            ServerIP = serverIP;
+            ServerPort = serverPort;
+            ServerName = serverName;
+            IsLoginOff = false;
+            IsLogout = false;
+        }
+
+        /// <summary>
+        /// 登出后清除会话
+        /// </summary>
+        public static void SetLogout()
+        {
+            IsLoginOff = true;
+            IsLogout = true;
+            SID = null;
         }
     }
 }

@@ -15,9 +15,6 @@ using NobleMetalTradeSys.ClientWinForm.Network;
 using NobleMetalTradeSys.Model.BusinessService;
 using System.Data;
 using NobleMetalTradeSys.ClientWinForm.tools;
-using NobleMetalTradeSys.Model.CustomInfo;
-using NobleMetalTradeSys.Model.System;
-using NobleMetalTradeSys.BusinessService.SystemInfo;
 using NobleMetalTradeSys.Commom;
 
 namespace NobleMetalTradeSys.ClientWinForm
@@ -83,6 +80,7 @@ namespace NobleMetalTradeSys.ClientWinForm
                 var entity = cmbServerAddr.EditValue as ServerEntity;
                 txtServerIP.Text = entity.Network.IP;
                 txtServerIP.Tag = entity.GroupTag;
+                LoadAccountList();
             }
         }
 
@@ -336,7 +334,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             ShowProgress("正在连接服务器...");
             OperationReturn optReturn = loginProxy.Login(account, loginPassword, gid);
 
-            if (optReturn.Code == (int)ReturnCode.Success)
+            if (optReturn.Code == (int)ReturnCode.处理成功)
             {
                 CloseProgress();
                 LoginReturn logReturn = optReturn.AppendData as LoginReturn;
@@ -348,7 +346,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 CloseProgress();
 
-                if (optReturn.Code != (int)ReturnCode.ConnectionServerTimeOut)
+                if (optReturn.Code != OperationReturn.ConnectionServerTimeOut)
                     MessageBox.Show(optReturn.Message, "错误");
 
                 this.isVerify = false;
@@ -569,6 +567,87 @@ namespace NobleMetalTradeSys.ClientWinForm
                         break;
                 }
             }));
+        }
+
+        #endregion
+
+        #region 登录界面事件与进度
+
+        MarqueeProgressBarXtraForm progressForm;
+
+        void frmLogin_Load(object sender, EventArgs e)
+        {
+            SetFormIcon(this);
+            SetLoginBmp(picLogin);
+            LoadServerAndAccount();
+            if (ServerList != null && ServerList.Count > 0)
+                cmbServerAddr.EditValue = ServerList.FirstOrDefault(s => s.IsActive) ?? ServerList[0];
+        }
+
+        void btnLogin_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Login();
+            }
+            catch (NetworkErrorException ex)
+            {
+                CloseProgress();
+                this.isVerify = false;
+                MessageBox.Show(ex.Message, "错误");
+            }
+        }
+
+        void btnReConnect_Click(object sender, EventArgs e)
+        {
+            if (cmbServerAddr.EditValue == null)
+                return;
+            RefreshServerData();
+            btnLogin_Click(sender, e);
+        }
+
+        void btnSetting_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 显示登录进度
+        /// </summary>
+        void ShowProgress(string text)
+        {
+            CloseProgress();
+            progressForm = new MarqueeProgressBarXtraForm();
+            progressForm.SetProgressShowString(text);
+            progressForm.Show(this);
+            progressForm.Refresh();
+        }
+
+        void CloseProgress()
+        {
+            if (progressForm != null)
+            {
+                progressForm.Close();
+                progressForm = null;
+            }
+        }
+
+        void Wait(int ms)
+        {
+            Thread.Sleep(ms);
+        }
+
+        /// <summary>
+        /// 保存登录结果到会话状态，记住账户，显示主窗体并隐藏登录窗体
+        /// </summary>
+        void SetLogReturn(LoginReturn logReturn)
+        {
+            var entity = cmbServerAddr.EditValue as ServerEntity;
+            ConstantDataContext.SetLogin(logReturn, cmbAccount.Text.ToUpper(), CommonHelper.GetMD5Hash(txtPassword.Text), entity.Network.IP, entity.Network.Port, entity.Desc);
+            if (lcSavePwd.Checked)
+                GlobalSetting.LoginSetting.Remember(cmbAccount.Text.ToUpper(), entity.GroupTag);
+            this.Text = cbServer.Text = string.Format("[{0}:{1}]", entity.Network.IP, entity.Network.Port);
+            form.Show();
+            this.Hide();
         }
 
         #endregion

@@ -148,6 +148,121 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
 
+            this.barSubItem1.Caption = "交易";
+            this.barButtonItem9.Caption = "市价建仓";
+            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem1_ItemClick);
+            this.barButtonItem10.Caption = "限价挂单";
+            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem2_ItemClick);
+            this.barSubItem2.Caption = "平仓";
+            this.barButtonItem12.Caption = "平仓";
+            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem3_ItemClick);
+            this.barButtonItem13.Caption = "批量平仓";
+            this.barButtonItem13.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem4_ItemClick);
+            this.barButtonItem14.Caption = "市价批量平仓";
+            this.barButtonItem14.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem5_ItemClick);
+            this.barSubItem3.Caption = "交收";
+            this.barButtonItem15.Caption = "市价平仓";
+            this.barButtonItem15.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem6_ItemClick);
+            this.barButtonItem16.Caption = "交收";
+            this.barButtonItem16.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem7_ItemClick);
+            this.barButtonItem17.Caption = "提货单";
+            this.barButtonItem17.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem8_ItemClick);
+            this.barSubItem4.Caption = "资金";
+            this.barButtonItem18.Caption = "银行资金";
+            this.barButtonItem18.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonBankCapital_ItemClick);
+            this.barButtonItem19.Caption = "出入金";
+            this.barButtonItem19.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem9_ItemClick);
+            this.barSubItem5.Caption = "银行";
+            this.barButtonItem20.Caption = "签约";
+            this.barButtonItem20.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem10_ItemClick);
+            this.barButtonItem21.Caption = "解约";
+            this.barButtonItem21.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem11_ItemClick);
+            this.barSubItem6.Caption = "查询";
+            this.barButtonItem22.Caption = "交易流水";
+            this.barButtonItem22.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem12_ItemClick);
+            this.barButtonItem23.Caption = "持仓限制查询";
+            this.barButtonItem23.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem13_ItemClick);
+            this.barSubItem7.Caption = "申请";
+            this.barButtonItem24.Caption = "协议申请";
+            this.barButtonItem24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem20_ItemClick);
+            this.barButtonItem25.Caption = "动态保证金申请";
+            this.barButtonItem25.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem21_ItemClick);
+            this.barButtonItem1.Caption = "公告";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem14_ItemClick);
+            this.barButtonItem2.Caption = "预警";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem22_ItemClick);
+            this.barButtonItem4.Caption = "持仓存货";
+            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem23_ItemClick);
+            this.barButtonItem5.Caption = "行情";
+            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem24_ItemClick);
+            this.barButtonItem6.Caption = "修改密码";
+            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonChangePassword_ItemClick);
+            this.barButtonItem7.Caption = "帮助";
+            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonHelp_ItemClick);
+            this.barButtonItem8.Caption = "退出";
+            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemExit_ItemClick);
+            this.barButtonItem28.Caption = "本地设置";
+            this.barButtonItem28.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem15_ItemClick);
+            this.barButtonItem29.Caption = "专户配置";
+            this.barButtonItem29.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem16_ItemClick);
+            this.barButtonItem30.Caption = "服务器设置";
+            this.barButtonItem30.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem17_ItemClick);
+            this.barButtonItem31.Caption = "修改资料";
+            this.barButtonItem31.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem18_ItemClick);
+            this.barButtonItem32.Caption = "完善地址";
+            this.barButtonItem32.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem19_ItemClick);
+            this.barButtonItem33.Caption = "网站";
+            this.barButtonItem33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonWebsite_ItemClick);
+            this.barButtonItem34.Caption = "远程协助";
+            this.barButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonRemoteAssist_ItemClick);
+            this.barButtonItem35.Caption = "关于";
+            this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAbout_ItemClick);
+            this.barStaticItem1.Caption = "用户";
+            this.barStaticItem2.Caption = "网络状态";
+            this.barStaticItem3.Caption = "正常";
+            this.barStaticItem4.Caption = "交易系统连接";
+            this.barStaticItem5.Caption = "服务器";
+            this.barSubItem1.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem9, this.barButtonItem10 });
+            this.barSubItem2.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem12, this.barButtonItem13, this.barButtonItem14 });
+            this.barSubItem3.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem15, this.barButtonItem16, this.barButtonItem17 });
+            this.barSubItem4.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem18, this.barButtonItem19 });
+            this.barSubItem5.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem20, this.barButtonItem21 });
+            this.barSubItem6.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem22, this.barButtonItem23 });
+            this.barSubItem7.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem24, this.barButtonItem25 });
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8) });
+            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem3),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem5),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem6),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem7),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem28),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem29),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem30),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem31),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem32),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem33),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem34),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem35) });
+            this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem2),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem3),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem4),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem5) });
+            this.bar1.Text = "工具栏";
+            this.bar2.Text = "主菜单";
+            this.bar3.Text = "状态栏";
+
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
@@ -190,6 +305,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.Controls.Add(this.barDockControlTop);
             this.IsMdiContainer = true;
             this.Name = "frmMain";
+            this.Text = "贵金属交易客户端";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.ResumeLayout(false);
         }

@@ -13,16 +13,14 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using NobleMetalTradeSys.BusinessService;
-using NobleMetalTradeSys.ClientWinForm.ProductData;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.ClientWinForm.Common;
 using NobleMetalTradeSys.ClientWinForm.Trade;
-using NobleMetalTradeSys.ClientWinForm.Delivery;
-
-using exchmsg = NobleMetalTradeSys.NetworkInterface.ClientMsgDefine;
+using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Commom.UI;
 
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -80,6 +78,14 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// </summary>
         private DateTime clickExitButtonTime;
 
+        /// <summary>
+        /// 断线重连成功（参数为重连结果）、重连失败（参数为已重试次数）时通知登录窗体
+        /// </summary>
+        public event ReConnectdDelegate ReconnectedSuccess;
+        public event Action<object> ReconnectionOnError;
+        private int reconnectRetryCount;
+        private MarqueeProgressBarXtraForm promptForm;
+
 
         #region 实例化窗口类
 
@@ -128,6 +134,45 @@ namespace NobleMetalTradeSys.ClientWinForm
             // already raises the failure message box.
             this.OnNetworkStatusChanged(ClientComm.NetworkStatusCtrl.NetWorkStatus);
             this.OnConnectSvrStatusChanged(ClientComm.NetworkStatusCtrl.ConnectSvrStatus);
+
+            // Later changes reported by the transport reach the same two handlers; the
+            // subscriptions end with this window.
+            Action<NetworkStatus> statusChanged = s => { this.OnNetworkStatusChanged(s); this.OnConnectSvrStatusChanged(s); };
+            Action<bool> reconnectResult = this.OnReconnectResult;
+            ClientComm.NetworkStatusCtrl.StatusChanged += statusChanged;
+            NotificationManager.OnReconnectResultCallBack += reconnectResult;
+            this.FormClosed += (s, a) =>
+            {
+                ClientComm.NetworkStatusCtrl.StatusChanged -= statusChanged;
+                NotificationManager.OnReconnectResultCallBack -= reconnectResult;
+                ClientExchEventHandler.OnHandlerResponse -= ClientExchEventHandler_OnHandlerResponse;
+            };
+            this.barStaticItem1.Caption = "用户：" + ConstantDataContext.LoginAccount;
+            this.barStaticItem5.Caption = string.Format("服务器：{0}:{1}", ConstantDataContext.ServerIP, ConstantDataContext.ServerPort);
+        }
+
+        /// <summary>
+        /// 传输层自动重连的结果：成功通知登录窗体，失败时带上已重试次数
+        /// </summary>
+        private void OnReconnectResult(bool success)
+        {
+            if (base.InvokeRequired)
+            {
+                base.BeginInvoke(new Action<bool>(this.OnReconnectResult), success);
+                return;
+            }
+            if (success)
+            {
+                this.reconnectRetryCount = 0;
+                if (this.ReconnectedSuccess != null)
+                    this.ReconnectedSuccess(success);
+            }
+            else
+            {
+                this.reconnectRetryCount++;
+                if (this.ReconnectionOnError != null)
+                    this.ReconnectionOnError(this.reconnectRetryCount);
+            }
         }
 
         #endregion
@@ -163,6 +208,15 @@ namespace NobleMetalTradeSys.ClientWinForm
             else if (e.response.eventName == NetworkEvent.OnClientForceLogoutResponse)
             {
                 exchmsg.ClientQuitReq clientQuitMsg = this.ParseClientQuitReq(e);
+                if (clientQuitMsg != null)
+                {
+                    ClientState.IsForceLogOut = true;
+                    this.BeginInvoke(new Action(() =>
+                    {
+                        MessageBox.Show("您的账户已在别处登录或被强制退出，系统将退出。", "提示");
+                        this.QuitSystem();
+                    }));
+                }
             }
         }
 
@@ -178,7 +232,7 @@ namespace NobleMetalTradeSys.ClientWinForm
                 return null;
             }
 
-            return null;
+            return e.response.obj as exchmsg.ClientQuitReq;
         }
 
         #endregion
@@ -272,6 +326,9 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 return;
             }
+            frm.MdiParent = this;
+            this.SetFormIcon(frm);
+            frm.Show();
         }
         #endregion
 
@@ -309,8 +366,9 @@ namespace NobleMetalTradeSys.ClientWinForm
                     // Offline shows a non-modal connecting prompt, then disables trading, which
                     // arms needReconnect for the next Online report, and closes all MDI children.
                     case NetworkStatus.Offline:
-                        PromptForm form = new PromptForm();
-                        form.PromptText = "请稍等，连接服务器中...";
+                        MarqueeProgressBarXtraForm form = this.promptForm ?? new MarqueeProgressBarXtraForm();
+                        this.promptForm = form;
+                        form.SetProgressShowString("请稍等，连接服务器中...");
                         form.Show();
                         form.Focus();
                         this.barStaticItem2.Caption = "离线";
@@ -323,6 +381,11 @@ namespace NobleMetalTradeSys.ClientWinForm
                     // caption.
                     case NetworkStatus.Online:
                         this.barStaticItem2.Caption = "在线";
+                        if (this.promptForm != null)
+                        {
+                            this.promptForm.Close();
+                            this.promptForm = null;
+                        }
                         if (this.needReconnect)
                         {
                             this.OnReconnected();
@@ -336,9 +399,7 @@ namespace NobleMetalTradeSys.ClientWinForm
                     case NetworkStatus.Unnormal:
                         this.DisableTradeMenus();
                         this.barStaticItem2.Caption = "请求重试...";
-                        MainForm cancel = new MainForm();
-                        cancel.ConfirmDecisionMessage = "网络请求实在出错不稳定,按取消按钮退出,请重新登录";
-                        if (!(cancel.ShowDialog() == DialogResult.OK))
+                        if (!(DevExpress.XtraEditors.XtraMessageBox.Show("网络请求实在出错不稳定,按取消按钮退出,请重新登录", "提示", MessageBoxButtons.OKCancel) == DialogResult.OK))
                         {
                             this.EnableTradeMenus();
                             this.QuitSystem();
@@ -385,7 +446,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// </summary>
         private void barButtonChangePassword_ItemClick(object sender, ItemClickEventArgs e)
         {
-            frmChangePassword form = new frmChangePassword();
+            frmInitPassword form = new frmInitPassword();
             this.SetFormIcon(form);
             form.ShowDialog();
         }
@@ -897,11 +958,10 @@ namespace NobleMetalTradeSys.ClientWinForm
             // report arms the prompt again.
             if (MessageBox.Show("是否立刻执行请求重试？\r\n\r\n如果服务器没有响应,将不停的请求服务器知道有响应为止\r\n本软件需要服务器正常的数据推送,所以断开服务器响应本操作将不停请求服务器为止直接服务器有响应\r\n持续请求\r\n服务器恢复后软件将自动恢复使用权限", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
-                // A modal frmRequestFailedDialog with CanRetry set decides what happens next. OK
+                // A modal frmDisconnectNeedReconnect (re-login countdown) decides what happens next. OK
                 // refreshes the server-status caption and closes this main form, Cancel re-enables
                 // the menus and starts logout, and any other result does nothing.
-                frmRequestFailedDialog form = new frmRequestFailedDialog();
-                form.CanRetry = true;
+                frmDisconnectNeedReconnect form = new frmDisconnectNeedReconnect();
                 switch (form.ShowDialog(this))
                 {
                     case DialogResult.OK:

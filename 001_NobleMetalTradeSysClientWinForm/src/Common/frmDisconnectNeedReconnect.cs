@@ -13,10 +13,9 @@ using System.Threading;
 using System.Timers;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Network;
-using exchmsg = NobleMetalTradeSys.NetworkInterface.ClientMsgDefine;
 using NobleMetalTradeSys.Commom;
+using NobleMetalTradeSys.Commom.Log;
 using NobleMetalTradeSys.BusinessService;
-using NobleMetalTradeSys.ClientWinForm.ProductData;
 using System.Runtime.InteropServices;
 namespace NobleMetalTradeSys.ClientWinForm.Common
 {
@@ -48,12 +47,15 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         [DllImport("kernel32.dll", EntryPoint = "GetTickCount")]
         static extern UInt32 GetTickCount();
         /// <summary>
-        /// Returns true as written, which sends CountDownTick into the recovered-connection branch.
+        /// True once a reconnect and re-login succeeded, which sends CountDownTick into the
+        /// recovered-connection branch.
         /// </summary>
         public bool ConnResult
         {
-            get { return true; }
+            get { return connResult; }
         }
+
+        private volatile bool connResult;
 
         public frmDisconnectNeedReconnect()
         {
@@ -67,7 +69,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
 
         void frmDisconnectNeedReconnect_Load(object sender, EventArgs e)
         {
-
+            this.countDownSecond = CountDownNumber;
+            this.countDownTimeForAffirmReconnect = CountDownNumber;
+            this.labelMessage.Text = this.countDownSecond + "秒后重新连接系统...";
+            this.timer = new System.Timers.Timer(1000);
+            this.StartTimer();
         }
 
         /// <summary>
@@ -124,9 +130,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
                 }
                 else
                 {
-                    this.Close();
                     this.labelMessage.Text = "0秒连接已恢复，确认重新登录系统连接";
                     this.StopTimer();
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             else
@@ -165,8 +171,32 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
             // Disabled so that repeated clicks cannot start overlapping attempts.
             this.buttonReconnect.Enabled = false;
 
-            this.labelMessage.Text = "正在重新发起请求:第{0}次";
+            this.labelMessage.Text = string.Format("正在重新发起请求:第{0}次", ++this.reconnectCount);
 
+            if (this.reconnectThread != null && this.reconnectThread.IsAlive)
+                return;
+            this.reconnectThread = new System.Threading.Thread(() =>
+            {
+                bool ok = ClientHelper.Relogin();
+                if (this.stopReconnect || this.IsDisposed)
+                    return;
+                this.connResult = ok;
+                if (!ok)
+                    this.countDownSecond = CountDownNumber + 1;
+            });
+            this.reconnectThread.IsBackground = true;
+            this.reconnectThread.Start();
+        }
+
+        private int reconnectCount;
+
+        /// <summary>
+        /// 退出系统：关闭对话框并由调用方退出
+        /// </summary>
+        void QuitSystem()
+        {
+            this.StopTimer();
+            this.DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>
@@ -208,7 +238,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         {
             try
             {
-                ThreadTrace.Info("frmProcess dispose socketcontent:");
+                LogHelper.LogInfo("frmProcess dispose socketcontent:");
                 this.StopTimer();
                 if (this.reconnectThread != null)
                 {
@@ -220,7 +250,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
             }
             catch (Exception exception)
             {
-                ThreadTrace.FatalFormat("uctl_frmClosingProgress dispose catch:{0}", new object[] { exception });
+                LogHelper.LogError(string.Format("uctl_frmClosingProgress dispose catch:{0}", new object[] { exception }));
             }
             finally
             {
@@ -290,6 +320,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
             base.MaximizeBox = false;
             base.MinimizeBox = false;
             base.Name = "frmDisconnectNeedReconnect";
+            base.Load += new EventHandler(this.frmDisconnectNeedReconnect_Load);
             base.Text = "警告";
             base.ResumeLayout(false);
         }

@@ -2,6 +2,8 @@
  * Holds one server endpoint: tag code, group code, IP address, port and a measured round-trip
  * time.
  */
+using NobleMetalTradeSys.NetworkInterface;
+
 namespace NobleMetalTradeSys.ClientWinForm.Network
 {
     /// <summary>
@@ -42,6 +44,58 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
         }
 
         public long RoundTripTime { get; set; }
+
+        /// <summary>
+        /// The members below let the login form, the server dialogs and ServerSettingHelper share
+        /// this one entity: Address and PORT are other views of IPAddress and Port, and Network is
+        /// the transport's node for the same endpoint.
+        /// </summary>
+        public string Address
+        {
+            get { return IPAddress; }
+            set { IPAddress = value; }
+        }
+
+        public string PORT
+        {
+            get { return Port.ToString(); }
+            set { Port = int.Parse(value); }
+        }
+
+        public string Name { get; set; }
+
+        public string Info
+        {
+            get { return IPAddress + ":" + Port; }
+        }
+
+        public bool IsActive { get; set; }
+
+        public string GroupTag { get; set; }
+
+        public string Desc { get; set; }
+
+        public NetworkServerNode Network
+        {
+            get { return new NetworkServerNode(IPAddress, Port) { IsActive = IsActive }; }
+            set { IPAddress = value.IP; Port = value.Port; IsActive = value.IsActive; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            ServerEntity other = obj as ServerEntity;
+            return other != null && other.IPAddress == IPAddress && other.Port == Port && other.GroupTag == GroupTag;
+        }
+
+        public override int GetHashCode()
+        {
+            return Info.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(Desc ?? Name) ? Info : string.Format("{0}[{1}]", Desc ?? Name, Info);
+        }
     }
 
 }

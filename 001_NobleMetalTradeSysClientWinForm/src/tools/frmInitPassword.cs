@@ -11,8 +11,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
-using Exch.CommomWeb;
-using NobleMetalTradeSys.BusinessService.TradeSys;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.BusinessService;
@@ -83,6 +81,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			wizardControl1.CustomizeCommandButtons += (a, b) => { b.ShowToolTips = true; };
 
 			ShowPwdChk.CheckedChanged += new EventHandler(ShowPwdChk_CheckedChanged);
+
+			InitWizardPage();
+			UpdateUiDefaultData();
 		}
 
 		#endregion
@@ -105,11 +106,11 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
 			// Flags 3 and 2 get their own titles. Flag 1, 0 and any other value fall through to
 			// the login-password title.
-			if (MarketSys.Int32Ext.SafeToInt32(PwdFlag) == 3)
+			if (PwdFlag == 3)
 			{
 				this.Text = "交易密码修改";
 			}
-			else if (MarketSys.Int32Ext.SafeToInt32(PwdFlag) == 2)
+			else if (PwdFlag == 2)
 			{
 				this.Text = "资金密码修改";
 			}
@@ -130,7 +131,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			string oldPwd = txtPwd.Text;
 			string newPwd = txtRePwd.Text.Trim();
 
-			string username = AcquireGlobalData.SystemUser.LoginName;
+			string username = ConstantDataContext.LoginAccount;
 			// Flags 2 and 3 both reach ModifyTransPassword, so the fund and trading passwords
 			// share that call. The returned bool is the service's own result.
 			if (PwdFlag == 1)
@@ -172,6 +173,26 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
 		private void wizardControl1_FinishedClick(object sender, CancelEventArgs e)
 		{
+			// The new password must be typed twice alike; a refused change keeps the wizard open.
+			if (DevtxtPwd.Text.Trim() != txtRePwd.Text.Trim() || txtRePwd.Text.Trim().Length == 0)
+			{
+				XtraMessageBox.Show("两次输入的新密码不一致", "提示");
+				e.Cancel = true;
+				return;
+			}
+			if (ChangePassword())
+			{
+				XtraMessageBox.Show("密码修改成功", "提示");
+				if (OnInitPasswordSuccess != null)
+					OnInitPasswordSuccess(PwdFlag);
+			}
+			else
+			{
+				XtraMessageBox.Show("密码修改失败，请检查原密码", "提示");
+				if (OnInitPasswordError != null)
+					OnInitPasswordError(PwdFlag);
+				e.Cancel = true;
+			}
 		}
 
         public int PwdFlag

@@ -1,0 +1,36 @@
+/*
+ * The program's start: sets the global state the login form reads (the program folder, the
+ * configuration file paths with the server-group file clientsetting.xml, the remembered
+ * accounts), activates the Chinese DevExpress localizers of ChineseLanguage and runs the login
+ * form, which opens the main window after a successful login.
+ */
+using System;
+using System.Windows.Forms;
+using NobleMetalTradeSys.ClientWinForm.ChineseLanguage;
+
+namespace NobleMetalTradeSys.ClientWinForm
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            GlobalParameter.CurrentApplicationPath = Application.StartupPath;
+            GlobalSetting.Load(Application.StartupPath);
+
+            DevExpress.XtraEditors.Controls.Localizer.Active = new XtraEditors_CN();
+            DevExpress.XtraGrid.Localization.GridLocalizer.Active = new XtraGrid_CN();
+            DevExpress.XtraBars.Localization.BarLocalizer.Active = new XtraBar_CN();
+            DevExpress.XtraNavBar.NavBarLocalizer.Active = new XtraNavBar_CN();
+            DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active = new XtraPrinting_CN();
+            DevExpress.XtraReports.Localization.ReportLocalizer.Active = new XtraReports_CN();
+            DevExpress.XtraTreeList.Localization.TreeListLocalizer.Active = new XtraTreeList_CN();
+            DevExpress.XtraVerticalGrid.Localization.VGridLocalizer.Active = new XtraVerticalGrid_CN();
+
+            Application.Run(new frmLogin());
+        }
+    }
+}
