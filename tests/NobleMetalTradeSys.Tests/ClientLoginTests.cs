@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>The client's login, session, main window and logout against the exchange stand-in.</summary>
+    [Collection("Exchange")]
+    public class ClientLoginTests
+    {
+        private readonly Exchange exchange;
+
+        public ClientLoginTests(ExchangeFixture fixture)
+        {
+            exchange = fixture.Exchange;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private ILoginService LoginChannel()
+        {
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            return channel.CreateChannel<ILoginService>();
+        }
+
+        [Fact]
+        public void LoginFormLogsInAndTheMainWindowFollowsTheLinkStatus()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "clientsetting.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><ClientSetting>"
+                + "<GroupItem IsActive=\"True\" IPAdress=\"127.0.0.1\" PORT=\"" + exchange.Port + "\" /></ClientSetting>");
+            GlobalSetting.Load(dir);
+
+            frmLogin login = new frmLogin();
+            login.Show();
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbAccount").EditValue = "demo01";
+            Field<TextBox>(login, "txtPassword").Text = "123456";
+            login.GetType().GetMethod("Login", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, null);
+
+            Assert.Equal("DEMO01", ConstantDataContext.LoginAccount);
+            Assert.Equal(5001, ConstantDataContext.CustomerID);
+            Assert.Equal(exchange.Port, ConstantDataContext.ServerPort);
+            Assert.Contains(GlobalSetting.LoginSetting.LoginAccount, a => a.Account == "DEMO01" && a.ConnectionTag == "127.0.0.1");
+            Assert.False(login.Visible);
+            frmMain main = Application.OpenForms.OfType<frmMain>().Single(f => f.Visible);
+
+            DevExpress.XtraBars.BarStaticItem network = Field<DevExpress.XtraBars.BarStaticItem>(main, "barStaticItem2");
+            Assert.Equal("在线", network.Caption);
+            ClientComm.NetworkStatusCtrl.SetStatus(NetworkStatus.Busy);
+            PumpUntil(() => network.Caption == "服务器忙");
+            Assert.Equal("服务器忙", network.Caption);
+            ClientComm.NetworkStatusCtrl.SetStatus(NetworkStatus.Online);
+            PumpUntil(() => network.Caption == "在线");
+
+            main.Close();
+            login.Dispose();
+        }
+
+        [Fact]
+        public void WrongPasswordGivesTheServersMessage()
+        {
+            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("wrong"), "DEFAULT");
+
+            Assert.Equal((int)LoginRetCode.LoginPwdError, ret.Code);
+            Assert.Equal("登录密码错误", ret.Message);
+        }
+
+        [Fact]
+        public void LogoutEndsTheSession()
+        {
+            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+
+            Assert.True(new ClientContext(null, null).Login.LogOut());
+            Assert.True(ConstantDataContext.IsLoginOff);
+        }
+
+        [Fact]
+        public void ReloginAfterTheServerDroppedTheConnection()
+        {
+            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ConstantDataContext.SetLogout();
+
+            using (var dropped = new System.Threading.ManualResetEventSlim())
+            {
+                Action noticed = () => dropped.Set();
+                NotificationManager.OnDisconnectNeedReconnect += noticed;
+                exchange.DropConnections();
+                Assert.True(dropped.Wait(5000), "the transport did not notice the drop");
+                NotificationManager.OnDisconnectNeedReconnect -= noticed;
+            }
+
+            Assert.True(ClientHelper.Relogin());
+            Assert.False(ConstantDataContext.IsLoginOff);
+            Assert.Equal(NetworkStatus.Online, SocketManager.Status);
+        }
+    }
+}
