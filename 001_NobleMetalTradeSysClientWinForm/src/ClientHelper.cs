@@ -105,7 +105,6 @@ namespace NobleMetalTradeSys.ClientWinForm
                 return true;
             try
             {
-                SocketManager.Close();
                 SocketManager.Connect(node.IP, node.Port);
                 connected = node;
                 return true;

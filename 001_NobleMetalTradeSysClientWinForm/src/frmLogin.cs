@@ -159,6 +159,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 cmbServerAddr.Properties.Items.Add(entity);
             }
+            // 选中上次登录的服务器，没有时选第一个
+            cmbServerAddr.EditValue = ServerList.FirstOrDefault(s => s.IsActive) ?? ServerList.FirstOrDefault();
         }
 
         /// <summary>
@@ -206,6 +208,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 form.Dispose();
             }
+            // 主窗体关闭（断线重连后须重新登录）时回到登录窗体
+            this.Show();
         }
 
         /// <summary>
@@ -580,8 +584,6 @@ namespace NobleMetalTradeSys.ClientWinForm
             SetFormIcon(this);
             SetLoginBmp(picLogin);
             LoadServerAndAccount();
-            if (ServerList != null && ServerList.Count > 0)
-                cmbServerAddr.EditValue = ServerList.FirstOrDefault(s => s.IsActive) ?? ServerList[0];
         }
 
         void btnLogin_Click(object sender, EventArgs e)
@@ -606,8 +608,22 @@ namespace NobleMetalTradeSys.ClientWinForm
             btnLogin_Click(sender, e);
         }
 
+        /// <summary>
+        /// 服务器设置：保存后重新读取服务器列表并选中所选服务器
+        /// </summary>
         void btnSetting_Click(object sender, EventArgs e)
         {
+            using (frmServerList dlg = new frmServerList())
+            {
+                SetFormIcon(dlg);
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                ServerEntity chosen = dlg.Tag as ServerEntity;
+                ServerGroups = null;
+                BindServerData();
+                if (chosen != null && ServerList != null)
+                    cmbServerAddr.EditValue = ServerList.FirstOrDefault(s => s.Network.IP == chosen.Address && s.Network.Port == chosen.Port) ?? cmbServerAddr.EditValue;
+            }
         }
 
         /// <summary>

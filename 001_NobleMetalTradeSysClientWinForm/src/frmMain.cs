@@ -21,6 +21,7 @@ using NobleMetalTradeSys.ClientWinForm.Common;
 using NobleMetalTradeSys.ClientWinForm.Trade;
 using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Commom.UI;
+using NobleMetalTradeSys.ClientWinForm.Network;
 
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -152,7 +153,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         }
 
         /// <summary>
-        /// 传输层自动重连的结果：成功通知登录窗体，失败时带上已重试次数
+        /// 传输层自动重连的结果：成功通知登录窗体；放弃重连时带上已重试次数通知登录窗体，并提示重新登录
         /// </summary>
         private void OnReconnectResult(bool success)
         {
@@ -172,6 +173,14 @@ namespace NobleMetalTradeSys.ClientWinForm
                 this.reconnectRetryCount++;
                 if (this.ReconnectionOnError != null)
                     this.ReconnectionOnError(this.reconnectRetryCount);
+                using (frmDisconnectNeedReconnectFail fail = new frmDisconnectNeedReconnectFail())
+                {
+                    this.SetFormIcon(fail);
+                    fail.ShowDialog(this);
+                }
+                // The transport gave up; the reconnect dialog keeps trying until the server answers.
+                this.needReconnect = false;
+                this.PromptReconnect();
             }
         }
 
@@ -342,6 +351,11 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem17_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (frmServerList form = new frmServerList())
+            {
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         #region 网络状态
@@ -453,8 +467,9 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         /// <summary>
         /// Opens the help file with the Windows HTML Help viewer when it exists in the Windows
-        /// folder; otherwise the shell opens the .chm through its file association. In both cases
-        /// the relative file name is resolved against the current working directory.
+        /// folder; otherwise, when the .chm exists, the shell opens it through its file
+        /// association. In both cases the relative file name is resolved against the current
+        /// working directory.
         /// </summary>
         private void barButtonHelp_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -466,7 +481,7 @@ namespace NobleMetalTradeSys.ClientWinForm
                 process.StartInfo = info;
                 process.Start();
             }
-            else
+            else if (System.IO.File.Exists("pmShowProgress.chm"))
             {
                 System.Diagnostics.ProcessStartInfo info2 = new System.Diagnostics.ProcessStartInfo("pmShowProgress.chm");
                 info2.Arguments = "";
@@ -482,11 +497,13 @@ namespace NobleMetalTradeSys.ClientWinForm
         }
 
         /// <summary>
-        /// Starts explorer.exe with the support address as its argument and leaves the shell to
-        /// open it.
+        /// Starts explorer.exe, when it exists in the Windows folder, with the support address as
+        /// its argument and leaves the shell to open it.
         /// </summary>
         private void barButtonWebsite_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!System.IO.File.Exists(@"c:\windows\explorer.exe"))
+                return;
             System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
             startInfo.Arguments = "http://support.example/";
             startInfo.FileName = "explorer.exe";
@@ -959,14 +976,15 @@ namespace NobleMetalTradeSys.ClientWinForm
             if (MessageBox.Show("是否立刻执行请求重试？\r\n\r\n如果服务器没有响应,将不停的请求服务器知道有响应为止\r\n本软件需要服务器正常的数据推送,所以断开服务器响应本操作将不停请求服务器为止直接服务器有响应\r\n持续请求\r\n服务器恢复后软件将自动恢复使用权限", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
                 // A modal frmDisconnectNeedReconnect (re-login countdown) decides what happens next. OK
-                // refreshes the server-status caption and closes this main form, Cancel re-enables
-                // the menus and starts logout, and any other result does nothing.
+                // (logged in again) refreshes the server-status caption and gives trading back, as
+                // the question promises; Cancel re-enables the menus and starts logout, and any
+                // other result does nothing.
                 frmDisconnectNeedReconnect form = new frmDisconnectNeedReconnect();
                 switch (form.ShowDialog(this))
                 {
                     case DialogResult.OK:
                         this.OnConnectSvrStatusChanged(ClientComm.NetworkStatusCtrl.ConnectSvrStatus);
-                        base.Close();
+                        this.EnableTradeMenus();
                         break;
 
                     case DialogResult.Cancel:

@@ -93,7 +93,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         {
             // Elapsed fires on a thread-pool thread, so the control update is marshalled with
             // Invoke, which blocks until ChangeButtonStatus has run.
-            this.Invoke(new ChangeCrlStatusDelegate(ChangeButtonStatus));
+            this.Invoke(new MethodInvoker(ChangeButtonStatus));
         }
 
         private void ChangeButtonStatus()

@@ -14,7 +14,6 @@ using System.Xml.Linq;
 
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.Commom.Configure;
 using NobleMetalTradeSys.Model.Enumerations;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;

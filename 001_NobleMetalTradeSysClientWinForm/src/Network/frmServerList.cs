@@ -1,9 +1,9 @@
 /*
  * Shows the saved trading servers, lets the user add, edit or delete entries, and returns the
- * chosen one through Tag with DialogResult.OK. On load, the history list read by utilXmlService
- * becomes sourceServers, with the default server appended when no entry matches its address and
- * port. The list box is always rebuilt from sourceServers, and every change is saved back through
- * SerializeHistory.
+ * chosen one through Tag with DialogResult.OK. On load, the list ServerSettingHelper reads from
+ * clientsetting.xml becomes sourceServers, with the default (active) server appended when no entry
+ * matches its address and port. The list box is always rebuilt from sourceServers, and every
+ * change is saved back through ServerSettingHelper.
  */
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.NetworkInterface;
@@ -163,16 +163,16 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
         {
             Check.Execute(() =>
             {
-                System.Collections.Generic.List<ServerEntity> sourceList = Instance.GetInstance().utilXmlService.ReadHistoryList();
+                System.Collections.Generic.List<ServerEntity> sourceList = ServerSettingHelper.LoadDataFromXmlFile() ?? new List<ServerEntity>();
 
-                ServerEntity server = NetworkUtil.GetDefaultServerInfo();
+                ServerEntity server = sourceList.Find(a => a.IsActive);
                 // An entry matches when its "address:port" text equals the default's or both
                 // fields are equal; a null default server adds nothing.
                 if (server != null && !sourceList.Exists(a => 
                     (a.Address + ":" + a.Port) == (server.Address + ":" + server.Port) || 
                     (a.Address == server.Address && a.Port == server.Port)))
                 {
-                    sourceList.Add(NetworkUtil.GetDefaultServerInfo());
+                    sourceList.Add(server);
                 }
                 this.sourceServers = sourceList;
             });
@@ -269,7 +269,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
                 if (server != null)
                 {
                     this.sourceServers.Add(server);
-                    Instance.GetInstance().utilXmlService.SerializeHistory(this.sourceServers);
+                    ServerSettingHelper.WriteDataToXMLFile(this.sourceServers);
                     this.BindListBoxData();
                 }
                 
@@ -290,7 +290,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
                 if (server != null)
                 {
                     this.listBox1.SelectedItem = server;
-                    Instance.GetInstance().utilXmlService.SerializeHistory(this.sourceServers);
+                    ServerSettingHelper.WriteDataToXMLFile(this.sourceServers);
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
 
                 this.BindListBoxData();
 
-                Instance.GetInstance().utilXmlService.SerializeHistory(sourceList);
+                ServerSettingHelper.WriteDataToXMLFile(sourceList);
             }
         }
 
