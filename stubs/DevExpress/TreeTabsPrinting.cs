@@ -559,56 +559,84 @@ namespace DevExpress.XtraWizard
     }
 
     /// <summary>A page of a wizard (a panel).</summary>
-    public class BaseWizardPage : Panel { }
-    public class WelcomeWizardPage : BaseWizardPage { }
+    public class BaseWizardPage : Panel
+    {
+        public string DescriptionText { get; set; }
+        public bool AllowNext { get; set; } = true;
+        public bool AllowBack { get; set; } = true;
+    }
+    public class WelcomeWizardPage : BaseWizardPage { public string IntroductionText { get; set; } }
     public class WizardPage : BaseWizardPage { }
-    public class CompletionWizardPage : BaseWizardPage { }
+    public class CompletionWizardPage : BaseWizardPage { public string FinishText { get; set; } }
+
+    public class WizardPageChangedEventArgs : EventArgs
+    {
+        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page) { PrevPage = prevPage; Page = page; }
+        public BaseWizardPage PrevPage { get; }
+        public BaseWizardPage Page { get; }
+    }
+    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
 
     /// <summary>Shows its pages one at a time with Back, Next/Finish and Cancel buttons.</summary>
-    public class WizardControl : System.Windows.Forms.Control
+    public class WizardControl : System.Windows.Forms.Control, ISupportInitialize
     {
         readonly Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
         readonly Button back = new Button { Text = "< Back" }, next = new Button { Text = "Next >" }, cancel = new Button { Text = "Cancel" };
         BaseWizardPage selected;
         public event EventHandler<CustomizeCommandButtonsEventArgs> CustomizeCommandButtons;
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+        public event CancelEventHandler FinishClick;
+        public event CancelEventHandler CancelClick;
+        public event EventHandler NextClick;
+        public event EventHandler PrevClick;
 
         public WizardControl()
         {
             buttons.Controls.AddRange(new System.Windows.Forms.Control[] { back, next, cancel });
             buttons.Resize += (s, e) => { cancel.Location = new Point(buttons.Width - 85, 6); next.Location = new Point(buttons.Width - 170, 6); back.Location = new Point(buttons.Width - 255, 6); };
-            back.Click += (s, e) => Step(-1);
-            next.Click += (s, e) => { if (Pages.IndexOf(selected) == Pages.Count - 1) FindForm()?.Close(); else Step(1); };
-            cancel.Click += (s, e) => FindForm()?.Close();
+            back.Click += (s, e) => { PrevClick?.Invoke(this, e); Move(-1); };
+            next.Click += (s, e) =>
+            {
+                if (Pages.IndexOf(selected) == Pages.Count - 1) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); }
+                else { NextClick?.Invoke(this, e); Move(1); }
+            };
+            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); };
             Controls.Add(buttons);
-            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; if (selected == null) ShowPage(p); else { p.Visible = false; UpdateButtons(); } } };
+            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; p.Visible = selected == null || p == selected; if (selected == null) SelectedPage = p; } };
         }
 
+        public IEnumerable<BaseWizardPage> PagesEnumerable => Pages;
         List<BaseWizardPage> Pages => Controls.OfType<BaseWizardPage>().ToList();
         public BaseWizardPage ExteriorPage { get; set; }
         public WizardPageAnimationType PageAnimationType { get; set; }
         public int PageAnimationInterval { get; set; }
         public Size RestoreSize { get; set; }
 
-        void ShowPage(BaseWizardPage page)
+        public BaseWizardPage SelectedPage
         {
-            selected = page;
-            foreach (var p in Pages) p.Visible = p == page;
-            UpdateButtons();
+            get => selected;
+            set
+            {
+                if (selected == value) return;
+                var prev = selected;
+                selected = value;
+                foreach (var p in Pages) p.Visible = p == value;
+                bool last = value != null && Pages.IndexOf(value) == Pages.Count - 1;
+                next.Text = last ? "Finish" : "Next >";
+                back.Enabled = value != null && Pages.IndexOf(value) > 0;
+                CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
+                SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, value));
+            }
         }
 
-        void UpdateButtons()
-        {
-            var pages = Pages;
-            next.Text = pages.IndexOf(selected) == pages.Count - 1 ? "Finish" : "Next >";
-            back.Enabled = pages.IndexOf(selected) > 0;
-            CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
-        }
-
-        void Step(int step)
+        new void Move(int step)
         {
             var pages = Pages;
             int i = pages.IndexOf(selected) + step;
-            if (i >= 0 && i < pages.Count) ShowPage(pages[i]);
+            if (i >= 0 && i < pages.Count) SelectedPage = pages[i];
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
