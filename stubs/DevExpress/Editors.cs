@@ -316,13 +316,22 @@ namespace DevExpress.XtraEditors
         int lastIndex = -1;
         public event EventHandler SelectedIndexChanged;
 
+        /// <summary>The ComboBox always has a text part so any EditValue shows; without a text editor typing is refused and a click opens the list.</summary>
         protected override Control CreateEditor()
         {
-            var combo = new ComboBox { IntegralHeight = false, FormattingEnabled = true };
+            var combo = new ComboBox { IntegralHeight = false, FormattingEnabled = true, DropDownStyle = ComboBoxStyle.DropDown };
             combo.SelectedIndexChanged += (s, e) => FromCombo();
+            combo.KeyPress += (s, e) => { if (!TextEditable) e.Handled = true; };
+            combo.KeyDown += (s, e) =>
+            {
+                if (TextEditable) return;
+                if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || (e.Control && (e.KeyCode == Keys.V || e.KeyCode == Keys.X))) { e.Handled = true; e.SuppressKeyPress = true; }
+            };
+            combo.MouseDown += (s, e) => { if (!TextEditable && e.Button == MouseButtons.Left && !combo.DroppedDown) combo.DroppedDown = true; };
             return combo;
         }
         ComboBox Combo => (ComboBox)Editor;
+        bool TextEditable => Properties.TextEditStyle != TextEditStyles.DisableTextEditor && !Properties.ReadOnly;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
 
@@ -331,7 +340,7 @@ namespace DevExpress.XtraEditors
             if (syncing) return EditValue;
             int i = Combo.SelectedIndex;
             if (i >= 0 && i < Properties.Items.Count) return Properties.Items[i];
-            return Combo.DropDownStyle == ComboBoxStyle.DropDownList ? null : text;
+            return TextEditable ? text : EditValue;
         }
 
         void FromCombo()
@@ -339,7 +348,6 @@ namespace DevExpress.XtraEditors
             if (syncing) return;
             int i = Combo.SelectedIndex;
             if (i >= 0 && i < Properties.Items.Count) ChangeEditValue(Properties.Items[i], true);
-            else if (Combo.DropDownStyle == ComboBoxStyle.DropDownList) ChangeEditValue(null, true);
             CheckIndex();
         }
 
@@ -350,11 +358,8 @@ namespace DevExpress.XtraEditors
             {
                 int i = Properties.Items.IndexOf(EditValue);
                 if (Combo.SelectedIndex != i) Combo.SelectedIndex = i;
-                if (i < 0 && Combo.DropDownStyle != ComboBoxStyle.DropDownList)
-                {
-                    string t = EditValue == null ? "" : EditValue.ToString();
-                    if (Combo.Text != t) Combo.Text = t;
-                }
+                string t = EditValue == null ? "" : Convert.ToString(EditValue, CultureInfo.CurrentCulture);
+                if (Combo.Text != t) Combo.Text = t;
             }
             finally { syncing = false; }
         }
@@ -392,8 +397,6 @@ namespace DevExpress.XtraEditors
         internal protected override void ApplyProperties()
         {
             var p = Properties;
-            var style = p.TextEditStyle == TextEditStyles.DisableTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
-            if (Combo.DropDownStyle != style) { syncing = true; try { Combo.DropDownStyle = style; } finally { syncing = false; } UpdateDisplay(); }
             if (p.DropDownRows > 0 && Combo.MaxDropDownItems != p.DropDownRows) Combo.MaxDropDownItems = p.DropDownRows;
             bool enabled = !p.ReadOnly;
             if (Combo.Enabled != enabled) Combo.Enabled = enabled;
