@@ -67,7 +67,6 @@ namespace DevExpress.XtraEditors
         static ErrorProvider errorProvider;
         internal static ErrorProvider ErrorProvider => errorProvider ?? (errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink });
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public string ToolTip { get; set; }
     }
 
     /// <summary>A control with an Appearance applied to its colours and font.</summary>
@@ -83,7 +82,6 @@ namespace DevExpress.XtraEditors
             }
         }
         protected virtual void OnAppearanceChanged() { appearance.ApplyTo(this, Parent?.Font); Invalidate(); }
-        public BorderStyles BorderStyle { get; set; }
     }
 
     /// <summary>An editor: EditValue is its state, the hosted WinForms control shows it.</summary>
@@ -91,7 +89,6 @@ namespace DevExpress.XtraEditors
     {
         object editValue;
         string errorText = "";
-        bool fromEditor;
         RepositoryItem properties;
         protected Control Editor { get; private set; }
         public event EventHandler EditValueChanged;
@@ -138,18 +135,15 @@ namespace DevExpress.XtraEditors
             set => ChangeEditValue(value, false);
         }
 
-        /// <summary>Sets the value; fromEditor means the hosted control already shows it.</summary>
+        /// <summary>Sets the value and raises EditValueChanged; fromUser means the hosted control already shows it.</summary>
         internal protected void ChangeEditValue(object value, bool fromUser)
         {
             if (Equals(editValue, value)) return;
             editValue = value;
-            fromEditor = fromUser;
-            try { if (!fromUser) UpdateDisplay(); OnEditValueChanged(); }
-            finally { fromEditor = false; }
+            if (!fromUser) UpdateDisplay();
+            OnEditValueChanged();
         }
 
-        /// <summary>True while the change being raised came from the hosted control.</summary>
-        protected bool IsChangeFromEditor => fromEditor;
         protected virtual void UpdateDisplay() { }
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
 
