@@ -67,7 +67,6 @@ namespace DevExpress.XtraEditors
         static ErrorProvider errorProvider;
         internal static ErrorProvider ErrorProvider => errorProvider ?? (errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink });
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public string ToolTip { get; set; }
     }
 
     /// <summary>A control with an Appearance applied to its colours and font.</summary>
@@ -83,7 +82,6 @@ namespace DevExpress.XtraEditors
             }
         }
         protected virtual void OnAppearanceChanged() { appearance.ApplyTo(this, Parent?.Font); Invalidate(); }
-        public BorderStyles BorderStyle { get; set; }
     }
 
     /// <summary>An editor: EditValue is its state, the hosted WinForms control shows it.</summary>
@@ -91,7 +89,6 @@ namespace DevExpress.XtraEditors
     {
         object editValue;
         string errorText = "";
-        bool fromEditor;
         RepositoryItem properties;
         protected Control Editor { get; private set; }
         public event EventHandler EditValueChanged;
@@ -138,18 +135,15 @@ namespace DevExpress.XtraEditors
             set => ChangeEditValue(value, false);
         }
 
-        /// <summary>Sets the value; fromEditor means the hosted control already shows it.</summary>
+        /// <summary>Sets the value and raises EditValueChanged; fromUser means the hosted control already shows it.</summary>
         internal protected void ChangeEditValue(object value, bool fromUser)
         {
             if (Equals(editValue, value)) return;
             editValue = value;
-            fromEditor = fromUser;
-            try { if (!fromUser) UpdateDisplay(); OnEditValueChanged(); }
-            finally { fromEditor = false; }
+            if (!fromUser) UpdateDisplay();
+            OnEditValueChanged();
         }
 
-        /// <summary>True while the change being raised came from the hosted control.</summary>
-        protected bool IsChangeFromEditor => fromEditor;
         protected virtual void UpdateDisplay() { }
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
 
@@ -316,13 +310,22 @@ namespace DevExpress.XtraEditors
         int lastIndex = -1;
         public event EventHandler SelectedIndexChanged;
 
+        /// <summary>The ComboBox always has a text part so any EditValue shows; without a text editor typing is refused and a click opens the list.</summary>
         protected override Control CreateEditor()
         {
-            var combo = new ComboBox { IntegralHeight = false, FormattingEnabled = true };
+            var combo = new ComboBox { IntegralHeight = false, FormattingEnabled = true, DropDownStyle = ComboBoxStyle.DropDown };
             combo.SelectedIndexChanged += (s, e) => FromCombo();
+            combo.KeyPress += (s, e) => { if (!TextEditable) e.Handled = true; };
+            combo.KeyDown += (s, e) =>
+            {
+                if (TextEditable) return;
+                if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || (e.Control && (e.KeyCode == Keys.V || e.KeyCode == Keys.X))) { e.Handled = true; e.SuppressKeyPress = true; }
+            };
+            combo.MouseDown += (s, e) => { if (!TextEditable && e.Button == MouseButtons.Left && !combo.DroppedDown) combo.DroppedDown = true; };
             return combo;
         }
         ComboBox Combo => (ComboBox)Editor;
+        bool TextEditable => Properties.TextEditStyle != TextEditStyles.DisableTextEditor && !Properties.ReadOnly;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
 
@@ -331,7 +334,7 @@ namespace DevExpress.XtraEditors
             if (syncing) return EditValue;
             int i = Combo.SelectedIndex;
             if (i >= 0 && i < Properties.Items.Count) return Properties.Items[i];
-            return Combo.DropDownStyle == ComboBoxStyle.DropDownList ? null : text;
+            return TextEditable ? text : EditValue;
         }
 
         void FromCombo()
@@ -339,7 +342,6 @@ namespace DevExpress.XtraEditors
             if (syncing) return;
             int i = Combo.SelectedIndex;
             if (i >= 0 && i < Properties.Items.Count) ChangeEditValue(Properties.Items[i], true);
-            else if (Combo.DropDownStyle == ComboBoxStyle.DropDownList) ChangeEditValue(null, true);
             CheckIndex();
         }
 
@@ -350,11 +352,8 @@ namespace DevExpress.XtraEditors
             {
                 int i = Properties.Items.IndexOf(EditValue);
                 if (Combo.SelectedIndex != i) Combo.SelectedIndex = i;
-                if (i < 0 && Combo.DropDownStyle != ComboBoxStyle.DropDownList)
-                {
-                    string t = EditValue == null ? "" : EditValue.ToString();
-                    if (Combo.Text != t) Combo.Text = t;
-                }
+                string t = EditValue == null ? "" : Convert.ToString(EditValue, CultureInfo.CurrentCulture);
+                if (Combo.Text != t) Combo.Text = t;
             }
             finally { syncing = false; }
         }
@@ -392,8 +391,6 @@ namespace DevExpress.XtraEditors
         internal protected override void ApplyProperties()
         {
             var p = Properties;
-            var style = p.TextEditStyle == TextEditStyles.DisableTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
-            if (Combo.DropDownStyle != style) { syncing = true; try { Combo.DropDownStyle = style; } finally { syncing = false; } UpdateDisplay(); }
             if (p.DropDownRows > 0 && Combo.MaxDropDownItems != p.DropDownRows) Combo.MaxDropDownItems = p.DropDownRows;
             bool enabled = !p.ReadOnly;
             if (Combo.Enabled != enabled) Combo.Enabled = enabled;
