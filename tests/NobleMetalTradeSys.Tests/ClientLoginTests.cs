@@ -104,13 +104,15 @@ namespace NobleMetalTradeSys.Tests
             ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
             ConstantDataContext.SetLogout();
 
-            using (var dropped = new System.Threading.ManualResetEventSlim())
+            // As in the program, the session is taken up again once the transport's own reconnect
+            // attempts have ended (successful or not).
+            using (var ended = new System.Threading.ManualResetEventSlim())
             {
-                Action noticed = () => dropped.Set();
-                NotificationManager.OnDisconnectNeedReconnect += noticed;
+                Action<bool> noticed = ok => ended.Set();
+                NotificationManager.OnReconnectResultCallBack += noticed;
                 exchange.DropConnections();
-                Assert.True(dropped.Wait(5000), "the transport did not notice the drop");
-                NotificationManager.OnDisconnectNeedReconnect -= noticed;
+                Assert.True(ended.Wait(20000), "the transport's reconnect did not end");
+                NotificationManager.OnReconnectResultCallBack -= noticed;
             }
 
             Assert.True(ClientHelper.Relogin());
