@@ -208,7 +208,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 form.Dispose();
             }
-            // 主窗体关闭（断线重连后须重新登录）时回到登录窗体
+            // 主窗体关闭后回到登录窗体（退出系统时随后结束程序）
             this.Show();
         }
 
