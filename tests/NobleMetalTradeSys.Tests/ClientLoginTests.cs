@@ -98,6 +98,17 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void LoginPasswordChangeNeedsTheSessionsPassword()
+        {
+            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+
+            Assert.False(InterfaceBll.ModifyLogPassword("DEMO01", "654321", "abc123"));
+            Assert.True(InterfaceBll.ModifyLogPassword("DEMO01", "123456", "abc123"));
+            Assert.Equal(CommonHelper.GetMD5Hash("abc123"), ConstantDataContext.LoginPwd);
+        }
+
+        [Fact]
         public void ReloginAfterTheServerDroppedTheConnection()
         {
             OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
