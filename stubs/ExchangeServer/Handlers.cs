@@ -19,6 +19,7 @@ namespace ExchangeServer
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
+            RegisterBankHandlers();
         }
 
         /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
