@@ -19,9 +19,9 @@ using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Bank;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.PublicNetworkInterface;
-using NobleMetalTradeSys.BusinessService.Query;
+using NobleMetalTradeSys.BusinessService.Bank;
 using NobleMetalTradeSys.ClientWinForm.Common;
+using exchmsg;
 
 
 namespace NobleMetalTradeSys.ClientWinForm.Funds
@@ -209,11 +209,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         double amount=0;
 
                         //中金的入金时不需要判断
-                        if (TCS2KManager.Instance.StockHolderInf.BankNo == "11010002")
+                        if (TCS2KManager.Instance.StockHolderInf.BankNo != "11010002")
                         {
-                            // The zero-or-negative check runs only for bank 11010002; for other
-                            // banks a zero amount is compared only against the balance.
-                            if (Convert.ToDouble(numAmount.Text) <= 0)    //入金金额以及转账金额<0
+                            // The zero-or-negative check runs for every bank but 11010002, whose
+                            // deposit and withdrawal radioGroup1_Click disables. An empty box
+                            // counts as 0.
+                            if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) <= 0)    //入金金额以及转账金额<0
                             {
                                string msg=" 入金金额小于或者等于0";
                                FormUtil.ShowAlert(msg+"！");
@@ -222,11 +223,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                             }
                         }
 
-                        // The deposit ceiling is the bank balance, fetched through BankService
-                        // with the credentials held in BankAccountInfo. The call runs every time
-                        // the button is pressed and blocks until it returns.
-                        amount = BankService.Instance.queryAccountMoney(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword, BankAccountInfo.BankAccount, BankAccountInfo.BankPassword).AccountMoney;
-                        if (Convert.ToDouble(numAmount.Text) > amount)
+                        // The deposit ceiling is the account's amount from the account query
+                        // (AccountQueryService), the one balance query of this version. The call
+                        // runs every time the button is pressed and blocks until it returns.
+                        amount = QueryAccountMoney().Amount;
+                        if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > amount)
                         {
                             string msg = " 可转入银行资金：" + amount.ToString("F2");
                             FormUtil.ShowAlert(msg + "，转入金额大于可转入金额！");
@@ -241,9 +242,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         double amount = 0;
 
                         //中金的入金时不需要判断
-                        if (TCS2KManager.Instance.StockHolderInf.BankNo == "11010002")
+                        if (TCS2KManager.Instance.StockHolderInf.BankNo != "11010002")
                         {
-                            if (Convert.ToDouble(numAmount.Text) <= 0)    //入金金额以及转账金额<0
+                            if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) <= 0)    //入金金额以及转账金额<0
                             {
                                 string msg = " 出金金额小于或者等于0";
                                 FormUtil.ShowAlert(msg + "！");
@@ -251,11 +252,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                                 return false;
                             }
                         }
-                        // The withdrawal ceiling is the trading account's ActualUseAmount from
-                        // FundAccountManager, not a bank query.
-                        amount = FundAccountManager.GetInstance().FundInfo.ActualUseAmount;
+                        // The withdrawal ceiling is the trading account's amount from the account
+                        // query (AccountQueryService).
+                        amount = QueryAccountMoney().Amount;
 
-                        if (Convert.ToDouble(numAmount.Text) > amount)
+                        if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > amount)
                         {
                             string msg = " 可转出期货资金：" + amount.ToString("F2");
                             FormUtil.ShowAlert(msg + "，转出金额大于可转出金额！");
@@ -272,7 +273,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         //中金的入金时不需要判断
                         if (TCS2KManager.Instance.StockHolderInf.BankNo == "11010002")
                         {
-                            if (Convert.ToDouble(numAmount.Text) <= 0)    //入金金额以及转账金额<0
+                            if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) <= 0)    //入金金额以及转账金额<0
                             {
                                 string msg = " 转账金额小于或者等于0";
                                 FormUtil.ShowAlert(msg + "！");
@@ -291,12 +292,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         // with the bank balance. Example: typing 800 with an ActualUseAmount of
                         // 650 alerts and sets the box to 650.00; typing -300 with a bank balance
                         // of 500 passes.
-                        if (Convert.ToDouble(numAmount.Text) > 0)
+                        if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > 0)
                         {
                             if (copyFromID != hlID)
                             {
-                                amount = FundAccountManager.GetInstance().FundInfo.ActualUseAmount;
-                                if (Convert.ToDouble(numAmount.Text) > amount)
+                                amount = QueryAccountMoney().Amount;
+                                if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > amount)
                                 {
                                     string msg = " 可转入交易资金：" + amount.ToString("F2");
                                     FormUtil.ShowAlert("转账金额大于可转入金额," + msg + "！");
@@ -309,8 +310,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         {
                             if (copyFromID != hlID)
                             {
-                                amount = BankService.Instance.queryAccountMoney(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword, BankAccountInfo.BankAccount, BankAccountInfo.BankPassword).AccountMoney;
-                                if (Math.Abs(Convert.ToDouble(numAmount.Text))  > amount)
+                                amount = QueryAccountMoney().Amount;
+                                if (Math.Abs(Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text))  > amount)
                                 {
                                     string msg = " 可转出银行资金：" + amount.ToString("F2");
                                     FormUtil.ShowAlert("转账金额大于可转出金额," + msg + "！");
@@ -373,9 +374,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             {
 
                 //入金申请
-                BankService.Instance.bankDepositApply(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword,
-                                                            BankAccountInfo.BankAccount, BankAccountInfo.BankPassword,
-                                                            money, time);
+                ApplyFundInOut(TradingRecordType.BANK_DEPOSIT_CODE, money);
                 return;
             }
 
@@ -383,9 +382,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             {
 
                 //出金申请
-                BankService.Instance.bankWithdrawApply(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword,
-                                                        BankAccountInfo.BankAccount, BankAccountInfo.BankPassword,
-                                                        money, time);
+                ApplyFundInOut(TradingRecordType.BANK_WITHDRAW_CODE, money);
                 return;
             }
 
@@ -401,9 +398,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 int hlID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].HLBankID;
 
                 //入金转账申请
-                BankService.Instance.bankTransferApply(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword,
-                                                        BankAccountInfo.BankAccount, BankAccountInfo.BankPassword,
-                                                        money, time, Direct, copyFromID, hlID);
+                ApplyFundInOut(Direct == 0x01 ? TradingRecordType.BANK_WITHDRAW_CODE : TradingRecordType.BANK_DEPOSIT_CODE, Math.Abs(money));
                 return;
             }
         }
@@ -418,14 +413,13 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             DateTime time = DateTime.Now;
             
             //查询银行的资金
-            NobleMetalTradeSys.Model.Bank.BankMoneyQueryReturn entity = BankService.Instance.queryAccountMoney(BankAccountInfo.AccountCode, BankAccountInfo.AccountPassword,
-                                                                      BankAccountInfo.BankAccount, BankAccountInfo.BankPassword);
+            AccountQueryReturn entity = QueryAccountMoney();
 
             string msg;
             // Only ResultNumber picks the message. Success returns silently, so this method shows
             // something only when the balance query fails. Example: a result equal to
             // Bank.BANK_TIMEERROR shows the clock-mismatch alert.
-            switch (entity.ResultNumber)
+            switch (Bank.ResultNumber(entity.RetCode))
             {
 
                 case Bank.BANK_OPERATE_SUCCESS:
@@ -434,12 +428,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 case Bank.BANK_OPERATE_FAIL:
                     #region 失败
                     msg = " 对账失败，原因：";
-                    if (entity.ResultNumber == (int)TradingResult.NOCONNET)      //没有连接
+                    if (entity.RetCode == (int)TradingResult.NOCONNET)      //没有连接
                     {
                         msg += "没有连接。";
                     }
 
-                    if (entity.ResultNumber == (int)TradingResult.NOSUCCESS)     //操作失败
+                    if (entity.RetCode == (int)TradingResult.NOSUCCESS)     //操作失败
                     {
                         msg += "操作失败。";
                     }
@@ -466,12 +460,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 default:
                     #region 其他
                     msg = " 对账失败，原因：";
-                    if (entity.ResultNumber == (int)TradingResult.NOCONNET)      //没有连接
+                    if (entity.RetCode == (int)TradingResult.NOCONNET)      //没有连接
                     {
                         msg += "没有连接。";
                     }
 
-                    if (entity.ResultNumber == (int)TradingResult.NOSUCCESS)     //操作失败
+                    if (entity.RetCode == (int)TradingResult.NOSUCCESS)     //操作失败
                     {
                         msg += "操作失败。";
                     }
@@ -492,7 +486,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         private void RegisterBusinessServiceEvents()
         {
             //银行的通知
-            BankService.Instance.bankNotify += new EventHandler<DataReadyEventArgs>(instance_bankNotify);
+            this.bankNotify += new EventHandler<DataReadyEventArgs>(instance_bankNotify);
         }
 
         /// <summary>
@@ -505,7 +499,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             // Bank notifications may be raised off the UI thread, so they are posted to the
             // owner's delegate with BeginInvoke. This call does not wait, and it needs the form's
             // window handle to exist.
-            this.BeginInvoke(OnChangeMarketApplyStatus, new object[] { e });
+            this.BeginInvoke(OnChangeMarketApplyStatus, new object[] { new object[] { e } });
         }
 
         #endregion
@@ -514,7 +508,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         /// 资金转账响应
         /// </summary>
         /// <param name="e"></param>
-        private void BankTransferResponse(DataReadyEventArgs e)
+        internal void BankTransferResponse(DataReadyEventArgs e)
         {
             #region 转入
 
@@ -525,17 +519,17 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             }
             // Null arguments and payloads of any other type are dropped without a message, so only
             // FundInOutReturn replies produce feedback.
-            if (!(e.Data is FundInOutReturn))
+            if (!(e.DataReturn is FundInOutReturn))
             {
                 return;
             }
 
             string msg = "";
-            FundInOutReturn resEntity = (FundInOutReturn)e.Data;
+            FundInOutReturn resEntity = (FundInOutReturn)e.DataReturn;
 
             // Success and BANK_BANKINGMONEYNOMCH re-query the bank balance first, so an alert from
             // a failing query can appear before the result message.
-            switch (resEntity.ResultNumber)
+            switch (Bank.ResultNumber(resEntity.RetCode))
             {
 
                 case Bank.BANK_OPERATE_SUCCESS:
@@ -543,12 +537,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                     #region 成功，入金请求
                     QueryBankMoney();
 
-                    FormUtil.ShowAlert("转入成功，金额：" + resEntity.OutAmount + "入账成功。");
+                    FormUtil.ShowAlert("转入成功，金额：" + numAmount.Text + "入账成功。");
                     break;
                 #endregion
 
                 case Bank.BANK_OPERATE_FAIL:
-                    FormUtil.ShowAlert("转账失败，原因：" + resEntity.ResultString);
+                    FormUtil.ShowAlert("转账失败，原因：" + Bank.ResultString(resEntity.RetCode));
                     break;
 
                 case Bank.BANK_TIMEERROR:
@@ -560,7 +554,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         //查询新的资金
                         QueryBankMoney();
 
-                        FormUtil.ShowAlert("转账失败，原因：" + resEntity.ResultString + Environment.NewLine
+                        FormUtil.ShowAlert("转账失败，原因：" + Bank.ResultString(resEntity.RetCode) + Environment.NewLine
                                             + "请银行转账前，先在“银期转帐”进行对账。");
 
                         break;
@@ -569,7 +563,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 // Shows AmountCanTransfer from the reply, so the user can retry with an amount
                 // within it.
                 case Bank.BANK_FREEMONEY:
-                    FormUtil.ShowAlert("转账失败，可转入金额：" + resEntity.AmountCanTransfer + Environment.NewLine
+                    FormUtil.ShowAlert("转账失败，可转入金额：" + QueryAccountMoney().Amount.ToString("F2") + Environment.NewLine
                                       + "请比较对比银行转账的金额。");
                     break;
 
@@ -579,11 +573,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
 
                     // The reason text is set only for NOCONNET or NOSUCCESS; any other unknown
                     // code shows just the advice.
-                    if (resEntity.ResultNumber == (int)TradingResult.NOCONNET)          //没有连接
+                    if (resEntity.RetCode == (int)TradingResult.NOCONNET)          //没有连接
                     {
                         msg = "没有连接。";
                     }
-                    if (resEntity.ResultNumber == (int)TradingResult.NOSUCCESS)         //操作失败
+                    if (resEntity.RetCode == (int)TradingResult.NOSUCCESS)         //操作失败
                     {
                         msg = "转账失败：操作失败。";
                     }
@@ -600,6 +594,64 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
 
             #endregion
         }
+        #endregion
+
+        #region 业务服务（出入金、账户查询）
+
+        /// <summary>
+        /// 银行通知：出入金应答（或超时）经此交给所有者
+        /// </summary>
+        private event EventHandler<DataReadyEventArgs> bankNotify;
+
+        /// <summary>
+        /// 清除录入的金额和密码
+        /// </summary>
+        private void ClearInputData()
+        {
+            numAmount.Text = string.Empty;
+            secureTextBox1.Text = string.Empty;
+            textEdit4.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// 账户资金查询（AccountQueryService），等待应答；超时时RetCode为TradingResult.NOCONNET
+        /// </summary>
+        private AccountQueryReturn QueryAccountMoney()
+        {
+            AccountQueryService service = new AccountQueryService();
+            LoginRes.GroupUser user = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0] : new LoginRes.GroupUser();
+            AccountQueryRequest request = new AccountQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = user.UserId, UserType = user.UserType };
+            BaseReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); });
+            return ret as AccountQueryReturn ?? new AccountQueryReturn { RetCode = (int)TradingResult.NOCONNET };
+        }
+
+        /// <summary>
+        /// 出入金申请（FundInOutService）：应答或超时经bankNotify通知
+        /// </summary>
+        private void ApplyFundInOut(int operateType, decimal money)
+        {
+            FundInOutService service = new FundInOutService();
+            LoginRes.GroupUser user = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0] : new LoginRes.GroupUser();
+            FundInOutRequest request = new FundInOutRequest
+            {
+                SID = ConstantDataContext.SID,
+                LoginID = ConstantDataContext.LoginID,
+                CustomerID = ConstantDataContext.CustomerID,
+                UserID = user.UserId,
+                MemberID = user.MemberID,
+                BankID = ConstantDataContext.CustomerBankInfoData.BankID,
+                OperateType = operateType,
+                Amount = (double)money,
+                FundPwd = secureTextBox1.Text,
+                BankPwd = textEdit4.Text,
+                IsMaster = 1
+            };
+            request.DataReady = e => bankNotify?.Invoke(service, e);
+            request.RequestTimeOut = () => bankNotify?.Invoke(service, new DataReadyEventArgs(new FundInOutReturn { RetCode = (int)TradingResult.NOCONNET }));
+            service.Request = request;
+            service.Execute();
+        }
+
         #endregion
 
         #region 窗体关闭
@@ -628,7 +680,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         private void UnRegisterBusinessServiceEvents()
         {
             //资金帐户的通知
-            BankService.Instance.bankNotify -= new EventHandler<DataReadyEventArgs>(instance_bankNotify);
+            this.bankNotify -= new EventHandler<DataReadyEventArgs>(instance_bankNotify);
         }
         #endregion
     }
