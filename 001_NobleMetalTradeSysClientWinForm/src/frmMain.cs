@@ -304,6 +304,11 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem9_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut form = new NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem10_ItemClick(object sender, ItemClickEventArgs e)
@@ -916,6 +921,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 银行资金操作
         private void barButtonBankCapital_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.menuItem9_ItemClick(sender, e);
         }
 
         #endregion
@@ -1010,6 +1016,45 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void MarkActionTime()
         {
             this.clickExitButtonTime = DateTime.Now;
+        }
+
+        #endregion
+
+        #region 资金、银行窗体的所有者回调
+
+        /// <summary>
+        /// 出入金、签约、解约窗体的通知：出入金的银行通知交给打开的出入金窗体显示结果；签约、解约后重新查询客户的银行信息
+        /// </summary>
+        public void OnChangeMarketApplyStatus(params object[] args)
+        {
+            NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs bankNotify = args.Length > 0 ? args[0] as NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs : null;
+            if (bankNotify != null)
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut)
+                    {
+                        ((NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut)form).BankTransferResponse(bankNotify);
+                        return;
+                    }
+                }
+                return;
+            }
+            QueryCustomerBankInfo();
+        }
+
+        /// <summary>
+        /// 查询客户的银行签约信息（CustomerBankInfoQueryService），存入会话
+        /// </summary>
+        public static void QueryCustomerBankInfo()
+        {
+            NobleMetalTradeSys.BusinessService.Bank.CustomerBankInfoQueryService service = new NobleMetalTradeSys.BusinessService.Bank.CustomerBankInfoQueryService();
+            NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoRequest request = new NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0 };
+            NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoReturn;
+            if (ret != null && ret.RetCode == (int)NobleMetalTradeSys.Model.BusinessService.ReturnCode.处理成功)
+            {
+                ConstantDataContext.CustomerBankInfoData = ret;
+            }
         }
 
         #endregion

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.Funds;
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>Fund in/out, bank sign and unsign through the client's forms against the exchange stand-in.</summary>
+    [Collection("Exchange")]
+    public class ClientFundsTests : IDisposable
+    {
+        private readonly Exchange exchange;
+
+        private readonly List<string> messages = new List<string>();
+
+        public ClientFundsTests(ExchangeFixture fixture)
+        {
+            exchange = fixture.Exchange;
+            exchange.RegisterBankHandlers();
+            XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("demo01", "123456", "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", "123456", "127.0.0.1", exchange.Port, "test");
+            frmMain.QueryCustomerBankInfo();
+        }
+
+        public void Dispose()
+        {
+            XtraMessageBox.ShowOverride = null;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private Fund Fund => exchange.State.Funds.Single(f => f.LoginAccount == "demo01");
+
+        /// <summary>Opens the form, picks the type, types amount and fund password, presses the button; returns the reply the owner got, or null.</summary>
+        private DataReadyEventArgs FundInOut(int type, string amount, string fundPwd)
+        {
+            DataReadyEventArgs notify = null;
+            using (frmFundInOut form = new frmFundInOut())
+            {
+                form.OnChangeMarketApplyStatus = args => notify = (DataReadyEventArgs)args[0];
+                form.Show();
+                Field<RadioGroup>(form, "radioGroup1").EditValue = type;
+                form.GetType().GetMethod("radioGroup1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Field<TextEdit>(form, "numAmount").Text = amount;
+                Field<TextBox>(form, "secureTextBox1").Text = fundPwd;
+                Field<SimpleButton>(form, "simpleButton1").PerformClick();
+                PumpUntil(() => notify != null || messages.Count > 0);
+                if (notify != null)
+                {
+                    form.GetType().GetMethod("BankTransferResponse", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { notify });
+                }
+            }
+            return notify;
+        }
+
+        [Fact]
+        public void DepositRaisesTheBalanceAndAddsAFlow()
+        {
+            double before = Fund.Amount;
+            int flows = exchange.State.FundFlows.Count;
+
+            Assert.NotNull(FundInOut(TradingRecordType.BANK_DEPOSIT_CODE, "1000", "654321"));
+
+            Assert.Equal(before + 1000, Fund.Amount);
+            Assert.Equal(flows + 1, exchange.State.FundFlows.Count);
+            Assert.Equal(1000, exchange.State.FundFlows.Last().Amount);
+            Assert.Equal("转入成功，金额：1000入账成功。", messages.Single());
+        }
+
+        [Fact]
+        public void WithdrawTakesFromTheBalance()
+        {
+            double before = Fund.Amount;
+
+            Assert.NotNull(FundInOut(TradingRecordType.BANK_WITHDRAW_CODE, "300", "654321"));
+
+            Assert.Equal(before - 300, Fund.Amount);
+        }
+
+        [Fact]
+        public void WithdrawOverTheUsableAmountIsStoppedByTheForm()
+        {
+            double usable = Fund.Amount - Fund.PerformanceReserve - Fund.FreezenReserve;
+            int flows = exchange.State.FundFlows.Count;
+
+            Assert.Null(FundInOut(TradingRecordType.BANK_WITHDRAW_CODE, (usable + 1).ToString(), "654321"));
+
+            Assert.Equal(" 可转出期货资金：" + usable.ToString("F2") + "，转出金额大于可转出金额！", messages.Single());
+            Assert.Equal(flows, exchange.State.FundFlows.Count);
+        }
+
+        [Fact]
+        public void EmptyAmountIsStoppedByTheForm()
+        {
+            Assert.Null(FundInOut(TradingRecordType.BANK_DEPOSIT_CODE, "", "654321"));
+
+            Assert.Equal(" 入金金额小于或者等于0！", messages.Single());
+        }
+
+        [Fact]
+        public void ServerRefusalIsShownWithItsReason()
+        {
+            double before = Fund.Amount;
+
+            Assert.NotNull(FundInOut(TradingRecordType.BANK_DEPOSIT_CODE, "10", "wrong"));
+
+            Assert.Equal(before, Fund.Amount);
+            Assert.Equal("转账失败，原因：交易未完成，用户资金密码不正确", messages.Single());
+        }
+    }
+}
