@@ -60,10 +60,14 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         }
 
         /// <summary>
-        /// 应答码的说明（BankRetCode），无说明时为应答码本身
+        /// 应答码的说明（BankRetCode；超时为连接服务器超时），无说明时为应答码本身
         /// </summary>
         public static string ResultString(int retCode)
         {
+            if (retCode == (int)TradingResult.NOCONNET)
+            {
+                return "连接服务器超时";
+            }
             string text = EnumExtension.Get((BankRetCode)retCode);
             return string.IsNullOrEmpty(text) ? retCode.ToString() : text;
         }

@@ -1,20 +1,17 @@
 /*
  * Dialog in which a trader links a bank account for fund transfers. On load it fills the bank
  * drop-down from the shared bank list, and the bank chosen in btnSelectBank_Click becomes
- * curBankInfo, whose stored account number prefills the form. Pressing sign validates the inputs,
- * then posts the request to the UI thread and sends it through ClientUtil. It reports any error
+ * curBankInfo, whose signed account number prefills the form. Pressing sign validates the inputs,
+ * then posts the request to the UI thread and sends it through SignService. It reports any error
  * code or non-OK status, and on success notifies the owner through OnChangeMarketApplyStatus.
  * Closing with an OK result asks the trader to confirm, because the bank reply may take up to a
  * minute.
  */
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.BusinessService.Funds;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Model.Account;
-using NobleMetalTradeSys.Model.Admin;
 using NobleMetalTradeSys.Model.Bank;
+using NobleMetalTradeSys.BusinessService.Bank;
 using NobleMetalTradeSys.Model.Network;
-using NobleMetalTradeSys.NetworkInterface.Commands;
 using System;
 using System.Windows.Forms;
 
@@ -52,7 +49,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
 
         /// <summary>
         /// Set only in btnSelectBank_Click and null until then, which ValidateData rejects; its
-        /// PackedInfo is what the sign request carries as the bank.
+        /// BankID is what the sign request carries as the bank.
         /// </summary>
         private NobleMetalTradeSys.Model.BusinessService.BankInfo curBankInfo;
 
@@ -83,7 +80,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         public frmBankSign()
         {
             InitializeComponent();
-            this.Icon = NobleMetalTradeSys.ClientWinForm.Res.GlobalResManager.Instance.SysIcon;
+            // The owner gives the form the program icon (frmMain.SetFormIcon).
 
             // Loading fills the bank list, closing may ask for confirmation, and the sign and
             // cancel buttons get their handlers here.
@@ -99,7 +96,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         /// </summary>
         void BankInfo_OnDataReady(NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs obj)
         {
-            if (obj.OperationType == BizOperationType.Query)
+            if (obj.DataReturn is NobleMetalTradeSys.Model.BusinessService.BankInfoQueryReturn)
             {
                 FillBankType();
             }
@@ -128,22 +125,21 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 return;
             }
 
-            var bankList = NobleMetalTradeSys.Model.AccountExt.BankInfo.AllBankInfoList;
+            var bankList = ConstantDataContext.BankInfoListData;
             this.cmbBankType.Properties.Items.Clear();
             if (bankList != null)
             {
                 foreach (var item in bankList)
                 {
-                    // A bank with packed details shows its bank name, and one without shows its
-                    // description. Either way each entry of AllBankInfoList adds exactly one item,
-                    // in list order.
-                    if (item.PackedInfo != null)
+                    // A bank with a name shows its name, and one without shows its id. Either way
+                    // each entry of the session's bank list adds exactly one item, in list order.
+                    if (item.BankName != null)
                     {
-                        this.cmbBankType.Properties.Items.Add(item.PackedInfo.BankName);
+                        this.cmbBankType.Properties.Items.Add(item.BankName);
                     }
                     else
                     {
-                        this.cmbBankType.Properties.Items.Add(item.Descript);
+                        this.cmbBankType.Properties.Items.Add(item.BankID.ToString());
                     }
                 }
             }
@@ -187,63 +183,57 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             {
                 Action action = () =>
                 {
-                    NobleMetalTradeSys.Model.Bank.BankSignRequest request = new NobleMetalTradeSys.Model.Bank.BankSignRequest();
-                    request.BankInfo = curBankInfo.PackedInfo;
+                    // The bank attach message (E2EAttachAcctReq) carries the bank, the account, the
+                    // customer's name, id number and bank password; the bank card's name, the
+                    // mobile phone and the VIP flag have no field in it.
+                    NobleMetalTradeSys.Model.Bank.SignRequest request = new NobleMetalTradeSys.Model.Bank.SignRequest();
+                    request.SID = ConstantDataContext.SID;
+                    request.LoginId = ConstantDataContext.LoginID;
+                    request.CustomerID = ConstantDataContext.CustomerID;
+                    if (ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0)
+                    {
+                        request.UserID = ConstantDataContext.UserGroup[0].UserId;
+                        request.MemberID = ConstantDataContext.UserGroup[0].MemberID;
+                    }
+                    request.BankId = curBankInfo.BankID;
                     request.BankAccount = this.txtBankAccount.Text;
-                    request.BankAccoutName = this.txtAccountName.Text;
-                    request.IdCardNo = this.txtIdCardNo.Text;
-                    request.BankPassword = this.txtBankPassword.Text;
-                    request.UservMobilePhone = this.txtMobilePhone.Text;
-                    // The VIP flag is Y only when the radio group's value prints as "Y"; a null
-                    // value or any other value sends N.
-                    if (this.rdoVipFlag.EditValue != null && this.rdoVipFlag.EditValue.ToString() == "Y")
-                    {
-                        request.isVipFlag = YNEnum.Y;
-                    }
-                    else
-                    {
-                        request.isVipFlag = YNEnum.N;
-                    }
+                    request.IdNumber = this.txtIdCardNo.Text;
+                    request.BankPwd = this.txtBankPassword.Text;
 
-                    request.UserName = this.txtUserName.Text;
-                    request.IdType = string.Empty;
+                    request.CustomName = this.txtUserName.Text;
+                    request.IdType = 0;
 
-                    // dataReturn stays null if the callback never runs or its first argument is
-                    // not a SignReturn, since the as cast then yields null.
+                    // dataReturn stays null when the server does not answer in time (SignService
+                    // through the transport, waiting for the reply).
                     SignReturn dataReturn = null;
                     int nResCode = 0;
-                    int ret = ClientUtil.QuerySigndataInfo(request, null, ref nResCode, (a, b, c) =>
-                    {
-                        dataReturn = a as SignReturn;
-                        return true;
-                    });
+                    SignService service = new SignService();
+                    dataReturn = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as SignReturn;
+                    int ret = dataReturn == null ? (int)TradingResult.NOCONNET : 0;
                     // Errors are reported in a fixed order: a negative nResCode first, then a
                     // negative return value, and only then a general empty-reply message. Example:
                     // nResCode 0 with ret -1 shows the description for -1.
                     if (dataReturn == null)
                     {
                         if (nResCode < 0)
-                            ClientUtil.ShowMessageBox("签约操作发生错误：" + Environment.NewLine + CommonRes.GetErrorDescription(nResCode), "提示",
-                                NetworkInterface.NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                            XtraMessageBox.Show("签约操作发生错误：" + Environment.NewLine + Bank.ResultString(nResCode), "提示");
                         else
                             if (ret < 0)
-                                ClientUtil.ShowMessageBox("签约操作发生错误：" + Environment.NewLine + CommonRes.GetErrorDescription(ret), "提示",
-                                    NetworkInterface.NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                                XtraMessageBox.Show("签约操作发生错误：" + Environment.NewLine + Bank.ResultString(ret), "提示");
                             else
-                                ClientUtil.ShowMessageBox("签约操作发生错误：" + Environment.NewLine + "服务器返回数据为空", "提示",
-                                    NetworkInterface.NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                                XtraMessageBox.Show("签约操作发生错误：" + Environment.NewLine + "服务器返回数据为空", "提示");
 
                         return;
                     }
-                    else if (dataReturn.status != ECode.ECODE_OK)
+                    else if (dataReturn.RetCode != Bank.BANK_OPERATE_SUCCESS)
                     {
                         string msg = string.Format(
                             "状态码：{0}{1}涉及错误信息：{2}",
-                            dataReturn.status,
+                            dataReturn.RetCode,
                             Environment.NewLine,
-                            CommonRes.GetErrorDescription((int)dataReturn.status)
+                            Bank.ResultString(dataReturn.RetCode)
                             );
-                        ClientUtil.ShowMessageBox(msg, "提示", NetworkInterface.NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                        XtraMessageBox.Show(msg, "提示");
                         return;
                     }
 
@@ -272,7 +262,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 this.cmbBankType.Focus();
                 return false;
             }
-            if (this.curBankInfo.PackedInfo == null)
+            if (this.curBankInfo.BankID <= 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("请选择正确银行类型", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.cmbBankType.Focus();
@@ -347,20 +337,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 return;
             }
 
-            var bankList = NobleMetalTradeSys.Model.AccountExt.BankInfo.AllBankInfoList;
-            // The drop-down's selected position is compared with each bank's BankInfoID. Example:
-            // selecting the third item, index 2, picks the bank whose BankInfoID is 2. If no ID
-            // matches, curBankInfo and the form stay unchanged.
-            var find = bankList.Find(a => { return a.BankInfoID == (int)this.cmbBankType.SelectedIndex; });
+            var bankList = ConstantDataContext.BankInfoListData;
+            // The drop-down lists the banks in list order, so the selected position picks the bank
+            // at that position. If there is none, curBankInfo and the form stay unchanged.
+            var find = bankList.Find(a => { return bankList.IndexOf(a) == (int)this.cmbBankType.SelectedIndex; });
             if (find == null)
             {
                 return;
             }
 
             this.curBankInfo = find;
-            // The bank's stored account number is shown, and the personal fields are emptied so
-            // that details typed for another bank are not carried over.
-            this.txtBankAccount.Text = find.AccountNumber;
+            // The account signed to this bank (the session's customer bank entry) is shown, and the
+            // personal fields are emptied so that details typed for another bank are not carried over.
+            this.txtBankAccount.Text = ConstantDataContext.CustomerBankInfoData.BankID == find.BankID ? ConstantDataContext.CustomerBankInfoData.BankAccount : string.Empty;
 
             XtraFormUtil.ClearEditorText(this.txtAccountName);
             XtraFormUtil.ClearEditorText(this.txtIdCardNo);
@@ -380,8 +369,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 this.cmbBankType.SelectedIndex = 0;
             }
 
-            // The title adds the CTID of the current market user.
-            this.Text = "签约 - " + ClientUtil.GetMarketUserInfo().CTID;
+            // The title adds the login account of the session.
+            this.Text = "签约 - " + ConstantDataContext.LoginAccount;
         }
 
     }
