@@ -313,6 +313,12 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem10_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryBankInfo();
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmBankSign form = new NobleMetalTradeSys.ClientWinForm.Funds.frmBankSign();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem11_ItemClick(object sender, ItemClickEventArgs e)
@@ -1023,7 +1029,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 资金、银行窗体的所有者回调
 
         /// <summary>
-        /// 出入金、签约、解约窗体的通知：出入金的银行通知交给打开的出入金窗体显示结果；签约、解约后重新查询客户的银行信息
+        /// 出入金、签约、解约窗体的通知：出入金的银行通知交给打开的出入金窗体显示结果；签约成功显示其消息；签约、解约后重新查询客户的银行信息
         /// </summary>
         public void OnChangeMarketApplyStatus(params object[] args)
         {
@@ -1040,7 +1046,25 @@ namespace NobleMetalTradeSys.ClientWinForm
                 }
                 return;
             }
+            if (args.Length > 1 && args[0] is NobleMetalTradeSys.ClientWinForm.Funds.MarketApplyEnum)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(args[1].ToString(), "提示");
+            }
             QueryCustomerBankInfo();
+        }
+
+        /// <summary>
+        /// 查询银行列表（BankInfoQueryService），存入会话
+        /// </summary>
+        public static void QueryBankInfo()
+        {
+            NobleMetalTradeSys.BusinessService.Bank.BankInfoQueryService service = new NobleMetalTradeSys.BusinessService.Bank.BankInfoQueryService();
+            NobleMetalTradeSys.Model.BusinessService.BankInfoQueryRequest request = new NobleMetalTradeSys.Model.BusinessService.BankInfoQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0 };
+            NobleMetalTradeSys.Model.BusinessService.BankInfoQueryReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as NobleMetalTradeSys.Model.BusinessService.BankInfoQueryReturn;
+            if (ret != null && ret.RetCode == (int)NobleMetalTradeSys.Model.BusinessService.ReturnCode.处理成功 && ret.BankInfoList != null)
+            {
+                ConstantDataContext.BankInfoListData = ret.BankInfoList;
+            }
         }
 
         /// <summary>

@@ -132,5 +132,51 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(before, Fund.Amount);
             Assert.Equal("转账失败，原因：交易未完成，用户资金密码不正确", messages.Single());
         }
+        /// <summary>Opens the sign form, picks the first bank, types account, bank password and name, presses 签约; returns what the owner got, or null.</summary>
+        private object[] Sign(string account)
+        {
+            frmMain.QueryBankInfo();
+            messages.Clear();
+            object[] status = null;
+            using (frmBankSign form = new frmBankSign())
+            {
+                form.OnChangeMarketApplyStatus = args => status = args;
+                form.Show();
+                Field<ComboBoxEdit>(form, "cmbBankType").SelectedIndex = 0;
+                Field<SimpleButton>(form, "btnSelectBank").PerformClick();
+                Field<TextEdit>(form, "txtBankAccount").Text = account;
+                Field<TextEdit>(form, "txtBankPassword").Text = "bank";
+                Field<TextEdit>(form, "txtUserName").Text = "演示客户";
+                Field<SimpleButton>(form, "btnSign").PerformClick();
+                PumpUntil(() => status != null || messages.Any(m => !m.StartsWith("未填写")));
+            }
+            return status;
+        }
+
+        private BankSign BankSign => exchange.State.BankSigns.Single(b => b.LoginAccount == "demo01");
+
+        [Fact]
+        public void SignLinksTheBankAccount()
+        {
+            BankSign.Signed = false;
+
+            object[] status = Sign("6222000000000009");
+
+            Assert.Equal(new object[] { MarketApplyEnum.AFTERAPPING, "操作成功完成" }, status);
+            Assert.True(BankSign.Signed);
+            Assert.Equal("6222000000000009", BankSign.BankAccount);
+        }
+
+        [Fact]
+        public void SignRefusesAShortAccountAndTheServerRefusesASecondSign()
+        {
+            BankSign.Signed = true;
+
+            Assert.Null(Sign("1234"));
+            Assert.Equal("请输入不少于5位长度的银行账号", messages.Last());
+
+            Assert.Null(Sign("6222000000000001"));
+            Assert.Equal("状态码：15992" + Environment.NewLine + "涉及错误信息：重复签约", messages.Last());
+        }
     }
 }
