@@ -5,7 +5,9 @@
  * E2EInOutMoneyReq.OperateType carries), the bank result codes (Bank, TradingResult, joined to
  * the RetCode of this version's replies and 006 BankRetCode), the line table (TCS2KManager,
  * LineEnumType) over the session's customer bank entry, and the owner statuses (MarketApplyEnum,
- * ChangeCrlStatusType), and the message helpers FormUtil and XtraFormUtil over XtraMessageBox.
+ * ChangeCrlStatusType), the message helpers FormUtil and XtraFormUtil over XtraMessageBox, and the
+ * unsign request's argument and reply (UnsignArg, BankDataReadyEventArgs with OperateStatus and
+ * RequestID, and a BankInfo that shows its name in a list).
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -145,6 +147,52 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         {
             editor.EditValue = null;
             editor.Text = string.Empty;
+        }
+    }
+
+    /// <summary>
+    /// 解约请求参数
+    /// </summary>
+    public class UnsignArg
+    {
+        public string TrdacctID { get; set; }
+
+        public int BankNo { get; set; }
+    }
+
+    public enum OperateStatus
+    {
+        Success,
+        Failure
+    }
+
+    public enum RequestID
+    {
+        ReqUnsign
+    }
+
+    /// <summary>
+    /// 银行请求的应答：Datas为{OperateStatus, 消息, 应答}
+    /// </summary>
+    public class BankDataReadyEventArgs : DataReadyEventArgs
+    {
+        public BankDataReadyEventArgs(BaseReturn dataReturn) : base(dataReturn)
+        {
+        }
+
+        public object Datas { get; set; }
+
+        public RequestID RequestId { get; set; }
+    }
+
+    /// <summary>
+    /// 列表中显示银行名称的银行信息
+    /// </summary>
+    public class BankInfo : NobleMetalTradeSys.Model.BusinessService.BankInfo
+    {
+        public override string ToString()
+        {
+            return BankName;
         }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Cancels the link between the trading account and a chosen bank. InitBankInfo fills the bank list
- * from the shared data cache and shows the selected bank's user ID. The unsign button sends the
+ * with the session's signed bank and shows its signed account. The unsign button sends the
  * trading account and bank number through SendUnsignRequest. The reply comes back to
  * ProcessDataReady, which shows the result on the UI thread and may signal the owner through
  * OnChangeMarketApplyStatus.
@@ -15,7 +15,7 @@ using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.Bank;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.ClientWinForm.Model;
+using System.Linq;
 
 namespace NobleMetalTradeSys.ClientWinForm.Funds
 {
@@ -27,9 +27,17 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         #region Field
         /// <summary>
         /// Set by the owning form. It is called with BankUnsignMessage only after a successful
-        /// unsign reply whose ErrorID is 2101.
+        /// unsign reply whose RetCode is the success code.
         /// </summary>
         public ChangeCrlStatusDelegate OnChangeMarketApplyStatus;
+
+        /// <summary>
+        /// Set by the owning form; sends the unsign request, whose reply the owner hands to
+        /// ProcessDataReady.
+        /// </summary>
+        public Action<UnsignArg> SendUnsignRequest;
+
+        private UnsignArg _busiParam;
         #endregion
 
         #region Ctor
@@ -42,12 +50,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         #region Event
         private void cbBankName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Shows the user ID of whichever bank is chosen. An item that is not a BankInfo leaves
-            // the text unchanged.
+            // Shows the signed account of whichever bank is chosen. An item that is not a BankInfo
+            // leaves the text unchanged.
             BankInfo selectedBank = cbBankName.SelectedItem as BankInfo;
             if (selectedBank != null)
             {
-                txtLoginAccount.Text = selectedBank.YhUserID;
+                txtLoginAccount.Text = ConstantDataContext.CustomerBankInfoData.BankAccount;
             }
         }
 
@@ -68,8 +76,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             if (SendUnsignRequest != null)
             {
                 UnsignArg uArg = new UnsignArg();
-                uArg.TrdacctID = TradeAccountInfo.Instance.CtpTradingAccount;
-                uArg.BankNo = selectedBank.BankNo;
+                uArg.TrdacctID = ConstantDataContext.LoginAccount;
+                uArg.BankNo = selectedBank.BankID;
                 // The argument is kept in _busiParam as well as being sent.
                 _busiParam = uArg;
                 SendUnsignRequest(_busiParam);
@@ -90,7 +98,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 BankInfo selectedBank = cbBankName.SelectedItem as BankInfo;
                 if (selectedBank != null)
                 {
-                    txtLoginAccount.Text = selectedBank.YhUserID;
+                    txtLoginAccount.Text = ConstantDataContext.CustomerBankInfoData.BankAccount;
                 }
             }
         }
@@ -101,14 +109,15 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             // conditions must hold for the result to be true.
             txtLoginAccount.Text = txtLoginAccount.Text.Trim();
             txtBankId.Text = txtBankId.Text.Trim();
-            return txtLoginAccount.Text.IsValidStr() && txtBankId.Text.IsValidStr() && cbBankName.SelectedItem != null;
+            return !string.IsNullOrEmpty(txtLoginAccount.Text) && !string.IsNullOrEmpty(txtBankId.Text) && cbBankName.SelectedItem != null;
         }
 
         private void InitBankInfo()
         {
-            // The as cast gives null when the cache has no bank entry or holds another type; the
-            // combo then stays empty and nothing is selected.
-            BindingListEx<BankInfo> bankSource = DataCacheCenter.Instance.CacheObject(CacheKeyType.CKT_BANK_SOURCE) as BindingListEx<BankInfo>;
+            // The session's bank list filtered to the bank the customer is signed to; while
+            // unsigned the combo stays empty and nothing is selected.
+            BankInfo[] bankSource = ConstantDataContext.BankInfoListData.Where(b => ConstantDataContext.CustomerBankInfoData.SignStatus == 1 && b.BankID == ConstantDataContext.CustomerBankInfoData.BankID)
+                .Select(b => new BankInfo { BankID = b.BankID, BankName = b.BankName }).ToArray();
             if (bankSource != null)
             {
                 this.cbBankName.Properties.Items.AddRange(bankSource);
@@ -120,17 +129,17 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             }
         }
 
-        private void ProcessDataReady(DataReadyEventArgs eventArgs)
+        internal void ProcessDataReady(BankDataReadyEventArgs eventArgs)
         {
             // The payload is read as objs[0] = OperateStatus, objs[1] = message text and objs[2] =
-            // UnsignReturn. Fewer than two items, or a first item that is not a status, shows
+            // BruteDeAttachReturn. Fewer than two items, or a first item that is not a status, shows
             // nothing; exactly two items shows the generic failure message.
             Action del = (delegate()
             {
                 object[] objs = eventArgs.Datas as object[];
                 if (objs != null && (objs.Length >= 2) && (objs[0] is OperateStatus))
                 {
-                    UnsignReturn dataReturn = objs.Length > 2 ? objs[2] as UnsignReturn : null;
+                    BruteDeAttachReturn dataReturn = objs.Length > 2 ? objs[2] as BruteDeAttachReturn : null;
                     if (dataReturn != null)
                     {
                         OperateStatus status = (OperateStatus)objs[0];
@@ -141,7 +150,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         {
                             if (eventArgs.RequestId == RequestID.ReqUnsign)
                             {
-                                if (dataReturn.RetRspInfo.ErrorID == 2101)
+                                if (dataReturn.RetCode == Bank.BANK_OPERATE_SUCCESS)
                                 {
                                     if (this.OnChangeMarketApplyStatus != null)
                                     {
