@@ -323,6 +323,13 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem11_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryBankInfo();
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign form = new NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            form.SendUnsignRequest = SendUnsignRequest;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem12_ItemClick(object sender, ItemClickEventArgs e)
@@ -1051,6 +1058,42 @@ namespace NobleMetalTradeSys.ClientWinForm
                 DevExpress.XtraEditors.XtraMessageBox.Show(args[1].ToString(), "提示");
             }
             QueryCustomerBankInfo();
+        }
+
+        /// <summary>
+        /// 解约：BruteDeAttachService解除客户与所选银行的签约，应答交给打开的解约窗体
+        /// </summary>
+        public static void SendUnsignRequest(NobleMetalTradeSys.ClientWinForm.Funds.UnsignArg arg)
+        {
+            NobleMetalTradeSys.BusinessService.Bank.BruteDeAttachService service = new NobleMetalTradeSys.BusinessService.Bank.BruteDeAttachService();
+            NobleMetalTradeSys.Model.Bank.BruteDeAttachRequest request = new NobleMetalTradeSys.Model.Bank.BruteDeAttachRequest
+            {
+                SID = ConstantDataContext.SID,
+                LoginID = ConstantDataContext.LoginID,
+                CustomerID = ConstantDataContext.CustomerID,
+                UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0,
+                MemberID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].MemberID : 0,
+                BankID = arg.BankNo,
+                BankAccount = ConstantDataContext.CustomerBankInfoData.BankAccount,
+                IsMaster = 1
+            };
+            NobleMetalTradeSys.Model.BusinessService.BaseReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); });
+            int code = ret == null ? (int)NobleMetalTradeSys.ClientWinForm.Funds.TradingResult.NOCONNET : ret.RetCode;
+            bool success = code == NobleMetalTradeSys.ClientWinForm.Funds.Bank.BANK_OPERATE_SUCCESS;
+            NobleMetalTradeSys.ClientWinForm.Funds.BankDataReadyEventArgs reply = new NobleMetalTradeSys.ClientWinForm.Funds.BankDataReadyEventArgs(ret)
+            {
+                RequestId = NobleMetalTradeSys.ClientWinForm.Funds.RequestID.ReqUnsign,
+                Datas = new object[] { success ? NobleMetalTradeSys.ClientWinForm.Funds.OperateStatus.Success : NobleMetalTradeSys.ClientWinForm.Funds.OperateStatus.Failure,
+                    success ? "解除签约成功" : NobleMetalTradeSys.ClientWinForm.Funds.Bank.ResultString(code), ret ?? new NobleMetalTradeSys.Model.Bank.BruteDeAttachReturn { RetCode = code } }
+            };
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign)
+                {
+                    ((NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign)form).ProcessDataReady(reply);
+                    return;
+                }
+            }
         }
 
         /// <summary>

@@ -178,5 +178,29 @@ namespace NobleMetalTradeSys.Tests
             Assert.Null(Sign("6222000000000001"));
             Assert.Equal("状态码：15992" + Environment.NewLine + "涉及错误信息：重复签约", messages.Last());
         }
+        [Fact]
+        public void UnsignEndsTheSignAndASecondUnsignIsRefused()
+        {
+            BankSign.Signed = true;
+            frmMain.QueryBankInfo();
+            frmMain.QueryCustomerBankInfo();
+            object[] status = null;
+            using (frmBankUnsign form = new frmBankUnsign())
+            {
+                form.OnChangeMarketApplyStatus = args => status = args;
+                form.SendUnsignRequest = frmMain.SendUnsignRequest;
+                form.Show();
+                Assert.Equal(BankSign.BankAccount, Field<TextEdit>(form, "txtLoginAccount").Text);
+
+                Field<SimpleButton>(form, "btnUnsign").PerformClick();
+                Assert.False(BankSign.Signed);
+                Assert.Equal(new object[] { ChangeCrlStatusType.BankUnsignMessage }, status);
+                Assert.Equal("解除签约成功", messages.Single());
+
+                Field<SimpleButton>(form, "btnUnsign").PerformClick();
+                Assert.Equal("银行解签失败:用户尚未签约", messages.Last());
+            }
+            BankSign.Signed = true;
+        }
     }
 }
