@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors
     public enum LineLocation { Default, Center, Top, Bottom, Left, Right }
 
     /// <summary>Shows a message box; the answer decides the caller's flow.</summary>
-    public static class XtraMessageBox
+    public class XtraMessageBox
     {
         /// <summary>When set, answers instead of a modal box (for runs without a user).</summary>
         public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> ShowOverride;
