@@ -1,7 +1,8 @@
 /*
  * Stands in for the missing global settings root the login form reads: the paths of the client's
- * configuration files (server-group file, login icon and picture) and the accounts remembered per
- * server group, kept in LoginAccount.xml beside the program.
+ * configuration files (server-group file, login icon and picture, the update list given by the
+ * UpdateListFile setting) and the accounts remembered per server group, kept in LoginAccount.xml
+ * beside the program.
  */
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             Config.SystemConfigPath.LoginAccountIconFile = Path.Combine(basePath, "login.ico");
             Config.SystemConfigPath.LoginAccountBmpFile = Path.Combine(basePath, "login.bmp");
             Config.SystemConfigPath.LoginAccountFile = Path.Combine(basePath, "LoginAccount.xml");
+            Config.SystemConfigPath.UpdateListFile = System.Configuration.ConfigurationManager.AppSettings["UpdateListFile"];
             LoginSetting.Load(Config.SystemConfigPath.LoginAccountFile);
         }
     }
@@ -40,6 +42,10 @@ namespace NobleMetalTradeSys.ClientWinForm
         public string LoginAccountIconFile;
         public string LoginAccountBmpFile;
         public string LoginAccountFile;
+        /// <summary>
+        /// 更新列表的下载路径(设置 UpdateListFile: 地址或本地文件); 为空时不检查更新
+        /// </summary>
+        public string UpdateListFile;
     }
 
     public class LoginAccountInfo

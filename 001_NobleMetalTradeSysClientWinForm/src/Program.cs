@@ -1,12 +1,14 @@
 /*
  * The program's start: sets the global state the login form reads (the program folder, the
  * configuration file paths with the server-group file clientsetting.xml, the remembered
- * accounts), activates the Chinese DevExpress localizers of ChineseLanguage and runs the login
- * form, which opens the main window after a successful login.
+ * accounts), checks for an update against the list the UpdateListFile setting names, activates
+ * the Chinese DevExpress localizers of ChineseLanguage and runs the login form, which opens the
+ * main window after a successful login.
  */
 using System;
 using System.Windows.Forms;
 using NobleMetalTradeSys.ClientWinForm.ChineseLanguage;
+using NobleMetalTradeSys.ClientWinForm.Common;
 
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -20,6 +22,14 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             GlobalParameter.CurrentApplicationPath = Application.StartupPath;
             GlobalSetting.Load(Application.StartupPath);
+
+            //检查更新
+            if (!string.IsNullOrEmpty(GlobalSetting.Config.SystemConfigPath.UpdateListFile))
+            {
+                UpdateHelper updater = new UpdateHelper(Application.ProductVersion, GlobalSetting.Config.SystemConfigPath.UpdateListFile);
+                if (!updater.CheckUpdateRet(updater.CheckUpdate()))
+                    DevExpress.XtraEditors.XtraMessageBox.Show("发现新版本，请更新客户端。", "升级提示");
+            }
 
             DevExpress.XtraEditors.Controls.Localizer.Active = new XtraEditors_CN();
             DevExpress.XtraGrid.Localization.GridLocalizer.Active = new XtraGrid_CN();

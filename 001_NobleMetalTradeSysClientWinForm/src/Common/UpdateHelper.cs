@@ -1,15 +1,16 @@
 /*
  * Checks for an application update by refreshing the update list and then reading the local update
  * XML. CheckUpdate first calls DownAutoUpdateListFile with the stored download path and list file.
- * It then requires the local update file to exist, and only after that lets ReadLocalUpdateList
- * add one entry to the shared updateFileList table. CheckUpdateRet turns the integer it returns
- * into a yes or no answer. All paths and XML helpers live in fields, so they must be set before
- * CheckUpdate runs.
+ * It then requires the local update file to exist, lets ReadLocalUpdateList add one entry to the
+ * shared updateFileList table and compares the list's version with the current one
+ * (FindNewVersionConfig). CheckUpdateRet turns the integer it returns into a yes or no answer. All
+ * paths and XML helpers live in fields, set by the constructor.
  */
 using System;
 using System.Collections;
 using NobleMetalTradeSys.Commom.ConfigFile;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Commom;
 using System.Xml;
@@ -65,8 +66,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         private Hashtable updateFileList;
 
         /// <summary>
-        /// Only a code of 1 maps to false; every other code maps to true, including the -1 and -4
-        /// that CheckUpdate gives.
+        /// currentVer: 当前版本号; downpath: 更新列表的下载路径(地址或本地文件)
+        /// </summary>
+        public UpdateHelper(string currentVer, string downpath)
+        {
+            currentVerNum = currentVer;
+            downloadPath = downpath;
+            remoteListFile = Path.Combine(GlobalParameter.CurrentApplicationPath, listXmlName);
+            localupdateFile = new XmlFiles(remoteListFile);
+            updateFileList = new Hashtable();
+        }
+
+        /// <summary>
+        /// Only a code of 1 (a newer version) maps to false; 0 and -1 map to true.
         /// </summary>
         public bool CheckUpdateRet(int ret)
         {
@@ -88,8 +100,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
                 return -1;
             //从本地更新文件读取有哪些文件需要更新
             int codeAdd = ReadLocalUpdateList(updateFileList);
-            // ReadLocalUpdateList returns only 0 or 1, so once the file exists this yields -4.
-            return (codeAdd == -1) ? -1 : -4;
+            //比较更新列表中的版本与当前版本
+            return (codeAdd == -1) ? -1 : FindNewVersionConfig(remoteListFile, tmp_multipleversion_workdir, out updateFileList);
         }
 
         /// <summary>
@@ -115,12 +127,24 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         #region 返回码.0新  -1错误 1更新
 
         /// <summary>
-        /// 用于找到新版本的配置文件
+        /// 用于找到新版本的配置文件: &lt;list&gt;&lt;ver num="版本号" path="升级文件" /&gt;&lt;/list&gt;
         /// </summary>
         private int FindNewVersionConfig(string versionInfoFilePath, string tmppath, out Hashtable filelist)
         {
             filelist = new Hashtable();
-            return 1;
+            try
+            {
+                XmlFiles verFile = new XmlFiles(versionInfoFilePath);
+                UpdateVerInfo verInfo = new UpdateVerInfo() { VerNum = verFile.GetAttribute("ver", "num"), OldVerNum = currentVerNum, FilePath = verFile.GetAttribute("ver", "path"), UpdateFlag = "update" };
+                if (new Version(verInfo.VerNum) <= new Version(currentVerNum))
+                    return 0;
+                filelist.Add(verInfo.VerNum, verInfo);
+                return 1;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
         }
 
 
@@ -133,6 +157,16 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         /// <param name="remotefile">保存本地 UpdateList.xml </param>
         public void DownAutoUpdateListFile(string downpath, string remotefile)
         { 
+            if (File.Exists(remotefile))
+                File.Delete(remotefile);
+            try
+            {
+                using (WebDownload web = new WebDownload(10000))
+                    web.DownloadFile(downpath, remotefile);
+            }
+            catch (System.Net.WebException)
+            {
+            }
         }
     }
 }

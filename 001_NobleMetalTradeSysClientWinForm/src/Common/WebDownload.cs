@@ -43,10 +43,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         ///<param name="address">系统自动传入的请求URI信息</param>
         protected override WebRequest GetWebRequest(Uri address)
         {
-            //根据uri创建HttpWebRequest对象
-            HttpWebRequest objWebRequest = (HttpWebRequest)base.GetWebRequest(address);
-            // Zero keeps the framework's default timeout; any other value is copied as is. A URI
-            // that does not produce an HttpWebRequest fails the cast above.
+            //根据uri创建WebRequest对象(http 或本地文件)
+            WebRequest objWebRequest = base.GetWebRequest(address);
+            // Zero keeps the framework's default timeout; any other value is copied as is.
             if (this.Timeout != 0)
                 objWebRequest.Timeout = this.Timeout;
             return objWebRequest;
