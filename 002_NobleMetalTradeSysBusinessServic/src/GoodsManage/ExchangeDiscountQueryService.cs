@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using exchmsg;
-using NobleMetalTradeSys.Model.MemberManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.DataProvider.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
   /// <summary>
@@ -28,14 +27,14 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
     {
       get
       {
-        return 0;
+        return CommandCodeType.GoodsDiscountQuery_Req;
       }
     }
     public override int CommandResCode
     {
       get
       {
-        return 0;
+        return CommandCodeType.GoodsDiscountQuery_Res;
       }
     }
     private ExchangeDiscountQueryRequest _request;

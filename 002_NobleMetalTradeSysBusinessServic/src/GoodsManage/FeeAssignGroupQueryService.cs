@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using exchmsg;
-using NobleMetalTradeSys.Model.MemberManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.DataProvider.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
   /// <summary>
@@ -29,14 +28,14 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
     {
       get
       {
-        return 0;
+        return CommandCodeType.FeeAssignGroupQueryReq;
       }
     }
     public override int CommandResCode
     {
       get
       {
-        return 0;
+        return CommandCodeType.FeeAssignGroupQueryRes;
       }
     }
     private FeeAssignGroupQueryRequest _request;

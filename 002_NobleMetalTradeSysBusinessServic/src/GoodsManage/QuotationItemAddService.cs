@@ -1,13 +1,11 @@
 using exchmsg;
 
 
-using NobleMetalTradeSys.Model.MemberManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.DataProvider.BusinessService;
-using Cyrirex.Net.Sockets;
 using NobleMetalTradeSys.Model;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
@@ -30,14 +28,14 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.QuotationItemAdd_Req; }
         }
         /// <summary>
         /// 命令响应码
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.QuotationItemAdd_Res; }
         }
 
         /// <summary>

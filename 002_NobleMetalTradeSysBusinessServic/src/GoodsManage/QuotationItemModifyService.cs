@@ -1,11 +1,9 @@
 using exchmsg;
 
-using NobleMetalTradeSys.Model.MemberManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.DataProvider.BusinessService;
-using Cyrirex.Net.Sockets;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
@@ -28,14 +26,14 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.QuotationItemModify_Req; }
         }
         /// <summary>
         /// 命令响应码
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.QuotationItemModify_Res; }
         }
 
         /// <summary>

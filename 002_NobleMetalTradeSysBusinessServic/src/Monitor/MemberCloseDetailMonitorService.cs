@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Monitor;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Monitor
 {
@@ -50,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberCloseDetailMonitorReq; }
         }
 
         /// <summary>
@@ -58,7 +56,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberCloseDetailMonitorRes; }
         }
 
         /// <summary>

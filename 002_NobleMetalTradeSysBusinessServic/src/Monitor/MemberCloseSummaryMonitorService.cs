@@ -1,9 +1,8 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.Model.Monitor;
-using NobleMetalTradeSys.NetworkInterface.Contract;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Monitor
 {
@@ -42,7 +41,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberClose_Monitor_Req; }
         }
 
         /// <summary>
@@ -50,7 +49,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberClose_Monitor_Res; }
         }
 
         public void SetMonitorRequest(MemberCloseSummaryMonitorRequest request)

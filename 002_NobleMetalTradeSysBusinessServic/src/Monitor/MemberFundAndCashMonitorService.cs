@@ -3,7 +3,7 @@ using exchmsg;
 using NobleMetalTradeSys.Model.Monitor;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.DataProvider.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 namespace NobleMetalTradeSys.BusinessService.Monitor
 {
   /// <summary>
@@ -28,14 +28,14 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
     {
       get
       {
-        return 0;
+        return CommandCodeType.MemberFundCash_Monitor_Req;
       }
     }
     public override int CommandResCode
     {
       get
       {
-        return 0;
+        return CommandCodeType.MemberFundCash_Monitor_Res;
       }
     }
     private MemberFundAndCashMonitorRequest _request;

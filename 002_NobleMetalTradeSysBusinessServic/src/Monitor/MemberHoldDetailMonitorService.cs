@@ -1,10 +1,9 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.Model.Monitor;
-using NobleMetalTradeSys.NetworkInterface.Contract;
 using System.Collections.Generic;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Monitor
 {
@@ -43,7 +42,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberHoldDetailMonitorReq; }
         }
 
         /// <summary>
@@ -51,7 +50,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberHoldDetailMonitorRes; }
         }
 
         protected override exchmsg.MemberHoldDetailMonitorReq BuildRequestData()

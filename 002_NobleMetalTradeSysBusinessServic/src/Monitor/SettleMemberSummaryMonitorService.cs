@@ -1,9 +1,8 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Monitor;
-using NobleMetalTradeSys.NetworkInterface.Contract;
 using System.Collections.Generic;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Monitor
 {
@@ -41,7 +40,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.SettleMemberSummaryMonitorReq; }
         }
 
         /// <summary>
@@ -49,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.SettleMemberSummaryMonitorRes; }
         }
 
         public void SetMonitorRequest(SettleMemberSummaryMonitorRequest request)

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.QueryManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.QueryManage
 {
@@ -49,7 +47,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberHoldPositionQueryReq; }
         }
 
         /// <summary>
@@ -57,7 +55,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.MemberHoldPositionQueryRes; }
         }
 
         /// <summary>

@@ -1,10 +1,9 @@
-using NobleMetalTradeSys.BusinessService.Exchange;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.Model.QueryManage;
-using NobleMetalTradeSys.NetworkInterface.Contract;
 using System.Collections.Generic;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.QueryManage
 {
@@ -43,7 +42,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.OperationLogDetailQueryReq; }
         }
 
         /// <summary>
@@ -51,7 +50,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.OperationLogDetailQueryRes; }
         }
 
         public void SetMonitorRequest(OperationLogDetailQueryRequest request)

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.ReportManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.ReportManage
 {
@@ -54,7 +52,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CMemberReportAccountQueryReq; }
         }
 
         /// <summary>
@@ -62,7 +60,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CMemberReportAccountQueryRes; }
         }
 
 

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
@@ -41,12 +39,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CustomerBankInfoList_Req; }
         }
 
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.CustomerBankInfoList_Res; }
         }
 
         /// <summary>

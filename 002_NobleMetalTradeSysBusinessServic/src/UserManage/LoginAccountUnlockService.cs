@@ -1,10 +1,8 @@
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
@@ -52,7 +50,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.LoginAccount_Unlock_Req; }
         }
 
         /// <summary>
@@ -60,7 +58,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.LoginAccount_Unlock_Res; }
         }
 
         /// <summary>

@@ -1,10 +1,8 @@
-using com.lmax.disruptor;
-using NobleMetalTradeSys.Utils.Algorithms;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.DataStructures;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
@@ -34,12 +32,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 
         public override int CommandReqCode
         {
-            get { return 0; }
+            get { return CommandCodeType.SettleMemInfo_Query_Req; }
         }
 
         public override int CommandResCode
         {
-            get { return 0; }
+            get { return CommandCodeType.SettleMemInfo_Query_Res; }
         }
 
         /// <summary>
