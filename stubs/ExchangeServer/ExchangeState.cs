@@ -17,6 +17,15 @@ namespace ExchangeServer
         /// <summary>Milliseconds between quote pushes to each logged-in connection.</summary>
         public int QuoteIntervalMs { get; set; } = 1000;
 
+        /// <summary>Margin taken per position: deal value (price x quantity x AgreeUnit) times this rate.</summary>
+        public double MarginRate { get; set; } = 0.1;
+
+        /// <summary>Commission per open or close: deal value times this rate.</summary>
+        public double CommissionRate { get; set; } = 0.0005;
+
+        /// <summary>Last id handed out to a new order, position or flow (ids stay below int range: some messages carry them as int).</summary>
+        public long LastId { get; set; }
+
         public List<Account> Accounts { get; set; } = new List<Account>();
         public List<Commodity> Commodities { get; set; } = new List<Commodity>();
         public List<Quote> Quotes { get; set; } = new List<Quote>();
@@ -28,6 +37,15 @@ namespace ExchangeServer
         public List<BankSign> BankSigns { get; set; } = new List<BankSign>();
         public List<DeliveryOrder> DeliveryOrders { get; set; } = new List<DeliveryOrder>();
         public List<Bulletin> Bulletins { get; set; } = new List<Bulletin>();
+        public List<Bank> Banks { get; set; } = new List<Bank>();
+        public List<Protocol> Protocols { get; set; } = new List<Protocol>();
+        public List<AgreementApply> AgreementApplies { get; set; } = new List<AgreementApply>();
+        public List<DepositApply> DepositApplies { get; set; } = new List<DepositApply>();
+
+        public long NewId()
+        {
+            return ++LastId;
+        }
 
         public static ExchangeState Load(string path)
         {
@@ -51,6 +69,18 @@ namespace ExchangeServer
         public int UserId { get; set; }
         public int UserType { get; set; }
         public int TradeMode { get; set; }
+        /// <summary>Plain text (or as the client last set it through Pwd_Set); a request may send it plain or as its MD5 hex.</summary>
+        public string TradePassword { get; set; }
+        public string TelNum { get; set; }
+        public string MobileNum { get; set; }
+        public string Address { get; set; }
+        public string ZipCode { get; set; }
+        public string EMail { get; set; }
+        public int CertificateType { get; set; }
+        public string CertificateNum { get; set; }
+        public string OrgName { get; set; }
+        public string BrokerName { get; set; }
+        public long OpenDate { get; set; }
     }
 
     public class Commodity
@@ -67,11 +97,13 @@ namespace ExchangeServer
         public int Currency { get; set; }
         public int CommodityClass { get; set; }
         public string CommodityClassName { get; set; }
+        /// <summary>1 open, 0 closed (EMarketStatus): trades in a closed commodity are refused with 1004.</summary>
         public int MarketStatus { get; set; }
         public int CommodityStatus { get; set; }
         public string DisplayUnit { get; set; }
     }
 
+    /// <summary>BuyPrice is the bid (a buy position closes and a sell position opens there), SellPrice the ask.</summary>
     public class Quote
     {
         public int CommodityId { get; set; }
@@ -86,7 +118,10 @@ namespace ExchangeServer
         public long HoldPositionId { get; set; }
         public string LoginAccount { get; set; }
         public int CommodityId { get; set; }
+        /// <summary>1 buy, 2 sell.</summary>
         public int OpenDirector { get; set; }
+        /// <summary>1 market, 2 limit (EOrderType).</summary>
+        public int OpenType { get; set; }
         public double OpenPrice { get; set; }
         public double Quantity { get; set; }
         public long OpenDate { get; set; }
@@ -106,7 +141,10 @@ namespace ExchangeServer
         public double Quantity { get; set; }
         public double Commission { get; set; }
         public double ProfitOrLoss { get; set; }
+        public long OpenDate { get; set; }
         public long CloseDate { get; set; }
+        /// <summary>1 market, 2 take profit, 3 stop loss.</summary>
+        public int CloseType { get; set; }
     }
 
     public class LimitOrder
@@ -114,8 +152,11 @@ namespace ExchangeServer
         public long LimitOrderId { get; set; }
         public string LoginAccount { get; set; }
         public int CommodityId { get; set; }
+        /// <summary>1 limit open, 2 take profit, 3 stop loss (ELimitType); 2 and 3 close HoldPositionId.</summary>
         public int LimitType { get; set; }
+        public long HoldPositionId { get; set; }
         public int OpenDirector { get; set; }
+        public int ExpireType { get; set; }
         public double OrderPrice { get; set; }
         public double TPPrice { get; set; }
         public double SLPrice { get; set; }
@@ -137,6 +178,7 @@ namespace ExchangeServer
     {
         public long FlowNumber { get; set; }
         public string LoginAccount { get; set; }
+        /// <summary>1 withdraw, 2 deposit (ETransferOperType), 3 open commission, 4 close profit/loss less commission.</summary>
         public int OperType { get; set; }
         public double BeforeAmount { get; set; }
         public double Amount { get; set; }
@@ -144,6 +186,7 @@ namespace ExchangeServer
         public long OperDate { get; set; }
         public int BankId { get; set; }
         public string Remark { get; set; }
+        public long OrderId { get; set; }
     }
 
     public class BankSign
@@ -153,6 +196,42 @@ namespace ExchangeServer
         public string BankName { get; set; }
         public string BankAccount { get; set; }
         public bool Signed { get; set; }
+    }
+
+    public class Bank
+    {
+        public int BankId { get; set; }
+        public string BankName { get; set; }
+    }
+
+    public class Protocol
+    {
+        public int ProtocolType { get; set; }
+        public string ProtocolContent { get; set; }
+        public long Seqid { get; set; }
+        public int EnterMarketType { get; set; }
+    }
+
+    /// <summary>An agreement (trade type) applied for; Status as ECommodityApplyStatus (1 applying, 2 approved).</summary>
+    public class AgreementApply
+    {
+        public string LoginAccount { get; set; }
+        public int TradeType { get; set; }
+        public int IsNeedAudit { get; set; }
+        public int Status { get; set; }
+        public long ApplyDate { get; set; }
+    }
+
+    /// <summary>A dynamic deposit rate applied for per commodity class; Status 1 applying.</summary>
+    public class DepositApply
+    {
+        public int DepositId { get; set; }
+        public string LoginAccount { get; set; }
+        public int CommodityClass { get; set; }
+        public double DepositRate { get; set; }
+        public int NetId { get; set; }
+        public double NetValue { get; set; }
+        public int Status { get; set; }
     }
 
     public class DeliveryOrder
@@ -179,5 +258,7 @@ namespace ExchangeServer
         public string Content { get; set; }
         public string Publisher { get; set; }
         public long PublishDate { get; set; }
+        /// <summary>Accounts that have read it.</summary>
+        public List<string> ReadBy { get; set; } = new List<string>();
     }
 }

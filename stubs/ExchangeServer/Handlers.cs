@@ -1,6 +1,8 @@
 // Stand-in for the exchange server: the requests it answers from its state, and the pushes it sends.
-// Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...) in RegisterHandlers.
+// Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...), or Answer/AnswerPages for a reply filled
+// from the state, in RegisterHandlers or the Register* methods of TradeHandlers, AccountHandlers, ReportHandlers.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -19,9 +21,87 @@ namespace ExchangeServer
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
+            RegisterTradeHandlers();
+            RegisterAccountHandlers();
         }
 
-        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
+        /// <summary>
+        /// Registers a request answered by one reply of type TRes: under the State lock the handler
+        /// fills the reply for the session's account and returns its RetCode; RetCode, the request's
+        /// SID and LoginId, and PackageFlag 1 are set here. Before login there is no account to
+        /// answer from: the reply is the generic one (RetCode 99999, no data), as for a request
+        /// without a handler.
+        /// </summary>
+        private void Answer<TReq, TRes>(int requestCode, int responseCode, Func<Account, TReq, TRes, int> handler) where TRes : new()
+        {
+            On<TReq>(requestCode, (session, req) =>
+            {
+                TRes res = new TRes();
+                int retCode = Success;
+                if (session.Account != null)
+                {
+                    lock (State)
+                    {
+                        retCode = handler(session.Account, req, res);
+                    }
+                }
+                session.Send(responseCode, Head(res, req, retCode, 1, 0));
+            });
+        }
+
+        /// <summary>
+        /// Registers a list query: rows(account, request) builds the reply rows under the State lock;
+        /// they go out State.PageSize per packet (PackageFlag 0 more, 1 last) and fill(reply, rows
+        /// of the packet, all rows) puts them into each packet. Before login the reply is the generic
+        /// one (one empty packet, RetCode 99999).
+        /// </summary>
+        private void AnswerPages<TReq, TRes, TRow>(int requestCode, int responseCode, Func<Account, TReq, List<TRow>> rows, Action<TRes, List<TRow>, List<TRow>> fill) where TRes : new()
+        {
+            On<TReq>(requestCode, (session, req) =>
+            {
+                List<TRow> all = new List<TRow>();
+                if (session.Account != null)
+                {
+                    lock (State)
+                    {
+                        all = rows(session.Account, req);
+                    }
+                }
+                session.SendPages(responseCode, all, State.PageSize, (page, flag, num) =>
+                {
+                    TRes res = new TRes();
+                    fill(res, page, all);
+                    return Head(res, req, Success, flag, num);
+                });
+            });
+        }
+
+        /// <summary>Sets the common head of a reply: RetCode, SID and LoginId as in the request, PackageFlag and PackageNum where the reply has them.</summary>
+        private static object Head(object res, object req, int retCode, int flag, int num)
+        {
+            Set(res, "RetCode", retCode);
+            foreach (string name in new[] { "SID", "LoginId", "LoginID" })
+            {
+                System.Reflection.PropertyInfo property = req.GetType().GetProperty(name);
+                if (property != null) Set(res, name, property.GetValue(req, null));
+            }
+            Set(res, "PackageFlag", flag);
+            Set(res, "PackageNum", num);
+            return res;
+        }
+
+        /// <summary>A password as sent by a request matches the stored one plain or as its MD5 hex.</summary>
+        private static bool PasswordMatches(string sent, string stored)
+        {
+            return sent == stored || string.Equals(sent, Md5(stored), StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static long Now()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+
+        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins the account has not read after the reply.</summary>
         private void Login(ExchangeSession session, LoginReq req)
         {
             Account account = State.Accounts.FirstOrDefault(a => string.Equals(a.LoginAccount, req.LoginAccount, StringComparison.OrdinalIgnoreCase));
@@ -48,7 +128,12 @@ namespace ExchangeServer
             session.Send(CommandCodeType.Login_Res, res);
             if (res.RetCode != Success) return;
             session.Account = account;
-            foreach (Bulletin bulletin in State.Bulletins)
+            List<Bulletin> unread;
+            lock (State)
+            {
+                unread = State.Bulletins.Where(b => !b.ReadBy.Contains(account.LoginAccount)).ToList();
+            }
+            foreach (Bulletin bulletin in unread)
             {
                 session.Send(CommandCodeType.SysBulletin, new SysBulletin
                 {
@@ -91,6 +176,7 @@ namespace ExchangeServer
                     quote.SellPrice += step;
                     quote.HighPrice = Math.Max(quote.HighPrice, quote.SellPrice);
                     quote.LowPrice = Math.Min(quote.LowPrice, quote.BuyPrice);
+                    TriggerLimitOrders(quote);
                     Quote q = quote;
                     Broadcast(CommandCodeType.GoldQuote_Push, session => new GoldQuotePush
                     {
