@@ -18,6 +18,9 @@ namespace DevExpress.XtraEditors
     /// <summary>Shows a message box; the answer decides the caller's flow.</summary>
     public class XtraMessageBox
     {
+        /// <summary>Only static members: no instance is made; a field of this type stays null.</summary>
+        XtraMessageBox() { }
+
         /// <summary>When set, answers instead of a modal box (for runs without a user).</summary>
         public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> ShowOverride;
 

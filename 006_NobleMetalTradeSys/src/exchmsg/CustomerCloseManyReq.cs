@@ -58,11 +58,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this._SID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._SID = value;
 			}
 		}
 
@@ -72,11 +73,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._UserID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._UserID = value;
 			}
 		}
 
@@ -86,11 +88,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._LoginId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._LoginId = value;
 			}
 		}
 
@@ -100,11 +103,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._MemberID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._MemberID = value;
 			}
 		}
 
@@ -114,11 +118,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._CommodityID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._CommodityID = value;
 			}
 		}
 
@@ -132,11 +137,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._CloseDirector;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._CloseDirector = value;
 			}
 		}
 
@@ -146,11 +152,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._ClosePositionType;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._ClosePositionType = value;
 			}
 		}
 
@@ -163,11 +170,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0.0;
+				return this._Price;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._Price = value;
 			}
 		}
 
@@ -177,11 +185,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._Quantity;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._Quantity = value;
 			}
 		}
 
@@ -191,11 +200,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._TradeRange;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._TradeRange = value;
 			}
 		}
 
@@ -209,11 +219,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0L;
+				return this._CloseTime;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._CloseTime = value;
 			}
 		}
 
@@ -223,7 +234,7 @@ namespace exchmsg
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 	}
 }

@@ -43,11 +43,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._RetCode;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._RetCode = value;
 			}
 		}
 
@@ -57,11 +58,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this._SID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._SID = value;
 			}
 		}
 
@@ -71,11 +73,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._UserID;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._UserID = value;
 			}
 		}
 
@@ -85,11 +88,12 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._LoginId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._LoginId = value;
 			}
 		}
 
@@ -102,14 +106,14 @@ namespace exchmsg
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this._CloseOrderInfo;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 	}
 }
