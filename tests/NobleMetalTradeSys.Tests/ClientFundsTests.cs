@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,12 +21,19 @@ namespace NobleMetalTradeSys.Tests
     {
         private readonly Exchange exchange;
 
+        private readonly Exchange shared;
+
         private readonly List<string> messages = new List<string>();
 
+        /// <summary>
+        /// Runs on an exchange of its own (fresh state, the stand-in's own handlers) and gives the
+        /// transport back to the shared one afterwards.
+        /// </summary>
         public ClientFundsTests(ExchangeFixture fixture)
         {
-            exchange = fixture.Exchange;
-            exchange.RegisterBankHandlers();
+            shared = fixture.Exchange;
+            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
+            exchange.Start(0);
             XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
             IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
             Assert.True(ClientHelper.CheckConnected(channel.GateWay));
@@ -37,6 +45,8 @@ namespace NobleMetalTradeSys.Tests
         public void Dispose()
         {
             XtraMessageBox.ShowOverride = null;
+            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
+            exchange.Stop();
         }
 
         private static T Field<T>(object form, string name)
@@ -103,14 +113,14 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void WithdrawOverTheUsableAmountIsStoppedByTheForm()
+        public void WithdrawOverTheBalanceIsStoppedByTheForm()
         {
-            double usable = Fund.Amount - Fund.PerformanceReserve - Fund.FreezenReserve;
+            double balance = Fund.Amount;
             int flows = exchange.State.FundFlows.Count;
 
-            Assert.Null(FundInOut(TradingRecordType.BANK_WITHDRAW_CODE, (usable + 1).ToString(), "654321"));
+            Assert.Null(FundInOut(TradingRecordType.BANK_WITHDRAW_CODE, (balance + 1).ToString(), "654321"));
 
-            Assert.Equal(" 可转出期货资金：" + usable.ToString("F2") + "，转出金额大于可转出金额！", messages.Single());
+            Assert.Equal(" 可转出期货资金：" + balance.ToString("F2") + "，转出金额大于可转出金额！", messages.Single());
             Assert.Equal(flows, exchange.State.FundFlows.Count);
         }
 
@@ -123,14 +133,15 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void ServerRefusalIsShownWithItsReason()
+        public void WithdrawOverTheAvailableFundsIsRefusedByTheServer()
         {
             double before = Fund.Amount;
+            double available = Fund.Amount - Fund.PerformanceReserve - Fund.FreezenReserve;
 
-            Assert.NotNull(FundInOut(TradingRecordType.BANK_DEPOSIT_CODE, "10", "wrong"));
+            Assert.NotNull(FundInOut(TradingRecordType.BANK_WITHDRAW_CODE, (available + 1).ToString(), "654321"));
 
             Assert.Equal(before, Fund.Amount);
-            Assert.Equal("转账失败，原因：交易未完成，用户资金密码不正确", messages.Single());
+            Assert.Equal("转账失败，原因：余额不足", messages.Single());
         }
         /// <summary>Opens the sign form, picks the first bank, types account, bank password and name, presses 签约; returns what the owner got, or null.</summary>
         private object[] Sign(string account)

@@ -43,13 +43,13 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
     }
 
     /// <summary>
-    /// 银行操作结果：成功为99999，余额不足时给出可转金额，其余银行返回码为失败
+    /// 银行操作结果：成功为99999，超时为TradingResult.NOCONNET，其余银行返回码（BankRetCode）为失败；时间不符、对账不符、可转金额不足在本版本的应答中没有对应的返回码
     /// </summary>
     public static class Bank
     {
         public const int BANK_OPERATE_SUCCESS = (int)ReturnCode.处理成功;
         public const int BANK_OPERATE_FAIL = (int)ReturnCode.处理失败;
-        public const int BANK_FREEMONEY = (int)BankRetCode.余额不足;
+        public const int BANK_FREEMONEY = -4;
         public const int BANK_TIMEERROR = -2;
         public const int BANK_BANKINGMONEYNOMCH = -3;
 
@@ -58,7 +58,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         /// </summary>
         public static int ResultNumber(int retCode)
         {
-            return retCode == BANK_OPERATE_SUCCESS || retCode == BANK_FREEMONEY || retCode == (int)TradingResult.NOCONNET ? retCode : BANK_OPERATE_FAIL;
+            return retCode == BANK_OPERATE_SUCCESS || retCode == (int)TradingResult.NOCONNET ? retCode : BANK_OPERATE_FAIL;
         }
 
         /// <summary>

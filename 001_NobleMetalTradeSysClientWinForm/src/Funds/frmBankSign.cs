@@ -184,8 +184,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 Action action = () =>
                 {
                     // The bank attach message (E2EAttachAcctReq) carries the bank, the account, the
-                    // customer's name, id number and bank password; the bank card's name, the
-                    // mobile phone and the VIP flag have no field in it.
+                    // customer's name, id number, bank password and the fund password of the
+                    // customer's bank entry; the bank card's name, the mobile phone and the VIP flag
+                    // have no field in it.
                     NobleMetalTradeSys.Model.Bank.SignRequest request = new NobleMetalTradeSys.Model.Bank.SignRequest();
                     request.SID = ConstantDataContext.SID;
                     request.LoginId = ConstantDataContext.LoginID;
@@ -199,6 +200,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                     request.BankAccount = this.txtBankAccount.Text;
                     request.IdNumber = this.txtIdCardNo.Text;
                     request.BankPwd = this.txtBankPassword.Text;
+                    request.FundPwd = ConstantDataContext.CustomerBankInfoData.FundPwd;
 
                     request.CustomName = this.txtUserName.Text;
                     request.IdType = 0;

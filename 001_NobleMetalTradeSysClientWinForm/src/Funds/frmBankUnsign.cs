@@ -116,7 +116,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         {
             // The session's bank list filtered to the bank the customer is signed to; while
             // unsigned the combo stays empty and nothing is selected.
-            BankInfo[] bankSource = ConstantDataContext.BankInfoListData.Where(b => ConstantDataContext.CustomerBankInfoData.SignStatus == 1 && b.BankID == ConstantDataContext.CustomerBankInfoData.BankID)
+            BankInfo[] bankSource = ConstantDataContext.BankInfoListData.Where(b => ConstantDataContext.CustomerBankInfoData.SignStatus == (int)NobleMetalTradeSys.Model.Enumerations.ESignStatus.已签约 && b.BankID == ConstantDataContext.CustomerBankInfoData.BankID)
                 .Select(b => new BankInfo { BankID = b.BankID, BankName = b.BankName }).ToArray();
             if (bankSource != null)
             {
