@@ -3,7 +3,6 @@
  * callers never stop at this check.
  */
 using System;
-using NobleMetalTradeSys.Model.Data;
 using NobleMetalTradeSys.Commom;
 using System.Windows.Forms;
 

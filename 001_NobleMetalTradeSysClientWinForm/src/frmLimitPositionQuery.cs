@@ -14,16 +14,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.Commom.DevExpress;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.QueryManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.ClientWinForm.AccountWindow;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Commom;
-using NBug.TSData;
 using System.Xml.Serialization;
-using NobleMetalTradeSys.BusinessService.ShareData;
+using NobleMetalTradeSys.BusinessService.QueryManage;
+using NobleMetalTradeSys.Commom.Log;
 using DevExpress.XtraCharts;
 using System.Security.Cryptography;
 using DevExpress.XtraEditors.Controls;
@@ -99,7 +98,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         private DevExpress.XtraGrid.Columns.GridColumn xclMemberHishLimitQty;
 
         //刷新标识
-        private bool refreshId = false;
+        private bool refreshId = true;
         //客户类型
         private string cusType = "";
         //商品标识
@@ -110,6 +109,10 @@ namespace NobleMetalTradeSys.ClientWinForm
         private CustomerSelfLimitPositionQueryReturn cacheReturnData = null;
         //查询结果（页面显示数据源）
         List<CustomerLimitQueryInfo> _resultQueryInfos = null;
+        //查询服务
+        private CustomerSelfLimitPositionQueryService limitPositionQueryService = new CustomerSelfLimitPositionQueryService();
+        //多包返回时已收到的分组
+        private List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> receivedGroups = new List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>();
 
         /// <summary>
         /// 构造函数
@@ -177,7 +180,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             // Detaching here stops the BusinessApp event from keeping a reference to this form and
             // calling its handler after disposal.
-            BusinessApp.CustomLimitPositionQueryReceiveHandler -= BusinessApp_CustomLimitPositionQueryReceiveHandler;
+            if (limitPositionQueryService.Request != null) limitPositionQueryService.Request.DataReady = null;
             base.Dispose(disposing);
         }
 
@@ -229,7 +232,8 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void sbtnQuery_Click(object sender, EventArgs e)
         {
             //发送请求
-            BusinessApp.AsyncRequestCustomLimitPositionQuery(CreateRequest());
+            limitPositionQueryService.Request = CreateRequest();
+            limitPositionQueryService.Execute();
         }
 
         /// <summary>
@@ -242,31 +246,33 @@ namespace NobleMetalTradeSys.ClientWinForm
             var request = new CustomerSelfLimitPositionQueryRequest();
 
             //参数
-            request.AccountNo = BusinessDataAccess.DefaultLoginInfo.AccountNo;
-            // The company id sent is the login's CommodityCompanyId.
-            request.CompanyId = BusinessDataAccess.DefaultLoginInfo.CommodityCompanyId;
+            request.LoginID = ConstantDataContext.LoginID;
+            // The member id sent is the login's CommodityCompanyId.
+            request.MemberID = Convert.ToInt32(BusinessDataAccess.DefaultLoginInfo.CommodityCompanyId);
 
-            //根据商品标识获取id
-            request.CommodityId = this.cbCommodity.EditValue+"";
+            //根据商品标识获取id (空为全部)
+            int commodityId;
+            request.CommodityID = int.TryParse(this.cbCommodity.EditValue + "", out commodityId) ? commodityId : -1;
 
             //客户类型
-            request.CustomerType = cbCusType.SelectedItem + "";
+            request.UserType = cbCusType.SelectedIndex;
+            // Each packet of the reply comes back on the network thread and is handled on the UI thread.
+            receivedGroups.Clear();
+            request.DataReady = e => this.BeginInvoke((Action)(() => BusinessApp_CustomLimitPositionQueryReceiveHandler(e)));
 
             //代理商登录
             if (BusinessDataAccess.DefaultLoginInfo.AccountType == "2")
             {
                 // An AccountType of "2" replaces the chosen customer type with "代理", whatever
                 // cbCusType shows.
-                request.CustomerType = "代理";
+                request.UserType = cbCusType.Properties.Items.IndexOf("代理");
             }
 
             //经纪人
             if (BusinessDataAccess.DefaultLoginInfo.AccountType == "3")
             {
-                // AccountType "3" forces "会员" and uses the login's own AccountNo as MemberRoot.
-                // Other accounts send MemberRoot unset.
-                request.CustomerType = "会员";
-                request.MemberRoot = BusinessDataAccess.DefaultLoginInfo.AccountNo;
+                // AccountType "3" forces "会员".
+                request.UserType = cbCusType.Properties.Items.IndexOf("会员");
             }
 
             return request;
@@ -321,7 +327,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 // Errors while filling the grid are only logged, and the grid keeps whatever was
                 // already set.
-                LogHelper.UploadLog(ex);
+                LogHelper.LogError(ex);
             }
             
             xgvInfo.EndUpdate();
@@ -334,19 +340,26 @@ namespace NobleMetalTradeSys.ClientWinForm
         void BusinessApp_CustomLimitPositionQueryReceiveHandler(DataReadyEventArgs e)
         {
             //验证
-            if (e.IsTriggerException)
+            var dataReturn = e.DataReturn as CustomerSelfLimitPositionQueryReturn;
+            if (dataReturn == null || dataReturn.RetCode != 99999)
             {
                 // A reply that raised an exception is dropped, so the buttons stay as they were.
                 return;
             }
             // A null Result, or a Result of any other type, is ignored in the same way.
-            if (e.Result as List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> == null)
+            if (dataReturn.CurrentPacketData == null)
+            {
+                return;
+            }
+            receivedGroups.AddRange(dataReturn.CurrentPacketData);
+            // The grid waits for the last packet.
+            if (dataReturn.PackageFlag == 0)
             {
                 return;
             }
 
             //结果数据
-            List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> data = e.Result as List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>;
+            List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> data = receivedGroups.ToList();
 
             //结果显示
             _resultQueryInfos = ConvertToQueryInfos(data);
@@ -576,6 +589,10 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             //初始化表格表头
             InitialGridData();
+
+            //刷新状态与首次查询（按钮在收到返回后解锁）
+            SetRefreshId();
+            sbtnQuery_Click(sender, e);
         }
 
         /// <summary>

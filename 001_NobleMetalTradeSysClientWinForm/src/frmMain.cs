@@ -316,10 +316,12 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem12_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowMdiForm(new ReportManage.frmCustmTradeReport());
         }
 
         private void menuItem13_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowMdiForm(new frmLimitPositionQuery());
         }
 
         private void menuItem14_ItemClick(object sender, ItemClickEventArgs e)

@@ -7,7 +7,7 @@
  * once the client logs in. Dispose unhooks that subscription and clears the list only while still
  * disconnected, then always calls WhenDispose.
  */
-using NobleMetalTradeSys.Commom;
+using DevExpress.XtraEditors;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.NetworkInterface;
@@ -20,6 +20,11 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
     /// <summary>
     /// 抽象的报表数据处理者基类。派生类中定义报表需要的数据
     /// </summary>
+    public enum QueryStatusEnumType
+    {
+        Query
+    }
+
     public abstract class BaseReportDataProcesser : IDisposable
     {
         /// <summary>
@@ -82,6 +87,64 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
         }
 
+        #region 查询计数
+        private int queryCount;
+        private int queryEndCount;
+        private int queryOccurredErrCount;
+
+        /// <summary>Replies of the current run that ended its query.</summary>
+        public int QueryEndCount
+        {
+            get { return queryEndCount; }
+            set { queryEndCount = value; CheckQueriesDone(); }
+        }
+
+        /// <summary>Queries of the current run that failed or timed out.</summary>
+        public int QueryOccurredErrCount
+        {
+            get { return queryOccurredErrCount; }
+            set { queryOccurredErrCount = value; CheckQueriesDone(); }
+        }
+
+        /// <summary>Starts counting a run of count queries.</summary>
+        protected void StartQueries(int count)
+        {
+            lock (m_syncObj)
+            {
+                queryEndCount = queryOccurredErrCount = 0;
+                queryCount = count;
+            }
+        }
+
+        /// <summary>Runs onInitDataCompleled once every query of the run has ended or failed.</summary>
+        private void CheckQueriesDone()
+        {
+            lock (m_syncObj)
+            {
+                if (queryCount <= 0 || queryEndCount + queryOccurredErrCount < queryCount)
+                {
+                    return;
+                }
+                queryCount = 0;
+            }
+            if (this.onInitDataCompleled != null)
+            {
+                this.onInitDataCompleled();
+            }
+        }
+
+        /// <summary>Tells the listener (onQueryStatus) how the query stands.</summary>
+        protected void NotifyListener(QueryStatusEnumType status)
+        {
+            if (this.onQueryStatus != null)
+            {
+                this.onQueryStatus(status);
+            }
+        }
+
+        public Action<QueryStatusEnumType> onQueryStatus;
+        #endregion
+
         public void Dispose()
         {
             Dispose(true);
@@ -92,12 +155,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
             if (disposing)
             {
-                if (!ClientUtil.IsConnectedServer)
+                if (SocketManager.Status != NetworkStatus.Logined)
                 {
-                    if (ClientUtil.NetworkStatusChange != null)
-                    {
-                        ClientUtil.NetworkStatusChange -= this.OnNetStatusChange;
-                    }
+                    NotificationManager.OnConnectionStatusChanged -= this.OnNetStatusChange;
                     WhenNotConnectedFree();
                     if (this.QueryRequestList != null)
                         this.QueryRequestList.Clear();
@@ -117,7 +177,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 
             if (this.QueryRequestList != null && this.QueryRequestList.Count > 0)
             {
-                if (ClientUtil.IsConnectedServer)
+                if (SocketManager.Status == NetworkStatus.Logined)
                 {
                     Action<object> action = o =>
                     {
@@ -130,19 +190,18 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                             foreach (var item in this.QueryRequestList)
                             {
                                 int resCode = 0;
-                                // The callback passes its third value to ProcessResponse as the
-                                // command code and its second as the result code. A negative
-                                // return here means the send itself failed, and the message names
-                                // the request and describes resCode.
-                                var n = ClientUtil.QueryData(item, null, ref resCode, (resdata, restype, s) =>
+                                // The reply passes its response code to ProcessResponse as the
+                                // command code. A negative value here means the send itself
+                                // failed, and the message names the request and describes resCode.
+                                item.DataReceived = r =>
                                 {
-                                    this.ProcessResponse(s, restype);
-                                    return true;
-                                });
+                                    this.ProcessResponse(r.ResponseCode, 0);
+                                };
+                                var n = resCode;
+                                try { SocketManager.Send(item); } catch (Exception) { n = resCode = -1; }
                                 if (n < 0)
                                 {
-                                    ClientUtil.ShowMessageBox("查询报表数据“" + item.ToString() + "”发生错误：" + Environment.NewLine + CommonRes.GetErrorDescription(resCode), "提示",
-                                            NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                                    XtraMessageBox.Show("查询报表数据“" + item.ToString() + "”发生错误：" + Environment.NewLine + resCode, "提示");
                                 }
                             }
                         }
@@ -165,8 +224,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 
                     // Removing before adding keeps exactly one subscription however many times
                     // InitReportData runs while offline, so a login triggers a single rerun.
-                    ClientUtil.NetworkStatusChange -= OnNetStatusChange;
-                    ClientUtil.NetworkStatusChange += OnNetStatusChange;
+                    NotificationManager.OnConnectionStatusChanged -= OnNetStatusChange;
+                    NotificationManager.OnConnectionStatusChanged += OnNetStatusChange;
                 }
             }
             else
@@ -198,8 +257,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
             if (resCode < 0)
             {
-                ClientUtil.ShowMessageBox("查询“" + this.m_ReportName + "”发生错误，详情可以查看系统日志：" + Environment.NewLine + CommonRes.GetErrorDescription(retCode), "提示",
-                    NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                XtraMessageBox.Show("查询“" + this.m_ReportName + "”发生错误，详情可以查看系统日志：" + Environment.NewLine + retCode, "提示");
                 if (this.onInitDataError != null)
                 {
                     this.onInitDataError(null);
@@ -209,8 +267,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             }
             if (retCode < 0)
             {
-                ClientUtil.ShowMessageBox("查询该报表发生错误，详情可以查看系统日志：" + Environment.NewLine + CommonRes.GetErrorDescription(retCode), "提示",
-                    NetworkInterfaceArgs.Instance.EnvironmentManager.IsRuanKao);
+                XtraMessageBox.Show("查询该报表发生错误，详情可以查看系统日志：" + Environment.NewLine + retCode, "提示");
                 if (this.onInitDataError != null)
                 {
                     this.onInitDataError(null);
@@ -222,7 +279,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             // Example: with two queued requests, the first successful response removes its match
             // and leaves one. The second leaves none, which clears m_bQuerying and fires the
             // completion callback. A code that matches no request removes nothing.
-            var item = this.QueryRequestList.Find(r => { return (int)r.RequestCommand == resCode; });
+            var item = this.QueryRequestList.Find(r => { return r.CommandResCode == resCode; });
             if (item != null)
             {
                 this.QueryRequestList.Remove(item);

@@ -9,17 +9,17 @@
  */
 using System.Collections.Generic;
 
-using NobleMetalTradeSys.Commom.CommonUtils;
-using NobleMetalTradeSys.Commom.BaseData;
+using System;
+using System.Linq;
 using NobleMetalTradeSys.Commom;
+using NobleMetalTradeSys.Commom.Constants;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Trade;
-using NobleMetalTradeSys.Model.Sys;
 using NobleMetalTradeSys.Model.ReportManage;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.BusinessService.Trade;
 using NobleMetalTradeSys.BusinessService.ReportManage;
-using NobleMetalTradeSys.BusinessService.Sys;
+using exchmsg;
 
 namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 {
@@ -82,13 +82,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         /// appends to them, and they are cleared only in WhenDispose, so running the queries twice
         /// without disposing doubles the rows.
         /// </summary>
-        public static List<CTRBasicUserInfo> CTRBasicInfoList = new List<CTRBasicUserInfo>();
+        public static List<CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup> CTRBasicInfoList = new List<CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup>();
         public static List<CTRBasicInfoInfo> CTRBUserInfoList = new List<CTRBasicInfoInfo>();
         public static List<CTROrgInfo> CTROrgInfoList = new List<CTROrgInfo>();
-        public static List<CTRAccountInfo> CTRAccountList = new List<CTRAccountInfo>();
-        public static List<CTRSeqInfo> CTRSeqList = new List<CTRSeqInfo>();
-        public static List<CTRHoldPositionInfo> CTRHoldPositionList = new List<CTRHoldPositionInfo>();
-        public static List<CTRClosepositionInfo> CTRClosepositionList = new List<CTRClosepositionInfo>(); 
+        public static List<CustmTradeReportAccountQueryRes.CustmTradeReportAccountGroup> CTRAccountList = new List<CustmTradeReportAccountQueryRes.CustmTradeReportAccountGroup>();
+        public static List<CustmTradeReportSeqQueryRes.CustmTradeReportSeqGroup> CTRSeqList = new List<CustmTradeReportSeqQueryRes.CustmTradeReportSeqGroup>();
+        public static List<CustmTradeReportHoldPositionQueryRes.CustmTradeReportHoldPositionGroup> CTRHoldPositionList = new List<CustmTradeReportHoldPositionQueryRes.CustmTradeReportHoldPositionGroup>();
+        public static List<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup> CTRClosepositionList = new List<CustmTradeReportClosepositionQueryRes.CustmTradeReportClosepositionGroup>(); 
         public static List<CTRLimitorderInfo> CTRLimitorderList = new List<CTRLimitorderInfo>(); 
         public static List<CTRDeliveryInfo> CTRDeliveryList = new List<CTRDeliveryInfo>(); 
 
@@ -139,8 +139,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 // Created once and cached, so its handler is attached a single time;
                 // WhenNotConnectedFree and WhenDispose release only this cached instance.
                 if (_custmTradeReportBasicInfoQueryService == null) {
-                    _custmTradeReportBasicInfoQueryService = ServiceProxyFactory.Instance().GetCustmTradeReportBasicInfoQueryService();
-                    _custmTradeReportBasicInfoQueryService.DataReadyEvent += BasicInfoQueryServiceObj_OnDataReadyEvent;
+                    _custmTradeReportBasicInfoQueryService = new CustmTradeReportBasicInfoQueryService();
                 }
 
                 return _custmTradeReportBasicInfoQueryService;
@@ -152,13 +151,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             
             // A failed reply only raises the error count and never raises QueryEndCount, so
             // finished and failed queries are counted apart.
-            if (e.ErrCode != 0)
+            if (e.DataReturn == null || e.DataReturn.RetCode != RetCodeSuccess)
             {
                 ++QueryOccurredErrCount;
                 return;
             }
 
-            CustmTradeReportBasicInfoQueryRes info = (CustmTradeReportBasicInfoQueryRes)e.ResponseObject;
+            CustmTradeReportBasicInfoQueryReturn info = (CustmTradeReportBasicInfoQueryReturn)e.DataReturn;
 
             // A missing response body counts as an error as well, even when ErrCode is 0.
             if (info == null)
@@ -167,7 +166,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CTRBasicInfoList.AddRange(info.CTRBasicInfoList);
+            CTRBasicInfoList.AddRange(info.CurrentPacketData);
+            // Every packet adds its rows; the query ends with the last one.
+            if (info.PackageFlag == 0) return;
 
             // Listeners are notified before the query is counted as finished; every handler below
             // follows the same order.
@@ -179,56 +180,12 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         }
 
         #endregion
-        #region "机构信息"
-        // 查询机构信息
-        private CustmTradeReportOrgInfoQueryService OrgInfoQueryServiceObj { 
-            get{
-                // Unlike the basic-info service, each read of this property creates a new service
-                // and attaches the handler to it. The account, cash-flow, position, closing, order
-                // and delivery properties work the same way.
-                CustmTradeReportOrgInfoQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportOrgInfoQueryService();
-                service.DataReadyEvent += OrgInfoQueryServiceObj_OnDataReadyEvent;
-
-                return service;
-            }
-        }
-
-        private void OrgInfoQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
-        {
-            
-            if (e.ErrCode != 0)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-            CustmTradeReportOrgInfoQueryRes info = (CustmTradeReportOrgInfoQueryRes)e.ResponseObject;
-
-            if (info == null)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-            CTROrgInfoList.AddRange(info.CTROrgInfoList);
-
-            // 获取代理号及会员名称
-            Data.ClientData.Local_BasicSetVars.GetAgentIdAndNameByCustomerId(CTROrgInfoList.ToArray());
-
-
-            //任务通知
-            NotifyListener(QueryStatusEnumType.Query);
-            
-            ++QueryEndCount;
-        }
-            
-        #endregion
         #region "账户信息"
         // 查询账户信息
         private CustmTradeReportAccountQueryService AccountQueryServiceObj { 
             get{
-                CustmTradeReportAccountQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportAccountQueryService();
-                service.DataReadyEvent += AccountQueryServiceObj_OnDataReadyEvent;
+                CustmTradeReportAccountQueryService service = new CustmTradeReportAccountQueryService();
+                service.Request = FillQuery(new CustmTradeReportAccountQueryRequest { DataReady = AccountQueryServiceObj_OnDataReadyEvent, RequestTimeOut = OnQueryTimeOut });
 
                 return service;
             }
@@ -237,13 +194,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         private void AccountQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
         {
             
-            if (e.ErrCode != 0)
+            if (e.DataReturn == null || e.DataReturn.RetCode != RetCodeSuccess)
             {
                 ++QueryOccurredErrCount;
                 return;
             }
 
-            CustmTradeReportAccountQueryRes info = (CustmTradeReportAccountQueryRes)e.ResponseObject;
+            CustmTradeReportAccountQueryReturn info = (CustmTradeReportAccountQueryReturn)e.DataReturn;
 
             if (info == null)
             {
@@ -251,7 +208,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CTRAccountList.AddRange(info.CTRAccountList);
+            CTRAccountList.AddRange(info.CurrentPacketData);
+            // Every packet adds its rows; the query ends with the last one.
+            if (info.PackageFlag == 0) return;
 
             NotifyListener(QueryStatusEnumType.Query);
             
@@ -264,8 +223,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         // 查询资金流水信息
         private CustmTradeReportSeqQueryService SeqQueryServiceObj { 
             get{
-                CustmTradeReportSeqQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportSeqQueryService();
-                service.DataReadyEvent += SeqQueryServiceObj_OnDataReadyEvent;
+                CustmTradeReportSeqQueryService service = new CustmTradeReportSeqQueryService();
+                service.Request = FillQuery(new CustmTradeReportSeqQueryRequest { DataReady = SeqQueryServiceObj_OnDataReadyEvent, RequestTimeOut = OnQueryTimeOut });
 
                 return service;
             }
@@ -274,13 +233,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         private void SeqQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
         {
             
-            if (e.ErrCode != 0)
+            if (e.DataReturn == null || e.DataReturn.RetCode != RetCodeSuccess)
             {
                 ++QueryOccurredErrCount;
                 return;
             }
 
-            CustmTradeReportSeqQueryRes info = (CustmTradeReportSeqQueryRes)e.ResponseObject;
+            CustmTradeReportSeqQueryReturn info = (CustmTradeReportSeqQueryReturn)e.DataReturn;
 
             if (info == null)
             {
@@ -288,7 +247,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CTRSeqList.AddRange(info.CTRSeqList);
+            CTRSeqList.AddRange(info.CurrentPacketData);
+            // Every packet adds its rows; the query ends with the last one.
+            if (info.PackageFlag == 0) return;
 
             NotifyListener(QueryStatusEnumType.Query);
             
@@ -300,8 +261,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         // 持仓信息查询服务
         private CustmTradeReportHoldPositionQueryService HoldPositionQueryServiceObj { 
             get{
-                CustmTradeReportHoldPositionQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportHoldPositionQueryService();
-                service.DataReadyEvent += HoldPositionQueryServiceObj_OnDataReadyEvent;
+                CustmTradeReportHoldPositionQueryService service = new CustmTradeReportHoldPositionQueryService();
+                service.Request = FillQuery(new CustmTradeReportHoldPositionQueryRequest { DataReady = HoldPositionQueryServiceObj_OnDataReadyEvent, RequestTimeOut = OnQueryTimeOut });
 
                 return service;
             }
@@ -309,13 +270,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         private void HoldPositionQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
         {
             
-            if (e.ErrCode != 0)
+            if (e.DataReturn == null || e.DataReturn.RetCode != RetCodeSuccess)
             {
                 ++QueryOccurredErrCount;
                 return;
             }
 
-            CustmTradeReportHoldPositionQueryRes info = (CustmTradeReportHoldPositionQueryRes)e.ResponseObject;
+            CustmTradeReportHoldPositionQueryReturn info = (CustmTradeReportHoldPositionQueryReturn)e.DataReturn;
 
             if (info == null)
             {
@@ -323,39 +284,23 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            // 计算结算收益与浮动盈亏
-            foreach (CTRHoldPositionInfo r_info in info.CTRHoldPositionList)
+            // 计算结算收益
+            foreach (CustmTradeReportHoldPositionQueryRes.CustmTradeReportHoldPositionGroup r_info in info.CurrentPacketData)
             {
                 // Settlement profit is the price move in the position's favour times volume, e.g.
                 // Buy held at 400, settled at 410, volume 5: (410 − 400) × 5 = 50; the same Sell
                 // position gives (400 − 410) × 5 = −50.
-                r_info.SettlementProfit = (r_info.Direction == (int)EnumDirection.Buy) ? 
-                                               (double)(r_info.SettlementPrice - r_info.HoldPositionPrice) * r_info.PositionVolume
-                                               : (double)(r_info.HoldPositionPrice - r_info.SettlementPrice) * r_info.PositionVolume;
-
-                // Floating profit uses AvgPrice instead, with a missing AvgPrice taken as 0.
-                r_info.UpDownProfit = (r_info.Direction == (int)EnumDirection.Buy) ?
-                                               (double)(r_info.AvgPrice.GetValueOrDefault(0) - r_info.HoldPositionPrice) * r_info.PositionVolume
-                                               : (double)(r_info.HoldPositionPrice - r_info.AvgPrice.GetValueOrDefault(0)) * r_info.PositionVolume;
-
-                // Floating profit as a percentage of the held value, e.g. 50 / (400 × 5) × 100 =
-                // 2.5. When AvgPrice is missing or not above 0, the value is 0.
-                r_info.UpDownProfitProportion = (r_info.AvgPrice > 0) ? (r_info.UpDownProfit / ((double)r_info.HoldPositionPrice * r_info.PositionVolume)) * 100 : 0;
-
-                r_info.CommodityName = GlobalRelatedServices.GetCommodityNameById(r_info.CommodityID);
+                r_info.SettlementPL = (r_info.OpenDirector == (int)NobleMetalTradeSys.Model.Enumerations.EOpenDirectorType.buy) ? 
+                                               (double)(r_info.SettlePrice - r_info.HoldPositionPric) * r_info.HoldQuantity
+                                               : (double)(r_info.HoldPositionPric - r_info.SettlePrice) * r_info.HoldQuantity;
             }
 
-            // 转换为占比小数
-            foreach (CTRHoldPositionInfo r_info in info.CTRHoldPositionList)
-            {
-                // ConvertProportion runs in a second pass, only after every row has its
-                // percentage.
-                r_info.UpDownProfitProportion = ConvertProportion(r_info.UpDownProfitProportion);
-            }
 
             // Rows are appended only after they are fully computed, so the shared list never holds
             // half-filled rows.
-            CTRHoldPositionList.AddRange(info.CTRHoldPositionList);
+            CTRHoldPositionList.AddRange(info.CurrentPacketData);
+            // Every packet adds its rows; the query ends with the last one.
+            if (info.PackageFlag == 0) return;
 
             NotifyListener(QueryStatusEnumType.Query);
             
@@ -369,8 +314,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         // 平仓信息查询服务
         private CustmTradeReportClosepositionQueryService ClosepositionQueryServiceObj { 
             get{
-                CustmTradeReportClosepositionQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportClosepositionQueryService();
-                service.DataReadyEvent += ClosepositionQueryServiceObj_OnDataReadyEvent;
+                CustmTradeReportClosepositionQueryService service = new CustmTradeReportClosepositionQueryService();
+                service.Request = FillQuery(new CustmTradeReportClosepositionQueryRequest { DataReady = ClosepositionQueryServiceObj_OnDataReadyEvent, RequestTimeOut = OnQueryTimeOut });
 
                 return service;
             }
@@ -378,13 +323,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         private void ClosepositionQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
         {
             
-            if (e.ErrCode != 0)
+            if (e.DataReturn == null || e.DataReturn.RetCode != RetCodeSuccess)
             {
                 ++QueryOccurredErrCount;
                 return;
             }
 
-            CustmTradeReportClosepositionQueryRes info = (CustmTradeReportClosepositionQueryRes)e.ResponseObject;
+            CustmTradeReportClosepositionQueryReturn info = (CustmTradeReportClosepositionQueryReturn)e.DataReturn;
 
             if (info == null)
             {
@@ -394,7 +339,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 
 
             // Closing rows are stored as received, with no derived fields.
-            CTRClosepositionList.AddRange(info.CTRClosepositionList);
+            CTRClosepositionList.AddRange(info.CurrentPacketData);
+            // Every packet adds its rows; the query ends with the last one.
+            if (info.PackageFlag == 0) return;
 
             NotifyListener(QueryStatusEnumType.Query);
             
@@ -402,129 +349,6 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
  
         }
       
-        #endregion
-        #region "下单信息"
-   
-        // 下单信息查询服务
-        private CustmTradeReportLimitorderQueryService LimitorderQueryServiceObj { 
-            get{
-                CustmTradeReportLimitorderQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportLimitorderQueryService();
-                service.DataReadyEvent += LimitorderQueryServiceObj_OnDataReadyEvent;
-
-                return service;
-            }
-        }
-
-        private void LimitorderQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
-        {
-            
-            if (e.ErrCode != 0)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-            CustmTradeReportLimitorderQueryRes info = (CustmTradeReportLimitorderQueryRes)e.ResponseObject;
-
-            if (info == null)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-            // 计算收益与收益占比
-            foreach (CTRLimitorderInfo r_info in info.CTRLimitorderList)
-            {
-                // Order profit takes the average fill price against the settlement price on the
-                // remaining volume, e.g. Buy with average 405, settlement 400, VolumeBalance 2:
-                // (405 − 400) × 2 = 10.
-                r_info.Profit = (r_info.Direction == (int)EnumDirection.Buy) ?
-                                               (double)(r_info.AveragePrice.GetValueOrDefault(0) - r_info.SettlementPrice) * r_info.VolumeBalance
-                                               : (double)(r_info.SettlementPrice - r_info.AveragePrice.GetValueOrDefault(0)) * r_info.VolumeBalance;
-
-                // The proportion divides by HoldPositionPrice times the full Volume, not
-                // VolumeBalance, e.g. 10 / (400 × 4) × 100 = 0.625 before ConvertProportion. It is
-                // 0 when HoldPositionPrice is not above 0.
-                r_info.ProfitProportion = (r_info.HoldPositionPrice > 0) ? (r_info.Profit / ((double)r_info.HoldPositionPrice * r_info.Volume)) * 100 : 0;
-                r_info.ProfitProportion = ConvertProportion(r_info.ProfitProportion);
-                r_info.CommodityName = GlobalRelatedServices.GetCommodityNameById(r_info.CommodityID);
-
-                // Each code on the row is turned into display text through the local lookup
-                // tables, written straight into the row's name fields through out parameters.
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.OrderBuy, r_info.OrderBuyOrSell,out r_info.OrderBuyOrSellName);
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.ItemState, r_info.State,out r_info.StateName);
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.FundBuySell, r_info.Direction,out r_info.DirectionName);
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.ItemOrderType, r_info.OrderType,out r_info.OrderTypeName);
-                // MakingTime and SettlementState are both resolved with the DecOffset lookup type.
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.DecOffset, r_info.MakingTime,out r_info.MakingTimeName);
-                Data.ClientData.Local_LookupItemVars.GetLookupTypeInfoText((int)EnumLookupType.DecOffset, r_info.SettlementState,out r_info.SettlementStateName);
-            }
-
-            CTRLimitorderList.AddRange(info.CTRLimitorderList);
-
-            NotifyListener(QueryStatusEnumType.Query);
-            
-            ++QueryEndCount;
- 
-        }
-
-
-        #endregion
-        #region "提货信息"
-        // 提货信息查询服务
-        private CustmTradeReportDeliveryQueryService DeliveryQueryServiceObj { 
-            get{
-                CustmTradeReportDeliveryQueryService service = ServiceProxyFactory.Instance().GetCustmTradeReportDeliveryQueryService();
-                service.DataReadyEvent += DeliveryQueryServiceObj_OnDataReadyEvent;
-
-                return service;
-            }
-        }
-
-        private void DeliveryQueryServiceObj_OnDataReadyEvent(DataReadyEventArgs e)
-        {
-            if (e.ErrCode != 0)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-            CustmTradeReportDeliveryQueryRes info = (CustmTradeReportDeliveryQueryRes)e.ResponseObject;
-
-            if (info == null)
-            {
-                ++QueryOccurredErrCount;
-                return;
-            }
-
-
-            // 转换
-            foreach (CTRDeliveryInfo r_info in info.CTRDeliveryList)
-            {
-                // Only Buy is shown as "买保"; every other direction shows "卖保", as in the delivery
-                // dialog title.
-                r_info.ProcessState = CustomerDeliver.StatusName(r_info.State);
-                r_info.OrderBuyOrSellName = (r_info.Direction == (int)EnumDirection.Buy) ? "买保" : "卖保";
-                r_info.CommodityTypeName = GlobalRelatedServices.GetCommodityTypeNameById(r_info.CommodityType);
-                // The warehouse-cost type name is the type name of the delivery commodity's type.
-                r_info.WarehouseCostFreeTypeName = GlobalRelatedServices.GetCommodityTypeNameById(r_info.DeliveryCommodityType);
-                r_info.DeliverCommodityName = GlobalRelatedServices.GetCommodityNameById(r_info.DeliveryCommodityID);
-                r_info.CommodityName = GlobalRelatedServices.GetCommodityNameById(r_info.CommodityID);
-            }
-
-
-            // 计算交货后结余
-            foreach (CTRDeliveryInfo r_info in info.CTRDeliveryList)
-                r_info.CalRemainedInCome = r_info.InComeFreeBalance - r_info.CalDeliveryCost - r_info.RemainedPlatformTempDepositFree;
-
-            CTRDeliveryList.AddRange(info.CTRDeliveryList);
-
-            NotifyListener(QueryStatusEnumType.Query);
-            
-            ++QueryEndCount;
- 
-        }
-        
         #endregion
 
 
@@ -535,8 +359,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
             // Only the cached basic-info service is released; the services created by the other
             // properties are not kept, so nothing here reaches them.
-            if (_custmTradeReportBasicInfoQueryService != null)
-                _custmTradeReportBasicInfoQueryService.ReleaseConnect();
+            _custmTradeReportBasicInfoQueryService = null;
 
         }
 
@@ -561,10 +384,142 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 CTRDeliveryList.Clear();
 
 
-                if (_custmTradeReportBasicInfoQueryService != null)
-                    _custmTradeReportBasicInfoQueryService.Dispose();
+                _custmTradeReportBasicInfoQueryService = null;
 
             }
         }
+    
+        #region "报表查询"
+        /// <summary>Success code of the report replies.</summary>
+        private const int RetCodeSuccess = 99999;
+
+        /// <summary>Business code of each trade type the form offers.</summary>
+        public Dictionary<string, string> TypeBusinessCodeDictionary = new Dictionary<string, string>
+        {
+            { "持仓", "1" }, { "平仓", "2" }, { "资金流水", "3" }
+        };
+
+        /// <summary>Trade type names for the form's type picker.</summary>
+        public List<string> TypeList
+        {
+            get { return TypeBusinessCodeDictionary.Keys.ToList(); }
+        }
+
+        public string ProductSymbol { get; set; }
+        public string ReportCode { get; set; }
+        public DateTime StartDateTime { get; set; }
+        public DateTime EndDateTime { get; set; }
+
+        public CustmTradeReportReq BuildReadyRequest()
+        {
+            return new CustmTradeReportReq { Initializer = this, ProductSymbol = ProductSymbol, ReportCode = ReportCode, StartDateTime = StartDateTime, EndDateTime = EndDateTime };
+        }
+
+        /// <summary>
+        /// Starts the queries of the chosen types for the session's user and the chosen days
+        /// (the end day included); onInitDataCompleled runs when every reply is in.
+        /// </summary>
+        public void Send()
+        {
+            bool all = String.IsNullOrEmpty(ReportCode) || ReportCode == Define.EXEC_ALL_SIGN;
+            string[] codes = (ReportCode ?? "").Split(',');
+            m_bShowHoldPositionTb = all || codes.Contains(TypeBusinessCodeDictionary["持仓"]);
+            m_bShowClosepositionTb = all || codes.Contains(TypeBusinessCodeDictionary["平仓"]);
+            m_bShowSeqTb = all || codes.Contains(TypeBusinessCodeDictionary["资金流水"]);
+            BInfoStartDate = new DateTimeOffset(StartDateTime.Date).ToUnixTimeMilliseconds();
+            BInfoEndDate = new DateTimeOffset(EndDateTime.Date.AddDays(1)).ToUnixTimeMilliseconds() - 1;
+            UserId = ConstantDataContext.UserID;
+            LoginAccount = ConstantDataContext.LoginAccount;
+            InitQueryRequestList();
+        }
+
+        private void DoExecutionAllRequest()
+        {
+            CTRBasicInfoList.Clear();
+            CTRAccountList.Clear();
+            CTRSeqList.Clear();
+            CTRHoldPositionList.Clear();
+            CTRClosepositionList.Clear();
+            var services = new List<Action>();
+            CustmTradeReportBasicInfoQueryService basic = BasicInfoQueryServiceObj;
+            basic.Request = FillQuery(new CustmTradeReportBasicInfoQueryRequest { QueryUserId = UserId, DataReady = BasicInfoQueryServiceObj_OnDataReadyEvent, RequestTimeOut = OnQueryTimeOut });
+            services.Add(basic.Execute);
+            services.Add(AccountQueryServiceObj.Execute);
+            if (m_bShowSeqTb) services.Add(SeqQueryServiceObj.Execute);
+            if (m_bShowHoldPositionTb) services.Add(HoldPositionQueryServiceObj.Execute);
+            if (m_bShowClosepositionTb) services.Add(ClosepositionQueryServiceObj.Execute);
+            StartQueries(services.Count);
+            services.ForEach(execute => execute());
+        }
+
+        /// <summary>Sets the session's user and the query days on a report request.</summary>
+        private T FillQuery<T>(T request) where T : BaseRequest
+        {
+            foreach (var value in new Dictionary<string, object> { { "LoginID", ConstantDataContext.LoginID }, { "MemberID", ConstantDataContext.MemberID },
+                { "UserId", UserId }, { "LoginAccount", LoginAccount }, { "CustomerName", CustomerName }, { "QueryDateType", QueryDateType },
+                { "BeginDate", BInfoStartDate }, { "EndDate", BInfoEndDate }, { "BeginRow", 1 }, { "EndRow", int.MaxValue } })
+            {
+                var property = typeof(T).GetProperty(value.Key);
+                if (property != null) property.SetValue(request, value.Value, null);
+            }
+            return request;
+        }
+
+        private void OnQueryTimeOut()
+        {
+            ++QueryOccurredErrCount;
+        }
+
+        /// <summary>
+        /// One item per held position, closed position and fund flow entry whose symbol is among
+        /// the request's symbols (all when none is given); result is false when a query failed.
+        /// </summary>
+        public CustmTradeReportReturn GetReportReturn(CustmTradeReportReq request)
+        {
+            var symbols = (request.ProductSymbol ?? "").Split(',').Select(x => x.Trim()).Where(x => x != "").ToList();
+            var items = new List<CustmTradeItemReturn>();
+            foreach (var h in CTRHoldPositionList.Where(h => symbols.Count == 0 || symbols.Contains(h.CommodityName)))
+            {
+                items.Add(new CustmTradeItemReturn { symbol = h.CommodityName, trade_type = "持仓", business_type = DirectionName(h.OpenDirector), number = h.HoldQuantity,
+                    price = h.HoldPositionPric, traded_time = h.OpenDate, get_score = h.SettlementPL, cost = h.Commission + h.LateFee, final_score = h.SettlementPL - h.Commission - h.LateFee });
+            }
+            foreach (var c in CTRClosepositionList.Where(c => symbols.Count == 0 || symbols.Contains(c.CommodityName)))
+            {
+                items.Add(new CustmTradeItemReturn { symbol = c.CommodityName, trade_type = "平仓", business_type = DirectionName(c.CloseDirector), number = c.CloseQuantity,
+                    price = c.ClosePrice, traded_time = c.CloseDate, get_score = c.ProfitOrLoss, cost = c.Commision, final_score = c.ProfitOrLoss - c.Commision });
+            }
+            foreach (var f in CTRSeqList)
+            {
+                items.Add(new CustmTradeItemReturn { symbol = "", trade_type = "资金流水", business_type = f.Amount >= 0 ? "入金" : "出金", price = f.Amount,
+                    traded_time = f.TradeDate, get_score = f.Amount, final_score = f.Amount });
+            }
+            return new CustmTradeReportReturn
+            {
+                RetCode = RetCodeSuccess, result = QueryOccurredErrCount == 0, items = items.ToArray(),
+                err_info = QueryOccurredErrCount == 0 ? "" : QueryOccurredErrCount + "项查询失败"
+            };
+        }
+
+        private static string DirectionName(int direction)
+        {
+            return direction == (int)NobleMetalTradeSys.Model.Enumerations.EOpenDirectorType.buy ? "买入" : "卖出";
+        }
+
+        /// <summary>A reply passes when it arrived and the report is there to show it.</summary>
+        public static CustmTradeReportValidateResult GetDataValidateResult(CustmTradeReport report, CustmTradeReportReturn ret)
+        {
+            if (ret == null)
+            {
+                return new CustmTradeReportValidateResult { IsPass = false, Message = "查询交易流水超时，请稍后再试！" };
+            }
+            return new CustmTradeReportValidateResult { IsPass = report != null && ret.result && ret.items != null, Message = "" };
+        }
+        #endregion
+    }
+
+    public class CustmTradeReportValidateResult
+    {
+        public bool IsPass { get; set; }
+        public string Message { get; set; }
     }
 }

@@ -24,7 +24,6 @@ using NobleMetalTradeSys.Commom.Constants;
 using NobleMetalTradeSys.Commom.Utils;
 using NobleMetalTradeSys.Commom.UtilTools;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Data;
 using NobleMetalTradeSys.Model.UserManage;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
@@ -501,7 +500,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             catch (Exception ex)
             {
 
-                UtilDebug.LogError("错误功能：选择时间段" + ex.Message + Environment.NewLine + ex.StackTrace);
+                NobleMetalTradeSys.Commom.Log.LogHelper.LogError("错误功能：选择时间段" + ex.Message + Environment.NewLine + ex.StackTrace);
             }
             // Toolbar images are attached last, after all items exist.
             this.PrintInit();
@@ -530,7 +529,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         /// </summary>
         private void ProcessCustmTradeReportReturn(DataReadyEventArgs e)
         {
-            CustmTradeReportReturn dataReturn = e.DataReturn;
+            CustmTradeReportReturn dataReturn = e.DataReturn as CustmTradeReportReturn;
             try
             {
                 var questValidate = CustmTradeReportDataInitializer.GetDataValidateResult(this.report, dataReturn);
