@@ -155,7 +155,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
             if (disposing)
             {
-                if (SocketManager.Status != NetworkStatus.Logined)
+                if (!(SocketManager.Status == NetworkStatus.Online && !ConstantDataContext.IsLoginOff))
                 {
                     NotificationManager.OnConnectionStatusChanged -= this.OnNetStatusChange;
                     WhenNotConnectedFree();
@@ -177,7 +177,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 
             if (this.QueryRequestList != null && this.QueryRequestList.Count > 0)
             {
-                if (SocketManager.Status == NetworkStatus.Logined)
+                if (SocketManager.Status == NetworkStatus.Online && !ConstantDataContext.IsLoginOff)
                 {
                     Action<object> action = o =>
                     {

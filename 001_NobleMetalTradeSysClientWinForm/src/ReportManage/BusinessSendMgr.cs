@@ -28,7 +28,7 @@ namespace NobleMetalTradeSys.Commom.UtilTools
         /// </summary>
         public static RequestSendResult BusinessSend(CustmTradeReportReq request, object state)
         {
-            if (request == null || SocketManager.Status != NetworkStatus.Logined)
+            if (request == null || SocketManager.Status != NetworkStatus.Online || NobleMetalTradeSys.ClientWinForm.ConstantDataContext.IsLoginOff)
             {
                 return RequestSendResult.Failed;
             }

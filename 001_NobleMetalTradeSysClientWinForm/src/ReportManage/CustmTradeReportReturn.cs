@@ -71,10 +71,11 @@ namespace NobleMetalTradeSys.Commom.Utils
 
     public partial class ClientCommonMethod
     {
-        /// <summary>Names of the commodities loaded for the session.</summary>
+        /// <summary>Names of the commodities in 005's cache (empty until it has loaded them).</summary>
         public List<string> GetCustmTradeSymbleSet()
         {
-            return NobleMetalTradeSys.ClientWinForm.ConstantDataContext.CommodityListData.Select(c => c.CommodityName).Distinct().ToList();
+            var service = new NobleMetalTradeSys.DataProvider.Service.CommodityService { LoginId = NobleMetalTradeSys.ClientWinForm.ConstantDataContext.LoginID };
+            return service.GetCommodityListData().Select(c => c.CommodityName).Distinct().ToList();
         }
     }
 }
