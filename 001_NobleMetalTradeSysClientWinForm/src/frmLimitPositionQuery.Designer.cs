@@ -47,7 +47,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.panelQuery.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelQuery.Height = 34;
             this.panelQuery.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.cbCommodity, this.cbCusType, this.txtMemberRoot, this.txtAgentRoot, this.txtMemberId,
+                Caption("商品"), this.cbCommodity, Caption("客户类型"), this.cbCusType, Caption("会员"), this.txtMemberRoot,
+                Caption("代理"), this.txtAgentRoot, Caption("会员号"), this.txtMemberId, Caption("日期"),
                 this.dateEdit1, this.dateEdit2, this.sbtnQuery, this.sbtnRefreshReal, this.btnSaveAs });
             this.cbCommodity.Name = "cbCommodity";
             this.cbCommodity.Width = 100;
@@ -120,6 +121,11 @@ namespace NobleMetalTradeSys.ClientWinForm
             ((System.ComponentModel.ISupportInitialize)(this.gcInfo)).EndInit();
             this.panelQuery.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        private static System.Windows.Forms.Label Caption(string text)
+        {
+            return new System.Windows.Forms.Label { Text = text, AutoSize = true, Margin = new System.Windows.Forms.Padding(6, 8, 0, 0) };
         }
 
         private static void SetColumn(DevExpress.XtraGrid.Columns.GridColumn column, string fieldName, string caption, int visibleIndex)

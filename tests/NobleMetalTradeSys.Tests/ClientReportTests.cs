@@ -41,7 +41,7 @@ namespace NobleMetalTradeSys.Tests
             exchange.On<CustmTradeReportSeqQueryReq>(CommandCodeType.CustmTradeReportSeqQueryReq, (s, req) =>
             {
                 var res = new CustmTradeReportSeqQueryRes { RetCode = Exchange.Success, SID = req.SID, PackageFlag = 1 };
-                res.CustmTradeReportSeqList.Add(new CustmTradeReportSeqQueryRes.CustmTradeReportSeqGroup { TradeDate = req.BeginDate, Amount = 10000, AfterAmount = 10000 });
+                res.CustmTradeReportSeqList.Add(new CustmTradeReportSeqQueryRes.CustmTradeReportSeqGroup { TradeDate = req.BeginDate, ChangeType = 15, Amount = 10000, AfterAmount = 10000 });
                 s.Send(CommandCodeType.CustmTradeReportSeqQueryRes, res);
             });
             // Two packets of held positions: the report waits for the last one.
@@ -86,6 +86,7 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(new object[] { "持仓", 2, 4, 0.0, 2.0, -2.0 }, hold.ItemArray);
             Assert.Equal(new object[] { "平仓", 1, 1, 50.0, 2.0, 48.0 }, tables.Tables["合计"].Select("类别 = '平仓'").Single().ItemArray);
             Assert.Equal(10000.0, tables.Tables["合计"].Select("类别 = '资金流水'").Single()["净额"]);
+            Assert.Equal("入金", tables.Tables["交易流水"].Select("trade_type = '资金流水'").Single()["business_type"]);
             Assert.Equal("10000", tables.Tables["资金"].Rows[0]["出入金"]);
             form.Close();
         }

@@ -490,7 +490,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             }
             foreach (var f in CTRSeqList)
             {
-                items.Add(new CustmTradeItemReturn { symbol = "", trade_type = "资金流水", business_type = f.Amount >= 0 ? "入金" : "出金", price = f.Amount,
+                items.Add(new CustmTradeItemReturn { symbol = "", trade_type = "资金流水", business_type = Enum.IsDefined(typeof(NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType), f.ChangeType) ? ((NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType)f.ChangeType).ToString() : f.ChangeType.ToString(), price = f.Amount,
                     traded_time = f.TradeDate, get_score = f.Amount, final_score = f.Amount });
             }
             return new CustmTradeReportReturn
