@@ -1,11 +1,12 @@
 /*
- * Shows customers' limited positions for a chosen commodity and customer type. The query button
- * builds a request from the login info and the selectors and sends it asynchronously. The reply
- * arrives in BusinessApp_CustomLimitPositionQueryReceiveHandler, which flattens the returned
+ * Shows customers' limited positions for a chosen commodity and customer type. Loading and the
+ * query button build a request from the login info and the selectors and send it through
+ * CustomerSelfLimitPositionQueryService. The reply packets arrive, on the UI thread, in
+ * BusinessApp_CustomLimitPositionQueryReceiveHandler, which on the last packet flattens the returned
  * groups into display rows, adds a 合计 totals row and pushes the list to the grid. The push only
  * happens while refreshId is true. Both buttons stay disabled until the first reply comes in. Grid
  * events draw the row indicator text, colour profit red or blue and round a summary, and a button
- * exports the grid to Excel. Dispose detaches the reply handler from BusinessApp.
+ * exports the grid to Excel. Dispose detaches the reply handler from the query service.
  */
 using System;
 using System.Collections.Generic;
@@ -178,8 +179,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // Detaching here stops the BusinessApp event from keeping a reference to this form and
-            // calling its handler after disposal.
+            // Detaching here stops a late reply from calling this form's handler after disposal.
             if (limitPositionQueryService.Request != null) limitPositionQueryService.Request.DataReady = null;
             base.Dispose(disposing);
         }

@@ -1,11 +1,11 @@
 /*
- * Collects the data for the customer trade report from several query services and adds display
- * names and profit figures to it. Each service comes from a property that attaches its data-ready
- * handler. When a reply arrives, the handler either counts an error or fills in the rows and
- * appends them to a static list, then notifies listeners and counts the query as finished. The
- * static lists are shared by every instance and keep growing with each reply until WhenDispose
- * clears them. The query filters are public members set by the caller; of these only UserId is
- * read here, by GetCustomerId.
+ * Collects the data for the customer trade report from the 002 report query services and adds
+ * profit figures to it. Each service comes from a property that sets its request, with the
+ * data-ready handler. When a reply arrives, the handler either counts an error or appends the
+ * packet's rows to a static list, and on the last packet notifies listeners and counts the query
+ * as finished. The static lists are shared by every instance; each run (Send) empties them first
+ * and WhenDispose clears them. The query filters are public members set by the caller and copied
+ * into every request by FillQuery.
  */
 using System.Collections.Generic;
 
@@ -79,8 +79,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
 
         /// <summary>
         /// Static, so every initializer writes to and reads from the same lists. Each handler only
-        /// appends to them, and they are cleared only in WhenDispose, so running the queries twice
-        /// without disposing doubles the rows.
+        /// appends to them; DoExecutionAllRequest empties them before a run and WhenDispose clears
+        /// them.
         /// </summary>
         public static List<CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup> CTRBasicInfoList = new List<CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup>();
         public static List<CTRBasicInfoInfo> CTRBUserInfoList = new List<CTRBasicInfoInfo>();
@@ -136,8 +136,8 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         // 查询基础信息
         private CustmTradeReportBasicInfoQueryService BasicInfoQueryServiceObj { 
             get{
-                // Created once and cached, so its handler is attached a single time;
-                // WhenNotConnectedFree and WhenDispose release only this cached instance.
+                // Created once and cached (DoExecutionAllRequest sets its request and handler on
+                // each run); WhenNotConnectedFree and WhenDispose release only this cached instance.
                 if (_custmTradeReportBasicInfoQueryService == null) {
                     _custmTradeReportBasicInfoQueryService = new CustmTradeReportBasicInfoQueryService();
                 }
@@ -157,9 +157,9 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CustmTradeReportBasicInfoQueryReturn info = (CustmTradeReportBasicInfoQueryReturn)e.DataReturn;
+            CustmTradeReportBasicInfoQueryReturn info = e.DataReturn as CustmTradeReportBasicInfoQueryReturn;
 
-            // A missing response body counts as an error as well, even when ErrCode is 0.
+            // A reply of another type counts as an error as well, even with a success code.
             if (info == null)
             {
                 ++QueryOccurredErrCount;
@@ -200,7 +200,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CustmTradeReportAccountQueryReturn info = (CustmTradeReportAccountQueryReturn)e.DataReturn;
+            CustmTradeReportAccountQueryReturn info = e.DataReturn as CustmTradeReportAccountQueryReturn;
 
             if (info == null)
             {
@@ -239,7 +239,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CustmTradeReportSeqQueryReturn info = (CustmTradeReportSeqQueryReturn)e.DataReturn;
+            CustmTradeReportSeqQueryReturn info = e.DataReturn as CustmTradeReportSeqQueryReturn;
 
             if (info == null)
             {
@@ -276,7 +276,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CustmTradeReportHoldPositionQueryReturn info = (CustmTradeReportHoldPositionQueryReturn)e.DataReturn;
+            CustmTradeReportHoldPositionQueryReturn info = e.DataReturn as CustmTradeReportHoldPositionQueryReturn;
 
             if (info == null)
             {
@@ -329,7 +329,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 return;
             }
 
-            CustmTradeReportClosepositionQueryReturn info = (CustmTradeReportClosepositionQueryReturn)e.DataReturn;
+            CustmTradeReportClosepositionQueryReturn info = e.DataReturn as CustmTradeReportClosepositionQueryReturn;
 
             if (info == null)
             {
