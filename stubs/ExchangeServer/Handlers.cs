@@ -23,6 +23,39 @@ namespace ExchangeServer
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
             RegisterTradeHandlers();
             RegisterAccountHandlers();
+            AnswerPages<CustomerLimitPositionQueryReq, CustomerSelfLimitPositionQueryRes, CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>(
+                CommandCodeType.CustomerLimitPositionQueryReq, CommandCodeType.CustomerLimitPositionQueryRes, LimitPositionGroups,
+                (res, page, all) => { res.RecordTotalNum = all.Count; res.LimitPositionDetailList.AddRange(page); });
+        }
+
+        /// <summary>
+        /// The account's held positions as limit-position rows, one group per commodity (CommodityID 0 or
+        /// below for all); prices in 1/10000, profit at the current quote.
+        /// </summary>
+        private System.Collections.Generic.List<CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> LimitPositionGroups(Account account, CustomerLimitPositionQueryReq req)
+        {
+            return Holds(account).Where(p => req.CommodityID <= 0 || p.CommodityId == req.CommodityID).GroupBy(p => p.CommodityId).Select(g =>
+            {
+                var group = new CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup { result = 1, commodityid = g.Key };
+                Quote quote = State.Quotes.FirstOrDefault(q => q.CommodityId == g.Key);
+                foreach (HoldPosition p in g)
+                {
+                    double price = quote == null ? p.OpenPrice : ClosePrice(p, quote);
+                    double stop = CloseOrderOf(p, 3).OrderPrice;
+                    decimal profit = (decimal)Math.Round((p.OpenDirector == 1 ? price - p.OpenPrice : p.OpenPrice - price) * p.Quantity * AgreeUnitOf(p.CommodityId), 2);
+                    group.customersllimitpositionquerytable.Add(new CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup.CustomerSelfLimitPositionQueryTable
+                    {
+                        createtime = DateTimeOffset.FromUnixTimeMilliseconds(p.OpenDate).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss"), direction = p.OpenDirector.ToString(),
+                        posiqty = (long)p.Quantity, longposiqty = p.OpenDirector == 1 ? (long)p.Quantity : 0, shortposiqty = p.OpenDirector == 1 ? 0 : (long)p.Quantity,
+                        canpostoshortpostqty = p.OpenDirector == 1 ? (long)p.Quantity : 0, canshortpostopostqty = p.OpenDirector == 1 ? 0 : (long)p.Quantity,
+                        posiprice = (long)(p.OpenPrice * 10000), ordprice = (long)(p.OpenPrice * 10000), currentprice = (long)(price * 10000),
+                        onlykillprice = p.OpenDirector == 1 ? (long)(stop * 10000) : 0, shortkillprice = p.OpenDirector == 1 ? 0 : (long)(stop * 10000),
+                        onlykillpricediff = p.OpenDirector == 1 && stop > 0 ? (long)((price - stop) * 10000) : 0, shortkillpricediff = p.OpenDirector != 1 && stop > 0 ? (long)((stop - price) * 10000) : 0,
+                        netprofit = profit, profitandlossbymarket = profit
+                    });
+                }
+                return group;
+            }).ToList();
         }
 
         /// <summary>
