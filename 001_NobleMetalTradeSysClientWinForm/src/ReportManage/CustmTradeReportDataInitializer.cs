@@ -289,10 +289,14 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             {
                 // Settlement profit is the price move in the position's favour times volume, e.g.
                 // Buy held at 400, settled at 410, volume 5: (410 − 400) × 5 = 50; the same Sell
-                // position gives (400 − 410) × 5 = −50.
+                // position gives (400 − 410) × 5 = −50. A position not settled yet (no settlement
+                // price) keeps the reply's figure.
+                if (r_info.SettlePrice > 0)
+                {
                 r_info.SettlementPL = (r_info.OpenDirector == (int)NobleMetalTradeSys.Model.Enumerations.EOpenDirectorType.buy) ? 
                                                (double)(r_info.SettlePrice - r_info.HoldPositionPric) * r_info.HoldQuantity
                                                : (double)(r_info.HoldPositionPric - r_info.SettlePrice) * r_info.HoldQuantity;
+                }
             }
 
 
@@ -490,7 +494,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             }
             foreach (var f in CTRSeqList)
             {
-                items.Add(new CustmTradeItemReturn { symbol = "", trade_type = "资金流水", business_type = Enum.IsDefined(typeof(NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType), f.ChangeType) ? ((NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType)f.ChangeType).ToString() : f.ChangeType.ToString(), price = f.Amount,
+                items.Add(new CustmTradeItemReturn { symbol = "", trade_type = "资金流水", business_type = Enum.IsDefined(typeof(NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType), f.ChangeType) ? ((NobleMetalTradeSys.Model.Enumerations.ECustomerFundFlowType)f.ChangeType).ToString() : f.ChangeType.ToString(),
                     traded_time = f.TradeDate, get_score = f.Amount, final_score = f.Amount });
             }
             return new CustmTradeReportReturn
