@@ -10,6 +10,10 @@ namespace ExchangeServer
 {
     public partial class Exchange
     {
+        /// <summary>The state's flow kinds (1 withdraw, 2 deposit, 3 open commission, 4 close profit/loss)
+        /// as the report's ECustomerFundFlowType codes (出金, 入金, 客户建仓手续费, 客户平仓盈亏).</summary>
+        static readonly int[] FlowChangeType = { 0, 16, 15, 1, 9 };
+
         private void RegisterReportHandlers()
         {
             AnswerPages<CustmTradeReportBasicInfoQueryReq, CustmTradeReportBasicInfoQueryRes, CustmTradeReportBasicInfoQueryRes.CustmTradeReportBasicInfoGroup>(
@@ -61,7 +65,7 @@ namespace ExchangeServer
                 CommandCodeType.CustmTradeReportSeqQueryReq, CommandCodeType.CustmTradeReportSeqQueryRes,
                 (account, req) => Flows(account).Where(f => InRange(f.OperDate, req.BeginDate, req.EndDate)).Select(f => new CustmTradeReportSeqQueryRes.CustmTradeReportSeqGroup
                 {
-                    TradeDate = f.OperDate, SeqId = f.FlowNumber, ChangeType = f.OperType, OrderId = f.OrderId, BeforeAmount = f.BeforeAmount, Amount = f.Amount, AfterAmount = f.AfterAmount
+                    TradeDate = f.OperDate, SeqId = f.FlowNumber, ChangeType = FlowChangeType[f.OperType], OrderId = f.OrderId, BeforeAmount = f.BeforeAmount, Amount = f.Amount, AfterAmount = f.AfterAmount
                 }).ToList(),
                 (res, page, all) => { res.AllRecordNum = all.Count; res.CustmTradeReportSeqList.AddRange(page); });
             AnswerPages<CustmTradeReportHoldPositionQueryReq, CustmTradeReportHoldPositionQueryRes, CustmTradeReportHoldPositionQueryRes.CustmTradeReportHoldPositionGroup>(
