@@ -3,10 +3,10 @@
  * withdrawal or transfer in radioGroup1, types an amount in numAmount and presses simpleButton1.
  * radioGroup1_Click resets the input and sets the button caption and amount lock from the
  * customer's bank entry in TCS2KManager. QueryFundInput first checks the amount in ValidateData
- * against the bank balance or the trading account's usable amount, then sends the matching
- * BankService apply request. Replies come back through BankService.bankNotify, which is subscribed
- * on Load and unsubscribed in Dispose, and BankTransferResponse turns a FundInOutReturn reply into
- * an alert.
+ * against the account's amount from the account query (AccountQueryService), then sends the
+ * matching fund in/out request (FundInOutService). Replies come back through bankNotify, which is
+ * subscribed on Load and unsubscribed in Dispose and hands them to the owner, and
+ * BankTransferResponse turns a FundInOutReturn reply into an alert.
  */
 using System;
 
@@ -77,8 +77,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         /// <param name="e"></param>
         private void frmFundInOut_Load(object sender, EventArgs e)
         {
-            // Subscribes before the controls are set up; Dispose removes the same handler, so the
-            // form and the BankService singleton part ways.
+            // Subscribes before the controls are set up; Dispose removes the same handler, so
+            // replies that arrive after the form is gone reach nobody.
             RegisterBusinessServiceEvents();
 
             //初始化界面
@@ -287,11 +287,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         int copyFromID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].CopyFromID;
                         int hlID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].HLBankID;
 
-                        // A positive amount is compared with the trading account's
-                        // ActualUseAmount. Zero or a negative amount is compared by absolute value
-                        // with the bank balance. Example: typing 800 with an ActualUseAmount of
-                        // 650 alerts and sets the box to 650.00; typing -300 with a bank balance
-                        // of 500 passes.
+                        // A positive amount, and zero or a negative amount by absolute value, is
+                        // compared with the account's amount from the account query. Example:
+                        // typing 800 with an amount of 650 alerts and sets the box to 650.00;
+                        // typing -300 with an amount of 500 passes.
                         if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > 0)
                         {
                             if (copyFromID != hlID)
@@ -352,8 +351,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             // An empty box counts as 0, which is the case after a withdrawal locks the amount.
             // Text that is not a number makes Convert.ToDecimal throw.
             money = Convert.ToDecimal(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text);
-            // The local clock time goes with the request; a BANK_TIMEERROR reply is reported to
-            // the user as the client and server clocks disagreeing.
+            // The request time; this version's fund in/out message carries none, so no reply
+            // reports a clock mismatch (BANK_TIMEERROR).
             DateTime time = DateTime.Now;
 
             int copyFromID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].CopyFromID;
@@ -392,7 +391,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 //按位合或转账方向：0没有转账、0x01：转账方向，为期出；0x02：转账方向为期入。
                 int Direct = 0;
                 // Exactly one direction bit is set. money -50 gives Direct 0x01, while 0 or 150
-                // gives 0x02. The signed amount is sent as well, together with both bank IDs.
+                // gives 0x02. The direction picks withdrawal (0x01) or deposit (0x02) of the
+                // amount's absolute value; this version's message carries no bank line IDs.
                 Direct |= (int)(money < 0 ? 0x01 : 0x02);
 
                 int hlID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].HLBankID;
@@ -527,8 +527,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             string msg = "";
             FundInOutReturn resEntity = (FundInOutReturn)e.DataReturn;
 
-            // Success and BANK_BANKINGMONEYNOMCH re-query the bank balance first, so an alert from
-            // a failing query can appear before the result message.
+            // Success and BANK_BANKINGMONEYNOMCH re-query the account first, so an alert from a
+            // failing query can appear before the result message.
             switch (Bank.ResultNumber(resEntity.RetCode))
             {
 
@@ -662,9 +662,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // Removes the handler from the BankService singleton before releasing components.
-            // Otherwise the singleton's event would keep this disposed form reachable and keep
-            // calling into it.
+            // Removes the handler from bankNotify before releasing components, so a reply still
+            // on its way does not call into the disposed form.
             UnRegisterBusinessServiceEvents();
 
             if (disposing && (components != null))
