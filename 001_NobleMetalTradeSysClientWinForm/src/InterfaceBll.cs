@@ -16,7 +16,10 @@ namespace NobleMetalTradeSys.ClientWinForm
         public static bool ModifyLogPassword(string userName, string oldPwd, string newPwd)
         {
             if (CommonHelper.GetMD5Hash(oldPwd) != ConstantDataContext.LoginPwd)
+            {
+                Message = ErrorCode.登录密码错误.ToString();
                 return false;
+            }
             PwdSetService service = new PwdSetService();
             PwdSetRequest request = new PwdSetRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, LoginPwd = CommonHelper.GetMD5Hash(newPwd), PwdFlag = 1 };
             if (!Succeeded(LoginChannel.Run(request, () => { service.Request = request; service.Execute(); })))
@@ -34,7 +37,15 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         static bool Succeeded(BaseReturn ret)
         {
+            Message = ret == null ? "连接服务器超时" : ret.RetDesc ?? ret.GetErrorMsg(ret.TranslateErrorCode(ret.RetCode));
             return ret != null && ret.RetCode == (int)ReturnCode.处理成功;
         }
+
+        /// <summary>
+        /// Text of the last change's outcome: the server's message for its return code, the
+        /// wrong-password code's text when the session's digest refuses the old login password, or
+        /// the timeout text.
+        /// </summary>
+        public static string Message { get; private set; }
     }
 }
