@@ -1,6 +1,7 @@
 /*
  * Reads and writes the custom order XML. The file has a CustomOrderConfig root holding Action
- * elements, one per commodity. Open creates a one-entry skeleton when the file is missing.
+ * elements, one per commodity. Open, which ModifyXmlElement calls first, creates a one-entry
+ * skeleton when the file is missing.
  * QueryElementByAttribute parses every Action into a CustomOrderConfig. ModifyXmlElement loads the
  * file, rewrites the children of the Action with the model's CommodityID or appends a new Action,
  * and saves the whole document back to the same path. CustomOrderConfig is the in-memory form of
@@ -12,6 +13,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
+using NobleMetalTradeSys.ClientWinForm.SystemManage;
 
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -54,6 +56,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// <param name="model"></param>
         public static void ModifyXmlElement(string xmlpath, string strElement, CustomOrderConfig model)
         {
+            Open(xmlpath);
             XDocument xe;
             // DTD processing is prohibited. The reader is closed when the using block ends, so the
             // later save can write to the same path.

@@ -109,6 +109,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         public void LoadLocalSetting()
         {
+            LocalConfig.LoadLocalConfigData();
         }
 
         #endregion
@@ -343,10 +344,23 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem15_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (SystemManage.frmLocalSetting form = new SystemManage.frmLocalSetting())
+            {
+                form.FormClosed += OnLocalSettingReload;
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         private void menuItem16_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (SystemManage.frmCustomOrderConfig form = new SystemManage.frmCustomOrderConfig())
+            {
+                // The form hides itself after an order button; hiding ends the dialog.
+                form.VisibleChanged += (s, a) => { if (!form.Visible) form.Close(); };
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         private void menuItem17_ItemClick(object sender, ItemClickEventArgs e)
@@ -461,6 +475,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void barButtonChangePassword_ItemClick(object sender, ItemClickEventArgs e)
         {
             frmInitPassword form = new frmInitPassword();
+            form.PwdFlag = 1;
             this.SetFormIcon(form);
             form.ShowDialog();
         }

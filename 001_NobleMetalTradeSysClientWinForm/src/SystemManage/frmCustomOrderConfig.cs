@@ -13,24 +13,18 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.Commom.DevExpress;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.QueryManage;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.ClientWinForm.AccountWindow;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Commom;
-using NBug.TSData;
 using System.Xml.Serialization;
-using NobleMetalTradeSys.BusinessService.ShareData;
 using DevExpress.XtraCharts;
 using System.Security.Cryptography;
 using DevExpress.XtraEditors.Controls;
 using exchmsg;
-using NobleMetalTradeSys.NetworkInterface.Packets;
 using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.NetworkInterface.QueryCommands;
 using NobleMetalTradeSys.NetworkInterface;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
@@ -97,8 +91,9 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
             //XML存储地址
             CustomOrderConfigXmlHelper.FilePath = FuncLoadConfig.CustomOrderConfigXmlPath;
 
-            //读取专户列表
-            _CustomOrderConfigs = CustomOrderConfigXmlHelper.QueryElementByAttribute(CustomOrderConfigXmlHelper.FilePath, "Action");
+            //读取专户列表（文件不存在时用默认配置，关闭时建立文件）
+            if (System.IO.File.Exists(CustomOrderConfigXmlHelper.FilePath))
+                _CustomOrderConfigs = CustomOrderConfigXmlHelper.QueryElementByAttribute(CustomOrderConfigXmlHelper.FilePath, "Action");
 
             //按钮列表
             CustomOrderButtonItem CustomOrderButtonItem2 = new CustomOrderButtonItem();
@@ -301,7 +296,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
         void frmCustomOrderConfig_Load(object sender, EventArgs e)
         {
             //商品
-            _CommodityInfos = BusinessDataAccess.CommodityByMem;
+            _CommodityInfos = ConstantDataContext.CommodityListData;
             
             //选中当前商品
             GetMarketByCurrentCommodity();
@@ -406,7 +401,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
             // _CustomOrderConfigs[i] unless the view sorts or filters.
             this.gridControl1.DataSource = _CustomOrderConfigs;
             //选中行
-            var selectCommodity = _CommodityInfos.Find(p => p.assid == MarketQuotationWin.AssignedId);
+            var selectCommodity = _CommodityInfos.Find(p => p.CommodityID == MarketQuotationWin.AssignedId);
             if (selectCommodity == null)
             {
                 // With no matching commodity, the first row gets focus.
@@ -419,7 +414,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
                     var rowConfig = this.gridView1.GetRow(i) as CustomOrderConfig;
-                    if (rowConfig != null && rowConfig.CommodityID == Convert.ToInt32(selectCommodity.commodityid))
+                    if (rowConfig != null && rowConfig.CommodityID == Convert.ToInt32(selectCommodity.CommodityID))
                     {
                         // commodityid is converted to int so it can be compared with the integer
                         // CommodityID stored in each configuration.

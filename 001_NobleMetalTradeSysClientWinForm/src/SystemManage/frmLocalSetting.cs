@@ -1,7 +1,7 @@
 /*
  * Edits local client settings held in the static LocalConfig. OK validates the replay interval,
- * copies every control into LocalConfig and saves it. Every close, by OK or Cancel, reloads
- * LocalConfig from storage and refills the controls from it.
+ * copies every control into LocalConfig and saves it. Opening and every close, by OK or Cancel,
+ * reload LocalConfig from storage and refill the controls from it.
  */
 using System;
 using System.Windows.Forms;
@@ -18,6 +18,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
         public frmLocalSetting()
         {
             InitializeComponent();
+            LoadLocalConfigData();
         }
         #endregion
 

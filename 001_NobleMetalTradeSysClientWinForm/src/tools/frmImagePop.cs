@@ -12,8 +12,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using NobleMetalTradeSys.BusinessService.ShareData;
-using NobleMetalTradeSys.Commom.DevExpress;
 
 namespace NobleMetalTradeSys.ClientWinForm.tools
 {

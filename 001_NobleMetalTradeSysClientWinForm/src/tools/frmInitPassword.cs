@@ -83,7 +83,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			ShowPwdChk.CheckedChanged += new EventHandler(ShowPwdChk_CheckedChanged);
 
 			InitWizardPage();
-			UpdateUiDefaultData();
+			// The title follows PwdFlag, which the opener sets after construction.
+			Load += (a, b) => UpdateUiDefaultData();
 		}
 
 		#endregion
@@ -180,6 +181,13 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 				e.Cancel = true;
 				return;
 			}
+			// A new password that breaks the rule shown on the form is refused before sending.
+			if (!System.Text.RegularExpressions.Regex.IsMatch(txtRePwd.Text.Trim(), "^(?=.*[A-Za-z])(?=.*[0-9])[A-Za-z0-9]{6,}$"))
+			{
+				XtraMessageBox.Show(lblRemainText.Text, "提示");
+				e.Cancel = true;
+				return;
+			}
 			if (ChangePassword())
 			{
 				XtraMessageBox.Show("密码修改成功", "提示");
@@ -188,7 +196,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			}
 			else
 			{
-				XtraMessageBox.Show("密码修改失败，请检查原密码", "提示");
+				XtraMessageBox.Show(InterfaceBll.Message, "提示");
 				if (OnInitPasswordError != null)
 					OnInitPasswordError(PwdFlag);
 				e.Cancel = true;

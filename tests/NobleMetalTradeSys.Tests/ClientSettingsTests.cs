@@ -1,0 +1,173 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.SystemManage;
+using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>The client's settings and account jobs: change password, local settings, custom order buttons.</summary>
+    [Collection("Exchange")]
+    public class ClientSettingsTests
+    {
+        private readonly Exchange exchange;
+
+        public ClientSettingsTests(ExchangeFixture fixture)
+        {
+            exchange = fixture.Exchange;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        private static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>
+        /// Puts the seed account's login password and the stand-in's own password handlers back
+        /// (other tests of the collection change the one and replace the others).
+        /// </summary>
+        private void SeedPassword()
+        {
+            exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") a.Password = "123456"; });
+            typeof(Exchange).GetMethod("RegisterPasswordAndCustomerHandlers", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(exchange, null);
+        }
+
+        private OperationReturn Login(string password)
+        {
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash(password), "DEFAULT");
+            if (ret.Code == 99999)
+                ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash(password), "127.0.0.1", exchange.Port, "");
+            return ret;
+        }
+
+        /// <summary>Runs the wizard's finish with the passwords typed in; returns the message shown and whether the wizard stayed open.</summary>
+        private static string Finish(int pwdFlag, string oldPwd, string newPwd, out bool kept)
+        {
+            string shown = null;
+            XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
+            try
+            {
+                using (frmInitPassword form = new frmInitPassword { PwdFlag = pwdFlag })
+                {
+                    Field<TextBox>(form, "txtPwd").Text = oldPwd;
+                    Field<TextBox>(form, "DevtxtPwd").Text = newPwd;
+                    Field<TextBox>(form, "txtRePwd").Text = newPwd;
+                    CancelEventArgs e = new CancelEventArgs();
+                    Call(form, "wizardControl1_FinishedClick", form, e);
+                    kept = e.Cancel;
+                }
+            }
+            finally
+            {
+                XtraMessageBox.ShowOverride = null;
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void ChangeLoginPasswordThenLogInWithTheNewOne()
+        {
+            SeedPassword();
+            Assert.Equal(99999, Login("123456").Code);
+            bool kept;
+            Assert.Equal("密码修改成功", Finish(1, "123456", "abc123", out kept));
+            Assert.False(kept);
+            try
+            {
+                Assert.Equal(99999, Login("abc123").Code);
+                Assert.Equal((int)LoginRetCode.LoginPwdError, Login("123456").Code);
+            }
+            finally
+            {
+                SeedPassword();
+            }
+        }
+
+        [Fact]
+        public void WrongOldPasswordShowsTheServersMessage()
+        {
+            SeedPassword();
+            Assert.Equal(99999, Login("123456").Code);
+            bool kept;
+            Assert.Equal("登录密码错误", Finish(3, "wrong1", "abc123", out kept));
+            Assert.True(kept);
+        }
+
+        [Fact]
+        public void WeakNewPasswordShowsTheFormsRule()
+        {
+            SeedPassword();
+            Assert.Equal(99999, Login("123456").Code);
+            bool kept;
+            Assert.Equal("密码由6位以上字母和数字组成", Finish(1, "123456", "abc", out kept));
+            Assert.True(kept);
+            Assert.Equal(CommonHelper.GetMD5Hash("123456"), ConstantDataContext.LoginPwd);
+        }
+
+        [Fact]
+        public void LocalSettingsAreKeptAcrossReopen()
+        {
+            GlobalParameter.CurrentApplicationPath = TempDir();
+            using (frmLocalSetting form = new frmLocalSetting())
+            {
+                Field<CheckEdit>(form, "chkShowAllFundData").Checked = true;
+                Field<TextEdit>(form, "txtRecTradeMinCount").Text = "7";
+                Field<TextEdit>(form, "dtPreCloseTradeTime").Text = "15:25";
+                Call(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            LocalConfig.RecTradeMinCount = 2;
+            using (frmLocalSetting form = new frmLocalSetting())
+            {
+                Assert.True(Field<CheckEdit>(form, "chkShowAllFundData").Checked);
+                Assert.Equal("7", Field<TextEdit>(form, "txtRecTradeMinCount").Text);
+                Assert.Equal("15:25", Field<TextEdit>(form, "dtPreCloseTradeTime").Text);
+            }
+        }
+
+        [Fact]
+        public void CustomOrderButtonsAreWrittenToTheirFileAndReadBack()
+        {
+            GlobalParameter.CurrentApplicationPath = TempDir();
+            new frmCustomOrderConfig().Dispose();
+            Assert.True(File.Exists(FuncLoadConfig.CustomOrderConfigXmlPath));
+
+            using (frmCustomOrderConfig form = new frmCustomOrderConfig())
+            {
+                List<CustomOrderConfig> configs = Field<List<CustomOrderConfig>>(form, "_CustomOrderConfigs");
+                Assert.Single(configs);
+                Assert.Equal(new[] { "Buy", "Sell", "SellOpen", "BuyOpen" }, configs[0].ButtonItems.ConvertAll(b => b.action));
+                Assert.Equal("远月换月（应有数）", configs[0].ButtonItems[0].text);
+                Assert.Equal(10, configs[0].OrderParmItems.Count);
+                configs[0].ButtonItems[0].text = "换月";
+                Call(form, "ccbi3item2_ItemClick", form, null);
+            }
+
+            List<CustomOrderConfig> saved = CustomOrderConfigXmlHelper.QueryElementByAttribute(FuncLoadConfig.CustomOrderConfigXmlPath, "Action");
+            Assert.Equal("1", saved[0].OrderConfirmFlag);
+            Assert.Equal("换月", saved[0].ButtonItems[0].text);
+        }
+    }
+}
