@@ -169,5 +169,27 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal("1", saved[0].OrderConfirmFlag);
             Assert.Equal("换月", saved[0].ButtonItems[0].text);
         }
+
+        [Fact]
+        public void ImagePopCyclesThroughItsImagesAndOneImageClosesAfterOneInterval()
+        {
+            using (frmImagePop form = new frmImagePop(new List<System.Drawing.Image> { new System.Drawing.Bitmap(2, 2), new System.Drawing.Bitmap(2, 2), new System.Drawing.Bitmap(2, 2) }))
+            {
+                Assert.Equal("共3张，当前第1张", form.Text);
+                Call(form, "FullScreenPop_Tick", form, EventArgs.Empty);
+                Assert.Equal("共3张，当前第2张", form.Text);
+                Call(form, "FullScreenPop_Tick", form, EventArgs.Empty);
+                Call(form, "FullScreenPop_Tick", form, EventArgs.Empty);
+                Assert.Equal("共3张，当前第1张", form.Text);
+            }
+            using (frmImagePop form = new frmImagePop(new List<System.Drawing.Image> { new System.Drawing.Bitmap(2, 2) }))
+            {
+                bool closed = false;
+                form.FormClosed += (s, e) => closed = true;
+                form.Show();
+                Call(form, "FullScreenPop_Tick", form, EventArgs.Empty);
+                Assert.True(closed);
+            }
+        }
     }
 }

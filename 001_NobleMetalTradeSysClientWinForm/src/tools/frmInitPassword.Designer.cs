@@ -57,12 +57,12 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			this.ShowPwdChk.Properties.Caption = "显示密码";
 			this.ShowPwdChk.Size = new System.Drawing.Size(90, 19);
 			this.pwdStrengthCheck1.Location = new System.Drawing.Point(130, 64);
-			this.labelControl5.Location = new System.Drawing.Point(30, 100);
+			this.labelControl5.Location = new System.Drawing.Point(30, 113);
 			this.labelControl5.Text = "确认新密码：";
-			this.txtRePwd.Location = new System.Drawing.Point(130, 97);
+			this.txtRePwd.Location = new System.Drawing.Point(130, 110);
 			this.txtRePwd.Size = new System.Drawing.Size(180, 21);
 			this.txtRePwd.UseSystemPasswordChar = true;
-			this.lblRemainText.Location = new System.Drawing.Point(130, 130);
+			this.lblRemainText.Location = new System.Drawing.Point(130, 140);
 			this.lblRemainText.Size = new System.Drawing.Size(280, 20);
 			this.lblRemainText.Text = "密码由6位以上字母和数字组成";
 			this.wizardPage2.Controls.Add(this.labelControl4);
@@ -85,6 +85,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			this.wizardControl1.Controls.Add(this.wizardPage1);
 			this.wizardControl1.Controls.Add(this.wizardPage2);
 			this.wizardControl1.Controls.Add(this.completionWizardPage1);
+			this.wizardControl1.SelectedPage = this.welcomeWizardPage1;
 			this.wizardControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.wizardControl1.Name = "wizardControl1";
 			this.wizardControl1.CancelClick += new System.ComponentModel.CancelEventHandler(this.wizardControl1_CancelClick);
