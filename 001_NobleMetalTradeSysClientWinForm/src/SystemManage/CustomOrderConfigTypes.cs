@@ -1,24 +1,14 @@
 /*
- * Stands in for the missing types the custom order configuration window uses: the place of its XML
- * file (FuncLoadConfig), one order button and one order parameter of a configuration
- * (CustomOrderButtonItem, OrderParmItem), the bar-button captions and button actions
- * (ButtonItemType, ButtonItemActionType), the order callbacks its bar buttons invoke (Order) and
- * the commodity open in the quote window (MarketQuotationWin).
+ * Stands in for the missing types the custom order configuration window uses: one order button
+ * and one order parameter of a configuration (CustomOrderButtonItem, OrderParmItem), the
+ * bar-button captions and button actions (ButtonItemType, ButtonItemActionType), the order
+ * callbacks its bar buttons invoke (Order) and the commodity open in the quote window
+ * (MarketQuotationWin). The place of its XML file is FuncLoadConfig's (LimitPositionQueryHelpers).
  */
 using System;
-using System.IO;
 
 namespace NobleMetalTradeSys.ClientWinForm.SystemManage
 {
-    public static class FuncLoadConfig
-    {
-        /// <summary>CustomOrderConfig.xml in the program folder.</summary>
-        public static string CustomOrderConfigXmlPath
-        {
-            get { return Path.Combine(GlobalParameter.CurrentApplicationPath ?? "", "CustomOrderConfig.xml"); }
-        }
-    }
-
     /// <summary>
     /// 专户下单按钮：text, buttoncolor and fontcolor are what the file keeps as text, buttoncolor
     /// and fontcolor (DTxt, DButtonColor, DFontColor name the same values).
