@@ -3,7 +3,8 @@
  * export (Common.ExportExcelHelper, built on 003's ExcelExport.GenerateExcel), its display row
  * (CustomerLimitQueryInfo; the 006 class of that name is the limit-order row), the same-name
  * property copy (ModelConvertHelper), the login info it reads (BusinessDataAccess, joined to
- * ConstantDataContext), the local address in its title (FuncLoadConfig) and the trade-day check
+ * ConstantDataContext), the local address in its title and the custom order file's place
+ * (FuncLoadConfig) and the trade-day check
  * (TradedayCalculater).
  */
 using System;
@@ -103,6 +104,12 @@ namespace NobleMetalTradeSys.ClientWinForm
                 var address = Dns.GetHostAddresses(Dns.GetHostName()).FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
                 return address == null ? IPAddress.Loopback.ToString() : address.ToString();
             }
+        }
+
+        /// <summary>CustomOrderConfig.xml in the program folder (the custom order configuration window's file).</summary>
+        public static string CustomOrderConfigXmlPath
+        {
+            get { return System.IO.Path.Combine(GlobalParameter.CurrentApplicationPath ?? "", "CustomOrderConfig.xml"); }
         }
     }
 
