@@ -16,7 +16,8 @@ namespace ExchangeServer
     {
         private readonly Random random = new Random(1);
 
-        private void RegisterHandlers()
+        /// <summary>Registers (or puts back) the stand-in's own handlers.</summary>
+        public void RegisterHandlers()
         {
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);

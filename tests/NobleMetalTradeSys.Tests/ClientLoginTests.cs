@@ -13,14 +13,18 @@ namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The client's login, session, main window and logout against the exchange stand-in.</summary>
     [Collection("Exchange")]
-    public class ClientLoginTests
+    public class ClientLoginTests : IDisposable
     {
+        private readonly ExchangeFixture fixture;
         private readonly Exchange exchange;
 
         public ClientLoginTests(ExchangeFixture fixture)
         {
+            this.fixture = fixture;
             exchange = fixture.Exchange;
         }
+
+        public void Dispose() => fixture.Restore();
 
         private static T Field<T>(object form, string name)
         {

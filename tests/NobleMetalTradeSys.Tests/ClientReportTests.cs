@@ -18,12 +18,14 @@ namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The trade report and the limit-position query against the exchange stand-in.</summary>
     [Collection("Exchange")]
-    public class ClientReportTests
+    public class ClientReportTests : IDisposable
     {
+        private readonly ExchangeFixture fixture;
         private readonly Exchange exchange;
 
         public ClientReportTests(ExchangeFixture fixture)
         {
+            this.fixture = fixture;
             exchange = fixture.Exchange;
             ConstantDataContext.IsLoginOff = false;
             exchange.On<CustmTradeReportBasicInfoQueryReq>(CommandCodeType.CustmTradeReportBasicInfoQueryReq, (s, req) =>
@@ -65,6 +67,8 @@ namespace NobleMetalTradeSys.Tests
                 s.Send(CommandCodeType.CustmTradeReportClosepositionQueryRes, res);
             });
         }
+
+        public void Dispose() => fixture.Restore();
 
         private static T Field<T>(object form, string name)
         {

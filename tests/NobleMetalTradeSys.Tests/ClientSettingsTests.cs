@@ -17,14 +17,18 @@ namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The client's settings and account jobs: change password, local settings, custom order buttons.</summary>
     [Collection("Exchange")]
-    public class ClientSettingsTests
+    public class ClientSettingsTests : IDisposable
     {
+        private readonly ExchangeFixture fixture;
         private readonly Exchange exchange;
 
         public ClientSettingsTests(ExchangeFixture fixture)
         {
+            this.fixture = fixture;
             exchange = fixture.Exchange;
         }
+
+        public void Dispose() => fixture.Restore();
 
         private static T Field<T>(object form, string name)
         {
@@ -41,16 +45,6 @@ namespace NobleMetalTradeSys.Tests
             string dir = Path.Combine(Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
-        }
-
-        /// <summary>
-        /// Puts the seed account's login password and the stand-in's own password handlers back
-        /// (other tests of the collection change the one and replace the others).
-        /// </summary>
-        private void SeedPassword()
-        {
-            exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") a.Password = "123456"; });
-            typeof(Exchange).GetMethod("RegisterPasswordAndCustomerHandlers", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(exchange, null);
         }
 
         private OperationReturn Login(string password)
@@ -90,26 +84,17 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void ChangeLoginPasswordThenLogInWithTheNewOne()
         {
-            SeedPassword();
             Assert.Equal(99999, Login("123456").Code);
             bool kept;
             Assert.Equal("密码修改成功", Finish(1, "123456", "abc123", out kept));
             Assert.False(kept);
-            try
-            {
-                Assert.Equal(99999, Login("abc123").Code);
-                Assert.Equal((int)LoginRetCode.LoginPwdError, Login("123456").Code);
-            }
-            finally
-            {
-                SeedPassword();
-            }
+            Assert.Equal(99999, Login("abc123").Code);
+            Assert.Equal((int)LoginRetCode.LoginPwdError, Login("123456").Code);
         }
 
         [Fact]
         public void WrongOldPasswordShowsTheServersMessage()
         {
-            SeedPassword();
             Assert.Equal(99999, Login("123456").Code);
             bool kept;
             Assert.Equal("登录密码错误", Finish(3, "wrong1", "abc123", out kept));
@@ -119,7 +104,6 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void WeakNewPasswordShowsTheFormsRule()
         {
-            SeedPassword();
             Assert.Equal(99999, Login("123456").Code);
             bool kept;
             Assert.Equal("密码由6位以上字母和数字组成", Finish(1, "123456", "abc", out kept));

@@ -20,6 +20,17 @@ namespace NobleMetalTradeSys.Tests
             SocketManager.Connect("127.0.0.1", Exchange.Start(0));
         }
 
+        /// <summary>
+        /// Puts back what a test may change for the others: the stand-in's own handlers (tests replace
+        /// some with their own) and the seed account's login password.
+        /// </summary>
+        public void Restore()
+        {
+            Exchange.RegisterHandlers();
+            lock (Exchange.State)
+                Exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") a.Password = "123456"; });
+        }
+
         public void Dispose()
         {
             SocketManager.Close();

@@ -22,14 +22,18 @@ namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The 002 services run end to end over the transport against the exchange stand-in.</summary>
     [Collection("Exchange")]
-    public class ServiceTests
+    public class ServiceTests : IDisposable
     {
+        private readonly ExchangeFixture fixture;
         private readonly Exchange exchange;
 
         public ServiceTests(ExchangeFixture fixture)
         {
+            this.fixture = fixture;
             exchange = fixture.Exchange;
         }
+
+        public void Dispose() => fixture.Restore();
 
         /// <summary>Executes a service for the request and returns the Return of its (single-packet) reply.</summary>
         private static T Run<T>(BaseRequest request, Action<BaseRequest> execute) where T : BaseReturn
