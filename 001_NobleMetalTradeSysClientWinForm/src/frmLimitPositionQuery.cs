@@ -181,7 +181,19 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             // Detaching here stops a late reply from calling this form's handler after disposal.
             if (limitPositionQueryService.Request != null) limitPositionQueryService.Request.DataReady = null;
+            NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlDel(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cbCommodity.Name });
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 商品下拉框：全部(-1)与缓存中的商品编号
+        /// </summary>
+        private void BindCommodities()
+        {
+            cbCommodity.Properties.Items.Clear();
+            cbCommodity.Properties.Items.Add(-1);
+            foreach (var c in new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData())
+                cbCommodity.Properties.Items.Add(c.CommodityId);
         }
 
         /// <summary>
@@ -589,6 +601,10 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             //初始化表格表头
             InitialGridData();
+
+            //商品列表来自缓存(005)，缓存更新时刷新
+            NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlAdd(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cbCommodity.Name, UpdateFunc = a => BeginInvoke((MethodInvoker)BindCommodities) });
+            BindCommodities();
 
             //刷新状态与首次查询（按钮在收到返回后解锁）
             SetRefreshId();

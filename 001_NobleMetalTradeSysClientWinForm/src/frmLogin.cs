@@ -662,6 +662,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             if (lcSavePwd.Checked)
                 GlobalSetting.LoginSetting.Remember(cmbAccount.Text.ToUpper(), entity.GroupTag);
             this.Text = cbServer.Text = string.Format("[{0}:{1}]", entity.Network.IP, entity.Network.Port);
+            // 登录后载入商品列表到缓存(005)，已注册的商品列表控件在载入完成时刷新
+            new NobleMetalTradeSys.DataProvider.Service.CommodityService { LoginId = ConstantDataContext.LoginID }.GetCommodityListData(true);
             form.Show();
             this.Hide();
         }

@@ -146,6 +146,15 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(5L, view.GetRowCellValue(2, "MemberLongPosiQty"));
             Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(form, "sbtnQuery").Enabled);
 
+            // The commodity box is registered with 005's cache: 全部 (-1) and the stand-in's commodities.
+            var commodities = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cbCommodity");
+            while (commodities.Properties.Items.Count <= 1 && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(exchange.State.Commodities.Count + 1, commodities.Properties.Items.Count);
+
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
             Assert.True(NobleMetalTradeSys.ClientWinForm.Common.ExportExcelHelper.SaveAs(view, file));
             using (var package = new ExcelPackage(new FileInfo(file)))
