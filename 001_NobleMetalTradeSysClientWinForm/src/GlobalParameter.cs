@@ -7,5 +7,11 @@ namespace NobleMetalTradeSys.ClientWinForm
     public class GlobalParameter
     {
         public static string CurrentApplicationPath;
+
+        /// <summary>
+        /// Whether an order-dispatch configuration is present; this version has none, so it stays
+        /// false and the close form loads its position itself.
+        /// </summary>
+        public static bool IsOrderDispatchConfigExiting;
     }
 }
