@@ -8,8 +8,7 @@ using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.Enumerations;
-using DevExpress.XtraLayout;
+using NobleMetalTradeSys.Commom.Log;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 
@@ -143,8 +142,6 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             this._LimitClosePositionReceived = this.LimitClosePositionReceived;
             this._QuoteReceived = this.QuoteReceived;
 
-            this.serverDataProvider.DataReady += new OnDataReadyHandler(serverDataProvider_DataReady);
-
             this.KeyDown += this.frmSellPosition_PreviewKeyDown;
 
             this.numQty.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -164,10 +161,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 this.btnClosePosition.Tag = true;
                 DialogResult = DialogResult.Cancel;
             }));
-            JyLogger.WriteOrderLog(OrderSource.ClientWinSellPosition, "OrderClosePositionReceived", e.ClosePositionReturn.ErrorMessage, e.ClosePositionReturn.ReturnCode, this.HoldPositionID);
-            if (e.ClosePositionReturn.ReturnCode < 0)
+            LogHelper.LogInfo(string.Join(" ", "OrderClosePositionReceived", e.ClosePositionReturn.Message, e.ClosePositionReturn.Code, this.HoldPositionID));
+            if (e.ClosePositionReturn.Code != (int)ReturnCode.处理成功)
             {
-                MessageBox.Show(e.ClosePositionReturn.ErrorMessage, Constants.CLOSE_POSITION_FAIL, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.ClosePositionReturn.Message, "平仓失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -177,12 +174,6 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 {
                     OnOrderSuccessReturn(true);
                 }
-#if DEBUG
-                this.QdjhCheck(dataReturn);
-                this.JgzhCheck(dataReturn);
-                this.JsfzhCheck(dataReturn);
-                this.SsjhcCheck(dataReturn);
-#endif
                 MessageBox.Show("市价平仓成功。", "平仓", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.ReSetOperationControl(sender);
             }
@@ -198,10 +189,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 this.btnClosePosition.Tag = true;
                 DialogResult = DialogResult.Cancel;
             }));
-            JyLogger.WriteOrderLog(OrderSource.ClientWinSellPosition, "OrderLimitClosePositionReceived", e.LimitClosePositionReturn.ErrorMessage, e.LimitClosePositionReturn.ReturnCode, this.HoldPositionID);
-            if (e.LimitClosePositionReturn.ReturnCode < 0)
+            LogHelper.LogInfo(string.Join(" ", "OrderLimitClosePositionReceived", e.LimitClosePositionReturn.Message, e.LimitClosePositionReturn.Code, this.HoldPositionID));
+            if (e.LimitClosePositionReturn.Code != (int)ReturnCode.处理成功)
             {
-                MessageBox.Show(e.LimitClosePositionReturn.ErrorMessage, Constants.CLOSE_POSITION_FAIL, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.LimitClosePositionReturn.Message, "平仓失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -229,15 +220,15 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// </summary>
         protected void QuoteReceived(object sender, QuoteReceivedEventArgs e)
         {
-            JyLogger.WriteInfo("确认平仓窗口收到实时推送数据开始", OrderSource.ClientWinSellPosition, this.HoldPositionID);
+            LogHelper.LogInfo("确认平仓窗口收到实时推送数据开始 " + this.HoldPositionID);
             base.Invoke(new Action(() =>
             {
-                this._ask1 = e.QuoteInfo.Ask1;
-                this._bid1 = e.QuoteInfo.Bid1;
+                this._ask1 = double.Parse(e.SellPrice, CultureInfo.InvariantCulture);
+                this._bid1 = double.Parse(e.BuyPrice, CultureInfo.InvariantCulture);
 
                 this.ReloadFieldVaules();
             }));
-            JyLogger.WriteInfo("确认平仓窗口收到实时推送数据经ReloadFieldVaules完成", OrderSource.ClientWinSellPosition, this.HoldPositionID);
+            LogHelper.LogInfo("确认平仓窗口收到实时推送数据经ReloadFieldVaules完成 " + this.HoldPositionID);
         }
 
 
@@ -249,143 +240,61 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
         private void ReloadFieldVaules()
         {
-            JyLogger.WriteInfo("确认平仓窗口开始处理推送数据", OrderSource.ClientWinSellPosition, this.HoldPositionID);
+            LogHelper.LogInfo("确认平仓窗口开始处理推送数据 " + this.HoldPositionID);
             //刷新损益
             HoldPositionOrderDetail hpd = _holdPosition;
 
             decimal marketClosePrice, spread;
             double feeSpread;
-            if (this._openDirector == EOpenDirectorType.BUY)
+            if (this._openDirector == EOpenDirectorType.buy)
             {
                 marketClosePrice = (decimal)this._bid1;
-                spread = (decimal)(marketClosePrice - hpd.TradePrice);
-                feeSpread = this._sellFeePrice * hpd.TradeWeight;
+                spread = marketClosePrice - TradePrice(hpd);
+                feeSpread = this._sellFeePrice * hpd.Weight;
                 nudFeeSpreadAll.Value = (decimal)feeSpread;
                 labFeeSpreadAll.Text = "平仓费用:";
-                if(hpd.OrderType != EOrderType.Order)
+                if(hpd.OpenType != EOpenType.ClientOrder)
                     nudFeeSpreadAll.Value += nudOpenFeeAll.Value; 
             }
             else
             {
                 marketClosePrice = (decimal)this._ask1;
-                spread = (decimal)(hpd.TradePrice - marketClosePrice);
-                feeSpread = this._buyFeePrice * hpd.TradeWeight;
+                spread = TradePrice(hpd) - marketClosePrice;
+                feeSpread = this._buyFeePrice * hpd.Weight;
                 nudFeeSpreadAll.Value = (decimal)feeSpread;
                 labFeeSpreadAll.Text = "平仓费用:";
-                if (hpd.OrderType != EOrderType.Order)
+                if (hpd.OpenType != EOpenType.ClientOrder)
                     nudFeeSpreadAll.Value += nudOpenFeeAll.Value; 
             }
             txtMarketClosePrice.Text = this.FormatPrice((double)marketClosePrice);
-             if (this._openDirector == EOpenDirectorType.BUY)
+             if (this._openDirector == EOpenDirectorType.buy)
              {
                  txtBuySubamount.Text = this.FormatPrice((double)marketClosePrice);
                 
              }
-            txtSaleSubamount.Text = this.FormatPrice((double)( marketClosePrice - (decimal)feeSpread / hpd.TradeWeight));
+            txtSaleSubamount.Text = this.FormatPrice((double)( marketClosePrice - (decimal)feeSpread / (decimal)hpd.Weight));
            
              txtBuyExpectPrice.Text = this.FormatPrice((double)(this._ask1));
-             if (this._openDirector == EOpenDirectorType.BUY)
+             if (this._openDirector == EOpenDirectorType.buy)
              {
-                 txtSaleExpectPrice.Text = this.FormatPrice((double)((decimal)this._ask1 - (decimal)feeSpread / hpd.TradeWeight));
+                 txtSaleExpectPrice.Text = this.FormatPrice((double)((decimal)this._ask1 - (decimal)feeSpread / (decimal)hpd.Weight));
              }
              else
              {
             
-                 txtSaleExpectPrice.Text = this.FormatPrice((double)((decimal)this._ask1 + (decimal)feeSpread / hpd.TradeWeight));
+                 txtSaleExpectPrice.Text = this.FormatPrice((double)((decimal)this._ask1 + (decimal)feeSpread / (decimal)hpd.Weight));
              }
              
            
             if (_feeSpreadPoint == 0)
-                spreadProfitLossAll.Value = (decimal)(spread * hpd.Qty * hpd.TradeWeight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Qty)) - (nudFeeSpreadAll.Value / hpd.Qty);
+                spreadProfitLossAll.Value = (decimal)(spread * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
             else
-                spreadProfitLossAll.Value = (decimal)((spread - (decimal)_feeSpreadPoint) * hpd.Qty * hpd.TradeWeight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Qty)) - (nudFeeSpreadAll.Value / hpd.Qty);
+                spreadProfitLossAll.Value = (decimal)((spread - (decimal)_feeSpreadPoint) * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
 
           
             if (CalfViewStatus(marketClosePrice, spread, feeSpread))
                 this.RefreshStateWhenFirstGetQuote();
-            JyLogger.WriteInfo("确认平仓窗口处理推送数据完成", OrderSource.ClientWinSellPosition, this.HoldPositionID);
-        }
-
-
-        /// <summary>
-        /// 数据绑定完成处理
-        /// </summary>
-        void serverDataProvider_DataReady(DataReadyEventArgs e)
-        {
-            if (InvokeRequired)
-            {
-                base.BeginInvoke(new Action<DataReadyEventArgs>(serverDataProvider_DataReady), e);
-                return;
-            }
-            String resultMsg = "";
-            bool bResult = false;
-
-            switch (e.ResultMode)
-            {
-                case OrderResultMode.Success:
-                    {
-                        DialogResult = DialogResult.Cancel;
-                        resultMsg = "返回成功！";
-                        bResult = true;
-                    }
-                    break;
-                case OrderResultMode.Failure:
-                    {
-                        resultMsg = "返回失败！";
-                        bResult = false;
-                    }
-                    break;
-                case OrderResultMode.Other:
-                    {
-                        base.Enabled = true;
-                        var itemQuoteCommodity = e.Result as CommodityInfo;
-#if DEBUG
-                        if (itemQuoteCommodity != null)
-                        {
-                            DevExpress.XtraEditors.TextEdit txt = CreateHiddenTextEdit();
-                            txt.Name = "QdjhInfo";
-                            txt.Text = itemQuoteCommodity.CommodityByOrderingWayInfo.OrderingWayName;
-                            //询价周期
-                            DevExpress.XtraEditors.TextEdit txt1 = CreateHiddenTextEdit();
-                            txt1.Name = "WjzqInfo";
-                            txt1.Text = FormatPriceWait(itemQuoteCommodity.CommodityByOrderingWayInfo.InquiryCycleSeconds);
-
-                            //成交等待
-                            DevExpress.XtraEditors.TextEdit txt2 = CreateHiddenTextEdit();
-                            txt2.Name = "CjddInfo";
-                            txt2.Text = FormatPriceWait(itemQuoteCommodity.LimitOrderConfirmDelay);
-                            //最小盈/亏变动价
-                            DevExpress.XtraEditors.TextEdit txt3 = CreateHiddenTextEdit();
-                            txt3.Name = "JgzhInfo";
-                            txt3.Text = FormatTextMarkPrice(itemQuoteCommodity, Constants.PNLMARKPRISE);
-                            //止损偏移
-                            DevExpress.XtraEditors.TextEdit txt4 = CreateHiddenTextEdit();
-                            txt4.Name = "ZsphInfo";
-                            txt4.Text = FormatTextMarkPriceZS(itemQuoteCommodity, Constants.ZSMARKPRISE);
-                        }
-#endif
-                    }
-                    break;
-                default:
-                    break;
-            }
-        }
-
-
-        /// <summary>
-        /// 获取最大盈/亏每变动1元的执行结果
-        /// </summary>
-        private string FormatTextMarkPrice(CommodityInfo itemQuoteCommodity, int printFiledId)
-        {
-            return NobleMetalTradeSys.ClientWinForm.ClientScope.CurrentClientScope.LimitConditionMgr.GetSingleValueFromCeilPriceSetting(printFiledId, itemQuoteCommodity.CommodityByOrderingWayInfo.PayCeilPriceSettingInfo);
-        }
-
-        /// <summary>
-        /// 获取止损偏移执行结果
-        /// </summary>
-        private string FormatTextMarkPriceZS(CommodityInfo itemQuoteCommodity, int printFiledId)
-        {
-            return NobleMetalTradeSys.ClientWinForm.ClientScope.CurrentClientScope.LimitConditionMgr.GetSingleValueFromCeilPriceSetting(printFiledId, itemQuoteCommodity.CommodityByOrderingWayInfo.PayCeilPriceSettingInfo);
+            LogHelper.LogInfo("确认平仓窗口处理推送数据完成 " + this.HoldPositionID);
         }
 
 
@@ -431,21 +340,21 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
         private void RefreshStateWhenFirstGetQuote()
         {
-            if (_openDirector == EOpenDirectorType.BUY)
+            if (_openDirector == EOpenDirectorType.buy)
             {
-                this.labelControl25.Text = @"(卖出点差:" + FormatSpreadPoint(this._holdPosition.InquiryBid) + "   点)";
-                this.labelControl37.Text = @"(买入点差:" + FormatSpreadPoint(this._holdPosition.InquiryOffer) + "   点)";
+                this.labelControl25.Text = @"(卖出点差:" + FormatSpreadPoint(this._commodity.FixedSpread) + "   点)";
+                this.labelControl37.Text = @"(买入点差:" + FormatSpreadPoint(this._commodity.FixedSpread) + "   点)";
             }
             else
             {
-                this.labelControl25.Text = @"(买入点差:" + FormatSpreadPoint(this._holdPosition.InquiryBid) + "   点)";
-                this.labelControl37.Text = @"(卖出点差:" + FormatSpreadPoint(this._holdPosition.InquiryOffer) + "   点)";
+                this.labelControl25.Text = @"(买入点差:" + FormatSpreadPoint(this._commodity.FixedSpread) + "   点)";
+                this.labelControl37.Text = @"(卖出点差:" + FormatSpreadPoint(this._commodity.FixedSpread) + "   点)";
             }
         }
 
         private string GetCloseDirectionText(EOpenDirectorType openDirector)
         {
-            if (openDirector == EOpenDirectorType.BUY)
+            if (openDirector == EOpenDirectorType.buy)
             {
                 return "卖出";
             }
@@ -589,76 +498,6 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             return true;
         }
 
-        /// <summary>
-        /// 构建强制市价平仓传入参数
-        /// </summary>
-        private ForceClosePositionInfo BuildForceClosePositionInfo()
-        {
-            if (this._openDirector == EOpenDirectorType.BUY)
-            {
-                if (_bid1 < this._holdPosition.ForceClosePrice)
-                {
-                    if (this._holdPosition.ForceClosePrice != 0)
-                        _bid1 = this._holdPosition.ForceClosePrice;
-                }
-            }
-            else
-            {
-                if (_ask1 > this._holdPosition.ForceClosePrice)
-                {
-                    if (this._holdPosition.ForceClosePrice != 0)
-                        _ask1 = this._holdPosition.ForceClosePrice;
-                }
-            }
-            return new ForceClosePositionInfo(this._holdPosition.HoldPositionID, this._openDirector == EOpenDirectorType.SEL ? _ask1 : _bid1,
-                (double)this.nudSpread.Value, this.nudSpreadAll.Value, this.nudOpenFee.Value, this.nudOpenFeeAll.Value,
-                chkDeferral.Checked, chkDeferral.Checked ? 1 : -1);
-        }
-
-        /// <summary>
-        /// 构建手动市价平仓传入参数
-        /// </summary>
-        private ManualClosePositionInfo BuildManualClosePositionInfo()
-        {
-            GlobalParameter Item_IsOrderDispatch = new GlobalParameter();
-            Item_IsOrderDispatch.IsOrderDispatchConfig(cboCloseChannelType.Text);
-
-            String ReturnValue = "";
-            if (Item_IsOrderDispatch.Item_Config != "")
-                ReturnValue = Item_IsOrderDispatch.Item_ID;
-            if (_openDirector == EOpenDirectorType.BUY)
-            {
-                if (_bid1 < this._holdPosition.ForceClosePrice)
-                {
-                    if (this._holdPosition.ForceClosePrice != 0)
-                        _bid1 = this._holdPosition.ForceClosePrice;
-                }
-            }
-            else
-            {
-                if (_ask1 > this._holdPosition.ForceClosePrice)
-                {
-                    if (this._holdPosition.ForceClosePrice != 0)
-                        _ask1 = this._holdPosition.ForceClosePrice;
-                }
-            }
-            return new ManualClosePositionInfo(this._holdPosition.HoldPositionID, ((CommodityCloseChannelTypeInfo)cboCloseChannelType.SelectedItem).CommodityCloseChannelTypeID,
-                 this._openDirector == EOpenDirectorType.SEL ? _ask1 : _bid1, txtCloseTradeReson.Text.Trim(),
-                 true, (double)this.nudSpread.Value, this.nudSpreadAll.Value,
-                 this.nudOpenFee.Value, this.nudOpenFeeAll.Value, chkDeferral.Checked, chkDeferral.Checked ? 1 : -1, ReturnValue, JYServerName.PrimaryServer.IPAddress, JYServerName.PrimaryServer.Port);
-
-        }
-
-        /// <summary>
-        /// 构建手动限价平仓传入参数
-        /// </summary>
-        private ManualLimitClosePositionInfo BuildManualLimitClosePositionInfo()
-        {
-            return new ManualLimitClosePositionInfo(this._holdPosition.HoldPositionID, ((CommodityCloseChannelTypeInfo)cboCloseChannelType.SelectedItem).CommodityCloseChannelTypeID,
-                this._openDirector == EOpenDirectorType.SEL ? _ask1 : _bid1, txtCloseTradeRes.Text.Trim(),
-                JYServerName.PrimaryServer.IPAddress, JYServerName.PrimaryServer.Port);
-        }
-
         private void btnClose_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
@@ -668,104 +507,204 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         #region 价格增减控制
         private void numPay_ValueChanged(object sender, EventArgs e)
         {
-            nudPayAll.Value = nudPay.Value * this._holdPosition.Qty;
+            nudPayAll.Value = nudPay.Value * this._holdPosition.Quantity;
             RefreshProfitLoss();
         }
 
         private void numPayAll_ValueChanged(object sender, EventArgs e)
         {
-            nudPay.Value = nudPayAll.Value / this._holdPosition.Qty;
+            nudPay.Value = nudPayAll.Value / this._holdPosition.Quantity;
             RefreshProfitLoss();
         }
 
         private void numOpenFee_ValueChanged(object sender, EventArgs e)
         {
-            nudOpenFeeAll.Value = (decimal)(nudOpenFee.Value * this._holdPosition.Qty);
+            nudOpenFeeAll.Value = (decimal)(nudOpenFee.Value * this._holdPosition.Quantity);
 
         }
 
         private void numOpenFeeAll_ValueChanged(object sender, EventArgs e)
         {
-            nudOpenFee.Value = nudOpenFeeAll.Value / (decimal)this._holdPosition.Qty; ;
+            nudOpenFee.Value = nudOpenFeeAll.Value / (decimal)this._holdPosition.Quantity; ;
 
         }
         #endregion
 
+        #region 平仓提交
         /// <summary>
-        /// 验证手动平仓输入合法性
+        /// 平仓回执、行情推送的处理方法（构造时指定）。
         /// </summary>
-        private bool ValidateManualClose()
-        {
-            Guid commodityCloseChannelID = new Guid();
+        EventHandler<ClosePositionReceivedEventArgs> _ClosePositionReceived;
+        EventHandler<LimitClosePositionReceivedEventArgs> _LimitClosePositionReceived;
+        EventHandler<QuoteReceivedEventArgs> _QuoteReceived;
 
-            if ((cboCloseChannelType.SelectedItem == null) || (!Guid.TryParse(((CommodityCloseChannelTypeInfo)cboCloseChannelType.SelectedItem).CommodityCloseChannelTypeID.ToString(), out commodityCloseChannelID)))
-            {
-                MessageBox.Show("请选择平仓渠道类型！", "平仓失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                cboCloseChannelType.Focus();
-                return false;
-            }
-
-            if (this._openDirector == EOpenDirectorType.BUY)
-            {
-                if ((double)nudPrice.Value > this._bid1)
-                {
-                    if (DialogResult.No == MessageBox.Show("您填报的平仓价格高于当前市场价格，确认进行当前操作吗？", "平仓", MessageBoxButtons.YesNo, MessageBoxIcon.Information))
-                    {
-                        return false;
-                    }
-                }
-            }
-            else
-            {
-                if ((double)nudPrice.Value < this._ask1)
-                {
-                    if (DialogResult.No == MessageBox.Show("您填报的平仓价格低于当前市场价格，确认进行当前操作吗？", "平仓", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button2))
-                    {
-                        return false;
-                    }
-                }
-            }
-            return true;
-        }
         /// <summary>
-        /// 手动限价平仓验证数据
-        /// </summary> 
-        private bool ValidateManualLimitClose()
-        {
-            Guid commodityCloseChannelID = new Guid();
+        /// 行情推送订阅（UnsubscribeQuote时退订）。
+        /// </summary>
+        EventHandler<ResponseEventArgs> _quoteSubscription;
 
-            if ((cboCloseChannelType.SelectedItem == null) || (!Guid.TryParse(((CommodityCloseChannelTypeInfo)cboCloseChannelType.SelectedItem).CommodityCloseChannelTypeID.ToString(), out commodityCloseChannelID)))
+        private void btnMarketClosePosition_Click(object sender, EventArgs e)
+        {
+            SubmitMarketClosePosition();
+        }
+
+        private void chkDeferral_CheckedChanged(object sender, EventArgs e)
+        {
+            cboDelayType.Enabled = numUpDeferral.Enabled = chkDeferral.Checked;
+        }
+
+        /// <summary>
+        /// 持仓单（总览查询所得）、商品与行情订阅。
+        /// </summary>
+        private void LoadClosePositionInfo()
+        {
+            this._holdPosition = ConstantDataContext.HoldPositionOrderData.FirstOrDefault(h => h.HoldPositionId == this.HoldPositionID);
+            if (this._holdPosition == null)
             {
-                MessageBox.Show("请选择平仓渠道类型！", "平仓失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                cboCloseChannelType.Focus();
+                MessageBox.Show("持仓单不存在！", "平仓", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.BeginInvoke((Action)this.Close);
+                return;
+            }
+            this._openDirector = (EOpenDirectorType)this._holdPosition.OpenDirector;
+            this._commodity = GetCommodity(this._holdPosition);
+            LoadClosePositionChannelData();
+            this.Text = "平仓 " + this._holdPosition.CommodityName + " " + this.GetCloseDirectionText(this._openDirector);
+            this.numQty.Properties.MinValue = 0;
+            this.numQty.Properties.MaxValue = this._holdPosition.Quantity;
+            this.numQty.Value = this._holdPosition.Quantity;
+            this.nudPrice.Value = decimal.Parse(this._holdPosition.OpenPrice, CultureInfo.InvariantCulture);
+            this._quoteSubscription = TradeRequestHelper.SubscribeQuote(this._holdPosition.CommodityID, q =>
+            {
+                if (this.IsHandleCreated && !this.IsDisposed)
+                    this._QuoteReceived(this, q);
+            });
+        }
+
+        private void UnsubscribeQuote()
+        {
+            TradeRequestHelper.UnsubscribeQuote(this._quoteSubscription);
+            this._quoteSubscription = null;
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            UnsubscribeQuote();
+            base.OnFormClosed(e);
+        }
+
+        /// <summary>
+        /// 持仓单的商品（商品列表缓存中的名称与单位重量）。
+        /// </summary>
+        private CommodityInfo GetCommodity(HoldPositionOrderDetail hold)
+        {
+            var cached = new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData().FirstOrDefault(c => c.CommodityId == hold.CommodityID);
+            return new CommodityInfo { CommodityID = hold.CommodityID, CommodityName = cached != null ? cached.CommodityName : hold.CommodityName, AgreeUnit = cached != null ? cached.WeightRate : hold.Weight };
+        }
+
+        /// <summary>
+        /// 建仓价（持仓单以文本保存）。
+        /// </summary>
+        private static decimal TradePrice(HoldPositionOrderDetail hold)
+        {
+            return decimal.Parse(hold.OpenPrice, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// 亏损上限：持仓占用的保证金。
+        /// </summary>
+        private double GetMaxLossAmount()
+        {
+            return -this._holdPosition.AgreeMargin;
+        }
+
+        /// <summary>
+        /// 盈利上限：不设限。
+        /// </summary>
+        private decimal GetMaxProfitAmount()
+        {
+            return decimal.MaxValue;
+        }
+
+        private void RefreshProfitLoss()
+        {
+            if (this._holdPosition != null)
+                this.ReloadFieldVaules();
+        }
+
+        private string FormatSpreadPoint(double point)
+        {
+            return point.ToString(CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>
+        /// 回执处理后：按钮可再用，平仓成功则关闭窗口。
+        /// </summary>
+        private void ReSetOperationControl(object sender)
+        {
+            this.btnClosePosition.Enabled = this.btnMarketClosePosition.Enabled = true;
+            if (this.DialogResult == DialogResult.Cancel && this.Visible)
+                this.Close();
+        }
+
+        /// <summary>
+        /// 数量：1至持仓数量。
+        /// </summary>
+        private bool CheckQuantity()
+        {
+            if (this._holdPosition == null)
                 return false;
-            }
-            var commodity = GetCommodity(this._holdPosition);
-            decimal profitLossAll = (spreadProfitLossAll.Value - spreadProfitLossAll.Value % (decimal)commodity.PLAmountBeyondVary) + (decimal)(commodity.CommodityByCurrencyInfo).PLAmountGraduation;
-            commodity.PLAmountGraduation = (double)profitLossAll;
-            if (profitLossAll > (decimal)commodity.MaxDeferCustomerFund_SellBonus)
+            if (this.numQty.Value <= 0 || this.numQty.Value > this._holdPosition.Quantity)
             {
-                MessageBox.Show("盈利额已超出平仓额定义额度！\r\n\t最小盈/亏变动价：" + (decimal)commodity.PLAmountBeyondVary + "  \r\n\t亏损最大额：" + (decimal)commodity.MaxDeferCustomerFund_PurchaseLoss + "  \r\n\t盈利最大额:" + (decimal)commodity.MaxDeferCustomerFund_SellBonus, "平仓", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("平仓数量须在1至" + this._holdPosition.Quantity + "之间！", "平仓", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
-            }
-            if (this._openDirector == EOpenDirectorType.BUY)
-            {
-                if ((double)nudPrice.Value > this._bid1)
-                {
-                    if (DialogResult.No == MessageBox.Show("您填报的平仓价格高于当前市场价格，确认进行当前操作吗？", "平仓", MessageBoxButtons.YesNo, MessageBoxIcon.Information))
-                    {
-                        return false;
-                    }
-                }
-            }
-            else if ((double)nudPrice.Value < this._ask1)
-            {
-                if (DialogResult.No == MessageBox.Show("您填报的平仓价格低于当前市场价格，确认进行当前操作吗？", "平仓", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button2))
-                {
-                    return false;
-                }
             }
             return true;
         }
+
+        /// <summary>
+        /// 市价平仓：买单按买价(bid)、卖单按卖价(ask)经ClosePositionService平仓。
+        /// </summary>
+        private void SubmitMarketClosePosition()
+        {
+            if (!CheckQuantity() || !CheckInputClose())
+                return;
+            var request = new ClosePositionRequest
+            {
+                LoginId = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID, MemberID = ConstantDataContext.MemberID,
+                CommodityID = this._holdPosition.CommodityID, HoldPositionID = this._holdPosition.HoldPositionId, HasHoldPositionID = 1,
+                CloseType = EOpenType.ClientOrder, CloseDirector = this._openDirector == EOpenDirectorType.buy ? (int)EOpenDirectorType.sale : (int)EOpenDirectorType.buy,
+                Price = this._openDirector == EOpenDirectorType.buy ? this._bid1 : this._ask1, Quantity = (int)this.numQty.Value
+            };
+            this.btnClosePosition.Enabled = this.btnMarketClosePosition.Enabled = false;
+            var ret = TradeRequestHelper.Send(request, () => new NobleMetalTradeSys.BusinessService.ClosePositionService { Request = request }.Execute());
+            this._ClosePositionReceived(this, new ClosePositionReceivedEventArgs { ClosePositionReturn = ret });
+        }
+
+        /// <summary>
+        /// 限价平仓：价格优于市价为止盈，否则为止损，经LimitClosePositionService挂单。
+        /// </summary>
+        private void SubmitLimitClosePosition()
+        {
+            if (!CheckQuantity() || !CheckInputLimitClose())
+                return;
+            if (this.nudPrice.Value <= 0)
+            {
+                MessageBox.Show("请输入平仓价格！", "平仓", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            double price = (double)this.nudPrice.Value;
+            bool takeProfit = this._openDirector == EOpenDirectorType.buy ? price > this._bid1 : price < this._ask1;
+            var request = new LimitClosePositionRequest
+            {
+                LoginId = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID, MemberID = ConstantDataContext.MemberID,
+                CustomerLoginID = ConstantDataContext.LoginID, CommodityID = this._holdPosition.CommodityID, HoldPositionID = this._holdPosition.HoldPositionId,
+                OrderType = EOpenType.ClientOrder, ClosePrice = price, TPPrice = takeProfit ? price : 0, SLPrice = takeProfit ? 0 : price,
+                ExpireType = EExpireTime.当日有效, Quantity = (int)this.numQty.Value
+            };
+            this.btnClosePosition.Enabled = this.btnMarketClosePosition.Enabled = false;
+            var ret = TradeRequestHelper.Send(request, () => new NobleMetalTradeSys.BusinessService.LimitClosePositionService { Request = request }.Execute());
+            this._LimitClosePositionReceived(this, new LimitClosePositionReceivedEventArgs { LimitClosePositionReturn = ret });
+        }
+        #endregion
     }
 }

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.Enumerations;
 using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Trade;
+using NobleMetalTradeSys.BusinessService.Trade;
 using System.Runtime.CompilerServices;
 
 namespace NobleMetalTradeSys.ClientWinForm.Trade
@@ -75,8 +75,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         private void frmDelivery_Load(object sender, EventArgs e)
         {
             #region 质押相关
-            this.txtPledgeUnitNo.Text = this._HoldPositionDetail.ZhiyaUnitNo;
-            this.txtReceiptNo.Text = this._HoldPositionDetail.ReceiptNo;
+            // This version's hold position carries no pledge unit or receipt number.
+            this.txtPledgeUnitNo.Text = string.Empty;
+            this.txtReceiptNo.Text = string.Empty;
             #endregion
 
             #region 预留：可用定金修改
@@ -99,30 +100,25 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     return;
                 }
                 #region 操作请求
-                var dataReturn = ClientScope.CurrentClientScope.NMTAccountMgr.Deliver
-                (new CustomerDeliverInfo()
+                var request = new CustomerDeliveryRequest()
                 {
-                    //预留：新增定金
-                    AddtionFunds = Convert.ToDecimal(txtAddtionFunds.Text.Trim()),
-                    //获取当前登录客户ID
-                    CustomerID = ClientScope.CurrentClientScope.Customer.CustomerID,
-                    HoldPositionID = HoldPositionDetail.HoldPositionID,
-                    Password = txtDeliveryPassword.Text.Trim()
-                });
+                    //获取当前登录客户
+                    LoginID = ConstantDataContext.LoginID,
+                    MakeOrderUserID = ConstantDataContext.UserID,
+                    CommodityID = HoldPositionDetail.CommodityID,
+                    DeliveryCommodityID = HoldPositionDetail.CommodityID,
+                    HoldPositionID = HoldPositionDetail.HoldPositionId
+                };
+                var dataReturn = TradeRequestHelper.Send(request, () => new CustomerDeliverlyService { Request = request }.Execute());
 
-                if (dataReturn.ReturnCode < 0)
+                if (dataReturn.Code != (int)NobleMetalTradeSys.Model.BusinessService.ReturnCode.处理成功)
                 {
-                    XtraMessageBox.Show(dataReturn.ErrorMessage, "交收失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(dataReturn.Message, "交收失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
                     DialogResult = System.Windows.Forms.DialogResult.OK;
                     //设置当期窗口关闭返回值
-#if DEBUG
-                    this.QdjhCheck();
-                    this.JgzhCheck();
-                    this.JsfzhCheck();
-#endif
                     if (OnOrderSuccessReturn != null)
                     {
                         OnOrderSuccessReturn(true);
@@ -133,82 +129,26 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
         #endregion
 
+        /// <summary>
+        /// 交收前校验：须有持仓明细，预留的新增定金为空或数字。
+        /// </summary>
+        private bool ValidateDelivery()
+        {
+            if (this._HoldPositionDetail == null || this._HoldPositionDetail.Quantity <= 0)
+            {
+                XtraMessageBox.Show("请选择可交收的持仓单！", "交收", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            decimal funds;
+            if (txtAddtionFunds.Text.Trim().Length > 0 && !Decimal.TryParse(txtAddtionFunds.Text.Trim(), out funds))
+            {
+                XtraMessageBox.Show("新增定金输入错误！", "交收", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
         #region 资费控制信息
-        //新增资费控制标签赋值
-        /// <summary>
-        /// 响应数据处理
-        /// </summary>
-        void serverDataProvider_DataReady(NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs e)
-        {
-            if (InvokeRequired)
-            {
-                base.BeginInvoke(new Action<NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs>(serverDataProvider_DataReady), e);
-                return;
-            }
-            String resultMsg = "";
-            bool bResult = false;
-            switch (e.ResultMode)
-            {
-                case OrderResultMode.Success:
-                    {
-                        DialogResult = DialogResult.OK;
-                        resultMsg = "返回成功！";
-                        bResult = true;
-                    }
-                    break;
-                case OrderResultMode.Failure:
-                    {
-                        resultMsg = "返回失败！";
-                        bResult = false;
-                    }
-                    break;
-                case OrderResultMode.Other:
-                    {
-                        this.Enabled = true;
-                        var itemQuoteCommodity = e.Result as NobleMetalTradeSys.Model.BusinessService.CommodityInfo;
-#if DEBUG
-                        if (itemQuoteCommodity != null)
-                        {
-                            DevExpress.XtraEditors.TextEdit txt = CreateHiddenTextEdit();
-                            txt.Name = "QdjhInfo";
-                            txt.Text = itemQuoteCommodity.CommodityByOrderingWayInfo.OrderingWayName;
-                            //询价周期
-                            DevExpress.XtraEditors.TextEdit txt1 = CreateHiddenTextEdit();
-                            txt1.Name = "WjzqInfo";
-                            txt1.Text = itemQuoteCommodity.CommodityByOrderingWayInfo.InquiryCycleSeconds.ToString();
-                            //成交等待
-                            DevExpress.XtraEditors.TextEdit txt2 = CreateHiddenTextEdit();
-                            txt2.Name = "CjddInfo";
-                            txt2.Text = FormatPriceWait(itemQuoteCommodity.LimitOrderConfirmDelay);
-                            //最小盈/亏变动价
-                            DevExpress.XtraEditors.TextEdit txt3 = CreateHiddenTextEdit();
-                            txt3.Name = "JgzhInfo";
-                            txt3.Text = FormatTextMarkPrice(itemQuoteCommodity, Constants.PNLMARKPRISE);
-                            //止损偏移
-                            DevExpress.XtraEditors.TextEdit txt4 = CreateHiddenTextEdit();
-                            txt4.Name = "ZsphMinInfo";
-                            txt4.Text = itemQuoteCommodity.StopPolsteringRangeMin.ToString();
-                            //止损偏移
-                            DevExpress.XtraEditors.TextEdit txt5 = CreateHiddenTextEdit();
-                            txt5.Name = "ZsphMaxInfo";
-                            txt5.Text = itemQuoteCommodity.StopPolsteringRangeMax.ToString();
-                        }
-#endif
-                    }
-                    break;
-                default:
-                    break;
-            }
-        }
-
-        /// <summary>
-        /// 获取最大盈/亏每变动一元
-        /// </summary>
-        private string FormatTextMarkPrice(NobleMetalTradeSys.Model.BusinessService.CommodityInfo itemQuoteCommodity, int printFiledId)
-        {
-            return ClientScope.CurrentClientScope.LimitConditionMgr.GetSingleValueFromCeilPriceSetting(printFiledId, itemQuoteCommodity.CommodityByOrderingWayInfo.PayCeilPriceSettingInfo);
-        }
-
         private static string FormatPriceWait(int a)
         {
             return a.ToString();

@@ -86,12 +86,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// <summary>
         /// 当前行情商品信息
         /// </summary>
-        private CommodityInfo CurrentCommodity;
+        private TradeCommodity CurrentCommodity;
 
         /// <summary>
         /// 当前行情商品类别
         /// </summary>
-        private CommodityClassInfo CurrentCommodityClass;
+        private TradeCommodityClass CurrentCommodityClass;
 
         /// <summary>
         /// 当前买入价格
@@ -207,13 +207,13 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     EnumHelper<EOpenDirectorType>.GetDescription(this._openDirector),
                     FormatTool.FormatDecimalString(this.seUnit.Value, DecimalPlaceDependsType.Amount)
                     + CurrentCommodityClass.UnitDesc,
-                     EnumHelper<EValidityTermTypeK>.GetDescription((EValidityTermTypeK)this.cboValidityTermType.SelectedItem.DataValue),
+                     EnumHelper<EValidityTermTypeK>.GetDescription((EValidityTermTypeK)this.cboValidityTermType.EditValue),
                      FormatTool.FormatDecimalString(this.sePrice
                     .Value, DecimalPlaceDependsType.Price));
 
                 // Only the trailing question differs: OPENNEWPOSITION asks to confirm an order,
                 // and every other order type asks to confirm a pending order.
-                if (this._orderType == EOrderType.OPENNEWPOSITION)
+                if (this._orderType == EOrderType.Open)
                 {
 
                     strMessage = StringFormatHelper.FormatMessage(strMessage, "确认下单吗？");
@@ -237,7 +237,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     }
                     else
                     {
-                        if (_openDirector == EOpenDirectorType.BUY)
+                        if (_openDirector == EOpenDirectorType.buy)
                         {
                             this.PlaceMarketOrder(_askPrice);
                         }
@@ -304,7 +304,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             if (FrameworkClientSetting.TradSimpleSetting.CONTRACKSTATICCONFIGSTYLE == ContrackStaticConfigStyle.静态行情_Default)
             {
                 //获取最新行情后进行判断显示
-                if (e.QuoteDataList[0].chWeek < 7 && !FrameworkClientSetting.TradSimpleSetting.ENABLENOSTATICTIME.Contains(e.QuoteDataList[0].chSimpleSign) && ((e.QuoteDataList[0].chHour >= FrameworkClientSetting.TradSimpleSetting.STATICSTARTTIME && e.QuoteDataList[0].chHour <= 24) || (e.QuoteDataList[0].chHour >= 0 && e.QuoteDataList[0].chHour <= FrameworkClientSetting.TradSimpleSetting.STATICENDTIME)))
+                if ((int)DateTime.Now.DayOfWeek < 7 && !FrameworkClientSetting.TradSimpleSetting.ENABLENOSTATICTIME.Contains(this.CurrentCommodity.CommodityNo) && ((DateTime.Now.Hour >= FrameworkClientSetting.TradSimpleSetting.STATICSTARTTIME && DateTime.Now.Hour <= 24) || (DateTime.Now.Hour >= 0 && DateTime.Now.Hour <= FrameworkClientSetting.TradSimpleSetting.STATICENDTIME)))
                 {
                     // Reached only inside the static window: chWeek below 7, chSimpleSign not
                     // listed in ENABLENOSTATICTIME, and an hour from STATICSTARTTIME through 24 or
@@ -344,12 +344,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     this.UpdateOnlySettle = true;
                     // The RISKPROB fee item is expected to exist, because its FeeAmount is read
                     // without a null check.
-                    var fee = FeeItemList.Where(o => o.FeeItemKey == "RISKPROB").FirstOrDefault();
+                    var fee = FeeItemList.Where(o => o.Desc == "RISKPROB").FirstOrDefault();
                     // Moves bid up and ask down by half the fee each, rounded to the commodity's
                     // decimal count. Bid 100, ask 101 and fee 0.4 give 100.2 and 100.8.
                     this.SetContrstInfoValue(
-                        Math.Round(_bidPrice + fee.FeeAmount * 0.5d, CommodityInfo.GetCommodityInfo(CommodityID).CommodityDecimalCount),
-                        Math.Round(_askPrice - fee.FeeAmount * 0.5d, CommodityInfo.GetCommodityInfo(CommodityID).CommodityDecimalCount));
+                        Math.Round(_bidPrice + fee.Value * 0.5d, TradeCommodity.GetCommodityInfo(CommodityID).CommodityDecimalCount),
+                        Math.Round(_askPrice - fee.Value * 0.5d, TradeCommodity.GetCommodityInfo(CommodityID).CommodityDecimalCount));
 
                     // Inside this branch the style is 静态行情_Default, so this picks _bidPrice.
                     this.BuyPrice = FrameworkClientSetting.TradSimpleSetting.CONTRACKSTATICCONFIGSTYLE == ContrackStaticConfigStyle.对盘下单_Default ? _askPrice : _bidPrice;
@@ -367,8 +367,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
         public void frmMarketOrdersPositions_Load(object sender, EventArgs e)
         {
+            // 订阅行情推送
+            this.InitLoadingRateProcess();
             // BUY is the default direction until a radio button changes it.
-            this._openDirector = EOpenDirectorType.BUY;
+            this._openDirector = EOpenDirectorType.buy;
             //可用单位赋值
             var amountInfo = PublicInformation.FindCanSaleAmount(ECalculateType.OverNight);
             // This label text is later parsed with Decimal.Parse to cap the lot count, so it has
@@ -417,7 +419,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
             this.OpenDirector = this._openDirector;
 
-            this.OrderType = EOrderType.OPENNEWPOSITION;
+            this.OrderType = EOrderType.Open;
 
             // Runs after OrderType is set, so it receives OPENNEWPOSITION.
             openDirectorUpdateAction(this.OrderType);
@@ -502,7 +504,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             {
                 this.BuyPrice = FrameworkClientSetting.TradSimpleSetting.CONTRACKSTATICCONFIGSTYLE == ContrackStaticConfigStyle.对盘下单_Default ? _askPrice : _bidPrice;
             }
-            else if (_openDirector == EOpenDirectorType.BUY)
+            else if (_openDirector == EOpenDirectorType.buy)
             {
                 this.BuyPrice = ask;
             }
@@ -570,12 +572,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             // rdoSell_CheckedChanged always agree.
             if (this.rdoBuy.Checked)
             {
-                this._openDirector = EOpenDirectorType.BUY;//1为买
+                this._openDirector = EOpenDirectorType.buy;//1为买
             }
             //0为卖
             else
             {
-                this._openDirector = EOpenDirectorType.SELL;
+                this._openDirector = EOpenDirectorType.sale;
             }
             this.OpenDirector = this._openDirector;
 
@@ -589,12 +591,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             // the same direction.
             if (this.rdoBuy.Checked)
             {
-                this._openDirector = EOpenDirectorType.BUY;//1为买
+                this._openDirector = EOpenDirectorType.buy;//1为买
             }
             //0为卖
             else
             {
-                this._openDirector = EOpenDirectorType.SELL;
+                this._openDirector = EOpenDirectorType.sale;
             }
             this.OpenDirector = this._openDirector;
 
@@ -696,7 +698,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             {
 
                 //通过后台的询问
-                if (MethodRequestHandler(EOrderType.OPENNEWLIMITPOSTION))
+                if (MethodRequestHandler(EOrderType.Limit))
                 {
                     // Under 静态行情_Default, or with cb_EnableDynamicQuote checked, pushed quotes
                     // stop so the shown price stays fixed while submitting.
@@ -788,7 +790,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
         private void OnDataReturnEventHandle2(DataReadyEventArgs args)
         {
-            var response = args.ResponseData as QuoteModelResponse;
+            var response = args.DataReturn as QuoteModelResponse;
             // A missing response or an empty list leaves the chart and quote fields untouched.
             if (response == null || response.mdlList.Count <= 0)
             {
@@ -939,5 +941,339 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 updateQuoteInformation();
             }
         }
+        #region 下单与行情（补充成员）
+        private QuoteSubReceiver _quoteSubReceive;
+
+        /// <summary>
+        /// 本窗口的行情订阅与共享的行情开关。
+        /// </summary>
+        private QuoteSubReceiver QuoteSubReceive
+        {
+            get { return this._quoteSubReceive ?? (this._quoteSubReceive = new QuoteSubReceiver(this)); }
+        }
+
+        /// <summary>
+        /// 只更新结算价（静态行情），与QuoteSubReceive共用。
+        /// </summary>
+        private bool UpdateOnlySettle
+        {
+            get { return this.QuoteSubReceive.UpdateOnlySettle; }
+            set { this.QuoteSubReceive.UpdateOnlySettle = value; }
+        }
+
+        /// <summary>
+        /// 下单价：买入取卖价，卖出取买价。
+        /// </summary>
+        private double BuyPrice;
+
+        /// <summary>
+        /// 组合契约报价生效中。
+        /// </summary>
+        private bool _hasContrack;
+
+        /// <summary>
+        /// 行情队列的前三笔。
+        /// </summary>
+        private QuoteModel Quote1, Quote2, Quote3;
+
+        /// <summary>
+        /// 风险费等费用项（RISKPROB）。
+        /// </summary>
+        private List<FeeItem> FeeItemList = new List<FeeItem>();
+
+        /// <summary>
+        /// 挂单附言。
+        /// </summary>
+        public string OrderMessage { get; set; }
+
+        /// <summary>
+        /// 预计开仓的询问（商品名、手数、每手单位数），返回true时取消挂单。
+        /// </summary>
+        public Func<string, int, int, bool> OrderAmountHandler;
+
+        /// <summary>
+        /// 当前商品；设置时改订其行情。
+        /// </summary>
+        public int CommodityID
+        {
+            get
+            {
+                return this.CurrentCommodity == null ? 0 : this.CurrentCommodity.CommodityID;
+            }
+            set
+            {
+                this.CurrentCommodity = TradeCommodity.GetCommodityInfo(value);
+                this.QuoteSubReceive.Subscribe(value);
+            }
+        }
+
+        /// <summary>
+        /// 当前商品类别；首次使用时取第一个商品及其类别，并把类别名填入下拉框。
+        /// </summary>
+        private TradeCommodityClass GetCurrentCommodityClass()
+        {
+            if (this.CurrentCommodityClass == null)
+            {
+                var commodity = Commodity.GetCommodityByCommodityClassID(Commodity.All().Select(c => c.CommodityClassID).FirstOrDefault()).FirstOrDefault();
+                if (commodity == null)
+                {
+                    throw new InvalidOperationException("没有可交易的商品！");
+                }
+                this.CommodityID = commodity.CommodityID;
+                this.GetCommodityByClassID(commodity.CommodityClassID);
+                this.cboCommodityClass.Properties.Items.Clear();
+                this.cboCommodityClass.Properties.Items.AddRange(commodity.CommodityClassCollection.Select(c => c.CommodityClassName).ToArray());
+                this.cboCommodityClass.EditValue = this.CurrentCommodityClass.CommodityClassName;
+                this.cboValidityTermType.Properties.Items.Clear();
+                this.cboValidityTermType.Properties.Items.AddRange(new object[] { EValidityTermTypeS.DateHasCurrentDay, EValidityTermTypeS.DateHasCurrentWeek });
+                this.cboValidityTermType.SelectedIndex = 0;
+            }
+            return this.CurrentCommodityClass;
+        }
+
+        /// <summary>
+        /// 类别及其每手单位数（商品的合约单位）。
+        /// </summary>
+        private void GetCommodityByClassID(int commodityClassId)
+        {
+            var cls = this.CurrentCommodity.CommodityClassCollection.First(c => c.CommodityClassID == commodityClassId);
+            cls.UnitCount = Math.Max(1, (int)this.CurrentCommodity.AgreeUnit);
+            cls.UnitDesc = "手";
+            this.CurrentCommodityClass = cls;
+        }
+
+        /// <summary>
+        /// 取当前商品的最近行情。
+        /// </summary>
+        private void GetCurrentLastQuote()
+        {
+            QuoteReceivedEventArgs quote;
+            lock (PublicInformation.LastQuotes)
+            {
+                if (this.CurrentCommodity == null || !PublicInformation.LastQuotes.TryGetValue(this.CurrentCommodity.CommodityID, out quote))
+                {
+                    return;
+                }
+            }
+            this._bidPrice = double.Parse(quote.BuyPrice, System.Globalization.CultureInfo.InvariantCulture);
+            this._askPrice = double.Parse(quote.SellPrice, System.Globalization.CultureInfo.InvariantCulture);
+            this._lastPrice = this._openDirector == EOpenDirectorType.buy ? this._askPrice : this._bidPrice;
+        }
+
+        /// <summary>
+        /// 止盈价须在下单价的盈利一侧，止损价在亏损一侧（为0时不设）。
+        /// </summary>
+        private void CheckCloseWinAndLoss()
+        {
+            var price = (decimal)(this._openDirector == EOpenDirectorType.buy ? this._askPrice : this._bidPrice);
+            var sign = this._openDirector == EOpenDirectorType.buy ? 1 : -1;
+            if (this._priceStopWinner != 0 && (this._priceStopWinner - price) * sign <= 0)
+            {
+                throw new InvalidOperationException("止盈价设置错误！");
+            }
+            if (this._priceStopLoss != 0 && (price - this._priceStopLoss) * sign <= 0)
+            {
+                throw new InvalidOperationException("止损价设置错误！");
+            }
+        }
+
+        private bool CheckCommoditySelection()
+        {
+            return this.CurrentCommodity != null && this.CurrentCommodityClass != null;
+        }
+
+        /// <summary>
+        /// 市价建仓前：手数须大于0且不超过可用。
+        /// </summary>
+        private bool checkBeforeSubmit()
+        {
+            if (this.seUnit.Value <= 0 || this.seUnit.Value > this.seUnit.Maximum)
+            {
+                XtraMessageBox.Show("手数输入错误！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 手数（onlyUnit为true时只校验手数，不合法时抛出）与挂单价：买入挂单价须低于卖价，卖出须高于买价。
+        /// </summary>
+        private bool Ctrl_isInfo(bool onlyUnit, out decimal max, out decimal min, out string message)
+        {
+            max = this.seUnit.Maximum;
+            min = 0;
+            message = null;
+            if (this.seUnit.Value < 0 || this.seUnit.Value > this.seUnit.Maximum)
+            {
+                if (onlyUnit)
+                {
+                    throw new InvalidOperationException("手数输入错误！");
+                }
+                message = "手数输入错误！";
+                return false;
+            }
+            if (onlyUnit)
+            {
+                return true;
+            }
+            this.GetCurrentLastQuote();
+            if (this._openDirector == EOpenDirectorType.buy)
+            {
+                min = 0;
+                max = (decimal)this._askPrice;
+            }
+            else
+            {
+                min = (decimal)this._bidPrice;
+                max = decimal.MaxValue;
+            }
+            if (this.sePrice.Value <= 0 || this.sePrice.Value <= min || this.sePrice.Value >= max)
+            {
+                message = this._openDirector == EOpenDirectorType.buy ? "买入挂单价须低于当前卖价" + max + "！" : "卖出挂单价须高于当前买价" + min + "！";
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 下单前与服务器的连接须在线。
+        /// </summary>
+        private bool MethodRequestHandler(EOrderType orderType)
+        {
+            if (NobleMetalTradeSys.NetworkInterface.SocketManager.Status != NobleMetalTradeSys.NetworkInterface.NetworkStatus.Online)
+            {
+                XtraMessageBox.Show("与交易服务器的连接已断开！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 以最新行情刷新买卖价列表、时间与下单价。
+        /// </summary>
+        private void UpDateAllControlState()
+        {
+            this.GetCurrentLastQuote();
+            if (this._bidPrice == 0 && this._askPrice == 0)
+            {
+                return;
+            }
+            this.SetContrstInfoValue(this._bidPrice, this._askPrice);
+            var recent = this.lvUpdateListView.Numbers.ToList();
+            recent.Insert(0, this._openDirector == EOpenDirectorType.buy ? this._askPrice : this._bidPrice);
+            this.lvUpdateListView.Numbers = recent.Take(10).ToList();
+            this.txtCurrentTime.Text = DateTime.Now.ToString("HH:mm:ss");
+            if (this.sePrice.Value == 0 || this._orderType == EOrderType.Open)
+            {
+                this.sePrice.Value = (decimal)this.BuyPrice;
+            }
+        }
+
+        /// <summary>
+        /// 方向改变后的下单价。
+        /// </summary>
+        private void CalcByUnitOrPoint(EOpenDirectorType openDirector)
+        {
+            this.GetContractValue();
+            this.BuyPrice = openDirector == EOpenDirectorType.buy ? this._askPrice : this._bidPrice;
+            this.UpDateAllControlState();
+        }
+
+        /// <summary>
+        /// 按商品小数位取整。
+        /// </summary>
+        private void FixQuotePrice(ref double d)
+        {
+            if (this.CurrentCommodity != null)
+            {
+                d = Math.Round(d, this.CurrentCommodity.CommodityDecimalCount);
+            }
+        }
+
+        /// <summary>
+        /// 去掉行情队列中无价的项。
+        /// </summary>
+        private void problemDataToInferior()
+        {
+            this.QuoteSubReceive.LastQuoteList.RemoveAll(q => string.IsNullOrEmpty(q.BuyPrice) || string.IsNullOrEmpty(q.SellPrice));
+        }
+
+        /// <summary>
+        /// 按订单类型设标题。
+        /// </summary>
+        private void openDirectorUpdateAction(EOrderType orderType)
+        {
+            this.Text = orderType == EOrderType.Limit ? "限价挂单" : "市价建仓";
+        }
+
+        private void updateQuoteInformation()
+        {
+            this.UpDateAllControlState();
+        }
+
+        private List<SeriesPoint> Quote2SeriesPoint(List<QuoteModel> list)
+        {
+            return this.Quote2SeriesPointConvert(list.Select(q => q.Price).ToArray());
+        }
+
+        /// <summary>
+        /// 每秒以收到的行情刷新行情队列与趋势图。
+        /// </summary>
+        private void tmrCuttingLine_Tick(object sender, EventArgs e)
+        {
+            var quotes = this.QuoteSubReceive.LastQuoteList.ToList();
+            if (quotes.Count < 3)
+            {
+                return;
+            }
+            var response = new QuoteModelResponse();
+            response.mdlList = quotes.AsEnumerable().Reverse().Take(30).Select(q => new QuoteModel
+            {
+                chTime = DateTime.Now,
+                Price = double.Parse(this._openDirector == EOpenDirectorType.buy ? q.SellPrice : q.BuyPrice, System.Globalization.CultureInfo.InvariantCulture)
+            }).ToList();
+            this.OnDataReturnEventHandle2(new DataReadyEventArgs(response));
+        }
+
+        /// <summary>
+        /// 市价建仓（对盘：按成交时的市价）。
+        /// </summary>
+        private void PlaceMarketOrder()
+        {
+            this.PlaceMarketOrder(0);
+        }
+
+        /// <summary>
+        /// 市价建仓经OpenPositionService；服务器拒绝时抛出其信息。成功后关闭窗口并回调。
+        /// </summary>
+        private void PlaceMarketOrder(double price)
+        {
+            var request = new OpenPositionRequest
+            {
+                LoginId = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID, MemberID = ConstantDataContext.MemberID,
+                CommodityID = this.CurrentCommodity.CommodityID, OpenType = EOpenType.ClientOrder, OpenDirector = this._openDirector,
+                Price = price, Quantity = (int)this.seUnit.Value
+            };
+            var dataReturn = TradeRequestHelper.Send(request, () => new NobleMetalTradeSys.BusinessService.OpenPositionService { Request = request }.Execute());
+            if (dataReturn.Code != (int)ReturnCode.处理成功)
+            {
+                throw new InvalidOperationException(dataReturn.Message);
+            }
+            AppHelper.LogCacheRefresh(dataReturn.Code + " " + dataReturn.Message);
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Close();
+            if (this.OnOrderSuccessReturn != null)
+            {
+                this.OnOrderSuccessReturn();
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            this._dtmCommodity.Enabled = false;
+            this.QuoteSubReceive.Unsubscribe();
+            base.OnFormClosed(e);
+        }
+        #endregion
     }
 }

@@ -1,0 +1,238 @@
+/*
+ * Designer part of frmMarketOrdersPositions (its InitializeComponent is missing): the controls the
+ * form declares and reads, in a plain layout: order entry on the left, the quote lists, trend
+ * chart and quote queue on the right.
+ */
+namespace NobleMetalTradeSys.ClientWinForm.Trade
+{
+    partial class frmMarketOrdersPositions
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Timer _dtmCommodity;
+        private System.Windows.Forms.Panel pnlDirection;
+        private System.Windows.Forms.Panel pnlEntrust;
+        private System.Windows.Forms.Panel pnlDefaultOrder;
+        private System.Windows.Forms.RadioButton rdoBuy;
+        private System.Windows.Forms.RadioButton rdoSell;
+        private DevExpress.XtraEditors.ComboBoxEdit cboCommodityClass;
+        private System.Windows.Forms.NumericUpDown seUnit;
+        private System.Windows.Forms.NumericUpDown sePrice;
+        private DevExpress.XtraEditors.ComboBoxEdit cboValidityTermType;
+        private System.Windows.Forms.CheckBox chkAutoTerm;
+        private System.Windows.Forms.CheckBox cbOrderSleepTime;
+        private System.Windows.Forms.CheckBox cb_EnableDynamicQuote;
+        private System.Windows.Forms.Label lblCanUseValue;
+        private System.Windows.Forms.Label lblList;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label txtCurrentTime;
+        private DevExpress.XtraEditors.DateEdit dteExchangeTime;
+        private System.Windows.Forms.RadioButton rdoEntrustBuyPrice;
+        private System.Windows.Forms.RadioButton rdoEntrustFake;
+        private System.Windows.Forms.RadioButton rdoEntrustClosePrice;
+        private System.Windows.Forms.RadioButton rdoEntrustHighestPrice;
+        private System.Windows.Forms.RadioButton rdoEntrustForceLast;
+        private System.Windows.Forms.RadioButton radioButtonForceLast;
+        private System.Windows.Forms.RadioButton radioButtonBottomPrice;
+        private NumberListView lvUpdateListView;
+        private NumberListView lvCurrentClosedList;
+        private QuoteQueueViewer queueViewer;
+        private SettlePriceOffsetControl SettlePriceOffsetCtrl;
+        private DevExpress.XtraCharts.ChartControl chartQuoteHistory;
+        private DevExpress.XtraEditors.SimpleButton btnPlacMarketOrder;
+        private DevExpress.XtraEditors.SimpleButton btnPlaceLimitOpenPositionOrder;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this._dtmCommodity = new System.Windows.Forms.Timer(this.components);
+            this.pnlDirection = new System.Windows.Forms.Panel();
+            this.pnlEntrust = new System.Windows.Forms.Panel();
+            this.pnlDefaultOrder = new System.Windows.Forms.Panel();
+            this.rdoBuy = new System.Windows.Forms.RadioButton();
+            this.rdoSell = new System.Windows.Forms.RadioButton();
+            this.cboCommodityClass = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.seUnit = new System.Windows.Forms.NumericUpDown();
+            this.sePrice = new System.Windows.Forms.NumericUpDown();
+            this.cboValidityTermType = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.chkAutoTerm = new System.Windows.Forms.CheckBox();
+            this.cbOrderSleepTime = new System.Windows.Forms.CheckBox();
+            this.cb_EnableDynamicQuote = new System.Windows.Forms.CheckBox();
+            this.lblCanUseValue = new System.Windows.Forms.Label();
+            this.lblList = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.txtCurrentTime = new System.Windows.Forms.Label();
+            this.dteExchangeTime = new DevExpress.XtraEditors.DateEdit();
+            this.rdoEntrustBuyPrice = new System.Windows.Forms.RadioButton();
+            this.rdoEntrustFake = new System.Windows.Forms.RadioButton();
+            this.rdoEntrustClosePrice = new System.Windows.Forms.RadioButton();
+            this.rdoEntrustHighestPrice = new System.Windows.Forms.RadioButton();
+            this.rdoEntrustForceLast = new System.Windows.Forms.RadioButton();
+            this.radioButtonForceLast = new System.Windows.Forms.RadioButton();
+            this.radioButtonBottomPrice = new System.Windows.Forms.RadioButton();
+            this.lvUpdateListView = new NumberListView();
+            this.lvCurrentClosedList = new NumberListView();
+            this.queueViewer = new QuoteQueueViewer();
+            this.SettlePriceOffsetCtrl = new SettlePriceOffsetControl();
+            this.chartQuoteHistory = new DevExpress.XtraCharts.ChartControl();
+            this.btnPlacMarketOrder = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPlaceLimitOpenPositionOrder = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            this.pnlDirection.Location = new System.Drawing.Point(90, 43);
+            this.pnlDirection.Size = new System.Drawing.Size(140, 25);
+            this.pnlEntrust.Location = new System.Drawing.Point(10, 191);
+            this.pnlEntrust.Size = new System.Drawing.Size(330, 25);
+            this.pnlDefaultOrder.Location = new System.Drawing.Point(10, 246);
+            this.pnlDefaultOrder.Size = new System.Drawing.Size(160, 25);
+            this.Controls.Add(this.pnlDirection);
+            this.Controls.Add(this.pnlEntrust);
+            this.Controls.Add(this.pnlDefaultOrder);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "商品:", Location = new System.Drawing.Point(15, 18), AutoSize = true });
+            this.cboCommodityClass.Location = new System.Drawing.Point(95, 15);
+            this.cboCommodityClass.Size = new System.Drawing.Size(150, 21);
+            this.Controls.Add(this.cboCommodityClass);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "方向:", Location = new System.Drawing.Point(15, 48), AutoSize = true });
+            this.rdoBuy.Location = new System.Drawing.Point(5, 2);
+            this.rdoBuy.Size = new System.Drawing.Size(60, 21);
+            this.rdoBuy.Text = "买入";
+            this.pnlDirection.Controls.Add(this.rdoBuy);
+            this.rdoSell.Location = new System.Drawing.Point(70, 2);
+            this.rdoSell.Size = new System.Drawing.Size(60, 21);
+            this.rdoSell.Text = "卖出";
+            this.pnlDirection.Controls.Add(this.rdoSell);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "数量(手):", Location = new System.Drawing.Point(15, 78), AutoSize = true });
+            this.seUnit.Location = new System.Drawing.Point(95, 75);
+            this.seUnit.Size = new System.Drawing.Size(90, 21);
+            this.Controls.Add(this.seUnit);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "可用:", Location = new System.Drawing.Point(195, 78), AutoSize = true });
+            this.lblCanUseValue.Location = new System.Drawing.Point(235, 78);
+            this.lblCanUseValue.Size = new System.Drawing.Size(90, 18);
+            this.lblCanUseValue.Text = "0";
+            this.Controls.Add(this.lblCanUseValue);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "价格:", Location = new System.Drawing.Point(15, 108), AutoSize = true });
+            this.sePrice.Location = new System.Drawing.Point(95, 105);
+            this.sePrice.Size = new System.Drawing.Size(90, 21);
+            this.Controls.Add(this.sePrice);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "有效期:", Location = new System.Drawing.Point(15, 138), AutoSize = true });
+            this.cboValidityTermType.Location = new System.Drawing.Point(95, 135);
+            this.cboValidityTermType.Size = new System.Drawing.Size(110, 21);
+            this.Controls.Add(this.cboValidityTermType);
+            this.chkAutoTerm.Location = new System.Drawing.Point(210, 135);
+            this.chkAutoTerm.Size = new System.Drawing.Size(100, 21);
+            this.chkAutoTerm.Text = "自动有效期";
+            this.Controls.Add(this.chkAutoTerm);
+            this.label10.Location = new System.Drawing.Point(15, 165);
+            this.label10.Size = new System.Drawing.Size(40, 18);
+            this.label10.Text = "-";
+            this.Controls.Add(this.label10);
+            this.label11.Location = new System.Drawing.Point(60, 165);
+            this.label11.Size = new System.Drawing.Size(70, 18);
+            this.label11.Text = "本周有效";
+            this.Controls.Add(this.label11);
+            this.cbOrderSleepTime.Location = new System.Drawing.Point(135, 163);
+            this.cbOrderSleepTime.Size = new System.Drawing.Size(90, 21);
+            this.cbOrderSleepTime.Text = "延时下单";
+            this.Controls.Add(this.cbOrderSleepTime);
+            this.cb_EnableDynamicQuote.Location = new System.Drawing.Point(230, 163);
+            this.cb_EnableDynamicQuote.Size = new System.Drawing.Size(90, 21);
+            this.cb_EnableDynamicQuote.Text = "静态行情";
+            this.Controls.Add(this.cb_EnableDynamicQuote);
+            this.rdoEntrustBuyPrice.Location = new System.Drawing.Point(5, 2);
+            this.rdoEntrustBuyPrice.Size = new System.Drawing.Size(60, 21);
+            this.rdoEntrustBuyPrice.Text = "买价";
+            this.pnlEntrust.Controls.Add(this.rdoEntrustBuyPrice);
+            this.rdoEntrustFake.Location = new System.Drawing.Point(70, 2);
+            this.rdoEntrustFake.Size = new System.Drawing.Size(60, 21);
+            this.rdoEntrustFake.Text = "虚价";
+            this.pnlEntrust.Controls.Add(this.rdoEntrustFake);
+            this.rdoEntrustClosePrice.Location = new System.Drawing.Point(135, 2);
+            this.rdoEntrustClosePrice.Size = new System.Drawing.Size(70, 21);
+            this.rdoEntrustClosePrice.Text = "收盘价";
+            this.pnlEntrust.Controls.Add(this.rdoEntrustClosePrice);
+            this.rdoEntrustHighestPrice.Location = new System.Drawing.Point(210, 2);
+            this.rdoEntrustHighestPrice.Size = new System.Drawing.Size(70, 21);
+            this.rdoEntrustHighestPrice.Text = "最高价";
+            this.pnlEntrust.Controls.Add(this.rdoEntrustHighestPrice);
+            this.rdoEntrustForceLast.Location = new System.Drawing.Point(285, 2);
+            this.rdoEntrustForceLast.Size = new System.Drawing.Size(60, 21);
+            this.rdoEntrustForceLast.Text = "轧差";
+            this.pnlEntrust.Controls.Add(this.rdoEntrustForceLast);
+            this.SettlePriceOffsetCtrl.Location = new System.Drawing.Point(15, 220);
+            this.SettlePriceOffsetCtrl.Size = new System.Drawing.Size(300, 24);
+            this.Controls.Add(this.SettlePriceOffsetCtrl);
+            this.radioButtonForceLast.Location = new System.Drawing.Point(5, 2);
+            this.radioButtonForceLast.Size = new System.Drawing.Size(60, 21);
+            this.radioButtonForceLast.Text = "轧差";
+            this.pnlDefaultOrder.Controls.Add(this.radioButtonForceLast);
+            this.radioButtonBottomPrice.Location = new System.Drawing.Point(70, 2);
+            this.radioButtonBottomPrice.Size = new System.Drawing.Size(70, 21);
+            this.radioButtonBottomPrice.Text = "最低价";
+            this.pnlDefaultOrder.Controls.Add(this.radioButtonBottomPrice);
+            this.btnPlacMarketOrder.Location = new System.Drawing.Point(15, 280);
+            this.btnPlacMarketOrder.Size = new System.Drawing.Size(100, 27);
+            this.btnPlacMarketOrder.Text = "市价建仓";
+            this.Controls.Add(this.btnPlacMarketOrder);
+            this.btnPlaceLimitOpenPositionOrder.Location = new System.Drawing.Point(125, 280);
+            this.btnPlaceLimitOpenPositionOrder.Size = new System.Drawing.Size(100, 27);
+            this.btnPlaceLimitOpenPositionOrder.Text = "限价挂单";
+            this.Controls.Add(this.btnPlaceLimitOpenPositionOrder);
+            this.txtCurrentTime.Location = new System.Drawing.Point(345, 15);
+            this.txtCurrentTime.Size = new System.Drawing.Size(120, 18);
+            this.txtCurrentTime.Text = "";
+            this.Controls.Add(this.txtCurrentTime);
+            this.dteExchangeTime.Location = new System.Drawing.Point(470, 12);
+            this.dteExchangeTime.Size = new System.Drawing.Size(120, 21);
+            this.Controls.Add(this.dteExchangeTime);
+            this.lvCurrentClosedList.Location = new System.Drawing.Point(345, 40);
+            this.lvCurrentClosedList.Size = new System.Drawing.Size(120, 60);
+            this.Controls.Add(this.lvCurrentClosedList);
+            this.lvUpdateListView.Location = new System.Drawing.Point(470, 40);
+            this.lvUpdateListView.Size = new System.Drawing.Size(120, 60);
+            this.Controls.Add(this.lvUpdateListView);
+            this.chartQuoteHistory.Location = new System.Drawing.Point(345, 105);
+            this.chartQuoteHistory.Size = new System.Drawing.Size(245, 140);
+            this.Controls.Add(this.chartQuoteHistory);
+            this.queueViewer.Location = new System.Drawing.Point(345, 250);
+            this.queueViewer.Size = new System.Drawing.Size(245, 60);
+            this.Controls.Add(this.queueViewer);
+            this.lblList.Location = new System.Drawing.Point(345, 315);
+            this.lblList.Size = new System.Drawing.Size(245, 18);
+            this.lblList.Text = "红:高于结算价 绿:低于结算价";
+            this.Controls.Add(this.lblList);
+            this.rdoEntrustForceLast.Visible = false;
+            this.lblList.Visible = false;
+            this.rdoBuy.Checked = true;
+            this.sePrice.DecimalPlaces = 2;
+            this.sePrice.Maximum = 100000000;
+            this.seUnit.Maximum = 100000;
+            this.chkAutoTerm.CheckedChanged += new System.EventHandler(this.chkAutoTerm_CheckedChanged);
+            this.label11.Click += new System.EventHandler(this.label11_Click);
+            this.rdoEntrustBuyPrice.CheckedChanged += new System.EventHandler(this.rdoEntrust_CheckedChanged);
+            this.rdoEntrustFake.CheckedChanged += new System.EventHandler(this.rdoEntrust_CheckedChanged);
+            this.rdoEntrustClosePrice.CheckedChanged += new System.EventHandler(this.rdoEntrust_CheckedChanged);
+            this.rdoEntrustHighestPrice.CheckedChanged += new System.EventHandler(this.rdoEntrust_CheckedChanged);
+            this.rdoEntrustForceLast.CheckedChanged += new System.EventHandler(this.rdoEntrust_CheckedChanged);
+            this.btnPlacMarketOrder.Click += new System.EventHandler(this.btnPlacMarketOrder_Click);
+            this.btnPlaceLimitOpenPositionOrder.Click += new System.EventHandler(this.btnPlaceLimitOpenPositionOrder_Click);
+            this.ClientSize = new System.Drawing.Size(605, 340);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmMarketOrdersPositions";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "市价建仓";
+            this.Load += new System.EventHandler(this.frmMarketOrdersPositions_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.Trade;
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
+using NobleMetalTradeSys.Model.Enumerations;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>
+    /// The trade screens against an exchange stand-in of their own (fresh seed state: demo01 holds
+    /// 900001, 2 lots of commodity 1, and 900002; limit order 700001), logged in as demo01.
+    /// </summary>
+    [Collection("Exchange")]
+    public class ClientTradeTests : IDisposable
+    {
+        private readonly ExchangeFixture fixture;
+        private readonly Exchange exchange;
+
+        public ClientTradeTests(ExchangeFixture fixture)
+        {
+            this.fixture = fixture;
+            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
+            exchange.Start(0);
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+        }
+
+        public void Dispose()
+        {
+            ConstantDataContext.SetLogout();
+            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", fixture.Exchange.Port), "127.0.0.1").GateWay);
+            exchange.Stop();
+        }
+
+        private static object Call(object target, string method)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Runs act while closing every message box it raises; returns their texts.</summary>
+        private static List<string> AnswerMessageBoxes(Action act)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(text == null ? box.Text : (string)text.GetValue(box));
+                    box.DialogResult = DialogResult.OK;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>Opens the close form on a hold position as the overview does, and waits for its first quote.</summary>
+        private frmClosePositions OpenCloseForm(long holdPositionId)
+        {
+            frmIndex index = new frmIndex();
+            index.RefreshData();
+            frmClosePositions form = new frmClosePositions { HoldPositionID = holdPositionId };
+            form.Show();
+            PumpUntil(() => Field<double>(form, "_bid1") > 0);
+            Assert.True(Field<double>(form, "_bid1") > 0, "no quote reached the close form");
+            return form;
+        }
+
+        [Fact]
+        public void CloseOneLotAtMarketLeavesOneInTheOverview()
+        {
+            Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 2);
+            frmClosePositions form = OpenCloseForm(900001);
+            bool refreshed = false;
+            form.OnOrderSuccessReturn = args => refreshed = true;
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "numQty").Value = 1;
+
+            List<string> boxes = AnswerMessageBoxes(() => Call(form, "SubmitMarketClosePosition"));
+
+            Assert.Contains("市价平仓成功。", boxes);
+            Assert.True(refreshed);
+            Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 1);
+            Assert.Single(exchange.State.ClosedOrders.Where(o => o.OpenPositionId == 900001));
+        }
+
+        [Fact]
+        public void CloseFormRefusesZeroAndMoreThanHeldWithoutSending()
+        {
+            int sent = 0;
+            exchange.On<exchmsg.ClosePositionReq>(CommandCodeType.Close_Position_Req, (s, req) => sent++);
+            frmClosePositions form = OpenCloseForm(900001);
+            foreach (decimal qty in new[] { 0m, 3m })
+            {
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "numQty").Properties.MaxValue = 0;
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "numQty").Value = qty;
+                List<string> boxes = AnswerMessageBoxes(() => Call(form, "SubmitMarketClosePosition"));
+                Assert.Equal(new[] { "平仓数量须在1至2之间！" }, boxes);
+            }
+            Assert.Equal(0, sent);
+            form.Close();
+        }
+
+        [Fact]
+        public void ClosedMarketShowsTheServersMessage()
+        {
+            exchange.State.Commodities.ForEach(c => c.MarketStatus = 0);
+            frmClosePositions form = OpenCloseForm(900001);
+
+            List<string> boxes = AnswerMessageBoxes(() => Call(form, "SubmitMarketClosePosition"));
+
+            Assert.Single(boxes);
+            Assert.NotEqual("市价平仓成功。", boxes[0]);
+            Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 2);
+            form.Close();
+        }
+
+        [Fact]
+        public void RevokedLimitOrderLeavesTheOverview()
+        {
+            LimitOrderDetail order = frmIndex.QueryLimitOrders().Single(o => o.LimitOrderID == 700001);
+
+            BaseReturn ret = frmIndex.RevokeLimitOrder(order);
+
+            Assert.Equal(99999, ret.RetCode);
+            Assert.DoesNotContain(frmIndex.QueryLimitOrders(), o => o.LimitOrderID == 700001);
+        }
+
+        [Fact]
+        public void DeliveryNeedsItsPasswordThenListsTheDeliveryOrder()
+        {
+            HoldPositionOrderDetail hold = frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900002);
+            frmDelivery form = new frmDelivery { HoldPositionDetail = hold };
+            bool done = false;
+            form.OnOrderSuccessReturn = args => done = true;
+            form.Show();
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            MethodInfo ok = typeof(frmDelivery).GetMethod("okButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            try
+            {
+                ok.Invoke(form, new object[] { null, null });
+                Assert.Equal(new[] { "请输入交收密码！" }, texts);
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDeliveryPassword").Text = "654321";
+                ok.Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+
+            Assert.Single(texts);
+            Assert.True(done);
+            Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900002);
+            Assert.Contains(exchange.State.DeliveryOrders, o => o.HoldPositionId == 900002);
+            form.Close();
+        }
+
+        /// <summary>Opens the open-position form as the main window does, answering its boxes (Yes to questions); returns their texts.</summary>
+        private List<string> OpenPositionForm(out frmMarketOrdersPositions form)
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            form = new frmMarketOrdersPositions { OrderAmountHandler = (name, lots, unit) => false };
+            form.Show();
+            return texts;
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void BuyTwoLotsAtMarketTakesTheMarginAndShowsInTheOverview()
+        {
+            double reserve = exchange.State.Funds[0].PerformanceReserve;
+            frmMarketOrdersPositions form;
+            List<string> texts = OpenPositionForm(out form);
+            try
+            {
+                bool done = false;
+                form.OnOrderSuccessReturn = args => done = true;
+                Field<NumericUpDown>(form, "seUnit").Value = 2;
+                Click(form, "btnPlacMarketOrder_Click");
+
+                Assert.True(done);
+                Assert.Single(texts);
+                Assert.EndsWith("确认下单吗？", texts[0]);
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            HoldPositionOrderDetail opened = frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId != 900001 && h.HoldPositionId != 900002);
+            Assert.Equal(2, opened.Quantity);
+            Assert.Equal((int)EOpenDirectorType.buy, opened.OpenDirector);
+            Assert.Equal(reserve + opened.AgreeMargin, exchange.State.Funds[0].PerformanceReserve, 2);
+        }
+
+        [Fact]
+        public void OpenFormRefusesZeroLotsAndShowsAClosedMarketsMessage()
+        {
+            int holds = exchange.State.HoldPositions.Count;
+            frmMarketOrdersPositions form;
+            List<string> texts = OpenPositionForm(out form);
+            try
+            {
+                Field<NumericUpDown>(form, "seUnit").Value = 0;
+                Click(form, "btnPlacMarketOrder_Click");
+                Assert.Equal(new[] { "手数输入错误！" }, texts);
+
+                exchange.State.Commodities.ForEach(c => c.MarketStatus = 0);
+                Field<NumericUpDown>(form, "seUnit").Value = 1;
+                Click(form, "btnPlacMarketOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+                form.Close();
+            }
+            Assert.Equal(3, texts.Count);
+            Assert.EndsWith("确认下单吗？", texts[1]);
+            Assert.Equal(((NobleMetalTradeSys.Model.BusinessService.ErrorCode)(int)NobleMetalTradeSys.Model.Trade.TradeRetCode.CommodityClosed).ToString(), texts[2]);
+            Assert.Equal(holds, exchange.State.HoldPositions.Count);
+        }
+
+        [Fact]
+        public void LimitOrderAboveTheAskIsRefusedBelowItIsPlaced()
+        {
+            frmMarketOrdersPositions form;
+            List<string> texts = OpenPositionForm(out form);
+            try
+            {
+                frmMarketOrdersPositions shown = form;
+                PumpUntil(() => { Call(shown, "GetCurrentLastQuote"); return Field<double>(shown, "_askPrice") > 0; });
+                double ask = Field<double>(form, "_askPrice");
+                Field<NumericUpDown>(form, "seUnit").Value = 1;
+                Field<NumericUpDown>(form, "sePrice").Value = (decimal)ask + 5;
+                Click(form, "btnPlaceLimitOpenPositionOrder_Click");
+                Assert.Single(texts);
+                Assert.StartsWith("买入挂单价须低于当前卖价", texts[0]);
+
+                Field<NumericUpDown>(form, "sePrice").Value = (decimal)ask - 20;
+                Click(form, "btnPlaceLimitOpenPositionOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal(2, texts.Count);
+            Assert.Contains(frmIndex.QueryLimitOrders(), o => o.LimitOrderID != 700001 && o.Quantity == 1);
+        }
+    }
+}
