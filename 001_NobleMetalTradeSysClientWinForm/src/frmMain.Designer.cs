@@ -217,6 +217,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.barButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonRemoteAssist_ItemClick);
             this.barButtonItem35.Caption = "关于";
             this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAbout_ItemClick);
+            this.barButtonItem36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem1_ItemClick);
+            this.barButtonItem37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem2_ItemClick);
             this.barStaticItem1.Caption = "用户";
             this.barStaticItem2.Caption = "网络状态";
             this.barStaticItem3.Caption = "正常";

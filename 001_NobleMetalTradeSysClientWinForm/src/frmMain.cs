@@ -272,14 +272,18 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowOpenPositionForm(NobleMetalTradeSys.Model.Enumerations.EOrderType.Open);
         }
 
         private void menuItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowOpenPositionForm(NobleMetalTradeSys.Model.Enumerations.EOrderType.Limit);
         }
 
         private void menuItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // 平仓从持仓存货的选中持仓单开始
+            this.ShowIndexPanel().ShowClosePosition();
         }
 
         private void menuItem4_ItemClick(object sender, ItemClickEventArgs e)
@@ -292,10 +296,13 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // frmMarketOrdersClosePositions has only fields; its market close is frmClosePositions'
+            this.ShowIndexPanel().ShowClosePosition();
         }
 
         private void menuItem7_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexPanel().ShowDelivery();
         }
 
         private void menuItem8_ItemClick(object sender, ItemClickEventArgs e)
@@ -843,6 +850,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem23_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexForm();
         }
 
         /// <summary>
@@ -1015,5 +1023,40 @@ namespace NobleMetalTradeSys.ClientWinForm
         }
 
         #endregion
+
+        /// <summary>
+        /// The positions overview the trade items start from: the open one, or a new one through
+        /// ShowIndexForm.
+        /// </summary>
+        private frmIndex ShowIndexPanel()
+        {
+            if (this.indexPanel == null || this.indexPanel.IsDisposed)
+            {
+                this.ShowIndexForm();
+            }
+            return this.indexPanel;
+        }
+
+        /// <summary>
+        /// 市价建仓/限价挂单窗口；下单成功后刷新持仓存货。
+        /// </summary>
+        private void ShowOpenPositionForm(NobleMetalTradeSys.Model.Enumerations.EOrderType orderType)
+        {
+            frmMarketOrdersPositions form = new frmMarketOrdersPositions { OrderType = orderType };
+            form.OrderAmountHandler = (name, lots, unitCount) => DevExpress.XtraEditors.XtraMessageBox.Show("预计开仓：" + name + " " + lots + "手（每手" + unitCount + "）\r\n继续挂单吗？", form.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes;
+            form.OnOrderSuccessReturn = this.RefreshIndexPanel;
+            form.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// 下单成功的回调：打开着的持仓存货重新查询。
+        /// </summary>
+        private void RefreshIndexPanel(params object[] args)
+        {
+            if (this.indexPanel != null && !this.indexPanel.IsDisposed)
+            {
+                this.indexPanel.BeginInvoke((MethodInvoker)this.indexPanel.RefreshData);
+            }
+        }
     }
 }
