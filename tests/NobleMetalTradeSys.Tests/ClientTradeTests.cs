@@ -281,5 +281,35 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(2, texts.Count);
             Assert.Contains(frmIndex.QueryLimitOrders(), o => o.LimitOrderID != 700001 && o.Quantity == 1);
         }
+
+        [Fact]
+        public void BatchCloseRefusesZeroLotsThenClosesTheCommoditysPositions()
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            frmCloseMany form = new frmCloseMany();
+            try
+            {
+                form.Show();
+                DevExpress.XtraEditors.ComboBoxEdit code = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbCommodityCode");
+                code.SelectedItem = code.Properties.Items.Cast<object>().Single(c => c.ToString() == "AU100");
+                Click(form, "cmbCommodityCode_SelectedIndexChanged");
+                Field<NumericUpDown>(form, "numClose").Value = 0;
+                Click(form, "CloseMany");
+                Assert.Equal(new[] { "批量平仓手数必须大于0" }, texts);
+
+                Field<NumericUpDown>(form, "numClose").Value = 2;
+                Click(form, "CloseMany");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal(3, texts.Count);
+            Assert.StartsWith("批量平仓:", texts[1]);
+            Assert.Equal("批量平仓成功，共平仓2手。", texts[2]);
+            Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.CommodityID == 1);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+        }
     }
 }

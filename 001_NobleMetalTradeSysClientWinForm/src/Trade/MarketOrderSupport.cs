@@ -127,6 +127,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         public int CommodityDecimalCount { get; set; }
         public List<TradeCommodityClass> CommodityClassCollection { get; set; }
 
+        /// <summary>下拉框中显示商品代码。</summary>
+        public override string ToString()
+        {
+            return CommodityCode;
+        }
+
         /// <summary>商品（商品信息查询所得），没有时为null。</summary>
         public static TradeCommodity GetCommodityInfo(int commodityId)
         {

@@ -2,12 +2,16 @@
  * Runs one request of a 002 trade service and waits for its reply, for the trade forms whose
  * calls of other program versions (account manager, trade service proxies) are pointed at the
  * 002 services. The reply comes back as the OperationReturn the login channel also gives.
- * Also hands the quote pushes of one commodity to a trade form as QuoteReceivedEventArgs.
+ * Also hands the quote pushes to a trade form as QuoteReceivedEventArgs, and runs a batch close
+ * (the missing trade-service call of frmCloseMany) as ClosePositionService calls.
  */
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.NetworkInterface;
 
@@ -28,15 +32,16 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// Subscribes to the quote pushes and hands those of the commodity on (on the network
-        /// thread); returns the subscription for UnsubscribeQuote.
+        /// Subscribes to the quote pushes and hands those of the commodity (every commodity when
+        /// commodityId is negative) on, on the network thread; returns the subscription for
+        /// UnsubscribeQuote.
         /// </summary>
         internal static EventHandler<ResponseEventArgs> SubscribeQuote(int commodityId, Action<QuoteReceivedEventArgs> received)
         {
             EventHandler<ResponseEventArgs> handler = (s, e) =>
             {
                 exchmsg.GoldQuotePush push = SerializeHelper.Deserialize(e.Result, typeof(exchmsg.GoldQuotePush)) as exchmsg.GoldQuotePush;
-                if (push == null || push.CommodityID != commodityId)
+                if (push == null || (commodityId >= 0 && push.CommodityID != commodityId))
                     return;
                 received(new QuoteReceivedEventArgs
                 {
@@ -50,6 +55,40 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             };
             SocketResponseProcessor.quotaDataReceived += handler;
             return handler;
+        }
+
+        /// <summary>
+        /// 批量平仓：指定的持仓单，或该商品（代码）的持仓按建仓先后共平lots手，逐笔经
+        /// ClosePositionService按市价平仓；遇到拒绝即停止并返回其信息。
+        /// </summary>
+        internal static OperationReturn CloseMany(int customerId, DateTime time, string commodityCode, int lots, List<HoldPositionKey> keys)
+        {
+            TradeCommodity commodity = Commodity.All().FirstOrDefault(c => c.CommodityCode == commodityCode);
+            List<HoldPositionOrderDetail> holds = frmIndex.QueryHoldPositions()
+                .Where(h => keys.Count > 0 ? keys.Any(k => k.HoldPositionID == h.HoldPositionId) : commodity != null && h.CommodityID == commodity.CommodityID)
+                .OrderBy(h => h.OpenDate).ThenBy(h => h.HoldPositionId).ToList();
+            int left = keys.Count > 0 ? holds.Sum(h => h.Quantity) : lots;
+            int closed = 0;
+            foreach (HoldPositionOrderDetail hold in holds)
+            {
+                if (left <= 0)
+                    break;
+                int quantity = Math.Min(left, hold.Quantity);
+                ClosePositionRequest request = new ClosePositionRequest
+                {
+                    LoginId = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID, MemberID = ConstantDataContext.MemberID,
+                    CommodityID = hold.CommodityID, HoldPositionID = hold.HoldPositionId, HasHoldPositionID = 1, CloseType = EOpenType.ClientOrder,
+                    CloseDirector = hold.OpenDirector == (int)EOpenDirectorType.buy ? (int)EOpenDirectorType.sale : (int)EOpenDirectorType.buy, Quantity = quantity
+                };
+                OperationReturn ret = Send(request, () => new ClosePositionService { Request = request }.Execute());
+                if (ret.Code != (int)ReturnCode.处理成功)
+                    return ret;
+                left -= quantity;
+                closed += quantity;
+            }
+            if (closed == 0)
+                return new OperationReturn { Code = 0, Message = "没有可平仓的持仓！" };
+            return new OperationReturn { Code = (int)ReturnCode.处理成功, Message = "批量平仓成功，共平仓" + closed + "手。" };
         }
 
         internal static void UnsubscribeQuote(EventHandler<ResponseEventArgs> handler)

@@ -14,17 +14,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.BusinessService;
-using NobleMetalTradeSys.ClientWinForm.Core;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Model.Network;
-using NobleMetalTradeSys.Model.View;
-using NobleMetalTradeSys.NetworkInterface.ServerProxy;
-using NobleMetalTradeSys.Global;
 using EOpenDirectorType = NobleMetalTradeSys.Model.Enumerations.EOpenDirectorType;
-using EOperationType = NobleMetalTradeSys.Model.Enumerations.EOperationType;
 
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {
@@ -69,6 +64,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         private int _commodityClassID;//不确定时：服务器端根据开仓订单获取所有组合，当客户端选择具体组合时，前端进行设置
         private EOrderType _orderType;//不确定时：服务器端赋值"市价 "
         private string _lastPriceText;
+        private EventHandler<ResponseEventArgs> quoteSubscription;//行情推送订阅
 
         public EOpenDirectorType CloseDirector
         {
@@ -104,8 +100,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             base.Dispose(disposing);
             // Both events are reached through type names, so they outlive this form; removing the
             // handlers stops callbacks into a disposed form.
-            BusinessServiceProxy.CommodityInfoBindableProvider.DataReady -= CommodityInfoProvider_DataReady;
-            TradeClientBusiness.QuoteReceived -= QuoteReceived;
+            TradeRequestHelper.UnsubscribeQuote(quoteSubscription);
         }
 
         private void InitializeComponent()
@@ -309,7 +304,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         {
             cmbCommodityCode.Properties.Items.Clear();
             // Only commodities whose own status and class status are both Normal are offered.
-            cmbCommodityCode.Properties.Items.AddRange(BusinessServiceProxy.CommodityInfoBindableProvider.List.Where(a=>a.Status == ERecordStatus.Normal && a.ClassStatus == ERecordStatus.Normal).ToArray());  //绑定下拉框            
+            cmbCommodityCode.Properties.Items.AddRange(Commodity.All().ToArray());  //绑定下拉框            
             if (mCommodityInfo != null)
             {
                 // The previous choice is matched by CommodityID rather than by reference; if it is
@@ -333,7 +328,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                         {
                             // Only while the market-price box is checked does the bid price
                             // overwrite the price text, formatted for that commodity.
-                            txtCloseOut.Text = FormatHelper.FormatCommodityPrice(e.CommodityID, e.BPrice);
+                            txtCloseOut.Text = FormatHelper.FormatCommodityPrice(e.CommodityID, double.Parse(e.BuyPrice, System.Globalization.CultureInfo.InvariantCulture));
                         }                        
                 });
             }
@@ -353,7 +348,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 {
                     // A summary with status Close reads as "全部"; otherwise its class description
                     // is used.
-                    classStr = position.SummaryStatus == EOrderStatus.Close ? "全部" : position.ID.CommodityClassDescription;
+                    classStr = position.Quantity == 0 ? "全部" : position.CommodityName;
                 }
                 else
                 {
@@ -362,7 +357,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     if (classInfo == null) return classStr;
                     // For example, LongNum 0 and ShortNum 0 give "全部"; LongNum 2 gives the class's
                     // Describe text.
-                    classStr = (classInfo.LongNum == 0 && classInfo.ShortNum == 0) ? "全部" : classInfo.Describe;
+                    classStr = classInfo.CommodityClassName;
                 }
             }
             else
@@ -403,8 +398,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             // The operation-type list is every EOperationType value except the three that
             // GenerateBoxList removes.
             cmbOperatType.Properties.Items.AddRange(GenerateBoxList().ToArray());
-            BusinessServiceProxy.CommodityInfoBindableProvider.DataReady += CommodityInfoProvider_DataReady;
-            TradeClientBusiness.QuoteReceived += QuoteReceived;
+            quoteSubscription = TradeRequestHelper.SubscribeQuote(-1, q => QuoteReceived(this, q));
             // A direct call with a null argument binds the commodity list that is already loaded;
             // the handler never reads its argument.
             CommodityInfoProvider_DataReady(null);
@@ -464,7 +458,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             // The call runs synchronously on the UI thread with the customer ID, the local time,
             // the commodity text, the lots cast to int (which truncates any fraction) and an empty
             // position-key list.
-            CustomerCloseManyReturn dataReturn = TradeServiceProxy.TradeService.CustomerCloseMany(LoginResultData.CustomerInfo.ID, DateTime.Now, 
+            OperationReturn dataReturn = TradeRequestHelper.CloseMany(ConstantDataContext.CustomerID, DateTime.Now, 
                 cmbCommodityCode.Text, (int)numClose.Value, new List<HoldPositionKey>());
             // Invoke runs the delegate on the UI thread; since the click handler already runs
             // there, the result is handled before SubmitCloseMany returns.
@@ -472,7 +466,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             {
                 if (dataReturn != null)
                 {
-                    if (dataReturn.Status == EResponseStatus.Success)
+                    if (dataReturn.Code == (int)ReturnCode.处理成功)
                     {
                         MessageBoxExt.ShowTips(dataReturn.Message);                        
                         // The caller sees OK only on a Success status; every other outcome leaves
