@@ -288,6 +288,13 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem4_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (frmCloseMany form = new frmCloseMany())
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.RefreshIndexPanel();
+                }
+            }
         }
 
         private void menuItem5_ItemClick(object sender, ItemClickEventArgs e)
