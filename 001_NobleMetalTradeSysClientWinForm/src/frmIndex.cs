@@ -36,7 +36,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.Text = "持仓存货";
             this.ClientSize = new System.Drawing.Size(760, 460);
             SetupGrid(this.gridHold, new[] { "HoldPositionId:持仓单号", "CommodityName:商品", "OpenDirection:方向", "Quantity:数量", "OpenPrice:建仓价", "AgreeMargin:保证金", "OpenDate:建仓时间" });
-            SetupGrid(this.gridLimit, new[] { "LimitOrderID:委托单号", "CommodityID:商品", "OpenDirector:方向", "Quantity:数量", "OrderPrice:委托价", "FreezeMargin:冻结保证金" });
+            SetupGrid(this.gridLimit, new[] { "LimitOrderID:委托单号", "CommodityName:商品", "OpenDirector:方向", "Quantity:数量", "OrderPrice:委托价", "FreezeMargin:冻结保证金" });
             SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 240 };
             split.Panel1.Controls.Add(this.gridHold);
             split.Panel2.Controls.Add(this.gridLimit);
@@ -154,12 +154,12 @@ namespace NobleMetalTradeSys.ClientWinForm
             HoldPositionOrderQueryService service = new HoldPositionOrderQueryService();
             HoldPositionOrderRequest request = new HoldPositionOrderRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
             service.SetRequest(request);
-            List<NobleMetalTradeSys.DataProvider.Model.CommodityBase> commodities = new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData() ?? new List<NobleMetalTradeSys.DataProvider.Model.CommodityBase>();
+            List<TradeCommodity> commodities = Commodity.All();
             return Gather<exchmsg.HoldOrderQueryRes.HoldOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new HoldPositionOrderDetail
             {
                 HoldPositionId = d.HoldPositionId, CommodityID = d.CommodityId, OpenDirector = d.OpenDirector,
-                CommodityName = commodities.Where(c => c.CommodityId == d.CommodityId).Select(c => c.CommodityName).FirstOrDefault() ?? d.CommodityId.ToString(),
-                Weight = commodities.Where(c => c.CommodityId == d.CommodityId).Select(c => c.WeightRate).FirstOrDefault(),
+                CommodityName = commodities.Where(c => c.CommodityID == d.CommodityId).Select(c => c.CommodityName).FirstOrDefault() ?? d.CommodityId.ToString(),
+                Weight = commodities.Where(c => c.CommodityID == d.CommodityId).Select(c => c.AgreeUnit).FirstOrDefault(),
                 OpenDirection = EnumDescription((EOpenDirectorType)d.OpenDirector), OpenType = (EOpenType)d.OpenType,
                 OpenPrice = d.OpenPrice.ToString(), HoldPositionPrice = d.HoldPositionPrice.ToString(), Quantity = d.holdquantity,
                 OpenQuantity = d.holdquantity.ToString(), AgreeMargin = d.AgreeMargin, CommissionAmount = d.CommissionAmount,
@@ -175,9 +175,11 @@ namespace NobleMetalTradeSys.ClientWinForm
             LimitOrderQueryService service = new LimitOrderQueryService();
             LimitOrderQueryRequest request = new LimitOrderQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
             service.SetRequest(request);
+            List<TradeCommodity> commodities = Commodity.All();
             return Gather<exchmsg.LimitOrderQueryRes.LimitOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new LimitOrderDetail
             {
-                LimitOrderID = d.LimitOrderId, CommodityID = d.CommodityId, LimitType = (ELimitType)d.LimitType, OrderType = (EOpenType)d.OrderType,
+                LimitOrderID = d.LimitOrderId, CommodityID = d.CommodityId,
+                CommodityName = commodities.Where(c => c.CommodityID == d.CommodityId).Select(c => c.CommodityName).FirstOrDefault() ?? d.CommodityId.ToString(), LimitType = (ELimitType)d.LimitType, OrderType = (EOpenType)d.OrderType,
                 Director = d.OpenDirector, OpenDirector = EnumDescription((EOpenDirectorType)d.OpenDirector), OrderPrice = d.OrderPrice,
                 TPPrice = d.TPPrice, SLPrice = d.SLPrice, Quantity = d.OpenQuantity, OpenQuantity = d.OpenQuantity.ToString(),
                 CreateDate = d.CreateDate, FreezeMargin = d.FreezeMargin, UpdDate = d.UpdateDate

@@ -102,6 +102,8 @@ namespace NobleMetalTradeSys.Tests
         {
             Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 2);
             frmClosePositions form = OpenCloseForm(900001);
+            decimal bid = (decimal)Field<double>(form, "_bid1");
+            Assert.Equal((bid - 450.6m) * 2 * 100, Field<DevExpress.XtraEditors.SpinEdit>(form, "spreadProfitLossAll").Value);
             bool refreshed = false;
             form.OnOrderSuccessReturn = args => refreshed = true;
             Field<DevExpress.XtraEditors.SpinEdit>(form, "numQty").Value = 1;

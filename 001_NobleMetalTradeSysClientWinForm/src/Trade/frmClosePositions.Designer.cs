@@ -190,7 +190,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmClosePositions";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "平仓";
             this.ResumeLayout(false);
         }

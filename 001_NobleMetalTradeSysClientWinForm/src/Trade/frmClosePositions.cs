@@ -593,12 +593,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 持仓单的商品（商品列表缓存中的名称与单位重量）。
+        /// 持仓单的商品（商品信息查询所得）。
         /// </summary>
         private CommodityInfo GetCommodity(HoldPositionOrderDetail hold)
         {
-            var cached = new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData().FirstOrDefault(c => c.CommodityId == hold.CommodityID);
-            return new CommodityInfo { CommodityID = hold.CommodityID, CommodityName = cached != null ? cached.CommodityName : hold.CommodityName, AgreeUnit = cached != null ? cached.WeightRate : hold.Weight };
+            return (CommodityInfo)TradeCommodity.GetCommodityInfo(hold.CommodityID) ?? new CommodityInfo { CommodityID = hold.CommodityID, CommodityName = hold.CommodityName, AgreeUnit = hold.Weight };
         }
 
         /// <summary>
