@@ -109,6 +109,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         public void LoadLocalSetting()
         {
+            LocalConfig.LoadLocalConfigData();
         }
 
         #endregion
@@ -318,14 +319,32 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem9_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut form = new NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem10_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryBankInfo();
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmBankSign form = new NobleMetalTradeSys.ClientWinForm.Funds.frmBankSign();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem11_ItemClick(object sender, ItemClickEventArgs e)
         {
+            QueryBankInfo();
+            QueryCustomerBankInfo();
+            NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign form = new NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign();
+            form.OnChangeMarketApplyStatus = this.OnChangeMarketApplyStatus;
+            form.SendUnsignRequest = SendUnsignRequest;
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem12_ItemClick(object sender, ItemClickEventArgs e)
@@ -359,10 +378,23 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem15_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (SystemManage.frmLocalSetting form = new SystemManage.frmLocalSetting())
+            {
+                form.FormClosed += OnLocalSettingReload;
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         private void menuItem16_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (SystemManage.frmCustomOrderConfig form = new SystemManage.frmCustomOrderConfig())
+            {
+                // The form hides itself after an order button; hiding ends the dialog.
+                form.VisibleChanged += (s, a) => { if (!form.Visible) form.Close(); };
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         private void menuItem17_ItemClick(object sender, ItemClickEventArgs e)
@@ -477,6 +509,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void barButtonChangePassword_ItemClick(object sender, ItemClickEventArgs e)
         {
             frmInitPassword form = new frmInitPassword();
+            form.PwdFlag = 1;
             this.SetFormIcon(form);
             form.ShowDialog();
         }
@@ -933,6 +966,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 银行资金操作
         private void barButtonBankCapital_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.menuItem9_ItemClick(sender, e);
         }
 
         #endregion
@@ -1065,5 +1099,98 @@ namespace NobleMetalTradeSys.ClientWinForm
                 this.indexPanel.BeginInvoke((MethodInvoker)this.indexPanel.RefreshData);
             }
         }
+
+        #region 资金、银行窗体的所有者回调
+
+        /// <summary>
+        /// 出入金、签约、解约窗体的通知：出入金的银行通知交给打开的出入金窗体显示结果；签约成功显示其消息；签约、解约后重新查询客户的银行信息
+        /// </summary>
+        public void OnChangeMarketApplyStatus(params object[] args)
+        {
+            NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs bankNotify = args.Length > 0 ? args[0] as NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs : null;
+            if (bankNotify != null)
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut)
+                    {
+                        ((NobleMetalTradeSys.ClientWinForm.Funds.frmFundInOut)form).BankTransferResponse(bankNotify);
+                        return;
+                    }
+                }
+                return;
+            }
+            if (args.Length > 1 && args[0] is NobleMetalTradeSys.ClientWinForm.Funds.MarketApplyEnum)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(args[1].ToString(), "提示");
+            }
+            QueryCustomerBankInfo();
+        }
+
+        /// <summary>
+        /// 解约：BruteDeAttachService解除客户与所选银行的签约，应答交给打开的解约窗体
+        /// </summary>
+        public static void SendUnsignRequest(NobleMetalTradeSys.ClientWinForm.Funds.UnsignArg arg)
+        {
+            NobleMetalTradeSys.BusinessService.Bank.BruteDeAttachService service = new NobleMetalTradeSys.BusinessService.Bank.BruteDeAttachService();
+            NobleMetalTradeSys.Model.Bank.BruteDeAttachRequest request = new NobleMetalTradeSys.Model.Bank.BruteDeAttachRequest
+            {
+                SID = ConstantDataContext.SID,
+                LoginID = ConstantDataContext.LoginID,
+                CustomerID = ConstantDataContext.CustomerID,
+                UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0,
+                MemberID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].MemberID : 0,
+                BankID = arg.BankNo,
+                BankAccount = ConstantDataContext.CustomerBankInfoData.BankAccount,
+                IsMaster = 1
+            };
+            NobleMetalTradeSys.Model.BusinessService.BaseReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); });
+            int code = ret == null ? (int)NobleMetalTradeSys.ClientWinForm.Funds.TradingResult.NOCONNET : ret.RetCode;
+            bool success = code == NobleMetalTradeSys.ClientWinForm.Funds.Bank.BANK_OPERATE_SUCCESS;
+            NobleMetalTradeSys.ClientWinForm.Funds.BankDataReadyEventArgs reply = new NobleMetalTradeSys.ClientWinForm.Funds.BankDataReadyEventArgs(ret)
+            {
+                RequestId = NobleMetalTradeSys.ClientWinForm.Funds.RequestID.ReqUnsign,
+                Datas = new object[] { success ? NobleMetalTradeSys.ClientWinForm.Funds.OperateStatus.Success : NobleMetalTradeSys.ClientWinForm.Funds.OperateStatus.Failure,
+                    success ? "解除签约成功" : NobleMetalTradeSys.ClientWinForm.Funds.Bank.ResultString(code), ret ?? new NobleMetalTradeSys.Model.Bank.BruteDeAttachReturn { RetCode = code } }
+            };
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign)
+                {
+                    ((NobleMetalTradeSys.ClientWinForm.Funds.frmBankUnsign)form).ProcessDataReady(reply);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 查询银行列表（BankInfoQueryService），存入会话
+        /// </summary>
+        public static void QueryBankInfo()
+        {
+            NobleMetalTradeSys.BusinessService.Bank.BankInfoQueryService service = new NobleMetalTradeSys.BusinessService.Bank.BankInfoQueryService();
+            NobleMetalTradeSys.Model.BusinessService.BankInfoQueryRequest request = new NobleMetalTradeSys.Model.BusinessService.BankInfoQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0 };
+            NobleMetalTradeSys.Model.BusinessService.BankInfoQueryReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as NobleMetalTradeSys.Model.BusinessService.BankInfoQueryReturn;
+            if (ret != null && ret.RetCode == (int)NobleMetalTradeSys.Model.BusinessService.ReturnCode.处理成功 && ret.BankInfoList != null)
+            {
+                ConstantDataContext.BankInfoListData = ret.BankInfoList;
+            }
+        }
+
+        /// <summary>
+        /// 查询客户的银行签约信息（CustomerBankInfoQueryService），存入会话
+        /// </summary>
+        public static void QueryCustomerBankInfo()
+        {
+            NobleMetalTradeSys.BusinessService.Bank.CustomerBankInfoQueryService service = new NobleMetalTradeSys.BusinessService.Bank.CustomerBankInfoQueryService();
+            NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoRequest request = new NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserGroup != null && ConstantDataContext.UserGroup.Count > 0 ? ConstantDataContext.UserGroup[0].UserId : 0 };
+            NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as NobleMetalTradeSys.Model.BusinessService.CustomerBankInfoReturn;
+            if (ret != null && ret.RetCode == (int)NobleMetalTradeSys.Model.BusinessService.ReturnCode.处理成功)
+            {
+                ConstantDataContext.CustomerBankInfoData = ret;
+            }
+        }
+
+        #endregion
     }
 }
