@@ -117,6 +117,21 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void LimitCloseAboveTheBidSetsTheTakeProfit()
+        {
+            frmClosePositions form = OpenCloseForm(900001);
+            decimal price = Math.Round((decimal)Field<double>(form, "_bid1") + 10, 2);
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "nudPrice").Value = price;
+
+            List<string> boxes = AnswerMessageBoxes(() => Call(form, "SubmitLimitClosePosition"));
+
+            Assert.Equal(new[] { "限价平仓成功。" }, boxes);
+            HoldPositionOrderDetail hold = frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900001);
+            Assert.Equal((double)price, double.Parse(hold.TPPrice, System.Globalization.CultureInfo.InvariantCulture), 2);
+            Assert.Equal(2, hold.Quantity);
+        }
+
+        [Fact]
         public void CloseFormRefusesZeroAndMoreThanHeldWithoutSending()
         {
             int sent = 0;
