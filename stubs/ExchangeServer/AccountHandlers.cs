@@ -180,6 +180,7 @@ namespace ExchangeServer
                 res.ZipCode = account.ZipCode;
                 res.Address = account.Address;
                 res.EMail = account.EMail;
+                res.Nationality = account.Nationality;
                 res.BrokerName = account.BrokerName;
                 res.OpenDate = account.OpenDate;
                 res.UserStatus = 1;
@@ -196,7 +197,16 @@ namespace ExchangeServer
                 account.ZipCode = string.IsNullOrEmpty(req.ZipCode) ? account.ZipCode : req.ZipCode;
                 account.EMail = string.IsNullOrEmpty(req.EMail) ? account.EMail : req.EMail;
                 account.Address = !string.IsNullOrEmpty(req.Address) ? req.Address : !string.IsNullOrEmpty(req.DetailAddress) ? req.DetailAddress : account.Address;
+                account.Nationality = req.Nationality > 0 ? req.Nationality : account.Nationality;
                 res.ServiceId = req.ServiceId;
+                return Success;
+            });
+            Answer<NationalityQueryReq, NationalityQueryRes>(CommandCodeType.Nationality_Query_Req, CommandCodeType.Nationality_Query_Res, (account, req, res) =>
+            {
+                res.NationalityGroup.AddRange(State.Nationalities.Select(a => new NationalityQueryRes.GroupNationality
+                {
+                    AreaCodeId = a.AreaCodeId, ParentAreaCodeId = a.ParentAreaCodeId, AreaCode = a.AreaCode, AreaName = a.AreaName
+                }));
                 return Success;
             });
             AnswerPages<TradeProtocolQueryReq, TradeProtocolQueryRes, TradeProtocolQueryRes.GroupContent>(CommandCodeType.TradeProtocol_Query_Req, CommandCodeType.TradeProtocol_Query_Res,

@@ -41,6 +41,7 @@ namespace ExchangeServer
         public List<Protocol> Protocols { get; set; } = new List<Protocol>();
         public List<AgreementApply> AgreementApplies { get; set; } = new List<AgreementApply>();
         public List<DepositApply> DepositApplies { get; set; } = new List<DepositApply>();
+        public List<Area> Nationalities { get; set; } = new List<Area>();
 
         public long NewId()
         {
@@ -76,6 +77,7 @@ namespace ExchangeServer
         public string Address { get; set; }
         public string ZipCode { get; set; }
         public string EMail { get; set; }
+        public int Nationality { get; set; }
         public int CertificateType { get; set; }
         public string CertificateNum { get; set; }
         public string OrgName { get; set; }
@@ -196,6 +198,15 @@ namespace ExchangeServer
         public string BankName { get; set; }
         public string BankAccount { get; set; }
         public bool Signed { get; set; }
+    }
+
+    /// <summary>A node of the nationality/region tree (nationality, province, city), as the nationality query lists it.</summary>
+    public class Area
+    {
+        public int AreaCodeId { get; set; }
+        public int ParentAreaCodeId { get; set; }
+        public string AreaCode { get; set; }
+        public string AreaName { get; set; }
     }
 
     public class Bank
