@@ -1,6 +1,7 @@
 /*
  * Stands in for the missing global helper holder: the text-to-number conversion ServerEntity uses
- * for its tag code (0 for text that is not a number).
+ * for its tag code (0 for text that is not a number); the customer manager frmModifyInfo calls
+ * (tools/CustomerManage) and the connection state it reads.
  */
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -10,6 +11,16 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             long result;
             return long.TryParse(value, out result) ? result : 0;
+        }
+
+        public static tools.CustomerManage CustomerManage = new tools.CustomerManage();
+
+        public static class NetworkClient
+        {
+            public static bool NetworkConnected
+            {
+                get { return NobleMetalTradeSys.NetworkInterface.SocketManager.Status == NobleMetalTradeSys.NetworkInterface.NetworkStatus.Online; }
+            }
         }
     }
 }
