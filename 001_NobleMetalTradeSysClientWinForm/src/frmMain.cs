@@ -500,6 +500,18 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem18_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // frmModifyInfo closes its ParentForm when it is done, so it is shown inside a dialog.
+            using (Form host = new Form { FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterParent })
+            using (frmModifyInfo form = new frmModifyInfo { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill })
+            {
+                host.ClientSize = form.ClientSize;
+                host.Text = form.Text;
+                form.TextChanged += (s, a) => host.Text = form.Text;
+                host.Controls.Add(form);
+                form.Show();
+                this.SetFormIcon(host);
+                host.ShowDialog(this);
+            }
         }
 
         /// <summary>

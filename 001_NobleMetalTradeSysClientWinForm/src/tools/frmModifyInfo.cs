@@ -316,7 +316,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             }
         }
 
-        private void DataReceived_ServerData(DataReadyEventArgs e)
+        private void DataReceived_ServerData(CustomerDataReadyEventArgs e)
         {
             // Both handlers are removed before anything else, so the query subscription made in
             // GetServerData does not outlive this reply.
@@ -347,7 +347,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
                 bool bCountry = false, bProvince = false, bCity = false;
                 List<NationalityInfo> countryInfo = Global.CustomerManage.QueryCustomerSelfModifyDatas();
-                var connty = countryInfo.Find(s => s.ID == query.nationId);
+                var connty = countryInfo.Find(s => s.ID == query.nationId) ?? new NationalityInfo();
                 // query.nationality is replaced with the list's display name. Later comparisons
                 // and the window title use this value.
                 query.nationality = connty.DisplayValue;
@@ -508,7 +508,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             }
         }
 
-        private void DataReceived_ServerModify(DataReadyEventArgs e)
+        private void DataReceived_ServerModify(CustomerDataReadyEventArgs e)
         {
             // Only this handler is removed. NetworkFailure is not subscribed for the modify path.
             Global.CustomerManage.DataReceived -= DataReceived_ServerModify;
@@ -522,7 +522,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             {
                 // 查询成功
                 CustomerSelfModifyReturn dataReturn = ((ResultMessage<CustomerSelfModifyReturn>)customerSelfModify).ObjectMessage;
-                if (dataReturn.return_code == ResponseCode.Succeed)
+                if (dataReturn.RetCode == ResponseCode.Succeed)
                 {
                     {
                         // query.nationId becomes the most specific ID in the request just sent, so
@@ -549,7 +549,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 }
                 else
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show(dataReturn.return_message, ConstValues.QueryFailure, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(dataReturn.RetDesc, ConstValues.QueryFailure, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else

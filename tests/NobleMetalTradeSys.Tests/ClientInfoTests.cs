@@ -1,0 +1,117 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>The client's modify-info job: frmModifyInfo against the exchange stand-in.</summary>
+    [Collection("Exchange")]
+    public class ClientInfoTests : IDisposable
+    {
+        private readonly ExchangeFixture fixture;
+        private readonly Exchange exchange;
+        private string shown;
+
+        public ClientInfoTests(ExchangeFixture fixture)
+        {
+            this.fixture = fixture;
+            exchange = fixture.Exchange;
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            Assert.Equal(99999, ret.Code);
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
+        }
+
+        public void Dispose()
+        {
+            XtraMessageBox.ShowOverride = null;
+            lock (exchange.State)
+                exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") { a.MobileNum = "13800000001"; a.Nationality = 2; } });
+            fixture.Restore();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Opens the form in a host as the main window's menu does, and waits for the customer's data.</summary>
+        private static Form Open(out frmModifyInfo form)
+        {
+            Form host = new Form();
+            frmModifyInfo info = new frmModifyInfo { TopLevel = false, Dock = DockStyle.Fill };
+            host.Controls.Add(info);
+            info.Show();
+            host.Show();
+            Pump(() => Field<TextEdit>(info, "txtMobilePhone").Text != "");
+            form = info;
+            return host;
+        }
+
+        private static void Modify(frmModifyInfo form)
+        {
+            form.GetType().GetMethod("barBtnModify_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        private string MobileNum()
+        {
+            lock (exchange.State)
+                return exchange.State.Accounts.Find(a => a.LoginAccount == "demo01").MobileNum;
+        }
+
+        [Fact]
+        public void ChangedPhoneIsStoredAndShownOnReopen()
+        {
+            frmModifyInfo form;
+            using (Form host = Open(out form))
+            {
+                Assert.Equal("13800000001", Field<TextEdit>(form, "txtMobilePhone").Text);
+                Assert.Equal("中国", Field<ComboBoxEdit>(form, "cbbNationality").Text);
+                Field<ComboBoxEdit>(form, "cbbCountry").SelectedIndex = 0;
+                Field<TextEdit>(form, "txtMobilePhone").Text = "13900000002";
+                Modify(form);
+                Pump(() => shown != null);
+                Assert.Equal(ConstValues.ModifySucceed, shown);
+            }
+            Assert.Equal("13900000002", MobileNum());
+            using (Form host = Open(out form))
+                Assert.Equal("13900000002", Field<TextEdit>(form, "txtMobilePhone").Text);
+        }
+
+        [Fact]
+        public void BadEmailIsRefusedByTheForm()
+        {
+            frmModifyInfo form;
+            using (Form host = Open(out form))
+            {
+                Field<ComboBoxEdit>(form, "cbbCountry").SelectedIndex = 0;
+                Field<TextEdit>(form, "txtMobilePhone").Text = "13900000002";
+                Field<TextEdit>(form, "txtEMail").Text = "demo01-at-example";
+                Modify(form);
+                Assert.Equal("电子邮箱格式有误！", shown);
+            }
+            Thread.Sleep(200);
+            Assert.Equal("13800000001", MobileNum());
+        }
+    }
+}
