@@ -886,6 +886,11 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem19_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (frmInitAddress form = new frmInitAddress())
+            {
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         private void menuItem20_ItemClick(object sender, ItemClickEventArgs e)

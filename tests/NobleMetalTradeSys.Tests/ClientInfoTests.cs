@@ -6,13 +6,14 @@ using DevExpress.XtraEditors;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 
 namespace NobleMetalTradeSys.Tests
 {
-    /// <summary>The client's modify-info job: frmModifyInfo against the exchange stand-in.</summary>
+    /// <summary>The client's modify-info and address jobs: frmModifyInfo and frmInitAddress against the exchange stand-in.</summary>
     [Collection("Exchange")]
     public class ClientInfoTests : IDisposable
     {
@@ -36,7 +37,7 @@ namespace NobleMetalTradeSys.Tests
         {
             XtraMessageBox.ShowOverride = null;
             lock (exchange.State)
-                exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") { a.MobileNum = "13800000001"; a.Nationality = 2; } });
+                exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") { a.MobileNum = "13800000001"; a.Nationality = 2; a.Address = "演示路1号"; } });
             fixture.Restore();
         }
 
@@ -112,6 +113,50 @@ namespace NobleMetalTradeSys.Tests
             }
             Thread.Sleep(200);
             Assert.Equal("13800000001", MobileNum());
+        }
+    
+        private Account Demo()
+        {
+            return exchange.State.Accounts.Find(a => a.LoginAccount == "demo01");
+        }
+
+        private static void Confirm(frmInitAddress form)
+        {
+            form.GetType().GetMethod("btnCfm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void AddressIsCompletedWithTheChosenCity()
+        {
+            using (frmInitAddress form = new frmInitAddress())
+            {
+                form.Show();
+                Assert.Equal("演示客户", Field<LabelControl>(form, "ltUserName").Text);
+                Field<ComboBoxEdit>(form, "cmbProvince").SelectedIndex = 1;
+                Assert.Equal("上海市", Field<ComboBoxEdit>(form, "cmbCity").Text);
+                Field<TextEdit>(form, "txtAddress").Text = "示例路2号";
+                Confirm(form);
+                Assert.Equal("地址已经完善", Field<LabelControl>(form, "infoBox").Text);
+            }
+            lock (exchange.State)
+            {
+                Assert.Equal("示例路2号", Demo().Address);
+                Assert.Equal(3101, Demo().Nationality);
+            }
+        }
+
+        [Fact]
+        public void AddressWithoutProvinceIsRefusedByTheForm()
+        {
+            using (frmInitAddress form = new frmInitAddress())
+            {
+                form.Show();
+                Field<TextEdit>(form, "txtAddress").Text = "示例路2号";
+                Confirm(form);
+                Assert.Equal("请选择省份", Field<LabelControl>(form, "infoBox").Text);
+            }
+            lock (exchange.State)
+                Assert.Equal("演示路1号", Demo().Address);
         }
     }
 }

@@ -15,6 +15,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.ClientWinForm;
 
 namespace NobleMetalTradeSys.Commom.UI
 {
@@ -41,6 +42,8 @@ namespace NobleMetalTradeSys.Commom.UI
         private bool isCmbProvinceReady = false;
         private bool isCmbCityReady = false;
         private int userId;
+        private InitAddressDataManage dataManage = new InitAddressDataManage();
+        private CustomerSelfModifyRequest req;
 
 
         #endregion
@@ -71,7 +74,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 ltEmail.Text = "";
 
                 // When offline the fields stay blank and no user info is requested.
-                if (NetSetting.Instance.IsConnectedToMarket == false)
+                if (Global.NetworkClient.NetworkConnected == false)
                 {
                     return;
                 }
@@ -92,7 +95,7 @@ namespace NobleMetalTradeSys.Commom.UI
             {
                 ComboBoxDataItem province = cmbProvince.SelectedItem as ComboBoxDataItem;
                 List<ComboBoxDataItem> lc = GetCityList(province == null ? 0 : Convert.ToInt32(province.Value));
-                cmbCity.ResetTxt(lc);
+                cmbCity.BindComboBoxDataSource(lc);
                 // isCmbCityReady is held false while the first city is selected, so that selection
                 // counts as programmatic.
                 isCmbCityReady = false;
@@ -116,15 +119,15 @@ namespace NobleMetalTradeSys.Commom.UI
         /// </summary>
         private List<ComboBoxDataItem> GetCityList(int parentID)
         {
-            List<NationalityInfo> natList = dataManage.AddressChoice;
-            List<NationalityInfo> cityList = natList.FindAll(s => s.AreaID == AreaLevel.City && s.KeyID == parentID);
+            List<AddressInfo> natList = dataManage.AddressChoice;
+            List<AddressInfo> cityList = natList.FindAll(s => s.AreaID == AreaLevel.City && s.KeyID == parentID);
 
             List<ComboBoxDataItem> cbxActionItem = new List<ComboBoxDataItem>();
-            foreach (NationalityInfo item in cityList)
+            foreach (AddressInfo item in cityList)
             {
                 ComboBoxDataItem cbxItem = new ComboBoxDataItem();
                 cbxItem.Text = item.ChineseName;
-                cbxItem.Value = item.EketId;
+                cbxItem.Value = item.EketId.ToString();
                 cbxActionItem.Add(cbxItem);
             }
             return cbxActionItem;
@@ -132,7 +135,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
         private void btnCfm_Click(object sender, EventArgs e)
         {
-            cmdInitAddress();
+            doSelfModify();
         }
 
        
@@ -174,9 +177,53 @@ namespace NobleMetalTradeSys.Commom.UI
 
         #region 客户修改自己资料
 
+        /// <summary>
+        /// Shows the customer's name, certificate and e-mail and lists the provinces to choose from.
+        /// </summary>
         private void RequestUserInfo()
         {
-            dataManage.CustomerSelfMgrRequest(userId);
+            if (dataManage.CustomerSelfMgrRequest(userId) == false)
+            {
+                infoBox.Text = "查询客户资料失败";
+                return;
+            }
+            ltUserName.Text = dataManage.CustomerInfo.CustomerName;
+            ltCardID.Text = dataManage.CustomerInfo.CertificateNum;
+            ltEmail.Text = dataManage.CustomerInfo.Email;
+            isCmbProvinceReady = false;
+            cmbProvince.BindComboBoxDataSource(dataManage.AddressChoice.FindAll(s => s.AreaID == AreaLevel.Province).ConvertAll(s => new ComboBoxDataItem(s.EketId, s.ChineseName)));
+            isCmbProvinceReady = true;
+        }
+
+        /// <summary>
+        /// The detailed address must not be empty; a failure leaves its message in the box's Tag.
+        /// </summary>
+        private bool checkText(TextEdit txt)
+        {
+            if (txt.Text.Trim() == "")
+            {
+                txt.Tag = "请输入详细地址";
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sends the chosen city and the detailed address; a refusal shows the server's message.
+        /// </summary>
+        private bool cmdInitAddress()
+        {
+            ComboBoxDataItem city = cmbCity.SelectedItem as ComboBoxDataItem;
+            req = new CustomerSelfModifyRequest { LoginID = ConstantDataContext.LoginID, UpdCustomerId = ConstantDataContext.CustomerID, Nationality = Convert.ToInt32(city.Value), DetailAddress = txtAddress.Text.Trim() };
+            if (dataManage.CustomerSelfModify(getInitAddressRet()) == false)
+            {
+                CustomerSelfModifyReturn ret = dataManage.CustomerSelfModifyReturns;
+                infoBox.Text = ret == null ? "连接服务器超时" : ret.RetDesc ?? ret.GetErrorMsg(ret.TranslateErrorCode(ret.RetCode));
+                OnInitAddressErr?.Invoke(ret == null ? 0 : ret.RetCode);
+                return false;
+            }
+            OnInitAddressSuccess?.Invoke(userId);
+            return true;
         }
 
        
