@@ -507,8 +507,8 @@ namespace NobleMetalTradeSys.ClientWinForm
                 host.ClientSize = form.ClientSize;
                 host.Text = form.Text;
                 form.TextChanged += (s, a) => host.Text = form.Text;
-                host.Controls.Add(form);
-                form.Show();
+                // Added once the dialog runs: a form shown before it would be disabled with the other open forms.
+                host.Shown += (s, a) => { host.Controls.Add(form); form.Show(); };
                 this.SetFormIcon(host);
                 host.ShowDialog(this);
             }

@@ -145,6 +145,8 @@ namespace NobleMetalTradeSys.Commom.UI
             this.panelMain.Controls.Add(this.btnIgnore);
             this.panelMain.Controls.Add(this.btnCancel);
             this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Location = new System.Drawing.Point(0, 0);
+            this.panelMain.Size = new System.Drawing.Size(350, 262);
             // 
             // frmInitAddress
             // 
@@ -157,6 +159,7 @@ namespace NobleMetalTradeSys.Commom.UI
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "完善地址";
             this.panelMain.ResumeLayout(false);
+            this.panelMain.PerformLayout();
             this.ResumeLayout(false);
         }
     }
