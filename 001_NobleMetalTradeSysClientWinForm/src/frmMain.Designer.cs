@@ -211,12 +211,16 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.barButtonItem31.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem18_ItemClick);
             this.barButtonItem32.Caption = "完善地址";
             this.barButtonItem32.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem19_ItemClick);
-            this.barButtonItem33.Caption = "网站";
-            this.barButtonItem33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonWebsite_ItemClick);
-            this.barButtonItem34.Caption = "远程协助";
-            this.barButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonRemoteAssist_ItemClick);
-            this.barButtonItem35.Caption = "关于";
-            this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAbout_ItemClick);
+            this.barButtonItem3.Caption = "网站";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonWebsite_ItemClick);
+            this.barButtonItem26.Caption = "远程协助";
+            this.barButtonItem26.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonRemoteAssist_ItemClick);
+            this.barButtonItem27.Caption = "关于";
+            this.barButtonItem27.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAbout_ItemClick);
+            // 33–37: the hot-key trade buttons (WndProc 1–5 and the shortcut handlers): delivery, batch close, close, open, limit
+            this.barButtonItem33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem7_ItemClick);
+            this.barButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem4_ItemClick);
+            this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem3_ItemClick);
             this.barButtonItem36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem1_ItemClick);
             this.barButtonItem37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem2_ItemClick);
             this.barStaticItem1.Caption = "用户";
@@ -252,9 +256,9 @@ namespace NobleMetalTradeSys.ClientWinForm
                 new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem30),
                 new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem31),
                 new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem32),
-                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem33),
-                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem34),
-                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem35) });
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem26),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem27) });
             this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1),
                 new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem2),
