@@ -1,6 +1,7 @@
 // Stand-in for the exchange server: the requests it answers from its state, and the pushes it sends.
 // Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...) in RegisterHandlers.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -19,6 +20,8 @@ namespace ExchangeServer
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
+            On<BulletinQueryReq>(CommandCodeType.Bulletin_Query_Req, QueryBulletins);
+            On<ReadBulletinReq>(CommandCodeType.ReadBulletin_Req, ReadBulletin);
         }
 
         /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
@@ -76,6 +79,51 @@ namespace ExchangeServer
                 }));
                 return res;
             });
+        }
+
+        /// <summary>Bulletins read per account: "account/bulletin id".</summary>
+        private readonly HashSet<string> readBulletins = new HashSet<string>();
+
+        /// <summary>Bulletins newest first, rows BeginRow..EndRow (from 1; EndRow 0 for all), State.PageSize rows per packet, with the account's read flag.</summary>
+        private void QueryBulletins(ExchangeSession session, BulletinQueryReq req)
+        {
+            string account = session.Account == null ? "" : session.Account.LoginAccount;
+            List<Bulletin> all = State.Bulletins.OrderByDescending(b => b.PublishDate).ToList();
+            int skip = Math.Max(0, req.BeginRow - 1);
+            List<Bulletin> rows = all.Skip(skip).Take(req.EndRow > 0 ? Math.Max(0, req.EndRow - skip) : all.Count).ToList();
+            session.SendPages(CommandCodeType.Bulletin_Query_Res, rows, State.PageSize, (page, flag, num) =>
+            {
+                BulletinQueryRes res = new BulletinQueryRes { RetCode = Success, SID = req.SID, LoginId = req.LoginId, PackageFlag = flag, PackageNum = num, TotalRecordNum = all.Count };
+                lock (readBulletins)
+                {
+                    res.BulletinInfo.AddRange(page.Select(b => new BulletinQueryRes.BulletinInfoGroup
+                    {
+                        BulletinId = (int)b.BulletinId, BulletinMethod = b.Method, BulletinType = b.BulletinType, BulletinPriority = b.Priority,
+                        BulletinStatus = 1, BulletinHeader = b.Header, BulletinContent = b.Content, PublisherName = b.Publisher,
+                        PublishDate = b.PublishDate, ExpireDate = 0, IsRead = readBulletins.Contains(account + "/" + b.BulletinId) ? 1 : 0
+                    }));
+                }
+                return res;
+            });
+        }
+
+        /// <summary>Marks the bulletin read for the session's account.</summary>
+        private void ReadBulletin(ExchangeSession session, ReadBulletinReq req)
+        {
+            ReadBulletinRes res = new ReadBulletinRes { SID = req.SID, LoginId = req.LoginId, EndFlag = 1, UTCMicroseconds = req.UTCMicroseconds };
+            if (session.Account == null || !State.Bulletins.Any(b => b.BulletinId == req.BulletinId))
+            {
+                res.RetCode = 0;
+            }
+            else
+            {
+                res.RetCode = Success;
+                lock (readBulletins)
+                {
+                    readBulletins.Add(session.Account.LoginAccount + "/" + req.BulletinId);
+                }
+            }
+            session.Send(CommandCodeType.ReadBulletin_Res, res);
         }
 
         /// <summary>Moves each quote by a random step of its commodity's MinPriceUnit and pushes it to logged-in sessions.</summary>
