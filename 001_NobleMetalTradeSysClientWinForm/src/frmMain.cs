@@ -324,6 +324,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem14_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowMdiForm(new NobleMetalTradeSys.ClientWinForm.View.frmBulletinView());
         }
 
         #endregion

@@ -161,8 +161,8 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             frmBullentForm.currentLoadMode = loadMode;
             if (info != null)
             {
-                subject = info.Subject;
-                content = info.Content;
+                subject = info.BulletinHeader;
+                content = info.BulletinContent;
             }
             if (IsOnShow)
             {
@@ -172,14 +172,16 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             // Show reaches this point only when no notice window is open.
             frmBullentForm form = new frmBullentForm();
             Screen screen = Screen.PrimaryScreen; //只获取主屏的分辨率
+            // The bottom-right corner of the working area; the animation rolls the window up in place.
             form.Location = new Point(screen.WorkingArea.Width - form.Width, screen.WorkingArea.Height - form.Height);
-            //呈现公告效果
-            Point pt = new Point(screen.WorkingArea.Width - form.Width, screen.WorkingArea.Height + 1);
-            // This replaces the location set just above. The right edge meets the working-area
-            // width, and the top sits one pixel below the working-area height.
-            form.Location = pt;
 
             IsOnShow = true;
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // user32 is not there under Mono: the window just shows, without animation.
+                form.Show();
+                return;
+            }
             // The window is captured before Show, restored right after the animation and restored
             // again in Dispose.
             form.previousActiveWindow = GetActiveWindow();
@@ -285,6 +287,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             this.ClientSize = new System.Drawing.Size(320, 250);
             this.Controls.Add(this.lblContent);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Name = "frmBullentForm";
             this.Text = "沐鑫交易系统-公告";
             this.Load += new System.EventHandler(this.frmBullentForm_Load);

@@ -1,11 +1,10 @@
 /*
- * Shows exchange bulletins in a paged grid above a read-only text box. The constructor subscribes
- * to the BulletinService data-ready event. Each reply becomes a list of BulletinInfoGroup rows,
- * sorted newest first and bound with the pager set to 100 rows per page. A row click, a double
- * click or the first load shows the focused bulletin, whose full text is fetched by code and
- * decoded into the memo. Paging asks the service for another page, and the grid refreshes only
- * when the reply event arrives; rows released before the account's saved last-read time are drawn
- * in gray.
+ * Shows exchange bulletins in a paged grid above a read-only text box. On load the form asks the
+ * exchange for the first page through BulletinQueryService. Each reply (all its packets) becomes a
+ * list of BulletinInfoGroup rows, sorted newest first and bound with the pager set to 100 rows per
+ * page. A row click, a double click or the first load shows the focused bulletin's text and tells
+ * the exchange it was read (ReadBulletinService). Paging asks for another page, and the grid
+ * refreshes only when the reply arrives; rows the exchange marks as read are drawn in gray.
  */
 using System;
 using System.Collections.Generic;
@@ -23,17 +22,14 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using NobleMetalTradeSys.ClientWinForm.Common;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.BusinessService;
+using NobleMetalTradeSys.BusinessService.Bulletin;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Commom; 
 using DevExpress.XtraBars;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.Commom.Formatter;
 using NobleMetalTradeSys.Model.Bulletin;
-using NobleMetalTradeSys.ClientWinForm.Invariant;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using CSUtilsHelper;
-using CSUtilsHelper.MessageEntity;
 
 namespace NobleMetalTradeSys.ClientWinForm.View
 {
@@ -65,14 +61,20 @@ namespace NobleMetalTradeSys.ClientWinForm.View
         /// </summary>
         private int preIndex = -1;
         private bool IsRead = false;
+        /// <summary>
+        /// 当前的公告查询请求与收包中的数据（一次应答可分多包），以及满足条件的公告总数
+        /// </summary>
+        private BulletinQueryRequest bulletinRequest;
+        private List<BulletinInfoGroup> receivingPool = new List<BulletinInfoGroup>();
+        private int totalRecordNum;
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                // The service is a shared instance, so the handler must be removed here or the
-                // service would keep calling into this form after disposal.
-                BulletinService.Instance.BulletinDataReady -= new NobleMetalTradeSys.Model.BusinessService.ReadyEventHandler(OnBulletinDataReady);
+                // A reply still on its way must not call into this form after disposal.
+                if (bulletinRequest != null)
+                    bulletinRequest.DataReady = null;
                 if (components != null)
                     components.Dispose();
             }
@@ -133,22 +135,29 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             // 
             // gridColumn1
             // 
-            this.gridColumn1.FieldName = "BulletinCode";
+            this.gridColumn1.FieldName = "BulletinID";
             this.gridColumn1.Name = "gridColumn1";
             // 
             // gridColumn2
             // 
-            this.gridColumn2.FieldName = "ReleaseTime";
+            this.gridColumn2.Caption = "发布时间";
+            this.gridColumn2.FieldName = "PublishDate";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             // 
             // gridColumn3
             // 
+            this.gridColumn3.Caption = "标题";
+            this.gridColumn3.FieldName = "BulletinHeader";
             this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
             // 
             // gridColumn4
             // 
+            this.gridColumn4.Caption = "发布人";
+            this.gridColumn4.FieldName = "PublisherName";
             this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
             // 
             // gridColumn5
             // 
@@ -207,7 +216,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
         }
 
         /// <summary>
-        /// 发布时间早于本地保存的已读时间的公告显示为灰色。
+        /// 交易所标记为已读的公告显示为灰色。
         /// </summary>
         private void viewBulletin_RowStyle(object sender, RowStyleEventArgs e)
         {
@@ -218,12 +227,9 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             BulletinInfoGroup row = viewBulletin.GetRow(e.RowHandle) as BulletinInfoGroup;
             if (row == null)
                 return;
-            // The read time is reloaded for the current account on every styling call, so a change
-            // to the saved time shows on the next repaint. With a last-read time of 10:00, a
-            // bulletin released at 09:59 is gray, and one released at 10:00 or later is black.
-            BulletinLocalReadedService.Instance.ReadXmlForCurAccount();
-            LastBulletinReadTimeInfo info = BulletinLocalReadedService.Instance.LastBulletinRead;
-            if (row.ReleaseTime < info.LastReadTime)
+            // IsRead comes with the list and is set here once the exchange confirms a read, so a
+            // read bulletin turns gray on the next repaint.
+            if (row.IsRead != 0)
             {
                 e.Appearance.ForeColor = Color.Gray;
             }
@@ -247,9 +253,9 @@ namespace NobleMetalTradeSys.ClientWinForm.View
 
         private void ReadDataFromXML()
         {
-            // Subscribing is all this step does; data reaches the form only when the service
-            // raises the event.
-            BulletinService.Instance.BulletinDataReady += new NobleMetalTradeSys.Model.BusinessService.ReadyEventHandler(OnBulletinDataReady);
+            // Asks for the first page once the form is loaded (its window exists, so the reply can
+            // be shown on its thread); the data reaches the form when the reply arrives.
+            this.Load += (s, e) => RequestBulletinByIndex(pageIndex);
         }
 
         /// <summary>
@@ -260,13 +266,26 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             var dataReturn = args.DataReturn as BulletinQueryReturn;
             if (dataReturn == null)
                 return;
-            // Each reply replaces the whole pool; a reply whose Data is not a BulletinInfo array
-            // fails the cast.
-            bulletinGroupPool = ((NobleMetalTradeSys.NetworkInterface.BulletinSrv.BulletinInfo[])dataReturn.Data).ToFastList(x => new BulletinInfoGroup(x));
+            // The packets of one reply are gathered (PackageFlag 0: more follow); the whole reply
+            // then replaces the pool. PublishDate is Unix milliseconds on the wire.
+            if (dataReturn.CurrentPacketData != null)
+                receivingPool.AddRange(dataReturn.CurrentPacketData.ConvertAll(x => new BulletinInfoGroup
+                {
+                    BulletinID = x.BulletinId, BulletinMethod = x.BulletinMethod, BulletinType = x.BulletinType,
+                    BulletinPriority = x.BulletinPriority, BulletinStatus = x.BulletinStatus, BulletinHeader = x.BulletinHeader,
+                    BulletinContent = x.BulletinContent, PublisherName = x.PublisherName, IsRead = x.IsRead,
+                    PublishDate = DateTimeOffset.FromUnixTimeMilliseconds(x.PublishDate).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ExpireDate = DateTimeOffset.FromUnixTimeMilliseconds(x.ExpireDate).LocalDateTime
+                }));
+            if (dataReturn.PackageFlag == 0)
+                return;
+            bulletinGroupPool = receivingPool;
+            receivingPool = new List<BulletinInfoGroup>();
+            totalRecordNum = dataReturn.TotalRecordNum;
             // The comparer puts the second argument first, so a bulletin from 12:00 lands before
-            // one from 10:00.
+            // one from 10:00 (the date text sorts as the date).
             if (bulletinGroupPool != null && bulletinGroupPool.Count > 0)
-                bulletinGroupPool.Sort((small, big) => big.ReleaseTime.CompareTo(small.ReleaseTime));//按日期由新到舊遞減排列。
+                bulletinGroupPool.Sort((small, big) => string.CompareOrdinal(big.PublishDate, small.PublishDate));//按日期由新到舊遞減排列。
 
             ShowBulletinPage();
         }
@@ -279,9 +298,9 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             this.DoAsInvoke(() =>
             {
                 gridBulletin.DataSource = bulletinGroupPool;
-                int totalRows = bulletinGroupPool == null ? 0 : bulletinGroupPool.Count;
-                // The pager receives the total count, 100 rows per page and a one-based current
-                // page, hence pageIndex + 1.
+                int totalRows = Math.Max(totalRecordNum, bulletinGroupPool == null ? 0 : bulletinGroupPool.Count);
+                // The pager receives the exchange's total count, 100 rows per page and a one-based
+                // current page, hence pageIndex + 1.
                 pager.Init(totalRows, 100, pageIndex + 1);
                 ShowFirstBulletinOnce();
             });
@@ -321,40 +340,58 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             preIndex = current;
             var selectedRow = viewBulletin.GetFocusedRow() as BulletinInfoGroup;
             if (selectedRow == null) return;
-            // The full bulletin is requested by code each time a row is shown; only the list rows
-            // are kept in the pool.
-            var dataReturn = BulletinService.Instance.RequestReadBulletinSync(selectedRow.BulletinCode);
-            this.DoAsInvoke(() => groupContent.Text = dataReturn.Title);
-            if (!string.IsNullOrEmpty(dataReturn.AnnounceData))
+            // The list rows carry the whole bulletin; showing one tells the exchange it was read.
+            ReadBulletin(selectedRow);
+            this.DoAsInvoke(() => groupContent.Text = selectedRow.BulletinHeader);
+            if (!string.IsNullOrEmpty(selectedRow.BulletinContent))
             {
-                Encoding encoding;
-                // The first character tags the payload and is not part of the Base64 text. A tag
-                // of "0" always selects BulletinTextManager.Default. For any other tag the
-                // remaining length decides: a 9-character string leaves 8, an even count, so
-                // UnicodeEncoding (UTF-16 little-endian) is used, while a 10-character string
-                // leaves 9 and falls back to BulletinTextManager.Default.
-                switch (dataReturn.AnnounceData.Substring(0, 1))
-                {
-                    case "0":
-                        encoding = BulletinTextManager.Default;
-                        break;
-               
-                    default:
-                        if ((dataReturn.AnnounceData.Length - 1) % 2 == 0)
-                        {
-                            encoding = new UnicodeEncoding();
-                        }
-                        else
-                        {
-                            encoding = BulletinTextManager.Default;
-                        }
-                        break;
-                }
-                var data = Convert.FromBase64String(dataReturn.AnnounceData.Substring(1));
                 // Only leading and trailing CR and LF are trimmed; other whitespace is kept.
-                string text = encoding.GetString(data).Trim(new char[] { '\r', '\n' });
+                string text = selectedRow.BulletinContent.Trim(new char[] { '\r', '\n' });
                 memoContent.Text = text;
             }
+        }
+
+        /// <summary>
+        /// 向交易所标记公告已读（未读的才发送）；成功后该行显示为已读
+        /// </summary>
+        private void ReadBulletin(BulletinInfoGroup row)
+        {
+            if (row.IsRead != 0)
+                return;
+            ReadBulletinRequest request = new ReadBulletinRequest
+            {
+                LoginID = ConstantDataContext.LoginID,
+                BulletinID = row.BulletinID,
+                EndFlag = 1,
+                UTCMicrosecond = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() * 1000
+            };
+            request.DataReady = args =>
+            {
+                if (args.DataReturn != null && args.DataReturn.RetCode == 99999 && !IsDisposed)
+                {
+                    row.IsRead = 1;
+                    this.DoAsInvoke(() => viewBulletin.RefreshData());
+                }
+            };
+            new ReadBulletinService { Request = request }.Execute();
+        }
+
+        /// <summary>
+        /// 查询第 index 页（从0起，每页100条，行号从1起）的公告；应答由 OnBulletinDataReady 载入
+        /// </summary>
+        private void RequestBulletinByIndex(int index)
+        {
+            receivingPool = new List<BulletinInfoGroup>();
+            if (bulletinRequest != null)
+                bulletinRequest.DataReady = null;
+            bulletinRequest = new BulletinQueryRequest
+            {
+                LoginID = ConstantDataContext.LoginID,
+                BeginRow = index * 100 + 1,
+                EndRow = (index + 1) * 100
+            };
+            bulletinRequest.DataReady = OnBulletinDataReady;
+            new BulletinQueryService { Request = bulletinRequest }.Execute();
         }
 
         private void OnBulletinDataReady(NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs args)
@@ -374,7 +411,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
                 pageIndex = newIndex;
                 // Only a change of page sends a request; the grid is rebound when the matching
                 // data-ready event arrives, not here.
-                BulletinService.Instance.RequestBulletinByIndex(newIndex);
+                RequestBulletinByIndex(newIndex);
             }
         }
 

@@ -4,7 +4,8 @@
  * and how to notify (popup, sound file). The alert popup reads IsPlayMusic and MusicFilePath from
  * it. Account, WarningConditionShow, WarningMode, IsValidStr, LastAttachTimeStr and
  * WarningEffectiveTime have private setters, so only this class can assign them. All other
- * properties can be written freely.
+ * properties can be written freely. The items of the warning file (WarningXmlFileHelper) use the
+ * same class: the commodity is UnitCode and the warning price OrderPriceRange.
  */
 using System;
 using System.Net.Security;
@@ -47,5 +48,20 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         public string WarningEffectiveTime { get; private set; }
         public bool IsHold { get; set; }
         public double ThresholdValue { get; set; }
+        /// <summary>
+        /// 预警文件（WarningXmlFileHelper）的一项：标的（UnitCode 为商品编号）、预警价（OrderPriceRange）、
+        /// 是否弹出提示（ReceiveMsg）及其余按原样保存的设置
+        /// </summary>
+        public string UnitCode { get; set; }
+        public string UnitName { get; set; }
+        public string OrderPriceRange { get; set; }
+        public string OrderVolumeRange { get; set; }
+        public string OrderLots { get; set; }
+        public string OrderCancelCount { get; set; }
+        public string CancelRatio { get; set; }
+        public string ConsecLosts { get; set; }
+        public bool ReceiveMsg { get; set; }
+        public string PrimaryUserId { get; set; }
+        public string SecondUserId { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 /*
- * Reads and writes two local XML files under EnvironmentInfo.ClientPath. One holds risk-warning
- * settings, one item per unit code under warningInfo/warningInfoList; the other holds a warning
+ * Reads and writes two local XML files in the program folder (GlobalParameter.CurrentApplicationPath).
+ * One holds risk-warning settings, one item per unit code under warningInfo/warningInfoList; the other holds a warning
  * log under warningLog/logList. The settings file is only edited and never created here, so saving
  * and clearing do nothing when it is absent. The log file is created with an empty skeleton on its
  * first save. Each method loads the whole document, changes it in memory and saves it back, and
@@ -15,8 +15,6 @@ using System.IO;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.BusinessService;
-using NobleMetalTradeSys.Model.Sys;
-using NobleMetalTradeSys.ClientWinForm.Model;
 
 namespace NobleMetalTradeSys.ClientWinForm.Warning
 {
@@ -32,7 +30,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         /// </summary>
         public static void SaveXmlFile(WarningSettingItem warningItem)
         {
-            string xmlFile = EnvironmentInfo.ClientPath + ServerLibConstant.WarningXMLFile;
+            string xmlFile = Path.Combine(GlobalParameter.CurrentApplicationPath, Constant.WarningXmlFileName);
             FileInfo configFileInfo = new FileInfo(xmlFile);
             if (configFileInfo.Exists)
             {
@@ -116,7 +114,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         /// </summary>
         public static List<WarningSettingItem> LoadDataFromXml()
         {
-            string xmlFile = EnvironmentInfo.ClientPath + ServerLibConstant.WarningXMLFile;
+            string xmlFile = Path.Combine(GlobalParameter.CurrentApplicationPath, Constant.WarningXmlFileName);
             List<WarningSettingItem> itemList = new List<WarningSettingItem>();
             FileInfo warningFileInfo = new FileInfo(xmlFile);
             if (warningFileInfo.Exists)
@@ -180,7 +178,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         /// </summary>
         public static void RemoveAllWarningData()
         {
-            string xmlFile = EnvironmentInfo.ClientPath + ServerLibConstant.WarningXMLFile;
+            string xmlFile = Path.Combine(GlobalParameter.CurrentApplicationPath, Constant.WarningXmlFileName);
             FileInfo configFileInfo = new FileInfo(xmlFile);
             if (configFileInfo.Exists)
             {
@@ -209,7 +207,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         /// </summary>
         public static void SaveWarningLog(List<WarningLogInfo> logList)
         {
-            string logXmlFile = EnvironmentInfo.ClientPath + ServerLibConstant.WarningLogXMLFile;
+            string logXmlFile = Path.Combine(GlobalParameter.CurrentApplicationPath, Constant.WarningLogXmlFileName);
             FileInfo fileInfo = new FileInfo(logXmlFile);
             if (!fileInfo.Exists)
             {
@@ -254,7 +252,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         /// </summary>
         public static List<WarningLogInfo> LoadWarningLogData()
         {
-            string logXmlFile = EnvironmentInfo.ClientPath + ServerLibConstant.WarningLogXMLFile;
+            string logXmlFile = Path.Combine(GlobalParameter.CurrentApplicationPath, Constant.WarningLogXmlFileName);
             List<WarningLogInfo> logItemList = new List<WarningLogInfo>();
             FileInfo logFileInfo = new FileInfo(logXmlFile);
             if (logFileInfo.Exists)

@@ -51,8 +51,21 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
             }
         }
 
+        /// <summary>
+        /// 按预警项填写提示：标的、预警时段、类型、条件、预警价、触发时的喊价和时间；
+        /// 与命名标签重叠的三个占位标签清空
+        /// </summary>
         public void InitWarningData()
         {
+            labelControl7.Text = "标的：" + _warningitem.UnitName;
+            labelControl6.Text = "编号：" + _warningitem.UnitCode;
+            labelControl5.Text = "预警时段：" + _warningitem.BeginTime + "-" + _warningitem.EndTime;
+            labelControl4.Text = labelControl3.Text = labelControl12.Text = string.Empty;
+            Type.Text = "预警类型：" + _warningitem.WarningType;
+            TypeCondition.Text = "预警条件：" + _warningitem.WarningCondition;
+            WarningValue.Text = "预警价：" + _warningitem.OrderPriceRange;
+            labelControl11.Text = "当前喊价：" + _warningitem.WarningValue;
+            WarningTime.Text = "预警时间：" + _warningitem.LastAttachTime.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         protected override void Dispose(bool disposing)
@@ -209,13 +222,14 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
             this.Name = "frmWarningPop";
             this.Text = "预警信息提示框";
             this.TopLevel = true;
+            this.Click += new System.EventHandler(this.Imagedis_Click);
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
         /// <summary>
-        /// Hides the popup instead of closing it, so the same instance stays alive and can be shown
-        /// again. Play and then Stop are called on the shared SafePlayer only when the record
+        /// A click on the popup hides it instead of closing it, so the same instance stays alive and
+        /// can be shown again. Play and then Stop are called on the shared SafePlayer only when the record
         /// enables sound.
         /// </summary>
         private void Imagedis_Click(object sender, EventArgs e)
