@@ -836,8 +836,13 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
         }
 
+        /// <summary>
+        /// 预警：重新读取预警文件（行情检查即按新的预警项进行），并提示读到的预警数
+        /// </summary>
         private void menuItem22_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.LoadWarningData();
+            MessageBox.Show(string.Format("已载入预警设置 {0} 项。", ConstantDataContext.WarningData.Count), "预警");
         }
 
         private void menuItem23_ItemClick(object sender, ItemClickEventArgs e)
@@ -1011,6 +1016,90 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void MarkActionTime()
         {
             this.clickExitButtonTime = DateTime.Now;
+        }
+
+        #endregion
+        #region 公告推送弹窗与行情预警
+
+        /// <summary>
+        /// 主窗体载入（Load 事件之后）订阅公告推送与行情推送，并读取预警文件和预警日志；窗体关闭时退订
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            BulletinReceivedDelegate bulletinReceived = this.OnBulletinReceive;
+            EventHandler<ResponseEventArgs> quoteReceived = this.OnQuoteReceived;
+            BulletinReceive += bulletinReceived;
+            SocketResponseProcessor.quotaDataReceived += quoteReceived;
+            this.FormClosed += (s, a) =>
+            {
+                BulletinReceive -= bulletinReceived;
+                SocketResponseProcessor.quotaDataReceived -= quoteReceived;
+            };
+            this.LoadWarningData();
+        }
+
+        /// <summary>
+        /// 读取预警文件与预警日志；预警文件无法读取时按没有预警处理
+        /// </summary>
+        private void LoadWarningData()
+        {
+            try
+            {
+                ConstantDataContext.WarningData = NobleMetalTradeSys.ClientWinForm.Warning.WarningXmlFileHelper.LoadDataFromXml();
+                ConstantDataContext.WarningLogData = NobleMetalTradeSys.ClientWinForm.Warning.WarningXmlFileHelper.LoadWarningLogData();
+            }
+            catch (Exception)
+            {
+                ConstantDataContext.WarningData = new System.Collections.Generic.List<NobleMetalTradeSys.ClientWinForm.Warning.WarningSettingItem>();
+            }
+        }
+
+        /// <summary>
+        /// 推送的公告（exchmsg.SysBulletin）在界面线程上以提示方式弹出
+        /// </summary>
+        private void OnBulletinReceive(object sender, ResponseEventArgs e)
+        {
+            ResponseEventArgs push = e.response.obj as ResponseEventArgs;
+            exchmsg.SysBulletin msg = push == null ? null : SerializeHelper.Deserialize(push.Result, typeof(exchmsg.SysBulletin)) as exchmsg.SysBulletin;
+            if (msg == null)
+            {
+                return;
+            }
+            NobleMetalTradeSys.Model.BusinessService.SysBulletin bulletin = new NobleMetalTradeSys.Model.BusinessService.SysBulletin
+            {
+                LoginID = msg.LoginID, BulletinID = msg.BulletinID, TradeMode = msg.TradeMode, BulletinType = msg.BulletinType,
+                BulletinPriorty = msg.BulletinPriorty, BulletinHeader = msg.BulletinHeader, BulletinContent = msg.BulletinContent,
+                PublisherName = msg.PublisherName, BulletinMethod = msg.BulletinMethod
+            };
+            this.BeginInvoke(new Action(() => NobleMetalTradeSys.ClientWinForm.View.frmBullentForm.Show(NobleMetalTradeSys.ClientWinForm.View.LoadMode.Prompt, bulletin)));
+        }
+
+        /// <summary>
+        /// 推送的行情（金、银、外汇三种推送字段相同）按买价检查预警；触发且要求提示的预警各弹出一次
+        /// </summary>
+        private void OnQuoteReceived(object sender, ResponseEventArgs e)
+        {
+            exchmsg.GoldQuotePush quote = SerializeHelper.Deserialize(e.Result, typeof(exchmsg.GoldQuotePush)) as exchmsg.GoldQuotePush;
+            if (quote == null)
+            {
+                return;
+            }
+            foreach (NobleMetalTradeSys.ClientWinForm.Warning.WarningSettingItem item in NobleMetalTradeSys.ClientWinForm.Warning.WarningQuoteCheck.Check(quote.CommodityID, quote.BuyPrice, DateTime.Now))
+            {
+                if (!item.ReceiveMsg)
+                {
+                    continue;
+                }
+                NobleMetalTradeSys.ClientWinForm.Warning.WarningSettingItem warning = item;
+                this.BeginInvoke(new Action(() =>
+                {
+                    NobleMetalTradeSys.ClientWinForm.Warning.frmWarningPop pop = new NobleMetalTradeSys.ClientWinForm.Warning.frmWarningPop();
+                    pop.WarningItem = warning;
+                    pop.InitWarningData();
+                    pop.Show(this);
+                }));
+            }
         }
 
         #endregion
