@@ -1,0 +1,152 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using ExchangeServer;
+using NobleMetalTradeSys.BusinessService.Login;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.View;
+using NobleMetalTradeSys.ClientWinForm.Warning;
+using NobleMetalTradeSys.Model.Bulletin;
+using NobleMetalTradeSys.Model.Command;
+using NobleMetalTradeSys.Model.Login;
+using Xunit;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>Bulletin list and read, the pushed bulletin pop-up and the price warnings against the exchange stand-in.</summary>
+    [Collection("Exchange")]
+    public class ClientBulletinTests
+    {
+        private readonly Exchange exchange;
+
+        public ClientBulletinTests(ExchangeFixture fixture)
+        {
+            exchange = fixture.Exchange;
+            var done = new ManualResetEventSlim();
+            var request = new LoginRequest { LoginAccount = "demo01", LoginPwd = exchange.State.Accounts[0].Password };
+            request.DataReady = e => { ConstantDataContext.LoginID = ((LoginReturn)e.DataReturn).LoginId; done.Set(); };
+            new LoginService { Request = request }.Execute();
+            Assert.True(done.Wait(5000), "no login reply");
+            Thread.Sleep(200); // the login's own bulletin pushes pass before a test starts
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void PumpUntil(Func<bool> done, double seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void BulletinListGathersEveryPacketNewestFirstAndShowingOneMarksItRead()
+        {
+            int pageSize = exchange.State.PageSize;
+            exchange.State.PageSize = 1;
+            Bulletin newer = new Bulletin { BulletinId = 2, Header = "保证金比例调整", Content = "自下周一起黄金保证金比例调整为10%。", Publisher = "交易所", PublishDate = exchange.State.Bulletins[0].PublishDate + 1000 };
+            exchange.State.Bulletins.Add(newer);
+            frmBulletinView form = new frmBulletinView();
+            try
+            {
+                form.Show();
+                GridView view = Field<GridView>(form, "viewBulletin");
+                PumpUntil(() => view.RowCount == 2 && ((BulletinInfoGroup)view.GetRow(0)).IsRead == 1);
+
+                Assert.Equal(new[] { 2, 1 }, Enumerable.Range(0, view.RowCount).Select(i => ((BulletinInfoGroup)view.GetRow(i)).BulletinID));
+                Assert.Equal("自下周一起黄金保证金比例调整为10%。", Field<DevExpress.XtraEditors.MemoEdit>(form, "memoContent").Text);
+                Assert.Equal(1, ((BulletinInfoGroup)view.GetRow(0)).IsRead);
+            }
+            finally
+            {
+                exchange.State.PageSize = pageSize;
+                form.Close();
+            }
+
+            // The exchange keeps the read mark: a new list shows it, and only it, as read.
+            frmBulletinView again = new frmBulletinView();
+            try
+            {
+                again.Show();
+                GridView rows = Field<GridView>(again, "viewBulletin");
+                PumpUntil(() => rows.RowCount == 2);
+                Assert.Equal(new[] { 1, 0 }, Enumerable.Range(0, 2).Select(i => ((BulletinInfoGroup)rows.GetRow(i)).IsRead));
+            }
+            finally
+            {
+                exchange.State.Bulletins.Remove(newer);
+                again.Close();
+            }
+        }
+
+        [Fact]
+        public void PushedBulletinPopsUpWithItsContent()
+        {
+            // A pop-up still open (another main window's login bulletin) would keep the next one back.
+            foreach (frmBullentForm open in Application.OpenForms.OfType<frmBullentForm>().ToList())
+                open.Close();
+            frmMain main = new frmMain();
+            main.Show();
+            try
+            {
+                exchange.Broadcast(CommandCodeType.SysBulletin, s => new exchmsg.SysBulletin { SID = "", LoginID = 1001, BulletinID = 9, BulletinHeader = "临时公告", BulletinContent = "今日延长交易半小时。", PublisherName = "交易所" });
+                PumpUntil(() => Application.OpenForms.OfType<frmBullentForm>().Any());
+
+                frmBullentForm popup = Application.OpenForms.OfType<frmBullentForm>().Single();
+                Assert.True(frmBullentForm.IsOnShow);
+                Assert.Equal("今日延长交易半小时。", Field<DevExpress.XtraEditors.LabelControl>(popup, "lblContent").Text);
+                popup.Close();
+                Assert.False(frmBullentForm.IsOnShow);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void QuoteCrossingAWarningPricePopsItOnceAndLogsIt()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "warning-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            GlobalParameter.CurrentApplicationPath = dir;
+            File.WriteAllText(Path.Combine(dir, "WarningParameters.xml"), "<warningInfo><warningInfoList><item><unitCode>99</unitCode><unitName>测试金</unitName>"
+                + "<beginTime/><endTime/><orderPriceRange>500</orderPriceRange><orderVolumeRange/><orderLots/><orderCancelCount/><cancelRatio/>"
+                + "<consecLosts/><receiveMsg>True</receiveMsg><primaryUserId/><secondUserId/></item></warningInfoList></warningInfo>");
+            frmMain main = new frmMain();
+            main.Show();
+            try
+            {
+                foreach (double price in new[] { 499.5, 500.5, 499.0, 501.0 })
+                {
+                    exchange.Broadcast(CommandCodeType.GoldQuote_Push, s => new exchmsg.GoldQuotePush { SID = "", CommodityID = 99, BuyPrice = price, SellPrice = price + 0.5 });
+                    Thread.Sleep(100);
+                }
+                PumpUntil(() => Application.OpenForms.OfType<frmWarningPop>().Any());
+                PumpUntil(() => false, 0.5);
+
+                Assert.Single(Application.OpenForms.OfType<frmWarningPop>());
+                WarningLogInfo log = Assert.Single(WarningXmlFileHelper.LoadWarningLogData());
+                Assert.Equal("向上突破", log.RangeTypeName);
+                Assert.Equal("500", log.SetValue);
+                Assert.Equal("500.5", log.WarningValue);
+            }
+            finally
+            {
+                foreach (frmWarningPop pop in Application.OpenForms.OfType<frmWarningPop>().ToList())
+                    pop.Close();
+                main.Close();
+            }
+        }
+    }
+}
