@@ -53,14 +53,14 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
 
         /// <summary>
         /// 按预警项填写提示：标的、预警时段、类型、条件、预警价、触发时的喊价和时间；
-        /// 与命名标签重叠的三个占位标签清空
+        /// 与命名标签重叠的三个占位标签隐藏
         /// </summary>
         public void InitWarningData()
         {
             labelControl7.Text = "标的：" + _warningitem.UnitName;
             labelControl6.Text = "编号：" + _warningitem.UnitCode;
             labelControl5.Text = "预警时段：" + _warningitem.BeginTime + "-" + _warningitem.EndTime;
-            labelControl4.Text = labelControl3.Text = labelControl12.Text = string.Empty;
+            labelControl4.Visible = labelControl3.Visible = labelControl12.Visible = false;
             Type.Text = "预警类型：" + _warningitem.WarningType;
             TypeCondition.Text = "预警条件：" + _warningitem.WarningCondition;
             WarningValue.Text = "预警价：" + _warningitem.OrderPriceRange;
