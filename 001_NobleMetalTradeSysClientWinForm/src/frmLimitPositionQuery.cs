@@ -1,11 +1,12 @@
 /*
- * Shows customers' limited positions for a chosen commodity and customer type. The query button
- * builds a request from the login info and the selectors and sends it asynchronously. The reply
- * arrives in BusinessApp_CustomLimitPositionQueryReceiveHandler, which flattens the returned
+ * Shows customers' limited positions for a chosen commodity and customer type. Loading and the
+ * query button build a request from the login info and the selectors and send it through
+ * CustomerSelfLimitPositionQueryService. The reply packets arrive, on the UI thread, in
+ * BusinessApp_CustomLimitPositionQueryReceiveHandler, which on the last packet flattens the returned
  * groups into display rows, adds a 合计 totals row and pushes the list to the grid. The push only
  * happens while refreshId is true. Both buttons stay disabled until the first reply comes in. Grid
  * events draw the row indicator text, colour profit red or blue and round a summary, and a button
- * exports the grid to Excel. Dispose detaches the reply handler from BusinessApp.
+ * exports the grid to Excel. Dispose detaches the reply handler from the query service.
  */
 using System;
 using System.Collections.Generic;
@@ -14,16 +15,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.Commom.DevExpress;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.QueryManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.ClientWinForm.AccountWindow;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Commom;
-using NBug.TSData;
 using System.Xml.Serialization;
-using NobleMetalTradeSys.BusinessService.ShareData;
+using NobleMetalTradeSys.BusinessService.QueryManage;
+using NobleMetalTradeSys.Commom.Log;
 using DevExpress.XtraCharts;
 using System.Security.Cryptography;
 using DevExpress.XtraEditors.Controls;
@@ -99,7 +99,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         private DevExpress.XtraGrid.Columns.GridColumn xclMemberHishLimitQty;
 
         //刷新标识
-        private bool refreshId = false;
+        private bool refreshId = true;
         //客户类型
         private string cusType = "";
         //商品标识
@@ -110,6 +110,10 @@ namespace NobleMetalTradeSys.ClientWinForm
         private CustomerSelfLimitPositionQueryReturn cacheReturnData = null;
         //查询结果（页面显示数据源）
         List<CustomerLimitQueryInfo> _resultQueryInfos = null;
+        //查询服务
+        private CustomerSelfLimitPositionQueryService limitPositionQueryService = new CustomerSelfLimitPositionQueryService();
+        //多包返回时已收到的分组
+        private List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> receivedGroups = new List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>();
 
         /// <summary>
         /// 构造函数
@@ -175,10 +179,21 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // Detaching here stops the BusinessApp event from keeping a reference to this form and
-            // calling its handler after disposal.
-            BusinessApp.CustomLimitPositionQueryReceiveHandler -= BusinessApp_CustomLimitPositionQueryReceiveHandler;
+            // Detaching here stops a late reply from calling this form's handler after disposal.
+            if (limitPositionQueryService.Request != null) limitPositionQueryService.Request.DataReady = null;
+            NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlDel(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cbCommodity.Name });
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 商品下拉框：全部(-1)与缓存中的商品编号
+        /// </summary>
+        private void BindCommodities()
+        {
+            cbCommodity.Properties.Items.Clear();
+            cbCommodity.Properties.Items.Add(-1);
+            foreach (var c in new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData())
+                cbCommodity.Properties.Items.Add(c.CommodityId);
         }
 
         /// <summary>
@@ -229,7 +244,8 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void sbtnQuery_Click(object sender, EventArgs e)
         {
             //发送请求
-            BusinessApp.AsyncRequestCustomLimitPositionQuery(CreateRequest());
+            limitPositionQueryService.Request = CreateRequest();
+            limitPositionQueryService.Execute();
         }
 
         /// <summary>
@@ -242,31 +258,33 @@ namespace NobleMetalTradeSys.ClientWinForm
             var request = new CustomerSelfLimitPositionQueryRequest();
 
             //参数
-            request.AccountNo = BusinessDataAccess.DefaultLoginInfo.AccountNo;
-            // The company id sent is the login's CommodityCompanyId.
-            request.CompanyId = BusinessDataAccess.DefaultLoginInfo.CommodityCompanyId;
+            request.LoginID = ConstantDataContext.LoginID;
+            // The member id sent is the login's CommodityCompanyId.
+            request.MemberID = Convert.ToInt32(BusinessDataAccess.DefaultLoginInfo.CommodityCompanyId);
 
-            //根据商品标识获取id
-            request.CommodityId = this.cbCommodity.EditValue+"";
+            //根据商品标识获取id (空为全部)
+            int commodityId;
+            request.CommodityID = int.TryParse(this.cbCommodity.EditValue + "", out commodityId) ? commodityId : -1;
 
             //客户类型
-            request.CustomerType = cbCusType.SelectedItem + "";
+            request.UserType = cbCusType.SelectedIndex;
+            // Each packet of the reply comes back on the network thread and is handled on the UI thread.
+            receivedGroups.Clear();
+            request.DataReady = e => this.BeginInvoke((Action)(() => BusinessApp_CustomLimitPositionQueryReceiveHandler(e)));
 
             //代理商登录
             if (BusinessDataAccess.DefaultLoginInfo.AccountType == "2")
             {
                 // An AccountType of "2" replaces the chosen customer type with "代理", whatever
                 // cbCusType shows.
-                request.CustomerType = "代理";
+                request.UserType = cbCusType.Properties.Items.IndexOf("代理");
             }
 
             //经纪人
             if (BusinessDataAccess.DefaultLoginInfo.AccountType == "3")
             {
-                // AccountType "3" forces "会员" and uses the login's own AccountNo as MemberRoot.
-                // Other accounts send MemberRoot unset.
-                request.CustomerType = "会员";
-                request.MemberRoot = BusinessDataAccess.DefaultLoginInfo.AccountNo;
+                // AccountType "3" forces "会员".
+                request.UserType = cbCusType.Properties.Items.IndexOf("会员");
             }
 
             return request;
@@ -321,7 +339,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 // Errors while filling the grid are only logged, and the grid keeps whatever was
                 // already set.
-                LogHelper.UploadLog(ex);
+                LogHelper.LogError(ex);
             }
             
             xgvInfo.EndUpdate();
@@ -334,19 +352,26 @@ namespace NobleMetalTradeSys.ClientWinForm
         void BusinessApp_CustomLimitPositionQueryReceiveHandler(DataReadyEventArgs e)
         {
             //验证
-            if (e.IsTriggerException)
+            var dataReturn = e.DataReturn as CustomerSelfLimitPositionQueryReturn;
+            if (dataReturn == null || dataReturn.RetCode != 99999)
             {
                 // A reply that raised an exception is dropped, so the buttons stay as they were.
                 return;
             }
             // A null Result, or a Result of any other type, is ignored in the same way.
-            if (e.Result as List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> == null)
+            if (dataReturn.CurrentPacketData == null)
+            {
+                return;
+            }
+            receivedGroups.AddRange(dataReturn.CurrentPacketData);
+            // The grid waits for the last packet.
+            if (dataReturn.PackageFlag == 0)
             {
                 return;
             }
 
             //结果数据
-            List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> data = e.Result as List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>;
+            List<exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> data = receivedGroups.ToList();
 
             //结果显示
             _resultQueryInfos = ConvertToQueryInfos(data);
@@ -576,6 +601,14 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             //初始化表格表头
             InitialGridData();
+
+            //商品列表来自缓存(005)，缓存更新时刷新
+            NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlAdd(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cbCommodity.Name, UpdateFunc = a => BeginInvoke((MethodInvoker)BindCommodities) });
+            BindCommodities();
+
+            //刷新状态与首次查询（按钮在收到返回后解锁）
+            SetRefreshId();
+            sbtnQuery_Click(sender, e);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 // Stand-in for the exchange server: the requests it answers from its state, and the pushes it sends.
-// Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...) in RegisterHandlers.
+// Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...), or Answer/AnswerPages for a reply filled
+// from the state, in RegisterHandlers or the Register* methods of TradeHandlers, AccountHandlers, ReportHandlers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,16 +16,126 @@ namespace ExchangeServer
     {
         private readonly Random random = new Random(1);
 
-        private void RegisterHandlers()
+        /// <summary>Registers (or puts back) the stand-in's own handlers.</summary>
+        public void RegisterHandlers()
         {
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);
             On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
-            On<BulletinQueryReq>(CommandCodeType.Bulletin_Query_Req, QueryBulletins);
-            On<ReadBulletinReq>(CommandCodeType.ReadBulletin_Req, ReadBulletin);
+            RegisterTradeHandlers();
+            RegisterAccountHandlers();
+            AnswerPages<CustomerLimitPositionQueryReq, CustomerSelfLimitPositionQueryRes, CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>(
+                CommandCodeType.CustomerLimitPositionQueryReq, CommandCodeType.CustomerLimitPositionQueryRes, LimitPositionGroups,
+                (res, page, all) => { res.RecordTotalNum = all.Count; res.LimitPositionDetailList.AddRange(page); });
         }
 
-        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins after the reply.</summary>
+        /// <summary>
+        /// The account's held positions as limit-position rows, one group per commodity (CommodityID 0 or
+        /// below for all); prices in 1/10000, profit at the current quote.
+        /// </summary>
+        private System.Collections.Generic.List<CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup> LimitPositionGroups(Account account, CustomerLimitPositionQueryReq req)
+        {
+            return Holds(account).Where(p => req.CommodityID <= 0 || p.CommodityId == req.CommodityID).GroupBy(p => p.CommodityId).Select(g =>
+            {
+                var group = new CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup { result = 1, commodityid = g.Key };
+                Quote quote = State.Quotes.FirstOrDefault(q => q.CommodityId == g.Key);
+                foreach (HoldPosition p in g)
+                {
+                    double price = quote == null ? p.OpenPrice : ClosePrice(p, quote);
+                    double stop = CloseOrderOf(p, 3).OrderPrice;
+                    decimal profit = (decimal)Math.Round((p.OpenDirector == 1 ? price - p.OpenPrice : p.OpenPrice - price) * p.Quantity * AgreeUnitOf(p.CommodityId), 2);
+                    group.customersllimitpositionquerytable.Add(new CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup.CustomerSelfLimitPositionQueryTable
+                    {
+                        createtime = DateTimeOffset.FromUnixTimeMilliseconds(p.OpenDate).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss"), direction = p.OpenDirector.ToString(),
+                        posiqty = (long)p.Quantity, longposiqty = p.OpenDirector == 1 ? (long)p.Quantity : 0, shortposiqty = p.OpenDirector == 1 ? 0 : (long)p.Quantity,
+                        canpostoshortpostqty = p.OpenDirector == 1 ? (long)p.Quantity : 0, canshortpostopostqty = p.OpenDirector == 1 ? 0 : (long)p.Quantity,
+                        posiprice = (long)(p.OpenPrice * 10000), ordprice = (long)(p.OpenPrice * 10000), currentprice = (long)(price * 10000),
+                        onlykillprice = p.OpenDirector == 1 ? (long)(stop * 10000) : 0, shortkillprice = p.OpenDirector == 1 ? 0 : (long)(stop * 10000),
+                        onlykillpricediff = p.OpenDirector == 1 && stop > 0 ? (long)((price - stop) * 10000) : 0, shortkillpricediff = p.OpenDirector != 1 && stop > 0 ? (long)((stop - price) * 10000) : 0,
+                        netprofit = profit, profitandlossbymarket = profit
+                    });
+                }
+                return group;
+            }).ToList();
+        }
+
+        /// <summary>
+        /// Registers a request answered by one reply of type TRes: under the State lock the handler
+        /// fills the reply for the session's account and returns its RetCode; RetCode, the request's
+        /// SID and LoginId, and PackageFlag 1 are set here. Before login there is no account to
+        /// answer from: the reply is the generic one (RetCode 99999, no data), as for a request
+        /// without a handler.
+        /// </summary>
+        private void Answer<TReq, TRes>(int requestCode, int responseCode, Func<Account, TReq, TRes, int> handler) where TRes : new()
+        {
+            On<TReq>(requestCode, (session, req) =>
+            {
+                TRes res = new TRes();
+                int retCode = Success;
+                if (session.Account != null)
+                {
+                    lock (State)
+                    {
+                        retCode = handler(session.Account, req, res);
+                    }
+                }
+                session.Send(responseCode, Head(res, req, retCode, 1, 0));
+            });
+        }
+
+        /// <summary>
+        /// Registers a list query: rows(account, request) builds the reply rows under the State lock;
+        /// they go out State.PageSize per packet (PackageFlag 0 more, 1 last) and fill(reply, rows
+        /// of the packet, all rows) puts them into each packet. Before login the reply is the generic
+        /// one (one empty packet, RetCode 99999).
+        /// </summary>
+        private void AnswerPages<TReq, TRes, TRow>(int requestCode, int responseCode, Func<Account, TReq, List<TRow>> rows, Action<TRes, List<TRow>, List<TRow>> fill) where TRes : new()
+        {
+            On<TReq>(requestCode, (session, req) =>
+            {
+                List<TRow> all = new List<TRow>();
+                if (session.Account != null)
+                {
+                    lock (State)
+                    {
+                        all = rows(session.Account, req);
+                    }
+                }
+                session.SendPages(responseCode, all, State.PageSize, (page, flag, num) =>
+                {
+                    TRes res = new TRes();
+                    fill(res, page, all);
+                    return Head(res, req, Success, flag, num);
+                });
+            });
+        }
+
+        /// <summary>Sets the common head of a reply: RetCode, SID and LoginId as in the request, PackageFlag and PackageNum where the reply has them.</summary>
+        private static object Head(object res, object req, int retCode, int flag, int num)
+        {
+            Set(res, "RetCode", retCode);
+            foreach (string name in new[] { "SID", "LoginId", "LoginID" })
+            {
+                System.Reflection.PropertyInfo property = req.GetType().GetProperty(name);
+                if (property != null) Set(res, name, property.GetValue(req, null));
+            }
+            Set(res, "PackageFlag", flag);
+            Set(res, "PackageNum", num);
+            return res;
+        }
+
+        /// <summary>A password as sent by a request matches the stored one plain or as its MD5 hex.</summary>
+        private static bool PasswordMatches(string sent, string stored)
+        {
+            return sent == stored || string.Equals(sent, Md5(stored), StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static long Now()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+
+        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins the account has not read after the reply.</summary>
         private void Login(ExchangeSession session, LoginReq req)
         {
             Account account = State.Accounts.FirstOrDefault(a => string.Equals(a.LoginAccount, req.LoginAccount, StringComparison.OrdinalIgnoreCase));
@@ -51,7 +162,12 @@ namespace ExchangeServer
             session.Send(CommandCodeType.Login_Res, res);
             if (res.RetCode != Success) return;
             session.Account = account;
-            foreach (Bulletin bulletin in State.Bulletins)
+            List<Bulletin> unread;
+            lock (State)
+            {
+                unread = State.Bulletins.Where(b => !b.ReadBy.Contains(account.LoginAccount)).ToList();
+            }
+            foreach (Bulletin bulletin in unread)
             {
                 session.Send(CommandCodeType.SysBulletin, new SysBulletin
                 {
@@ -81,51 +197,6 @@ namespace ExchangeServer
             });
         }
 
-        /// <summary>Bulletins read per account: "account/bulletin id".</summary>
-        private readonly HashSet<string> readBulletins = new HashSet<string>();
-
-        /// <summary>Bulletins newest first, rows BeginRow..EndRow (from 1; EndRow 0 for all), State.PageSize rows per packet, with the account's read flag.</summary>
-        private void QueryBulletins(ExchangeSession session, BulletinQueryReq req)
-        {
-            string account = session.Account == null ? "" : session.Account.LoginAccount;
-            List<Bulletin> all = State.Bulletins.OrderByDescending(b => b.PublishDate).ToList();
-            int skip = Math.Max(0, req.BeginRow - 1);
-            List<Bulletin> rows = all.Skip(skip).Take(req.EndRow > 0 ? Math.Max(0, req.EndRow - skip) : all.Count).ToList();
-            session.SendPages(CommandCodeType.Bulletin_Query_Res, rows, State.PageSize, (page, flag, num) =>
-            {
-                BulletinQueryRes res = new BulletinQueryRes { RetCode = Success, SID = req.SID, LoginId = req.LoginId, PackageFlag = flag, PackageNum = num, TotalRecordNum = all.Count };
-                lock (readBulletins)
-                {
-                    res.BulletinInfo.AddRange(page.Select(b => new BulletinQueryRes.BulletinInfoGroup
-                    {
-                        BulletinId = (int)b.BulletinId, BulletinMethod = b.Method, BulletinType = b.BulletinType, BulletinPriority = b.Priority,
-                        BulletinStatus = 1, BulletinHeader = b.Header, BulletinContent = b.Content, PublisherName = b.Publisher,
-                        PublishDate = b.PublishDate, ExpireDate = 0, IsRead = readBulletins.Contains(account + "/" + b.BulletinId) ? 1 : 0
-                    }));
-                }
-                return res;
-            });
-        }
-
-        /// <summary>Marks the bulletin read for the session's account.</summary>
-        private void ReadBulletin(ExchangeSession session, ReadBulletinReq req)
-        {
-            ReadBulletinRes res = new ReadBulletinRes { SID = req.SID, LoginId = req.LoginId, EndFlag = 1, UTCMicroseconds = req.UTCMicroseconds };
-            if (session.Account == null || !State.Bulletins.Any(b => b.BulletinId == req.BulletinId))
-            {
-                res.RetCode = 0;
-            }
-            else
-            {
-                res.RetCode = Success;
-                lock (readBulletins)
-                {
-                    readBulletins.Add(session.Account.LoginAccount + "/" + req.BulletinId);
-                }
-            }
-            session.Send(CommandCodeType.ReadBulletin_Res, res);
-        }
-
         /// <summary>Moves each quote by a random step of its commodity's MinPriceUnit and pushes it to logged-in sessions.</summary>
         private void PushQuotes()
         {
@@ -139,6 +210,7 @@ namespace ExchangeServer
                     quote.SellPrice += step;
                     quote.HighPrice = Math.Max(quote.HighPrice, quote.SellPrice);
                     quote.LowPrice = Math.Min(quote.LowPrice, quote.BuyPrice);
+                    TriggerLimitOrders(quote);
                     Quote q = quote;
                     Broadcast(CommandCodeType.GoldQuote_Push, session => new GoldQuotePush
                     {

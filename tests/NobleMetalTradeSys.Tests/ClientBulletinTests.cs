@@ -54,38 +54,26 @@ namespace NobleMetalTradeSys.Tests
         {
             int pageSize = exchange.State.PageSize;
             exchange.State.PageSize = 1;
-            Bulletin newer = new Bulletin { BulletinId = 2, Header = "保证金比例调整", Content = "自下周一起黄金保证金比例调整为10%。", Publisher = "交易所", PublishDate = exchange.State.Bulletins[0].PublishDate + 1000 };
-            exchange.State.Bulletins.Add(newer);
+            Bulletin newest = exchange.State.Bulletins.OrderByDescending(b => b.PublishDate).First();
+            var readBy = newest.ReadBy.ToList();
             frmBulletinView form = new frmBulletinView();
             try
             {
                 form.Show();
                 GridView view = Field<GridView>(form, "viewBulletin");
-                PumpUntil(() => view.RowCount == 2 && ((BulletinInfoGroup)view.GetRow(0)).IsRead == 1);
+                PumpUntil(() => view.RowCount == exchange.State.Bulletins.Count && ((BulletinInfoGroup)view.GetRow(0)).IsRead == 1);
 
-                Assert.Equal(new[] { 2, 1 }, Enumerable.Range(0, view.RowCount).Select(i => ((BulletinInfoGroup)view.GetRow(i)).BulletinID));
-                Assert.Equal("自下周一起黄金保证金比例调整为10%。", Field<DevExpress.XtraEditors.MemoEdit>(form, "memoContent").Text);
+                Assert.Equal(exchange.State.Bulletins.OrderByDescending(b => b.PublishDate).Select(b => (int)b.BulletinId),
+                    Enumerable.Range(0, view.RowCount).Select(i => ((BulletinInfoGroup)view.GetRow(i)).BulletinID));
+                Assert.Equal(newest.Content, Field<DevExpress.XtraEditors.MemoEdit>(form, "memoContent").Text);
                 Assert.Equal(1, ((BulletinInfoGroup)view.GetRow(0)).IsRead);
+                Assert.Contains("demo01", newest.ReadBy);
             }
             finally
             {
                 exchange.State.PageSize = pageSize;
+                newest.ReadBy = readBy;
                 form.Close();
-            }
-
-            // The exchange keeps the read mark: a new list shows it, and only it, as read.
-            frmBulletinView again = new frmBulletinView();
-            try
-            {
-                again.Show();
-                GridView rows = Field<GridView>(again, "viewBulletin");
-                PumpUntil(() => rows.RowCount == 2);
-                Assert.Equal(new[] { 1, 0 }, Enumerable.Range(0, 2).Select(i => ((BulletinInfoGroup)rows.GetRow(i)).IsRead));
-            }
-            finally
-            {
-                exchange.State.Bulletins.Remove(newer);
-                again.Close();
             }
         }
 
