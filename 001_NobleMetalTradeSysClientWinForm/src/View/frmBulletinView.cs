@@ -193,6 +193,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             // 
             this.Controls.Add(this.splitContainer);
             this.Name = "frmBulletinView";
+            this.Text = "公告";
             ((System.ComponentModel.ISupportInitialize)(this.gridBulletin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.viewBulletin)).EndInit();
             this.ResumeLayout(false);
