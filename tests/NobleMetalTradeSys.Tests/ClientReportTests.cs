@@ -132,7 +132,7 @@ namespace NobleMetalTradeSys.Tests
             form.Show();
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "xgvInfo");
             DateTime end = DateTime.Now.AddSeconds(10);
-            while (view.RowCount == 0 && DateTime.Now < end)
+            while (view.RowCount < 3 && DateTime.Now < end)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
