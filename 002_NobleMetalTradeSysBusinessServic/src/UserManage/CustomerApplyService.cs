@@ -1,11 +1,12 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
 using NobleMetalTradeSys.NetworkInterface;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
 {
     /// <summary>
-    /// Sends a customer application; the reply is not read into Return.
+    /// Sends a customer application; the reply (its trade types and audit flags) is read into Return.
     /// </summary>
     public class CustomerApplyService : BaseBusinessService<exchmsg.CustomerApplyReq, exchmsg.CustomerApplyRes>
     {
@@ -24,11 +25,11 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         }
         public override int CommandReqCode
         {
-            get { return CommandType.PermissManage.CustomerApply_REQ; }
+            get { return CommandCodeType.Customer_Apply_Req; }
         }
         public override int CommandResCode
         {
-            get { return CommandType.PermissManage.CustomerApply_RES; }
+            get { return CommandCodeType.Customer_Apply_Res; }
         }
         /// <summary>
         /// Each field is copied as given, with no trimming or checks, so empty or null values go to
@@ -38,34 +39,16 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             exchmsg.CustomerApplyReq req;
             req = new exchmsg.CustomerApplyReq();
-            //---------------------------- ‰»Î∞Û∂®≤Œ ˝
-            //ÃÌº”‘±π§¿‡–Õ
-            req.land_group = _request.land_group;
-
-            req.broker_id = _request.broker_id;
-            req.cust_name = _request.cust_name;
-            req.cust_legalId = _request.cust_legalId;
-            req.cust_btype = _request.cust_btype;
-            req.contcat_name = _request.contcat_name;
-            req.contract_telephone = _request.contract_telephone;
-            //---------------------------- ‰»Î·°ŒÒ£ÚE≤Œ ˝
-            req.cust_mobile = _request.cust_mobile;
-            req.cust_tel = _request.cust_tel;
-            req.cust_fax = _request.cust_fax;
-            req.cust_addr = _request.cust_addr;
-            req.cust_manager = _request.cust_manager;
-            req.cust_mmail = _request.cust_mmail;
-            //ÃÌº”Ω¡–÷¬Î£¨–´∞—ÃÌº”÷¡◊÷∂»¿¸£ÚE½Ó¿ÚµÕ∆±∑Ö£ÚE¨ ˝
-            req.notes = _request.notes;
-            req.recommender = _request.recommender;
-            req.bank_id = _request.bank_id;
-            req.bank_org_id = _request.bank_org_id;
-            req.cust_bank_id = _request.cust_bank_id;
-            req.account_name = _request.account_name;
-
-            _socket.SetRequestData(NobleSocket.Command.commandType.PermissManage,
-                                   NobleSocket.Command.subCommandType.CustomerApply,
-                                   req);
+            req.SID = _request.SID;
+            req.LoginId = _request.LoginID;
+            req.LoginAccount = _request.LoginAccount;
+            req.IsFirst = _request.IsFirst;
+            req.NetWorth = _request.NetWorth;
+            req.EnterMarketType = _request.EnterMarketType;
+            if (_request.ApplyCommodityGroup != null)
+                req.ApplyCommodityGroup.AddRange(_request.ApplyCommodityGroup);
+            if (_request.DynamicDepositList != null)
+                req.DynamicDepositGroup.AddRange(_request.DynamicDepositList);
             return req;
         }
         /// <summary>
@@ -73,6 +56,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
+            exchmsg.CustomerApplyRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.CustomerApplyRes)) as exchmsg.CustomerApplyRes;
+            _return = new CustomerApplyReturn();
+            _return.RetCode = res.RetCode;
+            _return.SID = res.SID;
+            _return.LoginID = res.LoginId;
+            _return.AuditGroup = res.ApplyTradeTypeGroup;
         }
         #endregion
     }
