@@ -864,6 +864,9 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem20_ItemClick(object sender, ItemClickEventArgs e)
         {
+            NobleMetalTradeSys.ClientWinForm.tools.frmMarketApply form = new NobleMetalTradeSys.ClientWinForm.tools.frmMarketApply();
+            this.SetFormIcon(form);
+            form.ShowDialog(this);
         }
 
         private void menuItem21_ItemClick(object sender, ItemClickEventArgs e)

@@ -23,7 +23,7 @@ using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
-using GroupContent = exchmsg.TradeProtocolQueryRes.GroupContent;
+using GroupContent = NobleMetalTradeSys.ClientWinForm.tools.MarketApplyViewData.ProtocolRow;
 
 namespace NobleMetalTradeSys.ClientWinForm.tools
 {
@@ -124,6 +124,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
         private void frmMarketApply_Load(object sender, EventArgs e)
         {
+            LoadProtocolData();
+            protocolGridView_FocusedRowChanged(null, null);
+            ShowApplyStatus();
 
         }
         private void frmMarketApply_Shown(object sender, EventArgs e)
@@ -201,7 +204,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// </summary>
         private void SubmitApply(CustomerApplyProtocolType protocolType)
         {
-            exchmsg.CustomerApplyPro cApply = null;
+            CustomerApplyReturn cApply = null;
             TradeDataService.DataManager instance = TradeDataService.GetInstance();
             if (protocolType == CustomerApplyProtocolType.NotPublishProtocolApply)
             {
@@ -211,6 +214,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             {
                 cApply = instance.ApplyNewProtocol(protocolId, userId);
             }
+            ShowApplyStatus(cApply);
         }
 
 
@@ -224,7 +228,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // CustomerApplyProtocolType.
             CustomerApplyProtocolType protocolType = (CustomerApplyProtocolType)this.barEditFilter.EditValue;
             protocolView.Free();
-            protocolView = TradeDataService.GetInstance().FilterProtocols(delegate(exchmsg.TradeProtocolQueryRes.GroupContent s)
+            protocolView = TradeDataService.GetInstance().FilterProtocols(delegate(GroupContent s)
             {
                 // Restricted agreements are dropped unless checkBoxAdult is ticked, before the
                 // audit-state test runs.
@@ -293,11 +297,11 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         }
 
         /// <summary>
-        /// Called with the service's ready notice; only a true dataReady triggers a reload.
+        /// Called with the service's ready notice; only a notice carrying a reply triggers a reload.
         /// </summary>
         private void OnProtocolDataReady(NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs eventArgs)
         {
-            if (eventArgs.dataReady == true)
+            if (eventArgs.DataReturn != null)
             {
                 LoadProtocolData();
             }
