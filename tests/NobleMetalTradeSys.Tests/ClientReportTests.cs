@@ -18,12 +18,14 @@ namespace NobleMetalTradeSys.Tests
 {
     /// <summary>The trade report and the limit-position query against the exchange stand-in.</summary>
     [Collection("Exchange")]
-    public class ClientReportTests
+    public class ClientReportTests : IDisposable
     {
+        private readonly ExchangeFixture fixture;
         private readonly Exchange exchange;
 
         public ClientReportTests(ExchangeFixture fixture)
         {
+            this.fixture = fixture;
             exchange = fixture.Exchange;
             ConstantDataContext.IsLoginOff = false;
             exchange.On<CustmTradeReportBasicInfoQueryReq>(CommandCodeType.CustmTradeReportBasicInfoQueryReq, (s, req) =>
@@ -65,6 +67,8 @@ namespace NobleMetalTradeSys.Tests
                 s.Send(CommandCodeType.CustmTradeReportClosepositionQueryRes, res);
             });
         }
+
+        public void Dispose() => fixture.Restore();
 
         private static T Field<T>(object form, string name)
         {
@@ -141,6 +145,15 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal("合计", view.GetRowCellValue(2, "CompactCode"));
             Assert.Equal(5L, view.GetRowCellValue(2, "MemberLongPosiQty"));
             Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(form, "sbtnQuery").Enabled);
+
+            // The commodity box is registered with 005's cache: 全部 (-1) and the stand-in's commodities.
+            var commodities = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cbCommodity");
+            while (commodities.Properties.Items.Count <= 1 && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(exchange.State.Commodities.Count + 1, commodities.Properties.Items.Count);
 
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
             Assert.True(NobleMetalTradeSys.ClientWinForm.Common.ExportExcelHelper.SaveAs(view, file));
