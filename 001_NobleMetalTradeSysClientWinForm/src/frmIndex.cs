@@ -1,9 +1,10 @@
 /*
  * Stands in for the missing positions overview (持仓存货) the main window opens through
  * ShowIndexForm: the hold positions and limit orders of the logged-in customer, queried through
- * HoldPositionOrderQueryService and LimitOrderQueryService (every packet gathered). Close and
- * delivery start from the selected hold position, revoke from the selected limit order; an order
- * that succeeds refreshes the lists.
+ * HoldPositionOrderQueryService and LimitOrderQueryService, and its delivery orders (提货单) through
+ * CustomerDeliverQueryService (every packet gathered). Close, delivery and the delivery order start
+ * from the selected hold position, revoke from the selected limit order; an order that succeeds
+ * refreshes the lists.
  */
 using System;
 using System.Collections.Generic;
@@ -12,6 +13,8 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.BusinessService;
+using NobleMetalTradeSys.BusinessService.Trade;
+using NobleMetalTradeSys.Model.Trade;
 using NobleMetalTradeSys.ClientWinForm.Trade;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model;
@@ -23,6 +26,7 @@ namespace NobleMetalTradeSys.ClientWinForm
     {
         private readonly DataGridView gridHold = new DataGridView();
         private readonly DataGridView gridLimit = new DataGridView();
+        private readonly DataGridView gridDeliver = new DataGridView();
         private readonly FlowLayoutPanel buttons = new FlowLayoutPanel();
 
         /// <summary>持仓明细 of the last refresh.</summary>
@@ -30,6 +34,9 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         /// <summary>限价委托 of the last refresh.</summary>
         public List<LimitOrderDetail> LimitOrders { get; private set; } = new List<LimitOrderDetail>();
+
+        /// <summary>提货单 of the last refresh.</summary>
+        public List<exchmsg.CustomerDeliverQueryRes.DeliverOrder> DeliverOrders { get; private set; } = new List<exchmsg.CustomerDeliverQueryRes.DeliverOrder>();
 
         public frmIndex()
         {
@@ -39,11 +46,18 @@ namespace NobleMetalTradeSys.ClientWinForm
             SetupGrid(this.gridLimit, new[] { "LimitOrderID:委托单号", "CommodityName:商品", "OpenDirector:方向", "Quantity:数量", "OrderPrice:委托价", "FreezeMargin:冻结保证金" });
             SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 240 };
             split.Panel1.Controls.Add(this.gridHold);
-            split.Panel2.Controls.Add(this.gridLimit);
+            SetupGrid(this.gridDeliver, new[] { "DeliveryOrderID:提货单号", "DeliveryCommodityName:提货商品", "HoldPositionID:持仓单号", "DeliveryQuantity:数量", "DeliveryPrice:价格", "Amount:金额", "DeliveryStatus:状态" });
+            TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+            tabs.TabPages.Add("限价委托");
+            tabs.TabPages.Add("提货单");
+            tabs.TabPages[0].Controls.Add(this.gridLimit);
+            tabs.TabPages[1].Controls.Add(this.gridDeliver);
+            split.Panel2.Controls.Add(tabs);
             this.buttons.Dock = DockStyle.Bottom;
             this.buttons.Height = 34;
             AddButton("平仓", (s, e) => this.ShowClosePosition());
             AddButton("交收", (s, e) => this.ShowDelivery());
+            AddButton("提货单", (s, e) => this.ShowDeliveryOrder());
             AddButton("撤单", (s, e) => this.RevokeSelected());
             AddButton("刷新", (s, e) => this.RefreshData());
             this.Controls.Add(split);
@@ -87,6 +101,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             ConstantDataContext.LimitOrderData = new System.Collections.Concurrent.ConcurrentBag<LimitOrderDetail>(this.LimitOrders);
             this.gridHold.DataSource = this.HoldPositions.ToList();
             this.gridLimit.DataSource = this.LimitOrders.ToList();
+            this.DeliverOrders = QueryDeliverOrders();
+            this.gridDeliver.DataSource = this.DeliverOrders.ToList();
         }
 
         /// <summary>Opens the close form for the selected hold position.</summary>
@@ -116,6 +132,20 @@ namespace NobleMetalTradeSys.ClientWinForm
                 return;
             }
             frmDelivery form = new frmDelivery { HoldPositionDetail = hold };
+            form.OnOrderSuccessReturn = args => this.BeginInvoke((MethodInvoker)this.RefreshData);
+            form.ShowDialog(this);
+        }
+
+        /// <summary>Opens the delivery order form (提货单) for the selected hold position.</summary>
+        public void ShowDeliveryOrder()
+        {
+            HoldPositionOrderDetail hold = this.SelectedHold;
+            if (hold == null)
+            {
+                XtraMessageBox.Show("请选择持仓单！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new DeliveryHoldPosition(hold) };
             form.OnOrderSuccessReturn = args => this.BeginInvoke((MethodInvoker)this.RefreshData);
             form.ShowDialog(this);
         }
@@ -184,6 +214,14 @@ namespace NobleMetalTradeSys.ClientWinForm
                 TPPrice = d.TPPrice, SLPrice = d.SLPrice, Quantity = d.OpenQuantity, OpenQuantity = d.OpenQuantity.ToString(),
                 CreateDate = d.CreateDate, FreezeMargin = d.FreezeMargin, UpdDate = d.UpdateDate
             }).ToList();
+        }
+
+        /// <summary>The delivery orders (提货单) of the logged-in customer, every packet of the reply.</summary>
+        public static List<exchmsg.CustomerDeliverQueryRes.DeliverOrder> QueryDeliverOrders()
+        {
+            CustomerDeliverQueryService service = new CustomerDeliverQueryService();
+            CustomerDeliverQueryRequest request = new CustomerDeliverQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
+            return Gather<exchmsg.CustomerDeliverQueryRes.DeliverOrder>(request, () => { service.Request = request; service.Execute(); });
         }
 
         private static string EnumDescription(EOpenDirectorType director)

@@ -315,6 +315,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem8_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexPanel().ShowDeliveryOrder();
         }
 
         private void menuItem9_ItemClick(object sender, ItemClickEventArgs e)

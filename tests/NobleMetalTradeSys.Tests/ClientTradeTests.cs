@@ -328,5 +328,33 @@ namespace NobleMetalTradeSys.Tests
             Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.CommodityID == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void DeliveryOrderRefusesMoreThanAvailableThenIsPlacedAndListed()
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new DeliveryHoldPosition(frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900002)) };
+            bool done = false;
+            form.OnOrderSuccessReturn = args => done = args[0].Equals(TradeCommandEnum.TGD_MyDeliveryItem);
+            try
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDeliveryVolume").Text = "2";
+                Click(form, "button_Login_Click");
+                Assert.Equal(new[] { "提货数量不得大于可提数量！" }, texts);
+                Assert.DoesNotContain(frmIndex.QueryDeliverOrders(), o => o.HoldPositionID == 900002);
+
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDeliveryVolume").Text = "1";
+                Click(form, "button_Login_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal("已报盘，请注意查看成交结果！", texts.Last());
+            Assert.True(done);
+            Assert.Contains(frmIndex.QueryDeliverOrders(), o => o.HoldPositionID == 900002 && o.DeliveryQuantity == 1);
+        }
     }
 }

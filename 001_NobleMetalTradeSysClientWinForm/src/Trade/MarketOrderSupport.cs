@@ -126,6 +126,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         public string CommodityNo { get; set; }
         public int CommodityDecimalCount { get; set; }
         public List<TradeCommodityClass> CommodityClassCollection { get; set; }
+        /// <summary>提货单中显示的商品名称。</summary>
+        public string NameTitle { get { return CommodityName; } }
 
         /// <summary>下拉框中显示商品代码。</summary>
         public override string ToString()

@@ -3,7 +3,7 @@
  * HoldPositionDetail, which fills the account, available-quantity and commodity fields and the
  * window title. The user then picks a delivery commodity and types a quantity. Pressing OK
  * validates the inputs, finds the fee setup for the chosen commodity, builds a CustomerDeliver
- * priced from the local settlement price, and submits it asynchronously behind a wait box. On
+ * priced from the local settlement price, and submits it through CustomerDeliverlyService behind a wait box. On
  * success the OnOrderSuccessReturn callback gets the server's reply and the form closes; a logout
  * event closes the form at any time.
  */
@@ -14,12 +14,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using NobleMetalTradeSys.Commom;
-using NobleMetalTradeSys.Commom.BaseData;
-using NobleMetalTradeSys.Commom.CommonUtils;
-using NobleMetalTradeSys.Commom.Skin;
 using NobleMetalTradeSys.Commom.UI;
-using NobleMetalTradeSys.ClientWinForm.Data;
-using NobleMetalTradeSys.BusinessService.Sys;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Trade;
 using NobleMetalTradeSys.BusinessService.Trade;
@@ -43,9 +38,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// Position the order is placed against; null means none was set, and the OK handler then
         /// refuses to submit.
         /// </summary>
-        HoldPositionOrderDetail _holdPositionDetail;
+        DeliveryHoldPosition _holdPositionDetail;
 
-        private string _dateTimeFormatInfo = SysConfig.Instance.DateTimeFormatInfo;
+        private string _dateTimeFormatInfo = "yyyy-MM-dd HH:mm:ss";
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -69,7 +64,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// <summary>
         /// 持仓明细
         /// </summary>
-        public HoldPositionOrderDetail HoldPositionDetail
+        public DeliveryHoldPosition HoldPositionDetail
         {
             get { return _holdPositionDetail; }
             // Setting null clears only the account and available fields and keeps the old
@@ -92,7 +87,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
                 // The commodity is looked up by the position's LandingRuleID, not by its
                 // CommodityID.
-                CommodityInfo commodity = RuleRelatedServices.GetCommodityInfo(_holdPositionDetail.LandingRuleID);
+                TradeCommodity commodity = TradeCommodity.GetCommodityInfo(_holdPositionDetail.LandingRuleID);
                 if (commodity != null) {
                     txtCommodityName.Text = commodity.NameTitle;
                     // Any Direction other than Buy is shown as "卖保".
@@ -128,6 +123,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             // rejects every positive quantity.
             if (HoldPositionDetail == null)
                 txtCanDelivery.Text = "0";
+            else if (TradeCommodity.GetCommodityInfo(HoldPositionDetail.CommodityID) != null)
+                cboDeliveryCommodity.SelectedIndex = cboDeliveryCommodity.Properties.Items.Add(TradeCommodity.GetCommodityInfo(HoldPositionDetail.CommodityID));
         }
 
         /// <summary>
@@ -256,7 +253,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             int deliveryCommodityID = deliveryCommodity != null ? deliveryCommodity.CommodityID : 0;
             // Takes the first fee entry whose CommodityID is the chosen delivery commodity and
             // whose FeeType is 1; with no match nothing is submitted.
-            FeeItem fee = BasicSetVars.FeeList.Find(s => ((s.CommodityID == deliveryCommodityID) && (s.FeeType == 1)));
+            DeliveryFee fee = BasicSetVars.FeeList.Find(s => ((s.CommodityID == deliveryCommodityID) && (s.FeeType == 1)));
             if (fee == null)
             {
                 XtraMessageBox.Show("未发现" + cboDeliveryCommodity.Text + "的费用设置，请联系管理员！", "提示", MessageBoxButtons.OK,
@@ -335,41 +332,32 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 tempCustd.CommodityLandingRuleID = fee.LandingRuleID;
             }
 
-            ItemSubmitRequest requestObj = new ItemSubmitRequest();
-            requestObj.Item = tempCustd;
+            CustomerDeliveryRequest requestObj = tempCustd.ToRequest();
 
             // 显示等待提示框
             string strTips = "单笔报盘提单中，请稍后...";
-            // The wait box is shown before the asynchronous call, and both result paths close it.
-            Wait waitForm = new Wait(strTips);
+            // The wait box is shown before the call, and both result paths close it.
+            Form waitForm = new Form { Text = strTips, Width = 300, Height = 60, StartPosition = FormStartPosition.CenterScreen, ControlBox = false };
             waitForm.Show();
 
-            // 开始回调方法
-            CallBackMethodState callBackObj = ServiceProxyFactory.Instance().GetCustomerItemService()
-                .BeginSubmitDeliverOrder(requestObj, null, null);
+            // 交收申请经CustomerDeliverlyService提交并等待回复
+            OperationReturn proxyResultInfo = TradeRequestHelper.Send(requestObj, () => new CustomerDeliverlyService { Request = requestObj }.Execute());
 
-            // 添加线程完成委托
-            callBackObj.InvokeInMainThreadIfNeeded(() =>
             {
-                // Blocks until the call has finished, so ResultObj is read only once it holds the
-                // reply.
-                callBackObj.WaitToComplete();
-
-                ProxyResultInfo proxyResultInfo = (ProxyResultInfo)callBackObj.ResultObj;
                 // On failure the form stays open, so the user can correct the inputs and try
                 // again.
-                if (!proxyResultInfo.IsSuccess)
+                if (proxyResultInfo.Code != (int)ReturnCode.处理成功)
                 {
-                    GlobalUtils.CloseWait(waitForm);
+                    waitForm.Close();
 
-                    ControlUtils.ShowServiceReturnExceptionMsg(proxyResultInfo,ControlUtils.ExceptionTypeEnum.BusinessException);
+                    XtraMessageBox.Show(proxyResultInfo.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     
                     return;
                 }
 
-                CustomerDeliverReturn dataReturn = (CustomerDeliverReturn)proxyResultInfo.ReturnInfoObject;
+                CustomerDeliverReturn dataReturn = (CustomerDeliverReturn)proxyResultInfo.AppendData;
 
-                GlobalUtils.CloseWait(waitForm);
+                waitForm.Close();
 
                 if (OnOrderSuccessReturn != null)
                 {
@@ -381,7 +369,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 // Closing only after notifying and confirming keeps the callback from running on a
                 // disposed form.
                 Close();
-            });
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
