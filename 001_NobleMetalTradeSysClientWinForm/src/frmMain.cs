@@ -795,7 +795,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 行情报价
         private void ShowQuotation()
         {
- 
+            this.ShowMdiForm(new frmQuotation());
         }
 
         #endregion
@@ -962,6 +962,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem24_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowQuotation();
         }
 
         #region 银行资金操作
