@@ -2,8 +2,8 @@
  * Stands in for the missing positions overview (持仓存货) the main window opens through
  * ShowIndexForm: the hold positions and limit orders of the logged-in customer, queried through
  * HoldPositionOrderQueryService and LimitOrderQueryService, and its delivery orders (提货单) through
- * CustomerDeliverQueryService (every packet gathered). Close, delivery and the delivery order start
- * from the selected hold position, revoke from the selected limit order; an order that succeeds
+ * CustomerDeliverQueryService (every packet gathered). Close, market batch close, delivery and the
+ * delivery order start from the selected hold position, revoke from the selected limit order; an order that succeeds
  * refreshes the lists.
  */
 using System;
@@ -145,7 +145,21 @@ namespace NobleMetalTradeSys.ClientWinForm
                 XtraMessageBox.Show("请选择持仓单！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new DeliveryHoldPosition(hold) };
+            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new TradeHoldPosition(hold) };
+            form.OnOrderSuccessReturn = args => this.BeginInvoke((MethodInvoker)this.RefreshData);
+            form.ShowDialog(this);
+        }
+
+        /// <summary>Opens the market batch close (市价批量平仓) on the selected hold position's commodity and direction.</summary>
+        public void ShowMarketCloseMany()
+        {
+            HoldPositionOrderDetail hold = this.SelectedHold;
+            if (hold == null)
+            {
+                XtraMessageBox.Show("请选择持仓单！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            frmMarketOrderCloseMany form = new frmMarketOrderCloseMany { GoodsID = hold.CommodityID, CloseDirector = hold.OpenDirector == (int)EOpenDirectorType.buy ? EOpenDirectorType.sale : EOpenDirectorType.buy };
             form.OnOrderSuccessReturn = args => this.BeginInvoke((MethodInvoker)this.RefreshData);
             form.ShowDialog(this);
         }

@@ -300,6 +300,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexPanel().ShowMarketCloseMany();
         }
 
         private void menuItem6_ItemClick(object sender, ItemClickEventArgs e)

@@ -334,7 +334,7 @@ namespace NobleMetalTradeSys.Tests
         {
             List<string> texts = new List<string>();
             DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
-            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new DeliveryHoldPosition(frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900002)) };
+            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new TradeHoldPosition(frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900002)) };
             bool done = false;
             form.OnOrderSuccessReturn = args => done = args[0].Equals(TradeCommandEnum.TGD_MyDeliveryItem);
             try
@@ -355,6 +355,28 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal("已报盘，请注意查看成交结果！", texts.Last());
             Assert.True(done);
             Assert.Contains(frmIndex.QueryDeliverOrders(), o => o.HoldPositionID == 900002 && o.DeliveryQuantity == 1);
+        }
+
+        [Fact]
+        public void MarketBatchCloseClosesTheChosenLotsOfTheHoldingSummary()
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            frmMarketOrderCloseMany form = new frmMarketOrderCloseMany { GoodsID = 1, CloseDirector = EOpenDirectorType.sale };
+            try
+            {
+                form.Show();
+                Assert.Equal("2", Field<DevExpress.XtraEditors.LabelControl>(form, "lblAvailable").Text);
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbCommodities").SelectedIndex = 0;
+                Click(form, "btnOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal(new[] { "批量平仓成功，共平仓1手。" }, texts);
+            Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 1);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
         }
     }
 }

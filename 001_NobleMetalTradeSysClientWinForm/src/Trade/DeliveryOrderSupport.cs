@@ -1,6 +1,7 @@
 /*
  * Stands in for the types of another program version that frmDeliveryOrder (提货单) reads: the
- * hold position with that version's names (over the overview's HoldPositionOrderDetail), its
+ * hold position with that version's names (over the overview's HoldPositionOrderDetail; also read
+ * by frmMarketOrderCloseMany), its
  * delivery item (CustomerDeliver, sent as this version's CustomerDeliveryRequest through
  * CustomerDeliverlyService), the delivery fee setup and settlement price it prices the item from,
  * its enums and its logout event. Only the members the form uses.
@@ -47,13 +48,14 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
     }
 
     /// <summary>
-    /// 提货单所用的持仓明细：持仓存货的一笔持仓，可提数量即持仓数量，提货规则即其商品。
+    /// 提货单与市价批量平仓所用的持仓明细：持仓存货的一笔持仓，可提数量即持仓数量，提货规则即其商品，
+    /// 每手即一手。
     /// </summary>
-    public class DeliveryHoldPosition
+    public class TradeHoldPosition
     {
         private readonly HoldPositionOrderDetail hold;
 
-        public DeliveryHoldPosition(HoldPositionOrderDetail hold)
+        public TradeHoldPosition(HoldPositionOrderDetail hold)
         {
             this.hold = hold;
         }
@@ -68,6 +70,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         public int ExchangeID { get { return 0; } }
         public int WarehouseID { get { return 0; } }
         public int CustomerID { get { return ConstantDataContext.LoginID; } }
+        public int LotPerHand { get { return 1; } }
+        /// <summary>同一商品、同一方向的持仓共可平的手数。</summary>
+        public int To_TotalCanUseSize { get; private set; }
+
+        /// <summary>持仓存货中的这笔持仓，没有时为null。</summary>
+        public static TradeHoldPosition Find(long holdPositionId)
+        {
+            List<HoldPositionOrderDetail> holds = frmIndex.QueryHoldPositions();
+            HoldPositionOrderDetail hold = holds.FirstOrDefault(h => h.HoldPositionId == holdPositionId);
+            if (hold == null)
+                return null;
+            return new TradeHoldPosition(hold) { To_TotalCanUseSize = holds.Where(h => h.CommodityID == hold.CommodityID && h.OpenDirector == hold.OpenDirector).Sum(h => h.Quantity) };
+        }
     }
 
     /// <summary>

@@ -58,7 +58,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 批量平仓：指定的持仓单，或该商品（代码）的持仓按建仓先后共平lots手，逐笔经
+        /// 批量平仓：指定的持仓单（lots为0时全部），或该商品（代码）的持仓按建仓先后共平lots手，逐笔经
         /// ClosePositionService按市价平仓；遇到拒绝即停止并返回其信息。
         /// </summary>
         internal static OperationReturn CloseMany(int customerId, DateTime time, string commodityCode, int lots, List<HoldPositionKey> keys)
@@ -67,7 +67,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             List<HoldPositionOrderDetail> holds = frmIndex.QueryHoldPositions()
                 .Where(h => keys.Count > 0 ? keys.Any(k => k.HoldPositionID == h.HoldPositionId) : commodity != null && h.CommodityID == commodity.CommodityID)
                 .OrderBy(h => h.OpenDate).ThenBy(h => h.HoldPositionId).ToList();
-            int left = keys.Count > 0 ? holds.Sum(h => h.Quantity) : lots;
+            int left = keys.Count > 0 && lots <= 0 ? holds.Sum(h => h.Quantity) : lots;
             int closed = 0;
             foreach (HoldPositionOrderDetail hold in holds)
             {

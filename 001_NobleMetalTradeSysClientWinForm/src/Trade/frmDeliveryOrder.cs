@@ -38,7 +38,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// Position the order is placed against; null means none was set, and the OK handler then
         /// refuses to submit.
         /// </summary>
-        DeliveryHoldPosition _holdPositionDetail;
+        TradeHoldPosition _holdPositionDetail;
 
         private string _dateTimeFormatInfo = "yyyy-MM-dd HH:mm:ss";
 
@@ -64,7 +64,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// <summary>
         /// 持仓明细
         /// </summary>
-        public DeliveryHoldPosition HoldPositionDetail
+        public TradeHoldPosition HoldPositionDetail
         {
             get { return _holdPositionDetail; }
             // Setting null clears only the account and available fields and keeps the old

@@ -2,10 +2,11 @@
  * Shows a dialog that summarizes a market close of several held positions in one direction. On
  * load it reads the hold-position summary selected in cmbHoldOrders and looks up the detail for
  * each item opened in CloseDirector. It shows the available size of the last detail found and
- * seeds the volume text from the selected commodity item. QuoteReceived moves quote events onto
+ * seeds the volume text from the selected lots item. QuoteReceived moves quote events onto
  * the UI thread and rebuilds the summary line when a quote's commodity code matches
- * txtCommodities, so _holdOrder and _goodsInfo must already be set by that time. The order button
- * and the pn90 click both send the order through SendOrder.
+ * txtCommodities. The order button and the pn90 click both send the order through SendOrder,
+ * which closes the lots of the summary's positions at market, oldest first
+ * (TradeRequestHelper.CloseMany).
  */
 #region Using Directives
 
@@ -17,12 +18,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
-using NobleMetalTradeSys.BusinessService.Quote;
-using NobleMetalTradeSys.BusinessService.TradeSys;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.BusinessService.Customer;
 using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Model.Network;
 
@@ -42,17 +40,15 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
 		private CommodityClassInfo _goodsInfo = null;
 		/// <summary>
-		/// Detail that the load step picks for the close direction. UpdateDisplayMessage
-		/// dereferences it without a null check, so it must be set before any matching quote
-		/// arrives.
+		/// Detail that the load step picks for the close direction; null when the summary has none.
 		/// </summary>
-		private HoldPositionOrderDetail _holdOrder = null;
+		private TradeHoldPosition _holdOrder = null;
 		private double _lastPrice = 0;
-		private EOpenDirectorType _director = EOpenDirectorType.Buy;
+		private EOpenDirectorType _director = EOpenDirectorType.buy;
 		private int _goodsId = 0;
-		private EOrderType _orderType = EOrderType.EMarket;
+		private EOrderType _orderType = EOrderType.Close;
 		/// <summary>
-		/// Volume kept as text. The summary shows this value divided by 10.
+		/// Lots to close, kept as text.
 		/// </summary>
 		private string _volumeString = "";
 
@@ -90,6 +86,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 			get { return _director; }
 			set
 			{
+				_director = value;
 			}
 		}
 
@@ -97,10 +94,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 		{
 			get
 			{
-				return 0;
+				return _goodsId;
 			}
 			set
 			{
+				_goodsId = value;
 			}
 		}
 
@@ -119,6 +117,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
 		public frmMarketOrderCloseMany()
 		{
+			InitializeComponent();
+			InitCommodities();
 		}
 
 		#endregion
@@ -127,8 +127,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
         /// <summary>
         /// Quote events can arrive off the UI thread, so the check runs through Invoke, which
-        /// blocks until the UI thread has run it. An empty commodity box or a quote without
-        /// FullQuote is ignored.
+        /// blocks until the UI thread has run it. An empty commodity box or a quote of a commodity
+        /// not in the cache is ignored.
         /// </summary>
         protected void QuoteReceived(object sender, QuoteReceivedEventArgs e)
         {
@@ -136,9 +136,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             {
                 string key = txtCommodities.Text.Trim();
 
-                if (!string.IsNullOrEmpty(key) && e.FullQuote != null)
+                if (!string.IsNullOrEmpty(key) && TradeCommodity.GetCommodityInfo(e.CommodityID) != null)
                 {
-                    if (key == e.FullQuote.CodeCommodity)
+                    if (key == TradeCommodity.GetCommodityInfo(e.CommodityID).CommodityCode)
                     {
                         UpdateDisplayMessage();
                     }
@@ -166,23 +166,40 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
 		private void InitCommodities()
 		{
+            BindCommodities();
             cmbCommodities.SelectedIndexChanged += ClassInfoChangeEvent;
 		}
 
+        /// <summary>
+        /// 商品下拉框：缓存中的商品（编号，名称）
+        /// </summary>
+        private void BindCommodities()
+        {
+            cmbGoods.Properties.Items.Clear();
+            foreach (var c in new NobleMetalTradeSys.DataProvider.Service.CommodityService().GetCommodityListData())
+                cmbGoods.Properties.Items.Add(new KeyValuePair<int, string>(c.CommodityId, c.CommodityName));
+        }
+
+        /// <summary>
+        /// 选择的平仓手数改变：重写汇总行。
+        /// </summary>
+        private void ClassInfoChangeEvent(object sender, EventArgs e)
+        {
+            if (cmbCommodities.SelectedItem is KeyValuePair<string, string>)
+                _volumeString = ((KeyValuePair<string, string>)cmbCommodities.SelectedItem).Key;
+            UpdateDisplayMessage();
+        }
+
         private void UpdateDisplayMessage()
         {
-            // Each call adds LotPerHand × 0.1 to the stored volume. For example, "20" with
-            // LotPerHand 1 becomes "20.1", and the summary then shows it as 2.01.
-            _volumeString = (_volumeString.SafeToDecimal() + ((decimal)_holdOrder.LotPerHand * 0.1m)).ToString();
+            TradeCommodity quote = TradeCommodity.GetCommodityInfo(GoodsID);
+            if (quote == null || _holdOrder == null)
+                return;
 
-            // First throws InvalidOperationException when no commodity has a matching GoodsID. If
-            // the quote is not a FullQuote, the next statement fails on a null quote.
-            FullQuote quote = _goodsInfo.Commodity.First(a => a.GoodsID == GoodsID).CurrentFullQuote as FullQuote;
-
-            string text = String.Format("{0} 市价平仓 {1} {2}{3}手",
-                                        quote.CodeCommodity,
+            string text = String.Format("{0} 市价平仓 {1} {2}手",
+                                        quote.CommodityCode,
                                         lblOpcType.Text,
-                                        _volumeString.SafeToDecimal() / 10, _holdOrder.LotPerHand);
+                                        _volumeString.SafeToDecimal() * _holdOrder.LotPerHand);
 
             lblRemainText.Text = text;
             lblRemainText.Visible = true;
@@ -191,21 +208,22 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// Takes the goods id from the key of the KeyValuePair selected in cmbGoods. It then sets
+        /// Takes the goods id from the key of the KeyValuePair selected in cmbGoods (keeps GoodsID
+        /// while the cache has not filled cmbGoods yet). It then sets
         /// the direction label: Buy gets one text and any other direction gets the other.
         /// </summary>
         private void UpdateUiData()
         {
-            KeyValuePair<int, string> item =
-                (KeyValuePair<int, string>)cmbGoods.SelectedItem;
+            KeyValuePair<int, string> item = cmbGoods.SelectedItem is KeyValuePair<int, string> ?
+                (KeyValuePair<int, string>)cmbGoods.SelectedItem : new KeyValuePair<int, string>(GoodsID, string.Empty);
 
-            _goodsInfo = cmbCommodities.SelectedItem as CommodityClassInfo;
+            _goodsInfo = TradeCommodity.GetCommodityInfo(item.Key);
 
             GoodsID = item.Key;
             _goodsId = item.Key;
 
 
-            if (CloseDirector == EOpenDirectorType.Buy)
+            if (CloseDirector == EOpenDirectorType.buy)
             {
                 lblOpcType.Text = "买入平仓";
             }
@@ -227,18 +245,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 		public void frmMarketOrderCloseMany_Load(object sender, EventArgs e)
 		{
 			rdgOrderMode.SelectedIndex = 0;
+			NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlAdd(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cmbGoods.Name, UpdateFunc = a => BeginInvoke((MethodInvoker)BindCommodities) });
+			HoldOrderSummary.Bind(cmbGoods, cmbHoldOrders, cmbCommodities, GoodsID, CloseDirector);
 
 
 
-			// The cast assumes a HoldPositionOrderSummary is selected. With no selection,
-			// order.Items throws a NullReferenceException.
-			HoldPositionOrderSummary order = (HoldPositionOrderSummary)cmbHoldOrders.SelectedItem;
+			// With no summary selected (nothing held) the form shows no available lots.
+			HoldOrderSummary order = cmbHoldOrders.SelectedItem as HoldOrderSummary;
 
 			// When several items match, each successful lookup overwrites _holdOrder, so the last
 			// non-null detail supplies the available size.
-			foreach (var hold in order.Items.Where(_ => _.To_OpenDirector == CloseDirector))
+			foreach (var hold in order == null ? new List<HoldOrderSummaryItem>() : order.Items.Where(_ => _.To_OpenDirector == CloseDirector))
 			{
-				HoldPositionOrderDetail detail = WindowData.QueryHolderOrderDetail(hold.HoldPositionID.ToString());
+				TradeHoldPosition detail = TradeHoldPosition.Find(hold.HoldPositionID);
 
 				if (detail != null)
 				{
@@ -255,11 +274,17 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
 
 
-			// This is an unboxing cast, so the selected item must be a KeyValuePair<string,
-			// string>. Its key becomes the starting volume that UpdateDisplayMessage adds to.
-			KeyValuePair<string, string> textLots = (KeyValuePair<string, string>)this.cmbCommodities.SelectedItem;
+			// The lots box holds KeyValuePair<string, string> items (lots, caption); its key is the
+			// volume SendOrder closes. It is empty when nothing is held.
+			if (this.cmbCommodities.SelectedItem is KeyValuePair<string, string>)
+			{
+				KeyValuePair<string, string> textLots = (KeyValuePair<string, string>)this.cmbCommodities.SelectedItem;
 
-			this._volumeString = textLots.Key;
+				this._volumeString = textLots.Key;
+			}
+			UpdateUiData();
+			txtCommodities.Text = _goodsInfo == null ? string.Empty : ((TradeCommodity)_goodsInfo).CommodityCode;
+			UpdateDisplayMessage();
 		}
 
         private void btnOrder_Click(object a, EventArgs b)
@@ -275,7 +300,37 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 		/// <returns></returns>
 		private bool GeterOrderData()
 		{
+			HoldOrderSummary order = cmbHoldOrders.SelectedItem as HoldOrderSummary;
+			int lots;
+			if (order == null || _holdOrder == null)
+			{
+				XtraMessageBox.Show("没有可平仓的持仓！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
+			if (!int.TryParse(_volumeString, out lots) || lots <= 0 || lots > _holdOrder.To_TotalCanUseSize)
+			{
+				XtraMessageBox.Show("平仓手数必须大于0且不大于可平手数" + _holdOrder.To_TotalCanUseSize + "！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
 			return true;
+		}
+
+		/// <summary>
+		/// 按市价平掉所选汇总中平仓方向的持仓共_volumeString手（建仓先后）。
+		/// </summary>
+		private void SendOrder()
+		{
+			if (!GeterOrderData())
+				return;
+			HoldOrderSummary order = (HoldOrderSummary)cmbHoldOrders.SelectedItem;
+			OperationReturn ret = TradeRequestHelper.CloseMany(ConstantDataContext.CustomerID, DateTime.Now, txtCommodities.Text, int.Parse(_volumeString),
+				order.Items.Where(_ => _.To_OpenDirector == CloseDirector).Select(_ => new HoldPositionKey { HoldPositionID = _.HoldPositionID }).ToList());
+			XtraMessageBox.Show(ret.Message, GetOrderType(), MessageBoxButtons.OK, ret.Code == (int)ReturnCode.处理成功 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+			if (ret.Code != (int)ReturnCode.处理成功)
+				return;
+			if (OnOrderSuccessReturn != null)
+				OnOrderSuccessReturn(true);
+			DialogResult = DialogResult.OK;
 		}
 
 		#endregion
@@ -290,6 +345,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
 		protected override void Dispose(bool disposing)
 		{
+			NobleMetalTradeSys.DataProvider.RegControlCommon.CommodityListControlDel(new NobleMetalTradeSys.DataProvider.RegControlData { FrmName = Name, CtrlName = cmbGoods.Name });
 			if (disposing && (components != null))
 			{
 				components.Dispose();
