@@ -378,5 +378,15 @@ namespace NobleMetalTradeSys.Tests
             Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void QuotationShowsTheQuotePushesPerCommodity()
+        {
+            frmQuotation form = new frmQuotation();
+            form.Show();
+            PumpUntil(() => form.Rows.Any(r => r.CommodityID == 1 && r.BuyPrice != null));
+            form.Close();
+            Assert.Contains(form.Rows, r => r.CommodityID == 1 && double.Parse(r.BuyPrice, System.Globalization.CultureInfo.InvariantCulture) > 0);
+        }
     }
 }
