@@ -300,6 +300,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexPanel().ShowMarketCloseMany();
         }
 
         private void menuItem6_ItemClick(object sender, ItemClickEventArgs e)
@@ -315,6 +316,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem8_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowIndexPanel().ShowDeliveryOrder();
         }
 
         private void menuItem9_ItemClick(object sender, ItemClickEventArgs e)
@@ -795,7 +797,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 行情报价
         private void ShowQuotation()
         {
- 
+            this.ShowMdiForm(new frmQuotation());
         }
 
         #endregion
@@ -970,6 +972,7 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem24_ItemClick(object sender, ItemClickEventArgs e)
         {
+            this.ShowQuotation();
         }
 
         #region 银行资金操作

@@ -328,5 +328,65 @@ namespace NobleMetalTradeSys.Tests
             Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.CommodityID == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void DeliveryOrderRefusesMoreThanAvailableThenIsPlacedAndListed()
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            frmDeliveryOrder form = new frmDeliveryOrder { HoldPositionDetail = new TradeHoldPosition(frmIndex.QueryHoldPositions().Single(h => h.HoldPositionId == 900002)) };
+            bool done = false;
+            form.OnOrderSuccessReturn = args => done = args[0].Equals(TradeCommandEnum.TGD_MyDeliveryItem);
+            try
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDeliveryVolume").Text = "2";
+                Click(form, "button_Login_Click");
+                Assert.Equal(new[] { "提货数量不得大于可提数量！" }, texts);
+                Assert.DoesNotContain(frmIndex.QueryDeliverOrders(), o => o.HoldPositionID == 900002);
+
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDeliveryVolume").Text = "1";
+                Click(form, "button_Login_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal("已报盘，请注意查看成交结果！", texts.Last());
+            Assert.True(done);
+            Assert.Contains(frmIndex.QueryDeliverOrders(), o => o.HoldPositionID == 900002 && o.DeliveryQuantity == 1);
+        }
+
+        [Fact]
+        public void MarketBatchCloseClosesTheChosenLotsOfTheHoldingSummary()
+        {
+            List<string> texts = new List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            frmMarketOrderCloseMany form = new frmMarketOrderCloseMany { GoodsID = 1, CloseDirector = EOpenDirectorType.sale };
+            try
+            {
+                form.Show();
+                Assert.Equal("2", Field<DevExpress.XtraEditors.LabelControl>(form, "lblAvailable").Text);
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbCommodities").SelectedIndex = 0;
+                Click(form, "btnOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Equal(new[] { "批量平仓成功，共平仓1手。" }, texts);
+            Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 1);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+        }
+
+        [Fact]
+        public void QuotationShowsTheQuotePushesPerCommodity()
+        {
+            frmQuotation form = new frmQuotation();
+            form.Show();
+            PumpUntil(() => form.Rows.Any(r => r.CommodityID == 1 && r.BuyPrice != null));
+            form.Close();
+            Assert.Contains(form.Rows, r => r.CommodityID == 1 && double.Parse(r.BuyPrice, System.Globalization.CultureInfo.InvariantCulture) > 0);
+        }
     }
 }
