@@ -9,6 +9,7 @@ using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -36,11 +37,6 @@ namespace NobleMetalTradeSys.Tests
         {
             ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
             exchange.Stop();
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]

@@ -14,6 +14,7 @@ using NobleMetalTradeSys.Model.Bulletin;
 using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Login;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -32,21 +33,6 @@ namespace NobleMetalTradeSys.Tests
             new LoginService { Request = request }.Execute();
             Assert.True(done.Wait(5000), "no login reply");
             Thread.Sleep(200); // the login's own bulletin pushes pass before a test starts
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void PumpUntil(Func<bool> done, double seconds = 10)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         [Fact]

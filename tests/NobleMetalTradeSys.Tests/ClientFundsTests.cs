@@ -12,6 +12,7 @@ using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -47,21 +48,6 @@ namespace NobleMetalTradeSys.Tests
             XtraMessageBox.ShowOverride = null;
             ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
             exchange.Stop();
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void PumpUntil(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
         }
 
         private Fund Fund => exchange.State.Funds.Single(f => f.LoginAccount == "demo01");

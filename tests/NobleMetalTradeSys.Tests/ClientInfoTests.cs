@@ -10,6 +10,7 @@ using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -39,11 +40,6 @@ namespace NobleMetalTradeSys.Tests
             lock (exchange.State)
                 exchange.State.Accounts.ForEach(a => { if (a.LoginAccount == "demo01") { a.MobileNum = "13800000001"; a.Nationality = 2; a.Address = "演示路1号"; } });
             fixture.Restore();
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private static void Pump(Func<bool> done)

@@ -8,6 +8,7 @@ using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -25,21 +26,6 @@ namespace NobleMetalTradeSys.Tests
         }
 
         public void Dispose() => fixture.Restore();
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void PumpUntil(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
 
         private ILoginService LoginChannel()
         {

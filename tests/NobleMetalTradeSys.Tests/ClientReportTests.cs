@@ -13,6 +13,7 @@ using NobleMetalTradeSys.Commom.UtilTools;
 using NobleMetalTradeSys.Model.Command;
 using OfficeOpenXml;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -69,11 +70,6 @@ namespace NobleMetalTradeSys.Tests
         }
 
         public void Dispose() => fixture.Restore();
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         [Fact]
         public void TradeReportListsPositionsClosesAndFundFlowsWithTotals()

@@ -12,6 +12,7 @@ using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -29,11 +30,6 @@ namespace NobleMetalTradeSys.Tests
         }
 
         public void Dispose() => fixture.Restore();
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         private static object Call(object form, string name, params object[] args)
         {

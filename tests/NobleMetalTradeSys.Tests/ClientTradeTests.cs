@@ -13,6 +13,7 @@ using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
 
 namespace NobleMetalTradeSys.Tests
 {
@@ -47,21 +48,6 @@ namespace NobleMetalTradeSys.Tests
         private static object Call(object target, string method)
         {
             return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
-        private static void PumpUntil(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
         }
 
         /// <summary>Runs act while closing every message box it raises; returns their texts.</summary>
