@@ -905,6 +905,11 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         private void menuItem21_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (NobleMetalTradeSys.ClientWinForm.tools.frmDynamicDepositApply form = new NobleMetalTradeSys.ClientWinForm.tools.frmDynamicDepositApply())
+            {
+                this.SetFormIcon(form);
+                form.ShowDialog(this);
+            }
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 // Stand-in for the exchange server: funds and flows, bank sign state and fund in/out, bulletins,
-// passwords, customer info, agreement and dynamic deposit applications, and the customer trade
-// report, from its state.
+// passwords, customer info, agreement applications, dynamic deposit items and applications, and
+// the customer trade report, from its state.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -267,6 +267,17 @@ namespace ExchangeServer
                         NetId = d.NetId, Visible = 1
                     }).ToList(),
                 (res, page, all) => res.GroupRefDeposite.AddRange(page));
+            // The deposit items; Status is that of the account's application for the item's commodity class and NetId (0 none)
+            AnswerPages<DynamicDepositItemsQueryReq, DynamicDepositItemsQueryRes, DynamicDepositItemsQueryRes.DepositeItem>(CommandCodeType.DynamicDepositItemsQuery_Req, CommandCodeType.DynamicDepositItemsQuery_Res,
+                (account, req) => State.DepositItems.Select(d => new DynamicDepositItemsQueryRes.DepositeItem
+                {
+                    DepositeID = d.DepositeID, CommodityId = d.CommodityId, DefaultDepositeRate = d.DefaultDepositeRate, DepositeRate = d.DepositeRate,
+                    NetValueMin = d.NetValueMin, NetValueMax = d.NetValueMax, NetId = d.NetId, Visible = 1,
+                    Status = State.DepositApplies.Where(a => a.LoginAccount == account.LoginAccount && a.NetId == d.NetId
+                            && State.Commodities.Any(c => c.CommodityId == d.CommodityId && c.CommodityClass == a.CommodityClass))
+                        .Select(a => a.Status).FirstOrDefault()
+                }).ToList(),
+                (res, page, all) => res.GroupDeposite.AddRange(page));
         }
 
         private IEnumerable<FundFlow> Flows(Account account)

@@ -41,6 +41,7 @@ namespace ExchangeServer
         public List<Protocol> Protocols { get; set; } = new List<Protocol>();
         public List<AgreementApply> AgreementApplies { get; set; } = new List<AgreementApply>();
         public List<DepositApply> DepositApplies { get; set; } = new List<DepositApply>();
+        public List<DepositItem> DepositItems { get; set; } = new List<DepositItem>();
         public List<Area> Nationalities { get; set; } = new List<Area>();
 
         public long NewId()
@@ -243,6 +244,18 @@ namespace ExchangeServer
         public int NetId { get; set; }
         public double NetValue { get; set; }
         public int Status { get; set; }
+    }
+
+    /// <summary>A dynamic deposit rate a customer may apply for: a commodity's rate within a net-value range (NetId).</summary>
+    public class DepositItem
+    {
+        public int DepositeID { get; set; }
+        public int CommodityId { get; set; }
+        public double DefaultDepositeRate { get; set; }
+        public double DepositeRate { get; set; }
+        public double NetValueMin { get; set; }
+        public double NetValueMax { get; set; }
+        public int NetId { get; set; }
     }
 
     public class DeliveryOrder

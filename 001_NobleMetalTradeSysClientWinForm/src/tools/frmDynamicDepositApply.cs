@@ -1,9 +1,10 @@
 /*
- * Loads dynamic margin deposit items for the current contract user, shows them in one grid with
+ * Loads dynamic margin deposit items for the logged-in customer, shows them in one grid with
  * three views, and keeps a NetValue total built from their PanLoss values. getDynamicDepositeApply
- * sends a DynamicDepositApplyReq and waits for the reply under a key built from the user name.
+ * sends a DynamicDepositItemsQueryRequest and waits for the reply under a key built from the login
+ * account.
  * ProcessDynamicLoaderReqReturn then fills depositItems, and DisplayNamingResult picks columns by
- * the returned title, totals NetValue, binds the list and calls InitGridViews to sort and group.
+ * the requested symbol, totals NetValue, binds the list and calls InitGridViews to sort and group.
  * Column visibility is shared state: what one load displays decides how the next reply is shaped.
  * Grid events colour signed numbers, keep numeric cells from merging and write check-box edits
  * back into the items as strings.
@@ -21,14 +22,15 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NobleMetalTradeSys.Commom;
+using NobleMetalTradeSys.Commom.Log;
 using NobleMetalTradeSys.Commom.Constants;
 using NobleMetalTradeSys.Commom.Utils;
 using NobleMetalTradeSys.Commom.UtilTools;
+using NobleMetalTradeSys.ClientWinForm.Trade;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
-using NobleMetalTradeSys.ClientWinForm.control;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 
@@ -67,9 +69,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         private GridBand gridBand4;
         /// <summary>
         /// Rows bound to the grid; replaced on every load by ProcessDynamicLoaderReqReturn and
-        /// changed in place by the display and cell handlers.
+        /// changed in place by the display and cell handlers, and ticked in the apply dialog.
         /// </summary>
-        private List<DepositeItem> depositItems;
+        internal List<DepositeItem> depositItems;
         /// <summary>
         /// Gates both the handler binding in fnBeforeCloseDialog and the extra-page prompt in
         /// getDynamicDepositeApply.
@@ -81,8 +83,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// </summary>
         public double NetValue;
         /// <summary>
-        /// Title from the latest reply; DisplayNamingResult compares it with fixed captions to
-        /// choose the layout, and the load loop reuses the same reply field as system_code_.
+        /// Symbol the latest load asked for (TypeShow); DisplayNamingResult compares it with fixed
+        /// captions to choose the layout.
         /// </summary>
         private string dialogTitle;
 
@@ -398,9 +400,10 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
         #region getDynamicDepositeApply
         /// <summary>
-        /// TypeShow goes out as the request symbol: null on load and after the apply dialog, the
-        /// Au(T+D) caption from the menu handler. Each pass sends one request and waits for its
-        /// reply before deciding whether to ask for more, so requests never overlap.
+        /// TypeShow is the symbol the load is for: null on load and after the apply dialog, the
+        /// Au(T+D) caption from the menu handler; DisplayNamingResult picks the layout by it. Each
+        /// pass sends one request and waits for its reply before deciding whether to ask for more,
+        /// so requests never overlap.
         /// </summary>
         private void getDynamicDepositeApply(string TypeShow = null)
         {
@@ -415,22 +418,19 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // Reset before the loop; each processed reply overwrites the list rather than
             // appending to it, so only the last page fetched is shown.
             this.depositItems = new List<DepositeItem>();
+            this.dialogTitle = TypeShow;
             bool continueLoading = true;
+            // The items query has no paging cursor: the reply holds the items of every packet, so
+            // lastId stays 0 and each load runs one pass.
             long lastId = 0;
-            string systemCode = null;
             do
             {
                 #region 请求
-                DynamicDepositApplyReq Back = new DynamicDepositApplyReq();
-                // The account is identified by the contract user id, while the reply key below
-                // uses the user name.
-                Back.identity_id = WH.CurrentContractUserId;
-                Back.symbol = TypeShow;
-                // lastId and systemCode form the paging cursor; on the first pass lastId is 0 and
-                // systemCode is null.
-                Back.last_id_ = lastId;
-                Back.system_code_ = systemCode;
-                UtilDebug.LogDebug("识别成功后，请求数据");
+                DynamicDepositItemsQueryRequest Back = new DynamicDepositItemsQueryRequest();
+                // The account is identified by its login id, and the reply key below by its login
+                // account.
+                Back.LoginID = ConstantDataContext.LoginID;
+                LogHelper.LogInfo("识别成功后，请求数据");
                 // Either a refused send check or a non-Success send result abandons the whole load
                 // before any wait, leaving the grid as it was.
                 if (!RequestSendChecker.CheckCanSendRequest() || BusinessSendMgr.BusinessSend(Back, null) != RequestSendResult.Success)
@@ -440,19 +440,17 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 }
                 #endregion
                 #region  取得数据
-                UtilDebug.LogDebug("开始等待数据");
+                LogHelper.LogInfo("开始等待数据");
                 // This key must match the one in the BindData call of fnBeforeCloseDialog; the
                 // reply is processed on this thread as soon as WaitForData returns.
-                NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs e = DataMgr.WaitForData("DynamicDepositApplyReq_" + WH.CurrentUserName);
+                NobleMetalTradeSys.Model.BusinessService.DataReadyEventArgs e = DataMgr.WaitForData("DynamicDepositApplyReq_" + ConstantDataContext.LoginAccount);
                 this.ProcessDynamicLoaderReqReturn(e);
                 #endregion
 
-                // Another pass needs isReady set and a non-zero lastId; then the reply's
-                // DialogTitle becomes the next system_code_ and the user picks Yes to continue or
-                // No to stop. Otherwise the loop ends after this pass.
+                // Another pass needs isReady set and a non-zero lastId; then the user picks Yes to
+                // continue or No to stop. Otherwise the loop ends after this pass.
                 if (this.isReady && (lastId != 0))
                 {
-                    systemCode = e.DataReturn.DialogTitle;
                     continueLoading = DialogResult.Yes == XtraMessageBox.Show("识别到存在更多数据，是否继续识别？", Define.MESSAGECAPTION, MessageBoxButtons.YesNo);
                 }
                 else
@@ -500,7 +498,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             #endregion 
 
             #region 数据接收
-            Check.Execute(() => DataMgr.BindData<DataReadyEventArgs>("DynamicDepositApplyReq_" + WH.CurrentUserName, this.ProcessDynamicLoaderReqReturn));
+            Check.Execute(() => DataMgr.BindData<DataReadyEventArgs>("DynamicDepositApplyReq_" + ConstantDataContext.LoginAccount, this.ProcessDynamicLoaderReqReturn));
             #endregion
             return true;
         }
@@ -509,26 +507,33 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         #region DisplayErrOperateResult
         private void DisplayErrOperateResult()
         {
+            this.lblInfo.Text = "请求发送失败，请检查网络连接！";
         }
         #endregion
 
         #region ProcessDynamicLoaderReqReturn
         /// <summary>
-        /// Builds depositItems from the reply with ParseDepositItem.Convert, passing
-        /// DateTimeConverter.ConvertUtcToDateTime as the time converter, then reshapes the string
-        /// fields. The branch follows colCloseProfit.Visible as the previous DisplayNamingResult
+        /// Builds depositItems from the reply with ParseDepositItem.Convert, then reshapes the
+        /// string fields; a timeout or a refused reply leaves no rows and shows why in lblInfo.
+        /// The branch follows colCloseProfit.Visible as the previous DisplayNamingResult
         /// left it (true from InitializeComponent on the first load), so the same reply can be
         /// shaped differently depending on the last layout.
         /// </summary>
         private void ProcessDynamicLoaderReqReturn(DataReadyEventArgs e)
         {
             #region 数据获取
-            DynamicDepositApplyReturn dataReturn = e.DataReturn;
+            DynamicDepositItemsQueryReturn dataReturn = e.DataReturn as DynamicDepositItemsQueryReturn;
             #endregion
-            this.dialogTitle = dataReturn.DialogTitle;
+            if (dataReturn == null || dataReturn.RetCode != (int)ReturnCode.处理成功)
+            {
+                this.lblInfo.Text = dataReturn == null ? "连接服务器超时" : dataReturn.RetDesc ?? dataReturn.GetErrorMsg(dataReturn.TranslateErrorCode(dataReturn.RetCode));
+                this.depositItems = new List<DepositeItem>();
+                return;
+            }
+            this.lblInfo.Text = "";
 
             #region  生成返回报文
-            this.depositItems = ParseDepositItem.Convert<DynamicDepositApplyReturn.DepositInfo, DynamicDepositApplyReq.DepositInfo>(dataReturn.items, DateTimeConverter.ConvertUtcToDateTime);
+            this.depositItems = ParseDepositItem.Convert(dataReturn.CurrentPacketData);
             for (int i = 0; i < this.depositItems.Count; i++)
             {
                 if (this.colCloseProfit.Visible)
@@ -552,9 +557,22 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         #endregion 
 
         #region BuildNamingReq
-        private List<DynamicDepositApplyReq.DepositInfo> BuildNamingReq()
+        /// <summary>
+        /// The apply dialog's items: one per selected row, with its commodity's class, its rate
+        /// and its net-value id; null before the first load.
+        /// </summary>
+        internal List<DynamicDepositApplyReq.DepositInfo> BuildNamingReq()
         {
             List<DynamicDepositApplyReq.DepositInfo> depositInfos = null;
+            if (this.depositItems != null)
+            {
+                depositInfos = this.depositItems.Where(item => item.IsSelected).Select(item => new DynamicDepositApplyReq.DepositInfo
+                {
+                    CommodityClass = (TradeCommodity.GetCommodityInfo(item.CommodityID) ?? new TradeCommodity()).CommodityClassID,
+                    DepositRate = item.DepositeRate,
+                    NetId = item.NetID
+                }).ToList();
+            }
             return depositInfos;
         }
         #endregion 
@@ -829,8 +847,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         #region method
 
         /// <summary>
-        /// Sends the same caption that DisplayNamingResult tests for the close-profit layout as the
-        /// request symbol.
+        /// Reloads for the same caption that DisplayNamingResult tests for the close-profit layout.
         /// </summary>
         private void menuUserManageDepositApply_Click(object sender, EventArgs e)
         {

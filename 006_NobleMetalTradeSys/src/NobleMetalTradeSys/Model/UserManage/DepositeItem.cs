@@ -52,6 +52,38 @@ namespace NobleMetalTradeSys.Model.UserManage
         /// 是否可用
         /// </summary>
         public bool IsDisable { get; set; }
+        /// <summary>
+        /// 是否已经选择，动态保证金申请界面的勾选列："true"/"false"，即IsSelected
+        /// </summary>
+        public string DepositeSelected
+        {
+            get { return IsSelected ? "true" : "false"; }
+            set { IsSelected = "true".Equals(value, StringComparison.OrdinalIgnoreCase); }
+        }
+        /// <summary>
+        /// 是否可修改，即非IsDisable
+        /// </summary>
+        public bool DepositeEditable
+        {
+            get { return !IsDisable; }
+        }
+        /// <summary>
+        /// 类型："Normal"、"Warnning"（预警），或申请状态
+        /// </summary>
+        public string DepositeType { get; set; }
+        /// <summary>
+        /// 浮动："true"/"false"
+        /// </summary>
+        public string DepositeFloat { get; set; }
+        /// <summary>
+        /// 动态保证金申请界面的数量与盈亏列（文本）；保证金项目应答不带这些值，为空时按0显示
+        /// </summary>
+        public string HoldQuantity { get; set; }
+        public string CommissionQuantity { get; set; }
+        public string CancelQuantity { get; set; }
+        public string Profit { get; set; }
+        public string CloseProfit { get; set; }
+        public string PanLoss { get; set; }
 
         #region IComparable 成员
 

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using ExchangeServer;
+using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Model.Command;
+using NobleMetalTradeSys.Model.Login;
+using NobleMetalTradeSys.Model.UserManage;
+using NobleMetalTradeSys.NetworkInterface;
+using Xunit;
+using static NobleMetalTradeSys.Tests.FormProbe;
+
+namespace NobleMetalTradeSys.Tests
+{
+    /// <summary>The dynamic deposit application through frmDynamicDepositApply and its apply dialog against the exchange stand-in.</summary>
+    [Collection("Exchange")]
+    public class ClientDepositTests : IDisposable
+    {
+        private readonly Exchange exchange;
+
+        private readonly Exchange shared;
+
+        /// <summary>Runs on an exchange of its own and gives the transport back to the shared one afterwards.</summary>
+        public ClientDepositTests(ExchangeFixture fixture)
+        {
+            shared = fixture.Exchange;
+            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
+            exchange.Start(0);
+            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
+            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
+            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("demo01", "123456", "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", "123456", "127.0.0.1", exchange.Port, "test");
+        }
+
+        public void Dispose()
+        {
+            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
+            exchange.Stop();
+        }
+
+        /// <summary>Presses 确定 on the form and, in the apply dialog it opens, ticks the first item and runs act(dialog).</summary>
+        private static void ApplyFirstItem(frmDynamicDepositApply form, Action<menuUserManageDepositApply> act)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                menuUserManageDepositApply dialog = Application.OpenForms.OfType<menuUserManageDepositApply>().FirstOrDefault(d => d.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                Field<GridView>(dialog, "gridView").SetRowCellValue(0, Field<GridColumn>(dialog, "colSelected"), true);
+                act(dialog);
+            };
+            timer.Start();
+            try { Field<SimpleButton>(form, "btnOk").PerformClick(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        [Fact]
+        public void DepositApplicationIsStoredAndItsStatusShows()
+        {
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+                Assert.Equal(new[] { "Normal", "Normal", "Normal" }, Field<List<DepositeItem>>(form, "depositItems").Select(i => i.DepositeType));
+
+                ApplyFirstItem(form, dialog => Field<SimpleButton>(dialog, "btnApply").PerformClick());
+
+                DepositApply stored = exchange.State.DepositApplies.Single(a => a.LoginAccount == "demo01");
+                Assert.Equal(1, stored.CommodityClass);
+                Assert.Equal(0.08, stored.DepositRate);
+                Assert.Equal(1, stored.NetId);
+                Assert.Equal("申请中", Field<List<DepositeItem>>(form, "depositItems")[0].DepositeType);
+            }
+        }
+
+        [Fact]
+        public void RefusedApplicationShowsTheServersMessage()
+        {
+            exchange.On<exchmsg.DynamicDepositApplyReq>(CommandCodeType.DynamicDepositApply_Req, (s, req) =>
+                s.Send(CommandCodeType.DynamicDepositApply_Res, new exchmsg.DynamicDepositApplyRes { RetCode = 1008, SID = req.SID }));
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+                string shown = null;
+
+                ApplyFirstItem(form, dialog =>
+                {
+                    Field<SimpleButton>(dialog, "btnApply").PerformClick();
+                    shown = Field<LabelControl>(dialog, "lblStatus").Text;
+                    Field<SimpleButton>(dialog, "btnCancel").PerformClick();
+                });
+
+                Assert.Equal("市场用户未找到", shown);
+                Assert.Empty(exchange.State.DepositApplies);
+            }
+        }
+    }
+}
