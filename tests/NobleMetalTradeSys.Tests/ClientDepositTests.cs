@@ -101,5 +101,19 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Empty(exchange.State.DepositApplies);
             }
         }
+
+        [Fact]
+        public void RefusedItemsQueryShowsTheServersMessage()
+        {
+            exchange.On<exchmsg.DynamicDepositItemsQueryReq>(CommandCodeType.DynamicDepositItemsQuery_Req, (s, req) =>
+                s.Send(CommandCodeType.DynamicDepositItemsQuery_Res, new exchmsg.DynamicDepositItemsQueryRes { RetCode = 1008, SID = req.SID, PackageFlag = 1 }));
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+
+                Assert.Equal("市场用户未找到", Field<LabelControl>(form, "lblInfo").Text);
+                Assert.Empty(Field<List<DepositeItem>>(form, "depositItems"));
+            }
+        }
     }
 }
