@@ -7,6 +7,7 @@
  * names (NetworkEvent), the forced-logout flag (ClientState) and the delegates the forms declare.
  */
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.NetworkInterface;
@@ -92,11 +93,41 @@ namespace NobleMetalTradeSys.ClientWinForm
             SocketResponseProcessor.onKickLoginUser += (s, e) => Raise(s, NetworkEvent.OnClientForceLogoutResponse, new exchmsg.ClientQuitReq());
         }
 
+        private static readonly object heldLock = new object();
+
+        /// <summary>
+        /// 主窗体载入前收到的推送（如登录后紧接着推送的公告），载入后依次转给它
+        /// </summary>
+        private static List<Action> held = new List<Action>();
+
+        /// <summary>
+        /// 主窗体载入后为 true：放出留住的推送；窗体关闭后为 false：再收到的推送留给下一个主窗体
+        /// </summary>
+        public static void SetReady(bool ready)
+        {
+            List<Action> replay;
+            lock (heldLock)
+            {
+                replay = held;
+                held = ready ? null : (held ?? new List<Action>());
+            }
+            if (ready && replay != null)
+                replay.ForEach(a => a());
+        }
+
         /// <summary>
         /// 把交易所推送按事件名转给订阅者（主窗体）
         /// </summary>
         public static void Raise(object sender, string eventName, object obj)
         {
+            lock (heldLock)
+            {
+                if (held != null)
+                {
+                    held.Add(() => Raise(sender, eventName, obj));
+                    return;
+                }
+            }
             ResponseEventHandler handler = OnHandlerResponse;
             if (handler != null)
                 handler(sender, new ResponseEventArgs(null, 0) { response = new ClientResponse { eventName = eventName, obj = obj } });

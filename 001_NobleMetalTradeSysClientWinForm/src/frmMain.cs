@@ -1132,7 +1132,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         #region 公告推送弹窗与行情预警
 
         /// <summary>
-        /// 主窗体载入（Load 事件之后）订阅公告推送与行情推送，并读取预警文件和预警日志；窗体关闭时退订
+        /// 主窗体载入（Load 事件之后）订阅公告推送与行情推送，并读取预警文件和预警日志，再放出载入前留住的推送；窗体关闭时退订
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -1145,8 +1145,10 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 BulletinReceive -= bulletinReceived;
                 SocketResponseProcessor.quotaDataReceived -= quoteReceived;
+                ClientExchEventHandler.SetReady(false);
             };
             this.LoadWarningData();
+            ClientExchEventHandler.SetReady(true);
         }
 
         /// <summary>

@@ -89,7 +89,7 @@ namespace DevExpress.Utils
         readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public ImageList.ImageCollection Images => list.Images;
+        public ImageCollectionImages Images => new ImageCollectionImages(list);
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { list.Images.Add(image); }
         public void AddImage(Image image, string key) { list.Images.Add(key, image); }
@@ -103,6 +103,15 @@ namespace DevExpress.Utils
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) list.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>The images of an ImageCollection by index; a key named for an index that holds no image (a glyph the resources lack) names nothing.</summary>
+    public class ImageCollectionImages
+    {
+        readonly ImageList list;
+        internal ImageCollectionImages(ImageList list) { this.list = list; }
+        public int Count => list.Images.Count;
+        public void SetKeyName(int index, string name) { if (index < list.Images.Count) list.Images.SetKeyName(index, name); }
     }
 
     /// <summary>Designer resource blob of an ImageCollection; carries nothing here.</summary>

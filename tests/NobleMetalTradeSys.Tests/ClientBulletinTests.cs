@@ -66,13 +66,14 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void PushedBulletinPopsUpWithItsContent()
         {
-            // A pop-up still open (another main window's login bulletin) would keep the next one back.
-            foreach (frmBullentForm open in Application.OpenForms.OfType<frmBullentForm>().ToList())
-                open.Close();
             frmMain main = new frmMain();
             main.Show();
             try
             {
+                // A pop-up still open (a login bulletin held until this window loaded) would keep the next one back.
+                PumpUntil(() => false, 0.3);
+                foreach (frmBullentForm open in Application.OpenForms.OfType<frmBullentForm>().ToList())
+                    open.Close();
                 exchange.Broadcast(CommandCodeType.SysBulletin, s => new exchmsg.SysBulletin { SID = "", LoginID = 1001, BulletinID = 9, BulletinHeader = "临时公告", BulletinContent = "今日延长交易半小时。", PublisherName = "交易所" });
                 PumpUntil(() => Application.OpenForms.OfType<frmBullentForm>().Any());
 
@@ -81,6 +82,35 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Equal("今日延长交易半小时。", Field<DevExpress.XtraEditors.LabelControl>(popup, "lblContent").Text);
                 popup.Close();
                 Assert.False(frmBullentForm.IsOnShow);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void BulletinPushedBeforeTheMainWindowLoadsPopsUpOnceItLoads()
+        {
+            // A main window shown and closed first takes any pushes still held from other tests.
+            frmMain earlier = new frmMain();
+            earlier.Show();
+            PumpUntil(() => false, 0.3);
+            earlier.Close();
+            foreach (frmBullentForm open in Application.OpenForms.OfType<frmBullentForm>().ToList())
+                open.Close();
+
+            exchange.Broadcast(CommandCodeType.SysBulletin, s => new exchmsg.SysBulletin { SID = "", LoginID = 1001, BulletinID = 10, BulletinHeader = "登录公告", BulletinContent = "系统升级完成。", PublisherName = "交易所" });
+            PumpUntil(() => false, 0.5);
+            Assert.Empty(Application.OpenForms.OfType<frmBullentForm>());
+            frmMain main = new frmMain();
+            main.Show();
+            try
+            {
+                PumpUntil(() => Application.OpenForms.OfType<frmBullentForm>().Any());
+                frmBullentForm popup = Application.OpenForms.OfType<frmBullentForm>().Single();
+                Assert.Equal("系统升级完成。", Field<DevExpress.XtraEditors.LabelControl>(popup, "lblContent").Text);
+                popup.Close();
             }
             finally
             {

@@ -54,5 +54,21 @@ namespace NobleMetalTradeSys.ClientWinForm.Properties
                 return null;
             }
         }
+
+        internal static System.Drawing.Bitmap ok_16x16
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        internal static System.Drawing.Bitmap action_cancel
+        {
+            get
+            {
+                return null;
+            }
+        }
     }
 }

@@ -64,6 +64,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem3 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.SuperToolTip superToolTip15 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem15 = new DevExpress.Utils.ToolTipTitleItem();
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmModifyInfo));
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.txtMobilePhone = new DevExpress.XtraEditors.TextEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
@@ -217,7 +218,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // barBtnModify
             // 
             this.barBtnModify.Caption = "修改";
+            this.barBtnModify.Glyph = ((System.Drawing.Image)(resources.GetObject("barBtnModify.Glyph")));
             this.barBtnModify.Id = 0;
+            this.barBtnModify.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("barBtnModify.LargeGlyph")));
             this.barBtnModify.Name = "barBtnModify";
             toolTipTitleItem2.Text = "修改";
             superToolTip2.Items.Add(toolTipTitleItem2);
@@ -227,7 +230,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // barBtnCancel
             // 
             this.barBtnCancel.Caption = "取消";
+            this.barBtnCancel.Glyph = ((System.Drawing.Image)(resources.GetObject("barBtnCancel.Glyph")));
             this.barBtnCancel.Id = 1;
+            this.barBtnCancel.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("barBtnCancel.LargeGlyph")));
             this.barBtnCancel.Name = "barBtnCancel";
             toolTipTitleItem3.Text = "取消";
             superToolTip3.Items.Add(toolTipTitleItem3);
@@ -237,6 +242,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // barBtnMessageCenter
             // 
             this.barBtnMessageCenter.Caption = "消息中心";
+            this.barBtnMessageCenter.Glyph = ((System.Drawing.Image)(resources.GetObject("barBtnMessageCenter.Glyph")));
             this.barBtnMessageCenter.Id = 5;
             this.barBtnMessageCenter.Name = "barBtnMessageCenter";
             toolTipTitleItem15.Text = "消息中心";
@@ -262,6 +268,11 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // 
             // imageCollection1
             // 
+            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection1.InsertImage(global::NobleMetalTradeSys.ClientWinForm.Properties.Resources.ok_16x16, "ok_16x16", typeof(global::NobleMetalTradeSys.ClientWinForm.Properties.Resources), 0);
+            this.imageCollection1.Images.SetKeyName(0, "ok_16x16");
+            this.imageCollection1.InsertImage(global::NobleMetalTradeSys.ClientWinForm.Properties.Resources.action_cancel, "action_cancel", typeof(global::NobleMetalTradeSys.ClientWinForm.Properties.Resources), 1);
+            this.imageCollection1.Images.SetKeyName(1, "action_cancel");
             // 
             // qqaoButton
             // 
