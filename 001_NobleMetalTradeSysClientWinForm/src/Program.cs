@@ -40,6 +40,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             DevExpress.XtraTreeList.Localization.TreeListLocalizer.Active = new XtraTreeList_CN();
             DevExpress.XtraVerticalGrid.Localization.VGridLocalizer.Active = new XtraVerticalGrid_CN();
 
+            // 交易所推送从这里起收下（如登录后紧接着推送的公告），留到主窗体载入后转给它
+            ClientExchEventHandler.SetReady(false);
             Application.Run(new frmLogin());
         }
     }
