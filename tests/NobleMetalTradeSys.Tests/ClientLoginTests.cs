@@ -43,6 +43,7 @@ namespace NobleMetalTradeSys.Tests
                 + "<GroupItem IsActive=\"True\" IPAdress=\"127.0.0.1\" PORT=\"" + exchange.Port + "\" /></ClientSetting>");
             GlobalSetting.Load(dir);
 
+            NobleMetalTradeSys.DataProvider.DataCacheCommon.CommodityListRemove();
             frmLogin login = new frmLogin();
             login.Show();
             Field<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbAccount").EditValue = "demo01";
@@ -55,6 +56,9 @@ namespace NobleMetalTradeSys.Tests
             Assert.Contains(GlobalSetting.LoginSetting.LoginAccount, a => a.Account == "DEMO01" && a.ConnectionTag == "127.0.0.1");
             Assert.False(login.Visible);
             frmMain main = Application.OpenForms.OfType<frmMain>().Single(f => f.Visible);
+            // The commodities load into the cache after login.
+            PumpUntil(() => NobleMetalTradeSys.DataProvider.DataCacheCommon.CommodityListIsExist());
+            Assert.Equal(exchange.State.Commodities.Select(c => c.CommodityId), NobleMetalTradeSys.DataProvider.DataCacheCommon.CommodityListGet().Select(c => c.CommodityId));
 
             DevExpress.XtraBars.BarStaticItem network = Field<DevExpress.XtraBars.BarStaticItem>(main, "barStaticItem2");
             Assert.Equal("在线", network.Caption);
