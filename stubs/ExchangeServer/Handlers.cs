@@ -135,7 +135,7 @@ namespace ExchangeServer
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
 
-        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success pushes the bulletins the account has not read after the reply.</summary>
+        /// <summary>Checks account (any letter case; the client sends it upper-case) and password (plain or MD5 hex); on success tells another connection logged in to the account to quit (repeat login) and pushes the bulletins the account has not read after the reply.</summary>
         private void Login(ExchangeSession session, LoginReq req)
         {
             Account account = State.Accounts.FirstOrDefault(a => string.Equals(a.LoginAccount, req.LoginAccount, StringComparison.OrdinalIgnoreCase));
@@ -161,6 +161,10 @@ namespace ExchangeServer
             }
             session.Send(CommandCodeType.Login_Res, res);
             if (res.RetCode != Success) return;
+            foreach (ExchangeSession other in Sessions().Where(o => o != session && o.Account == account))
+            {
+                other.Send(CommandCodeType.ClientQuitReq, new ClientQuitReq { SID = "", quittype = 1 });
+            }
             session.Account = account;
             List<Bulletin> unread;
             lock (State)

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
@@ -89,6 +90,41 @@ namespace NobleMetalTradeSys.Tests
 
             Assert.True(new ClientContext(null, null).Login.LogOut());
             Assert.True(ConstantDataContext.IsLoginOff);
+        }
+
+        [Fact]
+        public void ForcedQuitPushTellsTheUserThenLogsOutAndCloses()
+        {
+            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
+            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            frmMain main = new frmMain();
+            main.Show();
+            // The login's bulletins pop up first; the program's exit would leave them unclosed.
+            PumpUntil(() => false, 0.3);
+            foreach (NobleMetalTradeSys.ClientWinForm.View.frmBullentForm open in Application.OpenForms.OfType<NobleMetalTradeSys.ClientWinForm.View.frmBullentForm>().ToList())
+                open.Close();
+            string told = null;
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                // The notice is modal: it is answered from its own message loop.
+                answer.Tick += (s, a) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmMain)).ToList())
+                    {
+                        told = box.Text;
+                        box.Close();
+                    }
+                };
+                answer.Start();
+                exchange.Broadcast(CommandCodeType.ClientQuitReq, s => new exchmsg.ClientQuitReq { SID = "", quittype = 1 });
+                PumpUntil(() => main.IsDisposed);
+            }
+
+            Assert.Equal("提示", told);
+            Assert.True(ClientState.IsForceLogOut);
+            Assert.True(main.IsDisposed);
+            Assert.True(ConstantDataContext.IsLoginOff);
+            ClientState.IsForceLogOut = false;
         }
 
         [Fact]
