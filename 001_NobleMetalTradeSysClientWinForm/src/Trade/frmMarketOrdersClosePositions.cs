@@ -16,7 +16,6 @@ using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.ClientWinForm.View;
 using DevExpress.Utils;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.Model.BusinessService.Enumerations;
 using NobleMetalTradeSys.Commom;
 
 namespace NobleMetalTradeSys.ClientWinForm.Trade
@@ -130,9 +129,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         private System.Windows.Forms.ComboBox cb_ParentCode;
         private DevExpress.XtraEditors.LabelControl lc_goods;
         /// <summary>
-        /// The QtyComboEdit type comes from the Commom.UI namespace.
+        /// The hold-summary combo (QtyComboEdit) of the market batch close.
         /// </summary>
-        private NobleMetalTradeSys.Commom.UI.QtyComboEdit cb_goods;
+        private QtyComboEdit cb_goods;
         /// <summary>
         /// Both spin editors are DevExpress SpinEdit controls.
         /// </summary>
