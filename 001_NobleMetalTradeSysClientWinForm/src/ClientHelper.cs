@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using NobleMetalTradeSys.BusinessService.Login;
+using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
@@ -199,6 +200,27 @@ namespace NobleMetalTradeSys.ClientWinForm
                 done.WaitOne();
             }
             return ret;
+        }
+
+        /// <summary>Sends the query and collects the rows of every packet until the last one (or a timeout).</summary>
+        internal static List<T> Gather<T>(BaseRequest request, Action execute)
+        {
+            List<T> rows = new List<T>();
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                request.DataReady = e =>
+                {
+                    BaseMultiPacketReturn<T> ret = e.DataReturn as BaseMultiPacketReturn<T>;
+                    if (ret != null && ret.CurrentPacketData != null)
+                        rows.AddRange(ret.CurrentPacketData);
+                    if (ret == null || ret.PackageFlag != 0)
+                        done.Set();
+                };
+                request.RequestTimeOut = () => done.Set();
+                execute();
+                done.WaitOne(10000);
+            }
+            return rows;
         }
     }
 

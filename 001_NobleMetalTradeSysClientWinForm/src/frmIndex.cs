@@ -9,7 +9,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.BusinessService;
@@ -199,7 +198,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             HoldPositionOrderRequest request = new HoldPositionOrderRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
             service.SetRequest(request);
             List<TradeCommodity> commodities = Commodity.All();
-            return Gather<exchmsg.HoldOrderQueryRes.HoldOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new HoldPositionOrderDetail
+            return LoginChannel.Gather<exchmsg.HoldOrderQueryRes.HoldOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new HoldPositionOrderDetail
             {
                 HoldPositionId = d.HoldPositionId, CommodityID = d.CommodityId, OpenDirector = d.OpenDirector,
                 CommodityName = commodities.Where(c => c.CommodityID == d.CommodityId).Select(c => c.CommodityName).FirstOrDefault() ?? d.CommodityId.ToString(),
@@ -220,7 +219,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             LimitOrderQueryRequest request = new LimitOrderQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
             service.SetRequest(request);
             List<TradeCommodity> commodities = Commodity.All();
-            return Gather<exchmsg.LimitOrderQueryRes.LimitOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new LimitOrderDetail
+            return LoginChannel.Gather<exchmsg.LimitOrderQueryRes.LimitOrderDetail>(request, () => { service.Request = request; service.Execute(); }).Select(d => new LimitOrderDetail
             {
                 LimitOrderID = d.LimitOrderId, CommodityID = d.CommodityId,
                 CommodityName = commodities.Where(c => c.CommodityID == d.CommodityId).Select(c => c.CommodityName).FirstOrDefault() ?? d.CommodityId.ToString(), LimitType = (ELimitType)d.LimitType, OrderType = (EOpenType)d.OrderType,
@@ -235,33 +234,12 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             CustomerDeliverQueryService service = new CustomerDeliverQueryService();
             CustomerDeliverQueryRequest request = new CustomerDeliverQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, UserID = ConstantDataContext.UserID };
-            return Gather<exchmsg.CustomerDeliverQueryRes.DeliverOrder>(request, () => { service.Request = request; service.Execute(); });
+            return LoginChannel.Gather<exchmsg.CustomerDeliverQueryRes.DeliverOrder>(request, () => { service.Request = request; service.Execute(); });
         }
 
         private static string EnumDescription(EOpenDirectorType director)
         {
             return director == EOpenDirectorType.buy ? "买入" : director == EOpenDirectorType.sale ? "卖出" : director.ToString();
-        }
-
-        /// <summary>Sends the query and collects the rows of every packet until the last one (or a timeout).</summary>
-        private static List<T> Gather<T>(BaseRequest request, Action execute)
-        {
-            List<T> rows = new List<T>();
-            using (ManualResetEvent done = new ManualResetEvent(false))
-            {
-                request.DataReady = e =>
-                {
-                    BaseMultiPacketReturn<T> ret = e.DataReturn as BaseMultiPacketReturn<T>;
-                    if (ret != null && ret.CurrentPacketData != null)
-                        rows.AddRange(ret.CurrentPacketData);
-                    if (ret == null || ret.PackageFlag != 0)
-                        done.Set();
-                };
-                request.RequestTimeOut = () => done.Set();
-                execute();
-                done.WaitOne(10000);
-            }
-            return rows;
         }
     }
 }

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.BusinessService.GoodsManage;
@@ -153,24 +152,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         {
             if (commodities != null && commodities.Count > 0)
                 return commodities;
-            List<CommodityMainInfo> rows = new List<CommodityMainInfo>();
             GoodsMainInfoQueryService service = new GoodsMainInfoQueryService();
             GoodsMainInfoQueryRequest request = new GoodsMainInfoQueryRequest { LoginID = ConstantDataContext.LoginID, CommodityId = -1 };
-            using (ManualResetEvent done = new ManualResetEvent(false))
-            {
-                request.DataReady = e =>
-                {
-                    GoodsMainInfoQueryReturn ret = e.DataReturn as GoodsMainInfoQueryReturn;
-                    if (ret != null && ret.CurrentPacketData != null)
-                        rows.AddRange(ret.CurrentPacketData);
-                    if (ret == null || ret.PackageFlag != 0)
-                        done.Set();
-                };
-                request.RequestTimeOut = () => done.Set();
-                service.Request = request;
-                service.Execute();
-                done.WaitOne(10000);
-            }
+            List<CommodityMainInfo> rows = LoginChannel.Gather<CommodityMainInfo>(request, () => { service.Request = request; service.Execute(); });
             List<TradeCommodityClass> classes = rows.GroupBy(r => r.CommodityClassID).Select(g => new TradeCommodityClass
             {
                 CommodityClassID = g.Key, CommodityClassName = g.First().CommodityClassName, UnitCount = 1, UnitDesc = "手"
