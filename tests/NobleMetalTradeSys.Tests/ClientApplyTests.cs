@@ -1,13 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
-using NobleMetalTradeSys.Model.Login;
-using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -19,24 +16,18 @@ namespace NobleMetalTradeSys.Tests
     {
         private readonly Exchange exchange;
 
-        private readonly Exchange shared;
+        private readonly ExchangeFixture fixture;
 
         /// <summary>Runs on an exchange of its own and gives the transport back to the shared one afterwards.</summary>
         public ClientApplyTests(ExchangeFixture fixture)
         {
-            shared = fixture.Exchange;
-            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
-            exchange.Start(0);
-            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
-            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
-            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("demo01", "123456", "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", "123456", "127.0.0.1", exchange.Port, "test");
+            this.fixture = fixture;
+            exchange = ExchangeFixture.StartOwn();
         }
 
         public void Dispose()
         {
-            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
-            exchange.Stop();
+            fixture.ReturnFrom(exchange);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -10,9 +9,7 @@ using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Model.Command;
-using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.Model.UserManage;
-using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -24,24 +21,18 @@ namespace NobleMetalTradeSys.Tests
     {
         private readonly Exchange exchange;
 
-        private readonly Exchange shared;
+        private readonly ExchangeFixture fixture;
 
         /// <summary>Runs on an exchange of its own and gives the transport back to the shared one afterwards.</summary>
         public ClientDepositTests(ExchangeFixture fixture)
         {
-            shared = fixture.Exchange;
-            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
-            exchange.Start(0);
-            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
-            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
-            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("demo01", "123456", "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", "123456", "127.0.0.1", exchange.Port, "test");
+            this.fixture = fixture;
+            exchange = ExchangeFixture.StartOwn();
         }
 
         public void Dispose()
         {
-            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
-            exchange.Stop();
+            fixture.ReturnFrom(exchange);
         }
 
         /// <summary>Presses 确定 on the form and, in the apply dialog it opens, ticks the first item and runs act(dialog).</summary>

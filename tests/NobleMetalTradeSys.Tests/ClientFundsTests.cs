@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,8 +8,6 @@ using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.Funds;
 using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Login;
-using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -22,7 +19,7 @@ namespace NobleMetalTradeSys.Tests
     {
         private readonly Exchange exchange;
 
-        private readonly Exchange shared;
+        private readonly ExchangeFixture fixture;
 
         private readonly List<string> messages = new List<string>();
 
@@ -32,22 +29,16 @@ namespace NobleMetalTradeSys.Tests
         /// </summary>
         public ClientFundsTests(ExchangeFixture fixture)
         {
-            shared = fixture.Exchange;
-            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
-            exchange.Start(0);
+            this.fixture = fixture;
             XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
-            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
-            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("demo01", "123456", "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", "123456", "127.0.0.1", exchange.Port, "test");
+            exchange = ExchangeFixture.StartOwn();
             frmMain.QueryCustomerBankInfo();
         }
 
         public void Dispose()
         {
             XtraMessageBox.ShowOverride = null;
-            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", shared.Port), "127.0.0.1").GateWay);
-            exchange.Stop();
+            fixture.ReturnFrom(exchange);
         }
 
         private Fund Fund => exchange.State.Funds.Single(f => f.LoginAccount == "demo01");

@@ -7,8 +7,6 @@ using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Commom.UI;
-using NobleMetalTradeSys.Model.Login;
-using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -26,11 +24,7 @@ namespace NobleMetalTradeSys.Tests
         {
             this.fixture = fixture;
             exchange = fixture.Exchange;
-            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
-            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
-            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            Assert.Equal(99999, ret.Code);
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ExchangeFixture.LogIn(exchange);
             XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
         }
 

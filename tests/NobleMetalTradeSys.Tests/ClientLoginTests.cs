@@ -85,8 +85,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void LogoutEndsTheSession()
         {
-            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ExchangeFixture.LogIn(exchange);
 
             Assert.True(new ClientContext(null, null).Login.LogOut());
             Assert.True(ConstantDataContext.IsLoginOff);
@@ -95,8 +94,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void ForcedQuitPushTellsTheUserThenLogsOutAndCloses()
         {
-            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ExchangeFixture.LogIn(exchange);
             frmMain main = new frmMain();
             main.Show();
             // The login's bulletins pop up first; the program's exit would leave them unclosed.
@@ -130,8 +128,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void LoginPasswordChangeNeedsTheSessionsPassword()
         {
-            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ExchangeFixture.LogIn(exchange);
 
             Assert.False(InterfaceBll.ModifyLogPassword("DEMO01", "654321", "abc123"));
             Assert.True(InterfaceBll.ModifyLogPassword("DEMO01", "123456", "abc123"));
@@ -141,8 +138,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void ReloginAfterTheServerDroppedTheConnection()
         {
-            OperationReturn ret = LoginChannel().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            ExchangeFixture.LogIn(exchange);
             ConstantDataContext.SetLogout();
 
             // As in the program, the session is taken up again once the transport's own reconnect

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,8 +9,6 @@ using NobleMetalTradeSys.ClientWinForm.Trade;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Enumerations;
-using NobleMetalTradeSys.Model.Login;
-using NobleMetalTradeSys.NetworkInterface;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -30,19 +27,13 @@ namespace NobleMetalTradeSys.Tests
         public ClientTradeTests(ExchangeFixture fixture)
         {
             this.fixture = fixture;
-            exchange = new Exchange(ExchangeState.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exchange-data.json")));
-            exchange.Start(0);
-            IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
-            Assert.True(ClientHelper.CheckConnected(channel.GateWay));
-            OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
+            exchange = ExchangeFixture.StartOwn();
         }
 
         public void Dispose()
         {
             ConstantDataContext.SetLogout();
-            ClientHelper.CheckConnected(ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", fixture.Exchange.Port), "127.0.0.1").GateWay);
-            exchange.Stop();
+            fixture.ReturnFrom(exchange);
         }
 
         private static object Call(object target, string method)
