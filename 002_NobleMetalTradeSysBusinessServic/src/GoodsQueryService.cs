@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService
 {
@@ -39,7 +40,7 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get
             {
-                return (int)SocketCommandReqType.GoodsQueryReq;
+                return CommandCodeType.Goods_Query_Req;
             }
         }
 
@@ -47,21 +48,13 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get
             {
-                return (int)SocketCommandResType.GoodsQueryRes;
+                return CommandCodeType.Goods_Query_Res;
             }
         }
 
         protected override GoodsQueryReq BuildRequestData()
         {
-            // Length comes from base-class state; this class never sets the total count.
-            GoodsQueryReq[] arrRequestData = new GoodsQueryReq[m_intSocketPacketTotalCount];
-            for (int i = 0; i < arrRequestData.Length; i++)
-            {
-                GoodsQueryReq o_CMemberQueryReq = new GoodsQueryReq((byte)SocketPacketLoginStatus.LoginOutRequest);
-                arrRequestData[i] = o_CMemberQueryReq;
-            }
-            // Index is the one-based request count minus one, so the count must be at least 1.
-            return arrRequestData[m_intSocketPacketRequestCount - 1];
+            return new GoodsQueryReq();
         }
 
         protected override void FillReturnData(byte[] data)

@@ -54,7 +54,7 @@ namespace NobleMetalTradeSys.BusinessService
         public static void AddReceviedData(BaseMultiPacketReturn<T> res)
         {
             // Packet 0 starts a query and stores its return under the current generation.
-            if (res.CurPacketIndex == 0)
+            if (res.CurrentPacketIndex == 0)
             {
                 m_dicHistoryTrendLightItems[m_currentTimes] = res;
             }
@@ -66,7 +66,7 @@ namespace NobleMetalTradeSys.BusinessService
                 if (m_dicHistoryTrendLightItems.TryGetValue(m_currentTimes, out retVal))//防止查询被暂停后，客户端还继续收包后发生异常
                 {
                     m_dicHistoryTrendLightItems[m_currentTimes] = res;
-                    AddReceivedDataAndCheckPacket(res.CurPacketIndex, res.PacketFlag, res.ItemRecordsList);
+                    AddReceivedDataAndCheckPacket(res.CurrentPacketIndex, res.PackageFlag, res.CurrentPacketData);
                 }
             }
         }
@@ -93,11 +93,11 @@ namespace NobleMetalTradeSys.BusinessService
             {
                 // The final packet's rows are added under int.MaxValue; a second call without
                 // clearing throws, because that key already exists.
-                packetDataDict.Add(int.MaxValue, m_dicHistoryTrendLightItems[m_currentTimes].ItemRecordsList);
+                packetDataDict.Add(int.MaxValue, m_dicHistoryTrendLightItems[m_currentTimes].CurrentPacketData);
                 // firstKey is the smallest key, which is int.MaxValue itself when no other packet
                 // has been recorded.
                 var firstKey = packetDataDict.OrderBy(s => s.Key).First().Key;
-                CollectionHelper.Foreach<KeyValuePair<int, List<T>>>(packetDataDict, pair =>
+                foreach (KeyValuePair<int, List<T>> pair in packetDataDict)
                 {
                     // The first key is always merged, so the int.MaxValue rows are included only
                     // when they are the only entry.
@@ -109,7 +109,7 @@ namespace NobleMetalTradeSys.BusinessService
                     {
                         m_dicSecurityList.AddRange(pair.Value);
                     }
-                });
+                }
                 // The shared static list is returned, so a later ClearReceivedData also empties
                 // the caller's reference.
                 return m_dicSecurityList;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NobleMetalTradeSys.Model.Bank;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
 {
@@ -25,12 +26,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.CmdCodes.CommissionCarryOverQueryReq; }
+            get { return CommandCodeType.CommissionCarryOverQueryReq; }
         }
 
         public override int CommandResCode
         {
-            get { return (int)exchmsg.CmdCodes.CommissionCarryOverQueryRes; }
+            get { return CommandCodeType.CommissionCarryOverQueryRes; }
         }
         /// <summary>
         /// 设置抽佣结转查询请求参数
@@ -50,7 +51,6 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
             var cmdReq = new exchmsg.CommissionCarryOverQueryReq();
             _ret = new CommissionCarryOverQueryReturn();
-            _ret.Response.Append("查询抽佣结转数据。").NewLine();
             return cmdReq;
         }
 
@@ -64,17 +64,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             {
                 return;
             }
-            // Clearing here, not per packet, drops rows left over from an earlier reply on the
-            // same return object, while still keeping every packet of this reply.
-            _ret.CommissionCarryOverGroups.Clear(); //请求之前先清空一次数据，防止分多次请求数据会造成数据重复
-            NetworkInterface.BaseCommandPacket.ProcessMultiPacketResponsePackage<exchmsg.CommissionCarryOverQueryRes.CommissionCarryOverGroup>(data,
-                (a, currentPacketData, b) =>
-                {
-                    // AddRange keeps the server's group objects as they are, with no mapping to a
-                    // model type.
-                    _ret.CommissionCarryOverGroups.AddRange(currentPacketData);
-                }
-                );
+            var res = SerializeHelper.Deserialize(data, typeof(exchmsg.CommissionCarryOverQueryRes)) as exchmsg.CommissionCarryOverQueryRes;
+            _ret.PackageFlag = res.PackageFlag;
+            _ret.CurrentPacketData = res.CommissionCarryOverList;
         }
     }
 }

@@ -3,11 +3,9 @@
  * server's reply bytes are wrapped in a BlackListQueryReturn, which Return then exposes. Request
  * and Return are the only state, and Return stays null until a reply has been filled in.
  */
-using NobleMetalTradeSys.BusinessService.UserManage.UI;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
 using NobleMetalTradeSys.NetworkInterface;
-using NobleMetalTradeSys.NetworkInterface.SocketInterface_3_0;
 using System.Collections.Generic;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
@@ -65,9 +63,10 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 		protected override void FillReturnData(byte[] data)
 		{
 			#region 填充返回值
-			List<exchmsg.BlacklistQueryRes.GroupBlacklist> listdata = dataPacket.GetListData();
+			exchmsg.BlacklistQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.BlacklistQueryRes)) as exchmsg.BlacklistQueryRes;
+			List<exchmsg.BlacklistQueryRes.GroupBlacklist> listdata = res.BlacklistGroup;
 			#endregion
-			m_return = new BlackListQueryReturn(data);
+			m_return = new BlackListQueryReturn { PackageFlag = res.PackageFlag, CurrentPacketData = listdata };
 		}
 		#endregion
 		//---------------------------------------------------------------

@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.UserManage;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
@@ -40,7 +41,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                return (int)SocketCommandReqType.GetMemManagerReq;
+                return CommandCodeType.MemManagerQueryReq;
             }
         }
 
@@ -48,24 +49,14 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                return (int)SocketCommandResType.GetMemManagerRes;
+                return CommandCodeType.MemManagerQueryRes;
             }
         }
 
 
         protected override MemManagerQueryReq BuildRequestData()
         {
-            // The array length comes from m_intSocketPacketTotalCount, which this class never
-            // sets, so it takes whatever value the base class leaves there.
-            MemManagerQueryReq[] arrRequestData = new MemManagerQueryReq[m_intSocketPacketTotalCount];
-            for (int i = 0; i < arrRequestData.Length; i++)
-            {
-                MemManagerQueryReq o_MemManagerQueryReq = new MemManagerQueryReq((byte)SocketPacketLoginStatus.LoginOutRequest);
-                arrRequestData[i] = o_MemManagerQueryReq;
-            }
-            // m_intSocketPacketRequestCount is one-based; it must lie between 1 and the total
-            // count.
-            return arrRequestData[m_intSocketPacketRequestCount - 1];
+            return new MemManagerQueryReq();
         }
 
         protected override void FillReturnData(byte[] data)

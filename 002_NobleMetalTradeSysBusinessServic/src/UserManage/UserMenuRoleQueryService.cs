@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.NetworkInterface;
 using exchmsg;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.UserManage;
 
 namespace NobleMetalTradeSys.BusinessService.UserManage
@@ -43,7 +44,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                return (int)SocketCommandReqType.GetMenuRoleReq;
+                return CommandCodeType.User_MenuRole_Query_Req;
             }
         }
 
@@ -51,28 +52,17 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                return (int)SocketCommandResType.GetMenuRoleRes;
+                return CommandCodeType.User_MenuRole_Query_Res;
             }
         }
 
-        public void InitSocketRequest()
+        protected override void InitSocketRequest()
         {
-            // Only this method sets the packet count to one, so BuildRequestData depends on it
-            // having been called.
-            m_intSocketPacketTotalCount = 1;
         }
 
         protected override MenuRoleReq BuildRequestData()
         {
-            MenuRoleReq[] arrRequestData = new MenuRoleReq[m_intSocketPacketTotalCount];
-            for (int i = 0; i < arrRequestData.Length; i++)
-            {
-                MenuRoleReq o_MenuRoleReq = new MenuRoleReq((byte)SocketPacketLoginStatus.LoginOutRequest);
-                arrRequestData[i] = o_MenuRoleReq;
-            }
-            // m_intSocketPacketRequestCount is one-based; with a total of 1 only a request count
-            // of 1 yields element 0, and any other value throws IndexOutOfRangeException.
-            return arrRequestData[m_intSocketPacketRequestCount - 1];
+            return new MenuRoleReq();
         }
 
         protected override void FillReturnData(byte[] data)

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NobleMetalTradeSys.Model.Bank.Clearing;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
 {
@@ -33,7 +34,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
         /// </summary>
         public override int CommandReqCode
         {
-            get { return (int)exchmsg.CmdCodes.ClearingProcessLinkSettingQueryReq; }
+            get { return CommandCodeType.ClearingProcessLinkSettingQueryReq; }
         }
 
         /// <summary>
@@ -41,7 +42,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
         /// </summary>
         public override int CommandResCode
         {
-            get { return (int)exchmsg.CmdCodes.ClearingProcessLinkSettingQueryRes; }
+            get { return CommandCodeType.ClearingProcessLinkSettingQueryRes; }
         }
 
         /// <summary>
@@ -64,7 +65,6 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
             // A new return per build, so groups from an earlier query are not carried into this
             // one.
             _ret = new ClearingProcessLinkSettingQueryReturn();
-            _ret.Response.Append("查询交易结算关联数据。").NewLine();
             return cmdReq;
         }
 
@@ -79,14 +79,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
                 return;
             }
 
-            // Unlike the carry-over service, nothing is cleared before parsing; repeated parsing
-            // into one return would add the groups twice.
-            NetworkInterface.BaseCommandPacket.ProcessMultiPacketResponsePackage<exchmsg.ClearingProcessLinkSettingQueryRes.ClearingProcessLinkSettingQueryGroup>(data,
-                (a, currentPacketData, b) =>
-                {
-                    _ret.ClearingProcessLinkSettingQueryGroups.AddRange(currentPacketData);
-                }
-                );
+            var res = SerializeHelper.Deserialize(data, typeof(exchmsg.ClearingProcessLinkSettingQueryRes)) as exchmsg.ClearingProcessLinkSettingQueryRes;
+            _ret.PackageFlag = res.PackageFlag;
+            _ret.CurrentPacketData = res.ClearingProcessLinkSettingQueryList;
         }
     }
 }
