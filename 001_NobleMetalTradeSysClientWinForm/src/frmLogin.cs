@@ -664,6 +664,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.Text = cbServer.Text = string.Format("[{0}:{1}]", entity.Network.IP, entity.Network.Port);
             // 登录后载入商品列表到缓存(005)，已注册的商品列表控件在载入完成时刷新
             new NobleMetalTradeSys.DataProvider.Service.CommodityService { LoginId = ConstantDataContext.LoginID }.GetCommodityListData(true);
+            // 登录后向交易所查询协议申请状态(协议申请窗口显示)
+            NobleMetalTradeSys.ClientWinForm.tools.TradeDataService.GetInstance().QueryApplyStatus();
             form.Show();
             this.Hide();
         }

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
@@ -44,6 +46,38 @@ namespace NobleMetalTradeSys.Tests
                 AgreementApply stored = exchange.State.AgreementApplies.Single(a => a.LoginAccount == "demo01");
                 Assert.Equal(1, stored.TradeType);
                 Assert.Equal(1, stored.Status);
+                Assert.Equal("申请状态：申请中", Field<LabelControl>(form, "lblInfo").Text);
+            }
+        }
+
+        [Fact]
+        public void StatusAppliedInOneLoginShowsAfterANewLogin()
+        {
+            using (frmMarketApply form = new frmMarketApply())
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnApply").PerformClick();
+            }
+            // A new program starts with no status; the login form's login asks the exchange for it.
+            ConstantDataContext.CommodityApplyStatus = NobleMetalTradeSys.Model.Enumerations.ECommodityApplyStatus.未申请;
+            string dir = Path.Combine(Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "clientsetting.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><ClientSetting>"
+                + "<GroupItem IsActive=\"True\" IPAdress=\"127.0.0.1\" PORT=\"" + exchange.Port + "\" /></ClientSetting>");
+            GlobalSetting.Load(dir);
+            using (frmLogin login = new frmLogin())
+            {
+                login.Show();
+                Field<ComboBoxEdit>(login, "cmbAccount").EditValue = "demo01";
+                Field<TextBox>(login, "txtPassword").Text = "123456";
+                login.GetType().GetMethod("Login", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, null);
+                Application.OpenForms.OfType<frmMain>().Single(f => f.Visible).Close();
+            }
+
+            using (frmMarketApply form = new frmMarketApply())
+            {
+                form.Show();
+
                 Assert.Equal("申请状态：申请中", Field<LabelControl>(form, "lblInfo").Text);
             }
         }

@@ -1,7 +1,8 @@
 /*
  * Stands in for the agreement data the agreement window (frmMarketApply) reads: TradeDataService
  * joins its calls to the 002 services (TradeProtocolQueryService for the agreement list,
- * CustomerApplyService for an application), MarketApplyViewData builds the grid's views, and
+ * CustomerApplyService for an application, UserStatusQueryService for the application status
+ * after login), MarketApplyViewData builds the grid's views, and
  * ProtocolRow is an agreement row. The agreement query carries only the type, content, id and
  * market type; the audit and manage markers and the restricted flag are not carried and stay
  * empty.
@@ -10,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using NobleMetalTradeSys.BusinessService.CommodityApply;
 using NobleMetalTradeSys.BusinessService.UserManage;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.UserManage;
@@ -133,6 +135,18 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                     ProtocolId = g.Seqid, ProtocolType = g.ProtocolType, ProtocolContent = g.ProtocolContent, EnterMarketType = g.EnterMarketType
                 }).ToList();
                 return protocols;
+            }
+
+            /// <summary>
+            /// 登录后查询用户状态（UserStatusQueryService），以应答中的协议申请状态设置会话的申请状态；超时或失败时不变
+            /// </summary>
+            public void QueryApplyStatus()
+            {
+                UserStatusQueryService service = new UserStatusQueryService();
+                UserStatusQueryRequest request = new UserStatusQueryRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, LoginAccount = ConstantDataContext.LoginAccount };
+                UserStatusQueryReturn ret = LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }) as UserStatusQueryReturn;
+                if (ret != null && ret.RetCode == (int)ReturnCode.处理成功)
+                    ConstantDataContext.CommodityApplyStatus = (NobleMetalTradeSys.Model.Enumerations.ECommodityApplyStatus)ret.CommodityApplyStatus;
             }
 
             public CustomerApplyReturn PublishProtocol(long protocolId, int userId)

@@ -1,6 +1,7 @@
 using System;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using exchmsg;
 
 namespace NobleMetalTradeSys.BusinessService.CommodityApply
@@ -8,7 +9,8 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
     #region UserStatusQueryService -- 用户状态查询业务类
 
     /// <summary>
-    /// Queries one user's status by user code. The reply holds a single record, not a paged list.
+    /// Queries the logged-in user's status (sign state, bank, agreement application status). The
+    /// reply holds a single record, not a paged list.
     /// </summary>
     public class UserStatusQueryService : BaseBusinessService<UserInfoQueryReq, UserInfoQueryRes >
     {
@@ -27,19 +29,19 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
         /// <summary>
         /// 具体业务请求对象
         /// </summary>
-        public override BaseRequest Request { get; set; }
+        public override BaseRequest Request { get { return request; } set { request = (UserStatusQueryRequest)value; } }
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _return; } }
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int CommandReqCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.UserStatus_Req; } }
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int CommandResCode { get; }
+        public override int CommandResCode { get { return CommandCodeType.UserStatus_Res; } }
 
         #endregion
 
@@ -51,8 +53,7 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
         /// <param name="req"></param>
         public void ReSetRequest(UserStatusQueryRequest req)
         {
-            // Replaces the request so the same service instance can be reused for another user
-            // code.
+            // Replaces the request so the same service instance can be reused for another login.
             request = req;
         }
 
@@ -61,19 +62,15 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
         }
 
         /// <summary>
-        /// Only the user code is sent. An empty code is passed as an empty string, not as null.
+        /// The session's SID, login id and account are sent as given.
         /// </summary>
         protected override UserInfoQueryReq BuildRequestData()
         {
             return new UserInfoQueryReq()
             {
-                Body = new UserInfoQueryReq.UserInfoQueryReqBody()
-                {
-                    QueryCondition = new UserInfoQueryReq.UserInfoQueryReqBody.QueryConditionGroup()
-                    {
-                        UserCode = request.UserCode
-                    }
-                }
+                SID = request.SID,
+                LoginId = request.LoginID,
+                LoginAccount = request.LoginAccount
             };
         }
 
@@ -82,35 +79,22 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
         /// </summary>
         protected override void FillReturnData(byte[] data)
         {
-            // Every field is read straight from Body.QueryResult, so the reply is expected to
-            // always contain a result group.
-            UserInfoQueryRes response = data.DecodeProtoBuff<UserInfoQueryRes>();
+            UserInfoQueryRes response = SerializeHelper.Deserialize(data, typeof(UserInfoQueryRes)) as UserInfoQueryRes;
 
             _return = new UserStatusQueryReturn();
 
-            _return.UserCode = response.Body.QueryResult.UserCode;
-            _return.CompanyCode = response.Body.QueryResult.CompanyCode;
-            _return.Name = response.Body.QueryResult.Name;
-            _return.Type = response.Body.QueryResult.Type;
-            _return.IDCardNo = response.Body.QueryResult.IDCardNo;
-            _return.Mobile = response.Body.QueryResult.Mobile;
-            _return.Email = response.Body.QueryResult.Email;
-            _return.IpRange = response.Body.QueryResult.IpRange;
-            _return.Status = response.Body.QueryResult.Status;
-            _return.SetoffFlag = response.Body.QueryResult.SetoffFlag;
-            _return.Level = response.Body.QueryResult.Level;
-            _return.PriceFlag = response.Body.QueryResult.PriceFlag;
-            _return.Frozen = response.Body.QueryResult.Frozen;
-            _return.Begintime = response.Body.QueryResult.Begintime;
-            _return.Endtime = response.Body.QueryResult.Endtime;
-            _return.WarnPercent = response.Body.QueryResult.WarnPercent;
-            _return.UserRight = response.Body.QueryResult.UserRight;
-            // Bank system details and the bank account flags are copied as received; they are not
-            // interpreted here.
-            _return.BanksysBody = response.Body.QueryResult.BanksysBody;
-            _return.IsBankAcct = response.Body.QueryResult.IsBankAcct;
-            _return.IsPassedCheck = response.Body.QueryResult.IsPassedCheck;
-            _return.IsE2E = response.Body.QueryResult.IsE2E;
+            _return.RetCode = response.RetCode;
+            _return.SID = response.SID;
+            _return.LoginID = response.LoginId;
+            _return.UserStatus = response.UserStatus;
+            _return.SignStatus = response.SignStatus;
+            // The bank details are copied as received; they are not interpreted here.
+            _return.BankID = response.BankId;
+            _return.BankAccount = response.BankAccount;
+            _return.CommodityApplyStatus = response.CommodityApplyStatus;
+            _return.MemberType = response.MemberType;
+            _return.ResignStatus = response.ResignStatus;
+            _return.EnergyResignStatus = response.EnergyResignStatus;
         }
 
         #endregion
