@@ -83,6 +83,22 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void TheFocusedAgreementsTextShowsBelowTheList()
+        {
+            exchange.State.Protocols.Add(new Protocol { ProtocolType = 2, ProtocolContent = "第二份协议：全文。", Seqid = 2, EnterMarketType = 1 });
+            string page = Path.Combine(Path.GetTempPath(), "UserAgreement.html");
+            using (frmMarketApply form = new frmMarketApply())
+            {
+                form.Show();
+                Assert.Equal("第二份协议：全文。", File.ReadAllText(page));
+
+                Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(form, "protocolGridView").FocusedRowHandle = 1;
+
+                Assert.Equal(exchange.State.Protocols[0].ProtocolContent, File.ReadAllText(page));
+            }
+        }
+
+        [Fact]
         public void WithoutAnAgreementNothingCanBeApplied()
         {
             exchange.State.Protocols.Clear();

@@ -129,6 +129,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             this.btnDeposite.Location = new System.Drawing.Point(560, 35);
             this.btnDeposite.Size = new System.Drawing.Size(90, 23);
             this.btnDeposite.Text = "保证金申请";
+            this.btnDeposite.Click += new System.EventHandler(this.btnDeposite_Click);
             // 
             // btnApply
             // 

@@ -1,7 +1,7 @@
 /*
  * The agreement window's state and its joins to the session (ConstantDataContext) and to
- * TradeDataService: the agreement list, the chosen agreement, the apply button and the
- * application status shown in lblInfo.
+ * TradeDataService: the agreement list, the chosen agreement (its text shown below the list), the
+ * apply and deposit buttons and the application status shown in lblInfo.
  */
 using System;
 using System.Collections.Generic;
@@ -32,13 +32,23 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         }
 
         /// <summary>
-        /// 选中的协议：可申请
+        /// 选中的协议：可申请，下方显示其协议内容
         /// </summary>
         private void protocolGridView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             GroupContent row = protocolGridView.GetRow(protocolGridView.FocusedRowHandle) as GroupContent;
             protocolId = row == null ? 0 : row.ProtocolId;
             btnApply.Enabled = row != null;
+            LoadAgreement(row == null ? null : row.ProtocolContent);
+        }
+
+        /// <summary>
+        /// 保证金申请：打开动态保证金申请（同主窗口的动态保证金申请菜单）
+        /// </summary>
+        private void btnDeposite_Click(object sender, EventArgs e)
+        {
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+                form.ShowDialog(this);
         }
 
         private void btnApply_Click(object sender, EventArgs e)

@@ -177,8 +177,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         #region 方法
 
         /// <summary>
-        /// Always navigates the browser to the same relative HTML file name, whatever agreement is
-        /// passed in.
+        /// Writes the agreement text passed in to UserAgreement.html in the temp folder and
+        /// navigates the browser to that file.
         /// </summary>
         private void LoadAgreement(string protocol)
         {
@@ -186,7 +186,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             //init
             string fileName = string.Empty;
             
-            fileName = "UserAgreement.html";
+            fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UserAgreement.html");
+            System.IO.File.WriteAllText(fileName, protocol ?? string.Empty, System.Text.Encoding.UTF8);
             webBrowser.Navigate(fileName);
            
         }
