@@ -353,10 +353,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (p.IsBrowsable) { var c = CreateColumn(); c.FieldName = p.Name; c.Caption = p.DisplayName; c.VisibleIndex = i++; Columns.Add(c); }
         }
 
-        /// <summary>Re-reads the rows of the list, sorts them and updates the grid.</summary>
+        /// <summary>Re-reads the rows of the list and sorts them; inside an update the grid is redrawn at its end.</summary>
         public override void RefreshData()
         {
-            if (IsLocked) { Dirty = true; return; }
             rows = source == null ? new List<object>() : source.Cast<object>().ToList();
             var keys = Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
                 .Concat(Columns.Cast<GridColumn>().Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None)).ToList();
@@ -375,7 +374,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (sorted != null) rows = sorted.ToList();
             }
             var host = Host;
-            if (host != null && bound)
+            if (IsLocked) Dirty = true;
+            else if (host != null && bound)
             {
                 syncing = true;
                 try { host.RowCount = host.ColumnCount == 0 ? 0 : rows.Count; host.Invalidate(); }
@@ -570,7 +570,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void PushFocus()
         {
             var host = Host;
-            if (host == null || !bound) return;
+            if (host == null || !bound || IsLocked) return;
             syncing = true;
             try
             {
@@ -637,7 +637,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t.IsEnum) return value is string s ? Enum.Parse(t, s) : Enum.ToObject(t, value);
             var conv = TypeDescriptor.GetConverter(t);
-            if (value is string str && conv.CanConvertFrom(typeof(string))) return conv.ConvertFromString(null, CultureInfo.CurrentCulture, str);
+            if (value is string str && !(typeof(IConvertible).IsAssignableFrom(t)) && conv.CanConvertFrom(typeof(string))) return conv.ConvertFromString(null, CultureInfo.CurrentCulture, str);
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
         }
 

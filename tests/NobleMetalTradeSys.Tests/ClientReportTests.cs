@@ -134,12 +134,13 @@ namespace NobleMetalTradeSys.Tests
                 System.Threading.Thread.Sleep(20);
             }
 
-            // Both rows, then 合计 over the group outside 2004/2005/2011 only.
+            // Both rows, then 合计 over the group outside 2004/2005/2011 only, with dashes and two-decimal totals.
             Assert.Equal(3, view.RowCount);
-            Assert.Equal(5L, view.GetRowCellValue(0, "MemberLongPosiQty"));
-            Assert.Equal(0L, view.GetRowCellValue(1, "MemberLongPosiQty"));
-            Assert.Equal("合计", view.GetRowCellValue(2, "CompactCode"));
-            Assert.Equal(5L, view.GetRowCellValue(2, "MemberLongPosiQty"));
+            Assert.Equal(5L, view.GetRowCellValue(0, view.Columns["MemberLongPosiQty"]));
+            Assert.Equal(0L, view.GetRowCellValue(1, view.Columns["MemberLongPosiQty"]));
+            Assert.Equal("合计", view.GetRowCellValue(2, view.Columns["CompactCode"]));
+            Assert.Equal(5L, view.GetRowCellValue(2, view.Columns["MemberLongPosiQty"]));
+            Assert.Equal("——", view.GetRowCellValue(2, view.Columns["KillTrigerPrice"]));
             Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(form, "sbtnQuery").Enabled);
 
             // The commodity box is registered with 005's cache: 全部 (-1) and the stand-in's commodities.
@@ -159,6 +160,9 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Equal("客户有限持仓", sheet.Cells[1, 4].Text);
                 Assert.Equal("290.0", sheet.Cells[2, 7].Text);
                 Assert.Equal("合计", sheet.Cells[4, 1].Text);
+                Assert.Equal("——", sheet.Cells[4, 7].Text);
+                Assert.Equal("——", sheet.Cells[4, 9].Text);
+                Assert.Equal("12.50", sheet.Cells[4, 11].Text);
             }
             form.Close();
         }
