@@ -558,55 +558,63 @@ namespace DevExpress.XtraWizard
         public bool ShowToolTips { get; set; }
     }
 
-    /// <summary>A page of a wizard (a panel).</summary>
+    /// <summary>A page of a wizard (a panel); the wizard's header shows its Text and DescriptionText.</summary>
     public class BaseWizardPage : Panel
     {
         public string DescriptionText { get; set; }
-        public bool AllowNext { get; set; } = true;
-        public bool AllowBack { get; set; } = true;
+        internal virtual string HeaderText => DescriptionText;
     }
-    public class WelcomeWizardPage : BaseWizardPage { public string IntroductionText { get; set; } }
-    public class WizardPage : BaseWizardPage { }
-    public class CompletionWizardPage : BaseWizardPage { public string FinishText { get; set; } }
-
-    public class WizardPageChangedEventArgs : EventArgs
+    public class WelcomeWizardPage : BaseWizardPage
     {
-        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page) { PrevPage = prevPage; Page = page; }
-        public BaseWizardPage PrevPage { get; }
-        public BaseWizardPage Page { get; }
+        public string IntroductionText { get; set; }
+        internal override string HeaderText => IntroductionText;
     }
-    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+    public class WizardPage : BaseWizardPage { }
+    public class CompletionWizardPage : BaseWizardPage
+    {
+        public string FinishText { get; set; }
+        internal override string HeaderText => FinishText;
+    }
 
-    /// <summary>Shows its pages one at a time with Back, Next/Finish and Cancel buttons.</summary>
+    /// <summary>Shows its pages one at a time under a header with the page's texts, with 上一步, 下一步 (完成 on the last page) and 取消.</summary>
     public class WizardControl : System.Windows.Forms.Control, ISupportInitialize
     {
         readonly Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
-        readonly Button back = new Button { Text = "< Back" }, next = new Button { Text = "Next >" }, cancel = new Button { Text = "Cancel" };
+        readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 56, BackColor = SystemColors.Window };
+        readonly Button back = new Button { Text = "上一步" }, next = new Button { Text = "下一步" }, cancel = new Button { Text = "取消" };
         BaseWizardPage selected;
         public event EventHandler<CustomizeCommandButtonsEventArgs> CustomizeCommandButtons;
-        public event WizardPageChangedEventHandler SelectedPageChanged;
         public event CancelEventHandler FinishClick;
         public event CancelEventHandler CancelClick;
-        public event EventHandler NextClick;
-        public event EventHandler PrevClick;
 
         public WizardControl()
         {
             buttons.Controls.AddRange(new System.Windows.Forms.Control[] { back, next, cancel });
             buttons.Resize += (s, e) => { cancel.Location = new Point(buttons.Width - 85, 6); next.Location = new Point(buttons.Width - 170, 6); back.Location = new Point(buttons.Width - 255, 6); };
-            back.Click += (s, e) => { PrevClick?.Invoke(this, e); Move(-1); };
+            header.Paint += PaintHeader;
+            back.Click += (s, e) => Move(-1);
             next.Click += (s, e) =>
             {
-                if (Pages.IndexOf(selected) == Pages.Count - 1) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); }
-                else { NextClick?.Invoke(this, e); Move(1); }
+                if (IsLast(selected)) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); }
+                else Move(1);
             };
             cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); };
             Controls.Add(buttons);
-            ControlAdded += (s, e) => { if (e.Control is BaseWizardPage p) { p.Dock = DockStyle.Fill; p.Visible = selected == null || p == selected; if (selected == null) SelectedPage = p; } };
+            Controls.Add(header);
+            ControlAdded += (s, e) =>
+            {
+                if (!(e.Control is BaseWizardPage p)) return;
+                p.Dock = DockStyle.Fill;
+                p.Visible = selected == null || p == selected;
+                // Docking runs from the back of the z-order: header and buttons take their edges before the pages fill the rest.
+                buttons.SendToBack();
+                header.SendToBack();
+                if (selected == null) SelectedPage = p; else UpdateButtons();
+            };
         }
 
-        public IEnumerable<BaseWizardPage> PagesEnumerable => Pages;
         List<BaseWizardPage> Pages => Controls.OfType<BaseWizardPage>().ToList();
+        bool IsLast(BaseWizardPage page) => page != null && Pages.IndexOf(page) == Pages.Count - 1;
         public BaseWizardPage ExteriorPage { get; set; }
         public WizardPageAnimationType PageAnimationType { get; set; }
         public int PageAnimationInterval { get; set; }
@@ -618,15 +626,31 @@ namespace DevExpress.XtraWizard
             set
             {
                 if (selected == value) return;
-                var prev = selected;
                 selected = value;
                 foreach (var p in Pages) p.Visible = p == value;
-                bool last = value != null && Pages.IndexOf(value) == Pages.Count - 1;
-                next.Text = last ? "Finish" : "Next >";
-                back.Enabled = value != null && Pages.IndexOf(value) > 0;
+                UpdateButtons();
+                header.Invalidate();
                 CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs());
-                SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, value));
             }
+        }
+
+        void UpdateButtons()
+        {
+            next.Text = IsLast(selected) ? "完成" : "下一步";
+            back.Enabled = selected != null && Pages.IndexOf(selected) > 0;
+        }
+
+        /// <summary>The page's Text in bold over its introduction, description or finish text.</summary>
+        void PaintHeader(object sender, PaintEventArgs e)
+        {
+            if (selected == null) return;
+            using (var bold = new Font(Font, FontStyle.Bold))
+            {
+                int y = 8;
+                if (!string.IsNullOrEmpty(selected.Text)) { TextRenderer.DrawText(e.Graphics, selected.Text, bold, new Point(12, y), ForeColor); y += bold.Height + 4; }
+                TextRenderer.DrawText(e.Graphics, selected.HeaderText, Font, new Rectangle(12, y, header.Width - 24, header.Height - y), ForeColor, TextFormatFlags.WordBreak);
+            }
+            e.Graphics.DrawLine(SystemPens.ControlDark, 0, header.Height - 1, header.Width, header.Height - 1);
         }
 
         new void Move(int step)

@@ -1,7 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -53,7 +53,18 @@ namespace NobleMetalTradeSys.Tests
             return ret;
         }
 
-        /// <summary>Runs the wizard's finish with the passwords typed in; returns the message shown and whether the wizard stayed open.</summary>
+        private static IEnumerable<Button> ButtonsIn(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is Button b)
+                    yield return b;
+                foreach (Button inner in ButtonsIn(c))
+                    yield return inner;
+            }
+        }
+
+        /// <summary>Goes through the wizard's pages by its 下一步 button, typing the passwords on theirs, and finishes; returns the message shown and whether the wizard stayed open.</summary>
         private static string Finish(int pwdFlag, string oldPwd, string newPwd, out bool kept)
         {
             string shown = null;
@@ -62,12 +73,18 @@ namespace NobleMetalTradeSys.Tests
             {
                 using (frmInitPassword form = new frmInitPassword { PwdFlag = pwdFlag })
                 {
+                    form.Show();
+                    Button next = ButtonsIn(form).Single(b => b.Text == "下一步");
+                    next.PerformClick();
                     Field<TextBox>(form, "txtPwd").Text = oldPwd;
+                    next.PerformClick();
                     Field<TextBox>(form, "DevtxtPwd").Text = newPwd;
                     Field<TextBox>(form, "txtRePwd").Text = newPwd;
-                    CancelEventArgs e = new CancelEventArgs();
-                    Call(form, "wizardControl1_FinishedClick", form, e);
-                    kept = e.Cancel;
+                    next.PerformClick();
+                    Assert.Equal("完成", next.Text);
+                    next.PerformClick();
+                    kept = form.Visible;
+                    form.Close();
                 }
             }
             finally
