@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -38,8 +37,6 @@ namespace DevExpress.XtraBars
 
         public string Name { get; set; } = "";
         public int Id { get; set; }
-        public object Tag { get; set; }
-        public string ItemShortcutKeyDisplayString { get; set; }
         public Image LargeGlyph { get; set; }
         public string Caption { get => caption; set { if (caption == (value ?? "")) return; caption = value ?? ""; UpdateViews(); } }
         public bool Enabled { get => enabled; set { if (enabled == value) return; enabled = value; UpdateViews(); } }
@@ -81,7 +78,7 @@ namespace DevExpress.XtraBars
         {
             if (v.Text != caption) v.Text = caption;
             if (v.Enabled != enabled) v.Enabled = enabled;
-            bool available = visibility != BarItemVisibility.Never && (link == null || link.Visible);
+            bool available = visibility != BarItemVisibility.Never;
             if (v.Available != available) v.Available = available;
             var img = Image;
             if (v.Image != img) v.Image = img;
@@ -114,7 +111,7 @@ namespace DevExpress.XtraBars
     public class BarSubItem : BarItem
     {
         public BarSubItem() { ItemLinks = new BarItemLinkCollection(() => Manager?.Rebuild()); }
-        public BarItemLinkCollection ItemLinks { get; }
+        internal BarItemLinkCollection ItemLinks { get; }
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
@@ -154,7 +151,6 @@ namespace DevExpress.XtraBars
         RepositoryItem edit;
         int width = 100;
         bool pushing;
-        public event EventHandler EditValueChanged;
 
         public RepositoryItem Edit { get => edit; set { if (edit == value) return; edit = value; Manager?.Rebuild(); } }
         public int Width { get => width; set { if (width == value) return; width = value; UpdateViews(); } }
@@ -173,15 +169,13 @@ namespace DevExpress.XtraBars
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 UpdateViews();
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
         void FromEditor(object value)
         {
-            if (pushing || Equals(editValue, value)) return;
+            if (pushing) return;
             editValue = value;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
@@ -196,7 +190,7 @@ namespace DevExpress.XtraBars
                     {
                         var it = item;
                         var mi = new ToolStripMenuItem(it.ToString()) { Checked = it.CheckState == CheckState.Checked, CheckOnClick = true };
-                        mi.CheckedChanged += (s2, e2) => { it.CheckState = mi.Checked ? CheckState.Checked : CheckState.Unchecked; UpdateViews(); EditValueChanged?.Invoke(this, EventArgs.Empty); OnClick(link); };
+                        mi.CheckedChanged += (s2, e2) => { it.CheckState = mi.Checked ? CheckState.Checked : CheckState.Unchecked; UpdateViews(); OnClick(link); };
                         dd.DropDownItems.Add(mi);
                     }
                 };
@@ -228,7 +222,7 @@ namespace DevExpress.XtraBars
             else if (edit is RepositoryItemProgressBar || edit is RepositoryItemMarqueeProgressBar)
                 c = new ProgressBar();
             else if (edit is RepositoryItemZoomTrackBar z)
-                c = new TrackBar { Minimum = z.Minimum, Maximum = Math.Max(z.Minimum + 1, z.Maximum), TickStyle = TickStyle.None, AutoSize = false, Height = 20 };
+                c = new TrackBar { Minimum = 0, Maximum = 100, TickStyle = TickStyle.None, AutoSize = false, Height = 20 };
             else
             {
                 var tb = new TextBox();
@@ -243,7 +237,7 @@ namespace DevExpress.XtraBars
 
         internal override void UpdateView(ToolStripItem v, BarItemLink link)
         {
-            bool available = Visibility != BarItemVisibility.Never && (link == null || link.Visible);
+            bool available = Visibility != BarItemVisibility.Never;
             if (v.Available != available) v.Available = available;
             if (v.Enabled != Enabled) v.Enabled = Enabled;
             if (v is ToolStripDropDownButton dd)
@@ -290,36 +284,17 @@ namespace DevExpress.XtraBars
     /// <summary>A place of an item in a bar or menu.</summary>
     public class BarItemLink
     {
-        bool visible = true, beginGroup;
-        internal BarItemLinkCollection Owner;
         internal BarItemLink(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-        public string Caption => Item.Caption;
-        public int Index => Owner == null ? -1 : Owner.IndexOf(this);
-        public bool Visible { get => visible; set { if (visible == value) return; visible = value; Item.UpdateViews(); } }
-        public bool BeginGroup { get => beginGroup; set { if (beginGroup == value) return; beginGroup = value; Owner?.OnChanged(); } }
-        public bool CloseSubMenuOnClick { get; set; } = true;
+        internal BarItem Item { get; }
+        internal bool BeginGroup { get; set; }
     }
 
     public class BarItemLinkCollection : CollectionBase
     {
         readonly Action changed;
         internal BarItemLinkCollection(Action changed) { this.changed = changed; }
-        public BarItemLink this[int index] => (BarItemLink)List[index];
-        public BarItemLink Add(BarItem item) { var l = new BarItemLink(item) { Owner = this }; List.Add(l); return l; }
-        public BarItemLink Insert(int index, BarItem item) { var l = new BarItemLink(item) { Owner = this }; List.Insert(index, l); return l; }
-        public void Remove(BarItemLink link) { List.Remove(link); }
-        public int IndexOf(BarItemLink link) => List.IndexOf(link);
-        /// <summary>Moves a link to the given position.</summary>
-        public void MoveTo(int index, BarItemLink link)
-        {
-            int from = List.IndexOf(link);
-            if (from < 0 || from == index) return;
-            InnerList.RemoveAt(from);
-            InnerList.Insert(Math.Max(0, Math.Min(index, InnerList.Count)), link);
-            OnChanged();
-        }
-        internal void OnChanged() { changed?.Invoke(); }
+        public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); List.Add(l); return l; }
+        void OnChanged() { changed?.Invoke(); }
         protected override void OnClearComplete() { OnChanged(); }
         protected override void OnInsertComplete(int index, object value) { OnChanged(); }
         protected override void OnRemoveComplete(int index, object value) { OnChanged(); }
@@ -329,8 +304,8 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
+        internal BarItem Item { get; }
+        internal bool BeginGroup { get; }
     }
 
     /// <summary>Stored links of a bar; each added entry also becomes a link.</summary>
@@ -338,8 +313,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarItemLinkCollection links;
         internal LinksInfo(BarItemLinkCollection links) { this.links = links; }
-        public LinkPersistInfo this[int index] => (LinkPersistInfo)List[index];
-        public int Add(LinkPersistInfo info) { links.Add(info.Item).BeginGroup = info.BeginGroup; return List.Add(info); }
+        int Add(LinkPersistInfo info) { links.Add(info.Item).BeginGroup = info.BeginGroup; return List.Add(info); }
         public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) Add(i); }
     }
 
@@ -372,9 +346,9 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get => dockStyle; set { if (dockStyle == value) return; dockStyle = value; Manager?.Rebuild(); } }
         public BarOptions OptionsBar { get; } = new BarOptions();
-        public BarItemLinkCollection ItemLinks { get; }
+        internal BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-        public bool Visible { get => visible; set { if (visible == value) return; visible = value; if (Strip != null) Strip.Visible = value; } }
+        internal bool Visible { get => visible; set { if (visible == value) return; visible = value; if (Strip != null) Strip.Visible = value; } }
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
     }
 
@@ -382,10 +356,8 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
-        public Bar this[int index] => (Bar)List[index];
-        public int Add(Bar bar) => List.Add(bar);
-        public bool Contains(Bar bar) => List.Contains(bar);
-        public int IndexOf(Bar bar) => List.IndexOf(bar);
+        internal bool Contains(Bar bar) => List.Contains(bar);
+        internal int IndexOf(Bar bar) => List.IndexOf(bar);
         public void AddRange(Bar[] bars) { foreach (var b in bars) List.Add(b); }
         protected override void OnInsertComplete(int index, object value) { ((Bar)value).Manager = manager; manager.Rebuild(); }
         protected override void OnRemoveComplete(int index, object value) { manager.Rebuild(); }
@@ -396,13 +368,9 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
-        public BarItem this[int index] => (BarItem)List[index];
         /// <summary>The item with the given Name, or null.</summary>
         public BarItem this[string name] { get { foreach (BarItem i in List) if (i.Name == name) return i; return null; } }
-        public int Add(BarItem item) => List.Add(item);
         public void AddRange(BarItem[] items) { foreach (var i in items) List.Add(i); }
-        public int IndexOf(BarItem item) => List.IndexOf(item);
-        public bool Contains(BarItem item) => List.Contains(item);
         protected override void OnInsertComplete(int index, object value) { ((BarItem)value).Manager = manager; }
     }
 
@@ -415,7 +383,6 @@ namespace DevExpress.XtraBars
 
     public class BarDockControls : CollectionBase
     {
-        public BarDockControl this[int index] => (BarDockControl)List[index];
         public int Add(BarDockControl control) => List.Add(control);
     }
 
@@ -423,7 +390,6 @@ namespace DevExpress.XtraBars
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>Builds a MenuStrip, ToolStrips and a StatusStrip on its form from its bars.</summary>
@@ -441,7 +407,6 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public BarDockControls DockControls { get; } = new BarDockControls();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BarAndDockingController Controller { get; set; }
         public Docking.DockManager DockManager { get; set; }
         public int MaxItemId { get; set; }
@@ -559,8 +524,6 @@ namespace DevExpress.XtraBars
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(null); }
         public BarItemLinkCollection ItemLinks { get; }
         public BarManager Manager { get; set; }
-        public string Name { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
         public void ShowPopup(Point screenPoint)

@@ -12,9 +12,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum LineLocation { Default, Center, Top, Bottom, Left, Right }
-
     /// <summary>Shows a message box; the answer decides the caller's flow.</summary>
     public class XtraMessageBox
     {
@@ -61,7 +58,6 @@ namespace DevExpress.XtraEditors
                 return appearance;
             }
         }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>Base of the suite's controls.</summary>
@@ -69,7 +65,6 @@ namespace DevExpress.XtraEditors
     {
         static ErrorProvider errorProvider;
         internal static ErrorProvider ErrorProvider => errorProvider ?? (errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink });
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>A control with an Appearance applied to its colours and font.</summary>
@@ -104,7 +99,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
-        public RepositoryItem Properties => properties;
+        internal RepositoryItem Properties => properties;
 
         /// <summary>Docks the WinForms control inside the editor and passes its input events on as the editor's own.</summary>
         protected void HostEditor(Control editor)
@@ -287,14 +282,12 @@ namespace DevExpress.XtraEditors
 
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
         public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
         public void Select(int start, int length) { Box?.Select(start, length); }
     }
 
     public class ButtonEdit : TextEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
-        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
     }
 
     public class PopupBaseEdit : ButtonEdit { }
@@ -431,7 +424,7 @@ namespace DevExpress.XtraEditors
         }
         DateTimePicker Picker => (DateTimePicker)Editor;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
-        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+        internal new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         protected override object ParseEditorText(string text) => EditValue;
 
         public DateTime DateTime
@@ -535,7 +528,7 @@ namespace DevExpress.XtraEditors
             if (Properties.ReadOnly || !Enabled) return;
             var e = new SpinEventArgs(up);
             OnSpin(e);
-            if (!e.Handled) Value = Value + (up ? Properties.Increment : -Properties.Increment);
+            if (!e.Handled) Value = Value + (up ? 1m : -1m);
         }
 
         protected virtual void OnSpin(SpinEventArgs e) { Spin?.Invoke(this, e); }
@@ -584,7 +577,7 @@ namespace DevExpress.XtraEditors
             set => CheckState = value ? CheckState.Checked : CheckState.Unchecked;
         }
 
-        public CheckState CheckState
+        internal CheckState CheckState
         {
             get
             {
@@ -655,7 +648,6 @@ namespace DevExpress.XtraEditors
             get => Properties.Items.IndexOfValue(EditValue);
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
         }
-        public event EventHandler SelectedIndexChanged;
 
         internal protected override void ApplyProperties()
         {
@@ -670,8 +662,8 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < items.Count; i++)
                 {
                     int index = i;
-                    var rb = new RadioButton { Text = items[i].Description ?? "", AutoSize = false, Enabled = items[i].Enabled };
-                    rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) { ChangeEditValue(Properties.Items[index].Value, true); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); } };
+                    var rb = new RadioButton { Text = items[i].Description ?? "", AutoSize = false };
+                    rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) ChangeEditValue(Properties.Items[index].Value, true); };
                     rb.Click += (s, e) => OnClick(e);
                     panel.Controls.Add(rb);
                 }
@@ -685,11 +677,9 @@ namespace DevExpress.XtraEditors
         {
             int n = panel.Controls.Count;
             if (n == 0) return;
-            int cols = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : n;
-            int rows = (n + cols - 1) / cols;
-            int w = Math.Max(1, panel.ClientSize.Width / cols), h = Math.Max(1, panel.ClientSize.Height / rows);
+            int w = Math.Max(1, panel.ClientSize.Width / n), h = panel.ClientSize.Height;
             for (int i = 0; i < n; i++)
-                panel.Controls[i].Bounds = new Rectangle((i % cols) * w + 2, (i / cols) * h, w - 2, Math.Min(h, 24));
+                panel.Controls[i].Bounds = new Rectangle(i * w + 2, 0, w - 2, Math.Min(h, 24));
         }
 
         protected override void UpdateDisplay()
@@ -772,8 +762,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A text label painted by itself; optionally sizes to its text.</summary>
     public class LabelControl : BaseStyleControl
     {
-        LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
-
         public LabelControl()
         {
             SetStyle(ControlStyles.Selectable, false);
@@ -783,21 +771,11 @@ namespace DevExpress.XtraEditors
             base.AutoSize = true;
         }
 
-        public LabelAutoSizeMode AutoSizeMode
-        {
-            get => autoSizeMode;
-            set { if (autoSizeMode == value) return; autoSizeMode = value; base.AutoSize = value != LabelAutoSizeMode.None; AdjustSize(); }
-        }
-
         public override bool AutoSize { get => base.AutoSize; set { if (base.AutoSize == value) return; base.AutoSize = value; AdjustSize(); } }
-        public bool LineVisible { get; set; }
-        public Color LineColor { get; set; }
-        public LineLocation LineLocation { get; set; }
 
         public override Size GetPreferredSize(Size proposedSize)
         {
             var s = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font);
-            if (autoSizeMode == LabelAutoSizeMode.Vertical) return new Size(Width, TextRenderer.MeasureText(Text ?? " ", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical);
             return new Size(s.Width + Padding.Horizontal, s.Height + Padding.Vertical);
         }
 
@@ -828,15 +806,9 @@ namespace DevExpress.XtraEditors
             var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix;
             var h = Appearance.TextOptions.HAlignment;
             flags |= h == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : h == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
-            if (!AutoSize || autoSizeMode == LabelAutoSizeMode.Vertical) flags |= TextFormatFlags.WordBreak;
+            if (!AutoSize) flags |= TextFormatFlags.WordBreak;
             var color = Enabled ? ForeColor : SystemColors.GrayText;
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, color, flags);
-            if (LineVisible)
-            {
-                var textW = TextRenderer.MeasureText(Text ?? "", Font).Width;
-                using (var pen = new Pen(LineColor.IsEmpty ? SystemColors.ControlDark : LineColor))
-                    e.Graphics.DrawLine(pen, textW + 4, Height / 2, Width, Height / 2);
-            }
         }
     }
 
@@ -888,22 +860,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A bordered container.</summary>
     public class PanelControl : Panel, ISupportInitialize
     {
-        AppearanceObject appearance;
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance
-        {
-            get
-            {
-                if (appearance == null) { appearance = new AppearanceObject(); appearance.Changed += (s, e) => appearance.ApplyTo(this, null); }
-                return appearance;
-            }
-        }
-        public new BorderStyles BorderStyle
-        {
-            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default;
-            set { var b = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; if (base.BorderStyle != b) base.BorderStyle = b; }
-        }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -911,21 +868,18 @@ namespace DevExpress.XtraEditors
     /// <summary>A panel with a caption bar showing Text.</summary>
     public class GroupControl : PanelControl
     {
-        bool showCaption = true;
         public GroupControl()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             UpdatePadding();
         }
-        public bool ShowCaption { get => showCaption; set { if (showCaption == value) return; showCaption = value; UpdatePadding(); Invalidate(); } }
-        int CaptionHeight => showCaption ? Font.Height + 6 : 0;
+        int CaptionHeight => Font.Height + 6;
         void UpdatePadding() { var p = new Padding(2, CaptionHeight + 2, 2, 2); if (Padding != p) Padding = p; }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); UpdatePadding(); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!showCaption) return;
             var r = new Rectangle(0, 0, Width, CaptionHeight);
             using (var b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, r);
             TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(4, 0, Width - 8, CaptionHeight), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);

@@ -48,8 +48,6 @@ namespace DevExpress.XtraGrid
             set { dataSource = value; EnsureView(); (mainView as ColumnView)?.Bind(); }
         }
 
-        public string DataMember { get; set; } = "";
-
         public BaseView MainView
         {
             get => mainView;
@@ -99,10 +97,9 @@ namespace DevExpress.XtraGrid
     {
         readonly GridControl grid;
         internal ViewRepositoryCollection(GridControl grid) { this.grid = grid; }
-        public BaseView this[int index] => (BaseView)List[index];
-        public int Add(BaseView view) => List.Contains(view) ? List.IndexOf(view) : List.Add(view);
+        internal int Add(BaseView view) => List.Contains(view) ? List.IndexOf(view) : List.Add(view);
         public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
-        public bool Contains(BaseView view) => List.Contains(view);
+        internal bool Contains(BaseView view) => List.Contains(view);
         protected override void OnInsertComplete(int index, object value) { ((BaseView)value).GridControl = grid; }
     }
 
@@ -113,11 +110,7 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem { }
 
-    public class GridGroupSummaryItemCollection : CollectionBase
-    {
-        public GridSummaryItem this[int index] => (GridSummaryItem)List[index];
-        public int Add(GridSummaryItem item) => List.Add(item);
-    }
+    public class GridGroupSummaryItemCollection : CollectionBase { }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -134,7 +127,6 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { if (fieldName == (value ?? "")) return; fieldName = value ?? ""; Layout(); } }
         public string Caption { get => caption ?? fieldName; set { if (caption == value) return; caption = value; Layout(); } }
         public string Name { get => name; set => name = value ?? ""; }
-        public object Tag { get; set; }
         public int Width { get => width; set { if (width == value) return; width = value; Layout(); } }
         public RepositoryItem ColumnEdit { get => columnEdit; set { if (columnEdit == value) return; columnEdit = value; Layout(); } }
         public ColumnSortMode SortMode { get; set; }
@@ -168,11 +160,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
         internal GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
         internal GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
-        public int Add(GridColumn column) => List.Add(column);
+        internal int Add(GridColumn column) => List.Add(column);
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) List.Add(c); }
-        public int IndexOf(GridColumn column) => List.IndexOf(column);
-        public bool Contains(GridColumn column) => List.Contains(column);
-        public void Remove(GridColumn column) { List.Remove(column); }
         protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = view; view?.LayoutChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).View = null; view?.LayoutChanged(); }
         protected override void OnClear() { foreach (GridColumn c in List) c.View = null; }
@@ -198,7 +187,6 @@ namespace DevExpress.XtraGrid.Views.Base
         int lockCount;
         internal bool Dirty;
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
 
         public GridControl GridControl
         {
@@ -252,18 +240,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
+        public BaseContainerValidateEditorEventArgs(object value) { }
     }
 
     public class CustomDrawEventArgs : EventArgs
@@ -302,7 +286,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsBehavior OptionsBehavior { get; }
         public ColumnViewOptionsView OptionsView { get; }
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public object DataSource => IsMainView ? GridControl.DataSource : null;
         public int RowCount => rows.Count;
 
         GridControl.GridHost Host => IsMainView ? GridControl.Grid : null;
@@ -320,7 +303,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!IsMainView) return;
             var ds = GridControl.DataSource;
-            source = ds == null ? null : ListBindingHelper.GetList(ds, GridControl.DataMember) as IList;
+            source = ds == null ? null : ListBindingHelper.GetList(ds) as IList;
             if (source == null && ds is IEnumerable en && !(ds is string)) source = en.Cast<object>().ToList();
             props = source is ITypedList typed ? typed.GetItemProperties(null) : source != null ? TypeDescriptor.GetProperties(ListBindingHelper.GetListItemType(source)) : null;
             if ((props == null || props.Count == 0) && source != null && source.Count > 0 && source[0] != null) props = TypeDescriptor.GetProperties(source[0]);
@@ -550,7 +533,6 @@ namespace DevExpress.XtraGrid.Views.Base
             OnCellStyle(e.RowIndex, col, e.Value, app);
             if (!app.ForeColor.IsEmpty) { e.CellStyle.ForeColor = app.ForeColor; e.CellStyle.SelectionForeColor = app.ForeColor; }
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
-            if (app.Font != null) e.CellStyle.Font = app.Font;
         }
 
         internal virtual void OnCellStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance) { }
@@ -564,7 +546,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focused;
             focused = handle;
             if (pushToGrid) PushFocus();
-            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
 
         void PushFocus()
@@ -606,15 +588,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetVisibleRowHandle(int listIndex) => source != null && listIndex >= 0 && listIndex < source.Count ? rows.IndexOf(source[listIndex]) : GridControl.InvalidRowHandle;
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
-        public object GetRowCellValue(int rowHandle, string fieldName)
+        internal object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = GetRow(rowHandle);
             return row == null ? null : GetProperty(fieldName)?.GetValue(row);
         }
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value, column); }
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value, column); }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, fieldName, value, Columns.ColumnByFieldName(fieldName));
 
         /// <summary>Writes the value (converted to the field's type) into the row's object and raises CellValueChanged.</summary>
@@ -666,15 +647,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
-        public ColumnHeaderCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds, GridColumn column) : base(cache, bounds, new AppearanceObject()) { Column = column; }
-        public GridColumn Column { get; }
+        public ColumnHeaderCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds, GridColumn column) : base(cache, bounds, new AppearanceObject()) { }
     }
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
-        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { Column = column; RepositoryItem = item; }
         public GridColumn Column { get; }
-        public int RowHandle { get; }
         public RepositoryItem RepositoryItem { get; set; }
     }
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
@@ -682,13 +661,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class IndicatorObjectInfoArgs
     {
         public string DisplayText { get; set; }
-        public Rectangle Bounds { get; set; }
     }
 
     public class RowIndicatorCustomDrawEventArgs : CustomDrawEventArgs
     {
         public RowIndicatorCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds, int rowHandle) : base(cache, bounds, new AppearanceObject())
-        { RowHandle = rowHandle; Info = new IndicatorObjectInfoArgs { Bounds = bounds }; }
+        { RowHandle = rowHandle; Info = new IndicatorObjectInfoArgs(); }
         public IndicatorObjectInfoArgs Info { get; }
         public int RowHandle { get; }
     }
@@ -696,8 +674,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
-        public int RowHandle { get; }
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { Column = column; CellValue = cellValue; Appearance = appearance; }
         public GridColumn Column { get; }
         public object CellValue { get; }
         public AppearanceObject Appearance { get; }
@@ -710,15 +687,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
     public class RowClickEventArgs : MouseEventArgs
     {
-        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public bool Handled { get; set; }
+        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
@@ -811,10 +785,9 @@ namespace DevExpress.XtraGrid.Drawing
 {
     public class GridColumnInfoArgs
     {
-        public GridColumnInfoArgs(GridColumn column, Rectangle captionRect) { Column = column; CaptionRect = captionRect; Bounds = captionRect; }
+        public GridColumnInfoArgs(GridColumn column, Rectangle captionRect) { Column = column; CaptionRect = captionRect; }
         public GridColumn Column { get; }
         public Rectangle CaptionRect { get; }
-        public Rectangle Bounds { get; }
     }
 }
 
@@ -829,8 +802,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumnCollection : GridColumnCollection
     {
         public BandedGridColumnCollection(ColumnView view) : base(view) { }
-        public new BandedGridColumn this[int index] => (BandedGridColumn)base[index];
-        public new BandedGridColumn this[string fieldName] => (BandedGridColumn)base[fieldName];
         public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
     }
 
@@ -850,8 +821,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         readonly BandedGridView view;
         internal GridBandCollection(BandedGridView view) { this.view = view; }
-        public GridBand this[int index] => (GridBand)List[index];
-        public int Add(GridBand band) => List.Add(band);
         public void AddRange(GridBand[] bands) { foreach (var b in bands) List.Add(b); }
         protected override void OnInsertComplete(int index, object value) { ((GridBand)value).View = view; view.LayoutChanged(); }
     }
@@ -860,7 +829,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         readonly GridBand band;
         internal GridBandColumnCollection(GridBand band) { this.band = band; }
-        public BandedGridColumn this[int index] => (BandedGridColumn)List[index];
         public void Add(BandedGridColumn column) { column.OwnerBand = band; List.Add(column); band.View?.LayoutChanged(); }
     }
 

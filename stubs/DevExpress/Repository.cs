@@ -105,7 +105,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        public decimal Increment { get; set; } = 1m;
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
     }
@@ -126,10 +125,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
-        int columns;
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-        public int Columns { get => columns; set => Set(ref columns, value); }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -138,7 +135,6 @@ namespace DevExpress.XtraEditors.Repository
         BorderStyles borderStyle;
         public PictureSizeMode SizeMode { get => sizeMode; set => Set(ref sizeMode, value); }
         public BorderStyles BorderStyle { get => borderStyle; set => Set(ref borderStyle, value); }
-        public bool ShowMenu { get; set; } = true;
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
@@ -148,23 +144,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-        public int Maximum { get; set; } = 100;
-        public int Minimum { get; set; }
-    }
+    public class RepositoryItemProgressBar : RepositoryItem { }
 
-    public class RepositoryItemZoomTrackBar : RepositoryItem
-    {
-        public int Maximum { get; set; } = 100;
-        public int Minimum { get; set; }
-    }
+    public class RepositoryItemZoomTrackBar : RepositoryItem { }
 
     /// <summary>Editors shared by a grid or bar manager.</summary>
     public class RepositoryItemCollection : CollectionBase
     {
-        public RepositoryItem this[int index] => (RepositoryItem)List[index];
-        public int Add(RepositoryItem item) => List.Add(item);
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) List.Add(i); }
     }
 }
@@ -181,15 +167,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         int updating;
         internal event EventHandler Changed;
-        public object this[int index] { get => List[index]; set => List[index] = value; }
+        internal object this[int index] => List[index];
         public int Add(object item) => List.Add(item);
-        public void AddRange(object[] items) { BeginUpdate(); try { foreach (var i in items) List.Add(i); } finally { EndUpdate(); } }
-        public void Insert(int index, object item) { List.Insert(index, item); }
-        public void Remove(object item) { List.Remove(item); }
-        public bool Contains(object item) => List.Contains(item);
+        public void AddRange(object[] items) { updating++; try { foreach (var i in items) List.Add(i); } finally { if (--updating == 0) Raise(); } }
         public int IndexOf(object item) => item == null ? -1 : List.IndexOf(item);
-        public void BeginUpdate() { updating++; }
-        public void EndUpdate() { if (updating > 0 && --updating == 0) Raise(); }
         void Raise() { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnClearComplete() { Raise(); }
         protected override void OnInsertComplete(int index, object value) { Raise(); }
@@ -204,10 +185,9 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
         public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
-        public object Value { get; set; }
-        public string Description { get; set; }
+        internal object Value { get; }
+        internal string Description { get; }
         public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description ?? Convert.ToString(Value, CultureInfo.CurrentCulture);
     }
 
@@ -215,10 +195,7 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItemCollection : CollectionBase
     {
         internal event EventHandler Changed;
-        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)List[index];
         public int Add(object item) => List.Add(item as CheckedListBoxItem ?? new CheckedListBoxItem(item));
-        public int Add(object value, bool isChecked) => List.Add(new CheckedListBoxItem(value, isChecked));
-        public int Add(object value, string description) => List.Add(new CheckedListBoxItem(value, description));
         public void AddRange(object[] items) { foreach (var i in items) Add(i); }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
@@ -229,16 +206,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
+        internal object Value { get; }
+        internal string Description { get; }
     }
 
     public class RadioGroupItemCollection : CollectionBase
     {
         internal event EventHandler Changed;
-        public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
-        public int Add(RadioGroupItem item) => List.Add(item);
+        internal RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
         /// <summary>Index of the item whose value equals the given one (compared also as text, so 1 matches "1").</summary>
         internal int IndexOfValue(object value)
@@ -257,17 +232,11 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButton
     {
         public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : CollectionBase
     {
-        public EditorButton this[int index] => (EditorButton)List[index];
-        public int Add(EditorButton button) => List.Add(button);
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) List.Add(b); }
     }
 
@@ -306,8 +275,7 @@ namespace DevExpress.XtraEditors.ViewInfo
 {
     public class BaseEditViewInfo
     {
-        public BaseEditViewInfo(Repository.RepositoryItem item) { Item = item; }
-        public Repository.RepositoryItem Item { get; }
+        public BaseEditViewInfo(Repository.RepositoryItem item) { }
         public Rectangle Bounds { get; set; }
         public object EditValue { get; set; }
         public DevExpress.Utils.Drawing.ObjectState State { get; set; }
@@ -326,9 +294,9 @@ namespace DevExpress.XtraEditors.Drawing
     {
         public ControlGraphicsInfoArgs(ViewInfo.BaseEditViewInfo viewInfo, DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds)
         { ViewInfo = viewInfo; Cache = cache; Bounds = bounds; }
-        public ViewInfo.BaseEditViewInfo ViewInfo { get; }
-        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
-        public Rectangle Bounds { get; }
+        internal ViewInfo.BaseEditViewInfo ViewInfo { get; }
+        internal DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
+        internal Rectangle Bounds { get; }
     }
 
     /// <summary>Draws a check box for a check-edit view info.</summary>

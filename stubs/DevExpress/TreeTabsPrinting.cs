@@ -15,8 +15,7 @@ namespace DevExpress.XtraTreeList
 {
     public class CustomDrawNodeCheckBoxEventArgs : EventArgs
     {
-        public CustomDrawNodeCheckBoxEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; }
+        public CustomDrawNodeCheckBoxEventArgs(TreeListNode node) { }
         public bool Handled { get; set; }
     }
 
@@ -65,7 +64,6 @@ namespace DevExpress.XtraTreeList
             return node;
         }
 
-        public void ExpandAll() { View.ExpandAll(); }
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -116,9 +114,9 @@ namespace DevExpress.XtraTreeList.Columns
     {
         readonly TreeList owner;
         internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
-        public TreeListColumn this[int index] => (TreeListColumn)List[index];
+        internal TreeListColumn this[int index] => (TreeListColumn)List[index];
         public TreeListColumn Add() { var c = new TreeListColumn(); List.Add(c); return c; }
-        public int IndexOf(TreeListColumn column) => List.IndexOf(column);
+        internal int IndexOf(TreeListColumn column) => List.IndexOf(column);
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).Owner = owner; }
     }
 }
@@ -190,7 +188,6 @@ namespace DevExpress.XtraTreeList.Nodes
         readonly List<TreeListNode> list = new List<TreeListNode>();
         internal TreeListNodes(TreeListNode parent, TreeNodeCollection view) { this.parent = parent; this.view = view; }
         public int Count => list.Count;
-        public TreeListNode this[int index] => list[index];
         internal void AddNode(TreeListNode node) { node.ParentNode = parent; list.Add(node); view.Add(node.View); }
         public void Clear() { list.Clear(); view.Clear(); }
         public IEnumerator GetEnumerator() => list.ToList().GetEnumerator();
@@ -410,7 +407,6 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; } = "";
         public PrintingSystem PrintingSystem { get; } = new PrintingSystem();
 
-        public void CreateDocument() => CreateDocument(false);
         public virtual void CreateDocument(bool buildPagesInBackground)
         {
             var ds = DataSource as DataSet;
@@ -465,16 +461,14 @@ namespace DevExpress.XtraCharts
     public class SeriesPoint
     {
         public SeriesPoint(object argument, double[] values) { Argument = argument; Values = values ?? new double[0]; }
-        public object Argument { get; }
+        internal object Argument { get; }
         public double[] Values { get; }
     }
 
     public class SeriesPointCollection : CollectionBase
     {
         internal event EventHandler Changed;
-        public SeriesPoint this[int index] => (SeriesPoint)List[index];
         public int Add(SeriesPoint point) => List.Add(point);
-        public void AddRange(SeriesPoint[] points) { foreach (var p in points) List.Add(p); }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
@@ -491,8 +485,7 @@ namespace DevExpress.XtraCharts
     {
         internal event EventHandler Changed;
         public Series this[int index] => (Series)List[index];
-        public int Add(Series series) => List.Add(series);
-        public void AddRange(Series[] series) { foreach (var s in series) List.Add(s); }
+        internal int Add(Series series) => List.Add(series);
         protected override void OnInsertComplete(int index, object value) { ((Series)value).Points.Changed += (s, e) => Changed?.Invoke(this, EventArgs.Empty); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }

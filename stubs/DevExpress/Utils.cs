@@ -15,7 +15,6 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         Color foreColor = Color.Empty, backColor = Color.Empty;
-        Font font;
         int fontSizeDelta;
         internal event EventHandler Changed;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -23,7 +22,6 @@ namespace DevExpress.Utils
         public AppearanceObject() { TextOptions = new TextOptions(this); }
         public Color ForeColor { get => foreColor; set { if (foreColor == value) return; foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { if (backColor == value) return; backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
-        public Font Font { get => font; set { if (Equals(font, value)) return; font = value; Options.UseFont = value != null; OnChanged(); } }
         public int FontSizeDelta { get => fontSizeDelta; set { if (fontSizeDelta == value) return; fontSizeDelta = value; OnChanged(); } }
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public void FillRectangle(Drawing.GraphicsCache cache, Rectangle bounds)
@@ -36,9 +34,9 @@ namespace DevExpress.Utils
         {
             if (!foreColor.IsEmpty && c.ForeColor != foreColor) c.ForeColor = foreColor;
             if (!backColor.IsEmpty && c.BackColor != backColor) c.BackColor = backColor;
-            Font f = font ?? baseFont;
+            Font f = baseFont;
             if (f != null && fontSizeDelta != 0) f = new Font(f.FontFamily, Math.Max(1f, f.Size + fontSizeDelta), f.Style);
-            if ((font != null || fontSizeDelta != 0) && f != null && !f.Equals(c.Font)) c.Font = f;
+            if (fontSizeDelta != 0 && f != null && !f.Equals(c.Font)) c.Font = f;
         }
     }
 
@@ -46,7 +44,6 @@ namespace DevExpress.Utils
     {
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
-        public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool HighPriority { get; set; }
     }
@@ -58,9 +55,7 @@ namespace DevExpress.Utils
         internal TextOptions(AppearanceObject owner) { this.owner = owner; }
         public HorzAlignment HAlignment { get => hAlignment; set { if (hAlignment == value) return; hAlignment = value; owner.OnChanged(); } }
         public Trimming Trimming { get; set; }
-        public WordWrap WordWrap { get; set; }
     }
-    public enum WordWrap { Default, NoWrap, Wrap }
 
     public class EnumDescription
     {
@@ -92,7 +87,6 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images => new ImageCollectionImages(list);
         public ImageCollectionStreamer ImageStream { get; set; }
         public void AddImage(Image image) { list.Images.Add(image); }
-        public void AddImage(Image image, string key) { list.Images.Add(key, image); }
         public void InsertImage(Image image, string key, Type resourceType, int index)
         {
             if (image == null) return;
@@ -138,7 +132,7 @@ namespace DevExpress.Utils.Drawing
     {
         public GraphicsCache(Graphics g) { Graphics = g; }
         public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
-        public Graphics Graphics { get; }
+        internal Graphics Graphics { get; }
         public void Dispose() { }
     }
 }
@@ -163,11 +157,8 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
-        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public Color SkinMaskColor => Color.FromArgb(0x3B, 0x5B, 0x98);
     }
 }
 
@@ -191,15 +182,14 @@ namespace DevExpress.XtraSplashScreen
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component { public string Text { get; set; } public string Name { get; set; } public bool TextVisible { get; set; } = true; }
-    public class LayoutControlItem : BaseLayoutItem { public Control Control { get; set; } }
+    public class BaseLayoutItem : Component { }
+    public class LayoutControlItem : BaseLayoutItem { }
     public class EmptySpaceItem : BaseLayoutItem { }
     public class LayoutGroup : BaseLayoutItem { }
     public class LayoutControlGroup : LayoutGroup { }
     /// <summary>Plain panel holding the laid-out controls.</summary>
     public class LayoutControl : Panel, ISupportInitialize
     {
-        public LayoutControlGroup Root { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

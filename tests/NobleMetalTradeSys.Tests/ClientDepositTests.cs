@@ -45,7 +45,7 @@ namespace NobleMetalTradeSys.Tests
                 if (dialog == null)
                     return;
                 timer.Stop();
-                Field<GridView>(dialog, "gridView").SetRowCellValue(0, Field<GridColumn>(dialog, "colSelected"), true);
+                Field<GridView>(dialog, "gridView").SetRowCellValue(0, Field<GridColumn>(dialog, "colSelected").FieldName, true);
                 act(dialog);
             };
             timer.Start();
