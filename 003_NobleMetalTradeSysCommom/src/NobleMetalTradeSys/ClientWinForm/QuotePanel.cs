@@ -3,6 +3,7 @@ namespace NobleMetalTradeSys.ClientWinForm
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
@@ -15,8 +16,9 @@ namespace NobleMetalTradeSys.ClientWinForm
 
     /// <summary>
     /// Quote tile for one commodity showing bid, offer, last price and one-day change, with an
-    /// order popup menu. Host code sets CommodityID and the click delegates. This control only
-    /// forwards the user's choice to them.
+    /// order popup menu. Host code sets CommodityID, OpenDirector and the click delegates, and
+    /// Quotation followed by RefreshPanel for each quote. This control only forwards the user's
+    /// choice to the delegates.
     /// </summary>
     public class QuotePanel : XtraUserControl
     {
@@ -191,8 +193,19 @@ namespace NobleMetalTradeSys.ClientWinForm
             }
         }
 
+        /// <summary>
+        /// Stores OpenDirector in the order items' Tags and shows Quotation: bid, offer and, as
+        /// the last price, the bid; the bid and offer panels' Tags get those prices.
+        /// </summary>
         public void RefreshPanel()
         {
+            this.mIOpenPostion.Tag = this.mIClosePostion.Tag = this.mILimitOrder.Tag = this.miOpenDeliver.Tag = ((int)this._openDirector).ToString();
+            if (this._quotation == null)
+                return;
+            this.lbBid.Text = this.lbLast.Text = this._quotation.BuyPrice;
+            this.lbAsk.Text = this._quotation.SellPrice;
+            this.pnBid.Tag = decimal.Parse(this._quotation.BuyPrice, CultureInfo.InvariantCulture);
+            this.pnAsk.Tag = decimal.Parse(this._quotation.SellPrice, CultureInfo.InvariantCulture);
         }
 
         private void pnAsk_DoubleClick(object sender, MouseEventArgs e)
@@ -210,7 +223,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             // With no host handler, the double-click falls back to showing the order menu at the
             // cursor. The cast unboxes Tag, so Tag must hold a boxed decimal. A null Tag throws
             // NullReferenceException, and a double or string throws InvalidCastException. The
-            // price has to be stored before the user can double-click.
+            // price is stored by RefreshPanel once a quotation is set.
             if (this.pnSellDoubleClick != null)
                 pnSellDoubleClick(this._commodityID, this.OpenDirector, (decimal)this.pnBid.Tag);
             else
@@ -232,8 +245,9 @@ namespace NobleMetalTradeSys.ClientWinForm
             if (this.OpenPositionClick != null)
             {
                 // Tag carries the numeric EOpenDirectorType value as a string. It starts as "", so
-                // the click does nothing until a direction is stored. A non-numeric Tag makes
-                // Convert.ToInt32 throw FormatException, and a number outside the enum is ignored.
+                // the click does nothing until RefreshPanel stores a direction. A non-numeric Tag
+                // makes Convert.ToInt32 throw FormatException, and a number outside the enum is
+                // ignored.
                 string str = this.mIOpenPostion.Tag.ToString();
                 if (!string.IsNullOrEmpty(str))
                 {
@@ -282,8 +296,8 @@ namespace NobleMetalTradeSys.ClientWinForm
         private void miOpenDeliver_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Delivery orders go out only for commodities whose dictionary entry has DeliveryFlag
-            // set to True. Otherwise the click is dropped without any message.
-            if ((this.OpenAndDeliverClick != null) && (GlobalDictionary.GetInstance().Commodites[this._commodityID].DeliveryFlag == EBoolean.True))
+            // set to Yes. Otherwise the click is dropped without any message.
+            if ((this.OpenAndDeliverClick != null) && (GlobalDictionary.GetInstance().Commodites[this._commodityID].DeliveryFlag == YesOrNo.Yes))
             {
                 string str = this.miOpenDeliver.Tag.ToString();
                 if (!string.IsNullOrEmpty(str) && Enum.IsDefined(typeof(EOpenDirectorType), Convert.ToInt32(str)))

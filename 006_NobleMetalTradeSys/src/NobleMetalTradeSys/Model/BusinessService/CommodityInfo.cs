@@ -355,5 +355,10 @@ namespace NobleMetalTradeSys.Model.BusinessService
             get { return _ButtonCondition; }
             set { _ButtonCondition = value; }
         }
+
+        /// <summary>
+        /// 可交收
+        /// </summary>
+        public YesOrNo DeliveryFlag { get; set; }
     }
 }
