@@ -236,8 +236,8 @@ namespace NobleMetalTradeSys.ClientWinForm
         //按钮条件（单选/多选）
         string _CustomButtonCondition;
         /// <summary>
-        /// "0" and "1" select the two fixed button orders in SortListButtonItemByAction, and any
-        /// other value shows the list unsorted.
+        /// "0" (the default, single choice) or "1"; the button order in SortListButtonItemByAction
+        /// follows the buttons' exchmsgtype.
         /// </summary>
         public string CustomButtonCondition
         {

@@ -163,7 +163,16 @@ namespace NobleMetalTradeSys.ClientWinForm
             form.ShowDialog(this);
         }
 
-        private void RevokeSelected()
+        /// <summary>Selects the first hold position of the commodity, none when it has none.</summary>
+        public frmIndex SelectHold(int commodityId)
+        {
+            DataGridViewRow row = this.gridHold.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((HoldPositionOrderDetail)r.DataBoundItem).CommodityID == commodityId);
+            this.gridHold.CurrentCell = row == null ? null : row.Cells[0];
+            return this;
+        }
+
+        /// <summary>Revokes the selected limit order after the user confirms.</summary>
+        public void RevokeSelected()
         {
             LimitOrderDetail order = this.gridLimit.CurrentRow == null ? null : this.gridLimit.CurrentRow.DataBoundItem as LimitOrderDetail;
             if (order == null)

@@ -16,6 +16,7 @@ using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.Model.Network;
+using NobleMetalTradeSys.Model.Enumerations;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.ClientWinForm.Common;
 using NobleMetalTradeSys.ClientWinForm.Trade;
@@ -807,9 +808,17 @@ namespace NobleMetalTradeSys.ClientWinForm
         #endregion
 
         #region 行情报价
+        /// <summary>
+        /// 行情：报价板的建仓、限价挂单打开该商品的市价建仓、限价挂单，平仓、交收在持仓存货中选中该商品的持仓单后打开。
+        /// </summary>
         private void ShowQuotation()
         {
-            this.ShowMdiForm(new frmQuotation());
+            frmQuotation form = new frmQuotation();
+            form.OpenPositionClick = (id, director, price) => this.ShowOpenPositionForm(EOrderType.Open, director, id);
+            form.LimitOrderClick = (id, director, price) => this.ShowOpenPositionForm(EOrderType.Limit, director, id);
+            form.ClosePositionClick = (id, director, price) => this.ShowIndexPanel().SelectHold(id).ShowClosePosition();
+            form.OpenAndDeliverClick = (id, director, price) => this.ShowIndexPanel().SelectHold(id).ShowDelivery();
+            this.ShowMdiForm(form);
         }
 
         #endregion
@@ -1113,11 +1122,13 @@ namespace NobleMetalTradeSys.ClientWinForm
         }
 
         /// <summary>
-        /// 市价建仓/限价挂单窗口；下单成功后刷新持仓存货。
+        /// 市价建仓/限价挂单窗口（方向；商品，0为默认商品）；下单成功后刷新持仓存货。
         /// </summary>
-        private void ShowOpenPositionForm(NobleMetalTradeSys.Model.Enumerations.EOrderType orderType)
+        private void ShowOpenPositionForm(NobleMetalTradeSys.Model.Enumerations.EOrderType orderType, EOpenDirectorType director = EOpenDirectorType.buy, int commodityId = 0)
         {
-            frmMarketOrdersPositions form = new frmMarketOrdersPositions { OrderType = orderType };
+            frmMarketOrdersPositions form = new frmMarketOrdersPositions { OrderType = orderType, OpenDirector = director };
+            if (commodityId != 0)
+                form.CommodityID = commodityId;
             form.OrderAmountHandler = (name, lots, unitCount) => DevExpress.XtraEditors.XtraMessageBox.Show("预计开仓：" + name + " " + lots + "手（每手" + unitCount + "）\r\n继续挂单吗？", form.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes;
             form.OnOrderSuccessReturn = this.RefreshIndexPanel;
             form.ShowDialog(this);
@@ -1146,8 +1157,13 @@ namespace NobleMetalTradeSys.ClientWinForm
             EventHandler<ResponseEventArgs> quoteReceived = this.OnQuoteReceived;
             BulletinReceive += bulletinReceived;
             SocketResponseProcessor.quotaDataReceived += quoteReceived;
+            // 专户配置的下单按钮：买入、卖出打开行情最近使用商品的市价建仓，撤单、全撤为持仓存货的撤单
+            SystemManage.Order.OnBuyOrder = () => this.ShowOpenPositionForm(EOrderType.Open, EOpenDirectorType.buy, SystemManage.MarketQuotationWin.AssignedId);
+            SystemManage.Order.OnSellOrder = () => this.ShowOpenPositionForm(EOrderType.Open, EOpenDirectorType.sale, SystemManage.MarketQuotationWin.AssignedId);
+            SystemManage.Order.OnCancelOrder = SystemManage.Order.OnKillOrder = () => this.ShowIndexPanel().RevokeSelected();
             this.FormClosed += (s, a) =>
             {
+                SystemManage.Order.OnBuyOrder = SystemManage.Order.OnSellOrder = SystemManage.Order.OnCancelOrder = SystemManage.Order.OnKillOrder = null;
                 BulletinReceive -= bulletinReceived;
                 SocketResponseProcessor.quotaDataReceived -= quoteReceived;
                 ClientExchEventHandler.SetReady(false);

@@ -356,14 +356,92 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
 
-        [Fact]
-        public void QuotationShowsTheQuotePushesPerCommodity()
+        /// <summary>Runs act while handling each form it opens once (modal ones included); returns the 市价建仓 windows seen (commodity, direction, caption), each closed.</summary>
+        private static List<string> OpenedPositionForms(Action act, Action<Form> handle = null)
         {
-            frmQuotation form = new frmQuotation();
-            form.Show();
-            PumpUntil(() => form.Rows.Any(r => r.CommodityID == 1 && r.BuyPrice != null));
-            form.Close();
-            Assert.Contains(form.Rows, r => r.CommodityID == 1 && double.Parse(r.BuyPrice, System.Globalization.CultureInfo.InvariantCulture) > 0);
+            List<string> opened = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToList())
+                {
+                    frmMarketOrdersPositions position = form as frmMarketOrdersPositions;
+                    if (position == null)
+                    {
+                        handle?.Invoke(form);
+                        continue;
+                    }
+                    opened.Add(position.CommodityID + " " + position.OpenDirector + " " + position.Text);
+                    position.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return opened;
+        }
+
+        [Fact]
+        public void QuotationTilesFollowTheQuotePushesAndOpenPositionsOnTheirCommodity()
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            try
+            {
+                Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem5").PerformClick();
+                frmQuotation form = main.MdiChildren.OfType<frmQuotation>().Single();
+                Func<List<QuotePanel>> tiles = () => form.Controls[0].Controls.Cast<Control>().Select(b => (QuotePanel)b.Controls[0]).ToList();
+                PumpUntil(() => tiles().Count == exchange.State.Commodities.Count);
+                Assert.Equal(exchange.State.Commodities.Select(c => c.CommodityId), tiles().Select(p => p.CommodityID));
+
+                lock (exchange.State)
+                {
+                    ExchangeServer.Quote quote = exchange.State.Quotes.Single(q => q.CommodityId == 3);
+                    quote.BuyPrice = 7777;
+                    quote.SellPrice = 7787;
+                }
+                QuotePanel silver = tiles().Single(p => p.CommodityID == 3);
+                Func<string, double> shown = label => double.Parse(Field<DevExpress.XtraEditors.LabelControl>(silver, label).Text, System.Globalization.CultureInfo.InvariantCulture);
+                PumpUntil(() => Field<DevExpress.XtraEditors.LabelControl>(silver, "lbBid").Text.StartsWith("77"));
+                Assert.InRange(shown("lbBid"), 7770, 7784);
+                Assert.Equal(10, shown("lbAsk") - shown("lbBid"), 6);
+
+                List<string> opened = OpenedPositionForms(() => Field<DevExpress.XtraBars.BarButtonItem>(silver, "mIOpenPostion").PerformClick());
+                Assert.Equal(new[] { "3 buy 市价建仓" }, opened);
+                Assert.Equal(3, NobleMetalTradeSys.ClientWinForm.SystemManage.MarketQuotationWin.AssignedId);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void CustomOrderBuyButtonOpensAMarketBuyOnTheQuoteWindowsCommodity()
+        {
+            GlobalParameter.CurrentApplicationPath = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"))).FullName;
+            new NobleMetalTradeSys.ClientWinForm.SystemManage.frmCustomOrderConfig().Dispose();
+            NobleMetalTradeSys.ClientWinForm.SystemManage.MarketQuotationWin.AssignedId = 4;
+            frmMain main = new frmMain();
+            main.Show();
+            List<string> buttons = null;
+            try
+            {
+                List<string> opened = OpenedPositionForms(() => Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem29").PerformClick(), config =>
+                {
+                    if (!(config is NobleMetalTradeSys.ClientWinForm.SystemManage.frmCustomOrderConfig))
+                        return;
+                    buttons = ((List<NobleMetalTradeSys.ClientWinForm.SystemManage.CustomOrderButtonItem>)Field<DevExpress.XtraGrid.GridControl>(config, "gridControl2").DataSource).ConvertAll(b => b.action);
+                    config.BeginInvoke((MethodInvoker)Field<DevExpress.XtraBars.BarButtonItem>(config, "barButtonItem1").PerformClick);
+                });
+                Assert.Equal(new[] { "4 buy 市价建仓" }, opened);
+                Assert.Equal(new[] { "Buy", "BuyOpen", "Sell", "SellOpen" }, buttons);
+            }
+            finally
+            {
+                main.Close();
+            }
         }
     }
 }

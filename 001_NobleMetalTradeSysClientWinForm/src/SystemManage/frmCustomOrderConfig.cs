@@ -4,7 +4,7 @@
  * it builds a default set of four order buttons and ten order parameters in curConfig. On Load the
  * first grid is bound to the loaded list, and the row for the commodity open in MarketQuotationWin
  * gets focus. Each change of focus swaps curConfig for that row's entry and rebinds the second
- * grid to its buttons, ordered by CustomButtonCondition. The two context-menu handlers and Dispose
+ * grid to its buttons, ordered by their exchmsgtype. The two context-menu handlers and Dispose
  * write curConfig back to the file, keyed by its CommodityID.
  */
 using System;
@@ -310,8 +310,8 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
         private List<CustomOrderButtonItem> SortListButtonItemByAction(string action)
         {
             // Mode "0" and mode "1" each build a new list, looking up one button per action
-            // constant in the fixed order given. Any other mode, including null, returns
-            // curConfig.ButtonItems itself rather than a copy.
+            // constant in the fixed order given and leaving out actions no button has. Any other
+            // mode, including null, returns curConfig.ButtonItems itself rather than a copy.
             List<CustomOrderButtonItem> tempButtons = new List<CustomOrderButtonItem>();
             switch (action)
             {
@@ -322,6 +322,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonSellShort)));
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonSellLong)));
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonPriceSellLong)));
+                    tempButtons.RemoveAll(p => p == null);
                     break;
                 case "1":
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonCancel)));
@@ -333,6 +334,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonSellOpen)));
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonSellClose)));
                     tempButtons.Add(curConfig.ButtonItems.Find(p => (p.action == ButtonItemActionType.buttonPriceSell)));
+                    tempButtons.RemoveAll(p => p == null);
                     break;
                 default:
                     // Because this is the same list instance, changes made through the bound grid
@@ -439,8 +441,9 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
             }
 
             // The button grid is rebound on every focus change, including when no row is present,
-            // using the previous curConfig in that case.
-            gridControl2.DataSource = SortListButtonItemByAction(curConfig.CustomButtonCondition);
+            // using the previous curConfig in that case. The order follows the exchange message
+            // type of the configuration's buttons.
+            gridControl2.DataSource = SortListButtonItemByAction(curConfig.ButtonItems.Select(p => p.exchmsgtype).FirstOrDefault());
         }
     }
 }

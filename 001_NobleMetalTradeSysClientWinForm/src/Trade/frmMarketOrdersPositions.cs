@@ -48,9 +48,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 // Selects the class in the combo box by its display name, which is the same text
                 // cboCommodityClass_EditValueChanged later matches against CommodityClassName.
                 this.cboCommodityClass.EditValue = CommodityClass.GetCommodityClassNameByCommodityClassID(value);
-                // The first commodity returned for the class becomes the current CommodityID, so
-                // the class is expected to have at least one commodity.
-                this.CommodityID = Commodity.GetCommodityByCommodityClassID(value).FirstOrDefault().CommodityID;
+                // Unless the current commodity is of the class, the first commodity returned for the
+                // class becomes the current CommodityID, so the class is expected to have at least one.
+                if (this.CurrentCommodity == null || this.CurrentCommodity.CommodityClassID != value)
+                    this.CommodityID = Commodity.GetCommodityByCommodityClassID(value).FirstOrDefault().CommodityID;
                 // Clears the points of the previous class so the trend chart never mixes prices of
                 // two classes.
                 this.chartQuoteHistory.Series[0].Points.Clear();
@@ -369,8 +370,10 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         {
             // 订阅行情推送
             this.InitLoadingRateProcess();
-            // BUY is the default direction until a radio button changes it.
-            this._openDirector = EOpenDirectorType.buy;
+            // BUY is the default direction unless the opener set OpenDirector to SELL; the radio
+            // buttons show it until the user changes it.
+            this.rdoSell.Checked = this._openDirector == EOpenDirectorType.sale;
+            this._openDirector = this.rdoSell.Checked ? EOpenDirectorType.sale : EOpenDirectorType.buy;
             //可用单位赋值
             var amountInfo = PublicInformation.FindCanSaleAmount(ECalculateType.OverNight);
             // This label text is later parsed with Decimal.Parse to cap the lot count, so it has
@@ -1008,13 +1011,13 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 当前商品类别；首次使用时取第一个商品及其类别，并把类别名填入下拉框。
+        /// 当前商品类别；首次使用时取打开前设定的商品（没有时取第一个商品）及其类别，并把类别名填入下拉框。
         /// </summary>
         private TradeCommodityClass GetCurrentCommodityClass()
         {
             if (this.CurrentCommodityClass == null)
             {
-                var commodity = Commodity.GetCommodityByCommodityClassID(Commodity.All().Select(c => c.CommodityClassID).FirstOrDefault()).FirstOrDefault();
+                var commodity = this.CurrentCommodity ?? Commodity.GetCommodityByCommodityClassID(Commodity.All().Select(c => c.CommodityClassID).FirstOrDefault()).FirstOrDefault();
                 if (commodity == null)
                 {
                     throw new InvalidOperationException("没有可交易的商品！");

@@ -1,72 +1,89 @@
 /*
- * Stands in for the quote display the main window's 行情 opens (ShowQuotation): 003's QuotePanel
- * is left out of the build (it needs PopUpOrderDelegate, GlobalLoginInfo, GlobalDictionary,
- * EBoolean and an OrderRight with Open/Close/Mark/Entity, none of which exists). One row per
- * commodity of the cache, updated from the quote pushes (TradeRequestHelper.SubscribeQuote).
+ * The quote window the main window's 行情 opens (ShowQuotation): one QuotePanel (003) per
+ * commodity of the cache (005's commodity list, rebuilt when the cache loads), fed by the quote
+ * pushes (TradeRequestHelper.SubscribeQuote). A tile's order items go to the window's
+ * OpenPositionClick, ClosePositionClick, LimitOrderClick and OpenAndDeliverClick, after its
+ * commodity becomes the quote window's (MarketQuotationWin.AssignedId).
  */
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using NobleMetalTradeSys.ClientWinForm.SystemManage;
+using NobleMetalTradeSys.DataProvider;
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Enumerations;
+using NobleMetalTradeSys.Model.Global;
 using NobleMetalTradeSys.Model.Network;
 
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {
     public class frmQuotation : XtraForm
     {
-        /// <summary>一个商品的最新报价。</summary>
-        public class QuoteRow
-        {
-            public int CommodityID { get; set; }
-            public string CommodityName { get; set; }
-            public string BuyPrice { get; set; }
-            public string SellPrice { get; set; }
-            public string HighPrice { get; set; }
-            public string LowPrice { get; set; }
-            public string QuoteTime { get; set; }
-        }
-
-        private readonly DataGridView grid = new DataGridView();
+        private readonly FlowLayoutPanel tiles = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         private EventHandler<ResponseEventArgs> subscription;
 
-        /// <summary>The rows shown, one per commodity.</summary>
-        public BindingList<QuoteRow> Rows { get; } = new BindingList<QuoteRow>();
+        public PopUpOrderDelegate OpenPositionClick;
+        public PopUpOrderDelegate ClosePositionClick;
+        public PopUpOrderDelegate LimitOrderClick;
+        public PopUpOrderDelegate OpenAndDeliverClick;
 
         public frmQuotation()
         {
             this.Text = "行情";
             this.ClientSize = new System.Drawing.Size(600, 260);
-            this.grid.Dock = DockStyle.Fill;
-            this.grid.ReadOnly = true;
-            this.grid.AllowUserToAddRows = false;
-            this.grid.AutoGenerateColumns = false;
-            foreach (string column in new[] { "CommodityName:商品", "BuyPrice:买价", "SellPrice:卖价", "HighPrice:最高", "LowPrice:最低", "QuoteTime:时间" })
-                this.grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.Split(':')[0], HeaderText = column.Split(':')[1] });
-            this.Controls.Add(this.grid);
-            foreach (TradeCommodity commodity in Commodity.All())
-                this.Rows.Add(new QuoteRow { CommodityID = commodity.CommodityID, CommodityName = commodity.CommodityName });
-            this.grid.DataSource = this.Rows;
-            this.Load += (s, e) => this.subscription = TradeRequestHelper.SubscribeQuote(-1, q =>
+            this.Controls.Add(this.tiles);
+            this.Load += (s, e) =>
             {
-                if (this.IsHandleCreated && !this.IsDisposed)
-                    this.BeginInvoke((MethodInvoker)(() => this.ShowQuote(q)));
-            });
-            this.FormClosed += (s, e) => TradeRequestHelper.UnsubscribeQuote(this.subscription);
+                RegControlCommon.CommodityListControlAdd(new RegControlData { FrmName = this.Name, CtrlName = "tiles", UpdateFunc = a => this.BeginInvoke((MethodInvoker)this.BindCommodities) });
+                this.BindCommodities();
+                this.subscription = TradeRequestHelper.SubscribeQuote(-1, q =>
+                {
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke((MethodInvoker)(() => this.ShowQuote(q)));
+                });
+            };
+            this.FormClosed += (s, e) =>
+            {
+                TradeRequestHelper.UnsubscribeQuote(this.subscription);
+                RegControlCommon.CommodityListControlDel(new RegControlData { FrmName = this.Name, CtrlName = "tiles" });
+            };
         }
 
-        /// <summary>Writes a pushed quote into its commodity's row.</summary>
+        /// <summary>One tile, in a box titled with the commodity's name, per commodity of the cache.</summary>
+        private void BindCommodities()
+        {
+            this.tiles.Controls.Clear();
+            foreach (var commodity in new DataProvider.Service.CommodityService().GetCommodityListData())
+            {
+                GlobalDictionary.GetInstance().Commodites[commodity.CommodityId] = new CommodityInfo { CommodityID = commodity.CommodityId, CommodityName = commodity.CommodityName, DeliveryFlag = YesOrNo.Yes };
+                QuotePanel panel = new QuotePanel { CommodityID = commodity.CommodityId, CommodityName = commodity.CommodityName, OpenDirector = EOpenDirectorType.buy, Dock = DockStyle.Fill, BackColor = System.Drawing.Color.Black };
+                panel.OpenPositionClick = (id, director, price) => this.Use(this.OpenPositionClick, id, director, price);
+                panel.ClosePositionClick = (id, director, price) => this.Use(this.ClosePositionClick, id, director, price);
+                panel.LimitOrderClick = (id, director, price) => this.Use(this.LimitOrderClick, id, director, price);
+                panel.OpenAndDeliverClick = (id, director, price) => this.Use(this.OpenAndDeliverClick, id, director, price);
+                panel.RefreshPanel();
+                GroupBox box = new GroupBox { Text = commodity.CommodityName, Size = new System.Drawing.Size(290, 96) };
+                box.Controls.Add(panel);
+                this.tiles.Controls.Add(box);
+            }
+        }
+
+        private void Use(PopUpOrderDelegate click, int commodityId, EOpenDirectorType director, decimal price)
+        {
+            MarketQuotationWin.AssignedId = commodityId;
+            if (click != null)
+                click(commodityId, director, price);
+        }
+
+        /// <summary>Shows a pushed quote on its commodity's tile.</summary>
         public void ShowQuote(QuoteReceivedEventArgs quote)
         {
-            QuoteRow row = this.Rows.FirstOrDefault(r => r.CommodityID == quote.CommodityID);
-            if (row == null || this.IsDisposed)
+            QuotePanel panel = this.tiles.Controls.Cast<Control>().Select(b => (QuotePanel)b.Controls[0]).FirstOrDefault(p => p.CommodityID == quote.CommodityID);
+            if (panel == null || this.IsDisposed)
                 return;
-            row.BuyPrice = quote.BuyPrice;
-            row.SellPrice = quote.SellPrice;
-            row.HighPrice = quote.HighPrice;
-            row.LowPrice = quote.LowPrice;
-            row.QuoteTime = quote.QuoteTime;
-            this.Rows.ResetItem(this.Rows.IndexOf(row));
+            panel.Quotation = quote;
+            panel.RefreshPanel();
         }
     }
 }
