@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -37,6 +38,8 @@ namespace DevExpress.XtraBars
 
         public string Name { get; set; } = "";
         public int Id { get; set; }
+        public object Tag { get; set; }
+        public string ItemShortcutKeyDisplayString { get; set; }
         public Image LargeGlyph { get; set; }
         public string Caption { get => caption; set { if (caption == (value ?? "")) return; caption = value ?? ""; UpdateViews(); } }
         public bool Enabled { get => enabled; set { if (enabled == value) return; enabled = value; UpdateViews(); } }
@@ -406,6 +409,7 @@ namespace DevExpress.XtraBars
         public Bars Bars { get; }
         public BarItems Items { get; }
         public BarDockControls DockControls { get; } = new BarDockControls();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public BarAndDockingController Controller { get; set; }
         public Docking.DockManager DockManager { get; set; }
@@ -524,6 +528,8 @@ namespace DevExpress.XtraBars
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(null); }
         public BarItemLinkCollection ItemLinks { get; }
         public BarManager Manager { get; set; }
+        public string Name { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
         public void ShowPopup(Point screenPoint)

@@ -861,6 +861,7 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -868,18 +869,21 @@ namespace DevExpress.XtraEditors
     /// <summary>A panel with a caption bar showing Text.</summary>
     public class GroupControl : PanelControl
     {
+        bool showCaption = true;
         public GroupControl()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             UpdatePadding();
         }
-        int CaptionHeight => Font.Height + 6;
+        public bool ShowCaption { get => showCaption; set { if (showCaption == value) return; showCaption = value; UpdatePadding(); Invalidate(); } }
+        int CaptionHeight => showCaption ? Font.Height + 6 : 0;
         void UpdatePadding() { var p = new Padding(2, CaptionHeight + 2, 2, 2); if (Padding != p) Padding = p; }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); UpdatePadding(); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (!showCaption) return;
             var r = new Rectangle(0, 0, Width, CaptionHeight);
             using (var b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, r);
             TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(4, 0, Width - 8, CaptionHeight), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);

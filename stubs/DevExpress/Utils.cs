@@ -15,6 +15,7 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         Color foreColor = Color.Empty, backColor = Color.Empty;
+        Font font;
         int fontSizeDelta;
         internal event EventHandler Changed;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -22,6 +23,7 @@ namespace DevExpress.Utils
         public AppearanceObject() { TextOptions = new TextOptions(this); }
         public Color ForeColor { get => foreColor; set { if (foreColor == value) return; foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { if (backColor == value) return; backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
+        public Font Font { get => font; set { if (Equals(font, value)) return; font = value; Options.UseFont = value != null; OnChanged(); } }
         public int FontSizeDelta { get => fontSizeDelta; set { if (fontSizeDelta == value) return; fontSizeDelta = value; OnChanged(); } }
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public void FillRectangle(Drawing.GraphicsCache cache, Rectangle bounds)
@@ -34,9 +36,9 @@ namespace DevExpress.Utils
         {
             if (!foreColor.IsEmpty && c.ForeColor != foreColor) c.ForeColor = foreColor;
             if (!backColor.IsEmpty && c.BackColor != backColor) c.BackColor = backColor;
-            Font f = baseFont;
+            Font f = font ?? baseFont;
             if (f != null && fontSizeDelta != 0) f = new Font(f.FontFamily, Math.Max(1f, f.Size + fontSizeDelta), f.Style);
-            if (fontSizeDelta != 0 && f != null && !f.Equals(c.Font)) c.Font = f;
+            if ((font != null || fontSizeDelta != 0) && f != null && !f.Equals(c.Font)) c.Font = f;
         }
     }
 
@@ -44,6 +46,7 @@ namespace DevExpress.Utils
     {
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
+        public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool HighPriority { get; set; }
     }
@@ -157,6 +160,7 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
     }
