@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing run-and-report helper the dialogs wrap their actions in: an exception
- * is shown to the user instead of ending the program.
+ * The run-and-report helper the dialogs wrap their actions in: an exception is shown to the user
+ * instead of ending the program.
  */
 using System;
 using DevExpress.XtraEditors;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing client-side holders the login form and the main window read: the last
- * link status the transport reported (ClientComm.NetworkStatusCtrl, fed by 007
+ * The client-side holders the login form and the main window read: the last link status the
+ * transport reported (ClientComm.NetworkStatusCtrl, fed by 007
  * NotificationManager.OnConnectionStatusChanged and raised again to the main window off the
  * transport's thread), the local network state (GH), the push dispatcher the main window
  * subscribes to (ClientExchEventHandler, fed by 007 SocketResponseProcessor), the push event

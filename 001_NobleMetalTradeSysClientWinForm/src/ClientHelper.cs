@@ -1,10 +1,9 @@
 /*
- * Stands in for the channel facade the login form and the main window call (ClientHelper,
- * IClientChannel, ILoginService, OperationReturn, ClientContext, and CommonHelper for the password
- * digest sent at login): it joins them to the 007
- * transport (SocketManager) and the 002 login services. AddClient names the server a channel
- * talks to, CheckConnected opens the transport to it, and the login channel runs LoginService
- * (log in) or LoginOutService (log out) over the transport and waits for the reply.
+ * The channel facade the login form and the main window call (ClientHelper, IClientChannel,
+ * ILoginService, OperationReturn, ClientContext, and CommonHelper for the password digest sent at
+ * login), over the 007 transport (SocketManager) and the 002 login services. AddClient names the
+ * server a channel talks to, CheckConnected opens the transport to it, and the login channel runs
+ * LoginService (log in) or LoginOutService (log out) over the transport and waits for the reply.
  */
 using System;
 using System.Collections.Generic;

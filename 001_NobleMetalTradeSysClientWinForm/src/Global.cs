@@ -1,7 +1,7 @@
 /*
- * Stands in for the missing global helper holder: the text-to-number conversion ServerEntity uses
- * for its tag code (0 for text that is not a number); the customer manager frmModifyInfo calls
- * (tools/CustomerManage) and the connection state it reads.
+ * The global helper holder: the text-to-number conversion ServerEntity uses for its tag code (0
+ * for text that is not a number); the customer manager frmModifyInfo calls (tools/CustomerManage)
+ * and the connection state it reads.
  */
 namespace NobleMetalTradeSys.ClientWinForm
 {

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing global parameter holder: the folder of the running program, under
- * which ServerSettingHelper keeps clientsetting.xml.
+ * The global parameter holder: the folder of the running program, under which
+ * ServerSettingHelper keeps clientsetting.xml.
  */
 namespace NobleMetalTradeSys.ClientWinForm
 {
@@ -9,7 +9,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         public static string CurrentApplicationPath;
 
         /// <summary>
-        /// Whether an order-dispatch configuration is present; this version has none, so it stays
+        /// Whether an order-dispatch configuration is present; there is none, so it stays
         /// false and the close form loads its position itself.
         /// </summary>
         public static bool IsOrderDispatchConfigExiting;

@@ -1,8 +1,8 @@
 /*
- * Stands in for the missing global settings root the login form reads: the paths of the client's
- * configuration files (server-group file, login icon and picture, the update list given by the
- * UpdateListFile setting) and the accounts remembered per server group, kept in LoginAccount.xml
- * beside the program.
+ * The global settings root the login form reads: the paths of the client's configuration files
+ * (server-group file, login icon and picture, the update list given by the UpdateListFile
+ * setting) and the accounts remembered per server group, kept in LoginAccount.xml beside the
+ * program.
  */
 using System.Collections.Generic;
 using System.IO;

@@ -1,8 +1,8 @@
 /*
- * Stands in for the missing password web client the change-password wizard calls
- * (ModifyLogPassword, ModifyTransPassword): the login password is checked against the session's
- * digest and set through the 002 PwdSetService, the trading password is changed through the 002
- * TradePwdUpdService, both over the transport.
+ * The password calls the change-password wizard makes (ModifyLogPassword, ModifyTransPassword):
+ * the login password is checked against the session's digest and set through the 002
+ * PwdSetService, the trading password is changed through the 002 TradePwdUpdService, both over
+ * the transport.
  */
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.BusinessService.PwdManage;

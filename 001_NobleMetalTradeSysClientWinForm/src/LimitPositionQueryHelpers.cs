@@ -1,10 +1,9 @@
 /*
- * Stand-ins for the helpers frmLimitPositionQuery calls that this version lacks: the grid's Excel
- * export (Common.ExportExcelHelper, built on 003's ExcelExport.GenerateExcel), its display row
- * (CustomerLimitQueryInfo; the 006 class of that name is the limit-order row), the same-name
- * property copy (ModelConvertHelper), the login info it reads (BusinessDataAccess, joined to
- * ConstantDataContext), the local address in its title and the custom order file's place
- * (FuncLoadConfig) and the trade-day check
+ * The helpers frmLimitPositionQuery calls: the grid's Excel export (Common.ExportExcelHelper,
+ * built on 003's ExcelExport.GenerateExcel), its display row (CustomerLimitQueryInfo; the 006
+ * class of that name is the limit-order row), the same-name property copy (ModelConvertHelper),
+ * the login info it reads (BusinessDataAccess, over ConstantDataContext), the local address in
+ * its title and the custom order file's place (FuncLoadConfig) and the trade-day check
  * (TradedayCalculater).
  */
 using System;

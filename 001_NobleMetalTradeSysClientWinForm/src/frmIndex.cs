@@ -1,10 +1,10 @@
 /*
- * Stands in for the missing positions overview (持仓存货) the main window opens through
- * ShowIndexForm: the hold positions and limit orders of the logged-in customer, queried through
- * HoldPositionOrderQueryService and LimitOrderQueryService, and its delivery orders (提货单) through
- * CustomerDeliverQueryService (every packet gathered). Close, market batch close, delivery and the
- * delivery order start from the selected hold position, revoke from the selected limit order; an order that succeeds
- * refreshes the lists.
+ * The positions overview (持仓存货) the main window opens through ShowIndexForm: the hold
+ * positions and limit orders of the logged-in customer, queried through
+ * HoldPositionOrderQueryService and LimitOrderQueryService, and its delivery orders (提货单)
+ * through CustomerDeliverQueryService (every packet gathered). Close, market batch close, delivery
+ * and the delivery order start from the selected hold position, revoke from the selected limit
+ * order; an order that succeeds refreshes the lists.
  */
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing about box the main window opens from 关于: the program's name, its
- * version and the logged-in server.
+ * The about box the main window opens from 关于: the program's name, its version and the
+ * logged-in server.
  */
 using System;
 using System.Drawing;

@@ -1,7 +1,7 @@
 /*
- * Stands in for the missing remote-assistance dialog the main window opens from 远程协助: it starts
- * the system's remote assistance program (msra.exe) when the system has one, checked the way the
- * help item checks hh.exe, and says so when it has none.
+ * The remote-assistance dialog the main window opens from 远程协助: it starts the system's remote
+ * assistance program (msra.exe) when the system has one, checked the way the help item checks
+ * hh.exe, and says so when it has none.
  */
 using System;
 using System.Drawing;

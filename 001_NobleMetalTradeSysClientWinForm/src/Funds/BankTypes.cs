@@ -1,10 +1,9 @@
 /*
- * Stands in for the small types of the other program version that the funds and bank forms
- * name and that exist nowhere here: the owner callback ChangeCrlStatusDelegate, the fund-transfer
- * codes (TradingRecordType, TradingType, joined to 006 ETransferOperType, whose values
- * E2EInOutMoneyReq.OperateType carries), the bank result codes (Bank, TradingResult, joined to
- * the RetCode of this version's replies and 006 BankRetCode), the line table (TCS2KManager,
- * LineEnumType) over the session's customer bank entry, and the owner statuses (MarketApplyEnum,
+ * The small types the funds and bank forms name: the owner callback ChangeCrlStatusDelegate, the
+ * fund-transfer codes (TradingRecordType, TradingType, over 006 ETransferOperType, whose values
+ * E2EInOutMoneyReq.OperateType carries), the bank result codes (Bank, TradingResult, over the
+ * RetCode of the replies and 006 BankRetCode), the line table (TCS2KManager, LineEnumType) over
+ * the session's customer bank entry, and the owner statuses (MarketApplyEnum,
  * ChangeCrlStatusType), the message helpers FormUtil and XtraFormUtil over XtraMessageBox, and the
  * unsign request's argument and reply (UnsignArg, BankDataReadyEventArgs with OperateStatus and
  * RequestID, and a BankInfo that shows its name in a list).
@@ -43,7 +42,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
     }
 
     /// <summary>
-    /// 银行操作结果：成功为99999，超时为TradingResult.NOCONNET，其余银行返回码（BankRetCode）为失败；时间不符、对账不符、可转金额不足在本版本的应答中没有对应的返回码
+    /// 银行操作结果：成功为99999，超时为TradingResult.NOCONNET，其余银行返回码（BankRetCode）为失败；时间不符、对账不符、可转金额不足在应答中没有对应的返回码
     /// </summary>
     public static class Bank
     {
@@ -91,7 +90,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
     }
 
     /// <summary>
-    /// 客户的银行线路信息：本版本的客户银行信息（ConstantDataContext.CustomerBankInfoData）中的签约银行，走银行线路
+    /// 客户的银行线路信息：客户银行信息（ConstantDataContext.CustomerBankInfoData）中的签约银行，走银行线路
     /// </summary>
     public class TCS2KManager
     {

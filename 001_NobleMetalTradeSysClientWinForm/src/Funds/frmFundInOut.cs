@@ -224,7 +224,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                         }
 
                         // The deposit ceiling is the account's amount from the account query
-                        // (AccountQueryService), the one balance query of this version. The call
+                        // (AccountQueryService), the one balance query there is. The call
                         // runs every time the button is pressed and blocks until it returns.
                         amount = QueryAccountMoney().Amount;
                         if (Convert.ToDouble(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text) > amount)
@@ -351,7 +351,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             // An empty box counts as 0, which is the case after a withdrawal locks the amount.
             // Text that is not a number makes Convert.ToDecimal throw.
             money = Convert.ToDecimal(string.IsNullOrEmpty(numAmount.Text) ? "0" : numAmount.Text);
-            // The request time; this version's fund in/out message carries none, so no reply
+            // The request time; the fund in/out message carries none, so no reply
             // reports a clock mismatch (BANK_TIMEERROR).
             DateTime time = DateTime.Now;
 
@@ -392,7 +392,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
                 int Direct = 0;
                 // Exactly one direction bit is set. money -50 gives Direct 0x01, while 0 or 150
                 // gives 0x02. The direction picks withdrawal (0x01) or deposit (0x02) of the
-                // amount's absolute value; this version's message carries no bank line IDs.
+                // amount's absolute value; the message carries no bank line IDs.
                 Direct |= (int)(money < 0 ? 0x01 : 0x02);
 
                 int hlID = TCS2KManager.Instance.BankInformation[TCS2KManager.Instance.StockHolderInf.BankNo].HLBankID;

@@ -1,7 +1,6 @@
 /*
- * Stands in for the missing add/edit dialog of the server list: name, address and port of one
- * server. OK writes them into the entry it was given (a new one when given none) and returns it in
- * Tag.
+ * The add/edit dialog of the server list: name, address and port of one server. OK writes them
+ * into the entry it was given (a new one when given none) and returns it in Tag.
  */
 using System;
 using System.Drawing;

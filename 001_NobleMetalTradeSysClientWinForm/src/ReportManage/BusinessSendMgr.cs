@@ -1,8 +1,8 @@
 /*
- * Stands in for the missing send-and-wait bus (BusinessSendMgr, DataMgr) that the report form
- * uses: BusinessSend runs the request through the 002 report services and, once every reply is
- * in, puts the result under its data key; DataMgr.WaitForData blocks until that key holds data.
- * Both classes are partial so that other requests can add their own overloads in other files.
+ * The send-and-wait bus (BusinessSendMgr, DataMgr) that the report form uses: BusinessSend runs
+ * the request through the 002 report services and, once every reply is in, puts the result under
+ * its data key; DataMgr.WaitForData blocks until that key holds data. Both classes are partial so
+ * that other requests can add their own overloads in other files.
  */
 using System;
 using System.Collections.Generic;

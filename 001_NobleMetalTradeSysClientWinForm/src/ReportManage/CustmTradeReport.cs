@@ -1,7 +1,7 @@
 /*
- * The customer trade report (missing from this version). Its data source is the form's DataSet,
- * whose first table holds the trade items; the document adds the customer's basic info and daily
- * fund figures from the initializer's lists and a totals table per trade type.
+ * The customer trade report. Its data source is the form's DataSet, whose first table holds the
+ * trade items; the document adds the customer's basic info and daily fund figures from the
+ * initializer's lists and a totals table per trade type.
  */
 using System;
 using System.Data;

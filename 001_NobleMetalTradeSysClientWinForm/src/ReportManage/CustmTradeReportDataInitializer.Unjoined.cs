@@ -1,8 +1,9 @@
 /*
- * The parts of CustmTradeReportDataInitializer that are not joined yet: the org-info and delivery
- * queries have no 002 service, and these handlers read lookup tables (ClientData,
- * GlobalRelatedServices) and order fields (AveragePrice, VolumeBalance, ...) that no reply of this
- * version carries. Moved here unchanged from CustmTradeReportDataInitializer.cs; not built.
+ * The org-info, order and delivery sections of CustmTradeReportDataInitializer: each queries the
+ * report's rows of its kind and adds display names (and, for orders, profit figures) from the
+ * lookup tables (ClientData, GlobalRelatedServices). Not built: the org-info and delivery queries
+ * have no 002 service, and the handlers read lookup tables and order fields (AveragePrice,
+ * VolumeBalance, ...) that no reply carries.
  */
 using NobleMetalTradeSys.Commom.CommonUtils;
 using NobleMetalTradeSys.Commom.BaseData;

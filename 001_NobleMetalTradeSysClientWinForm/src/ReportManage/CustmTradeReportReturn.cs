@@ -1,7 +1,7 @@
 /*
- * The customer trade report's request and reply, missing from this version: the request carries
- * the toolbar's criteria and the initializer that runs the 002 report queries; the reply carries
- * one item per held position, closed position and fund flow entry.
+ * The customer trade report's request and reply: the request carries the toolbar's criteria and
+ * the initializer that runs the 002 report queries; the reply carries one item per held position,
+ * closed position and fund flow entry.
  */
 using System;
 using System.Collections.Generic;

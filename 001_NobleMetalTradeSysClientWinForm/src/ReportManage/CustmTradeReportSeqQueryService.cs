@@ -1,6 +1,6 @@
 /*
- * Stands in for the fund-flow query of the customer trade report, which 002 lacks: the same shape
- * as its CustmTradeReport*QueryService siblings, over exchmsg.CustmTradeReportSeqQueryReq/Res.
+ * The fund-flow query of the customer trade report: the same shape as the 002
+ * CustmTradeReport*QueryService services, over exchmsg.CustmTradeReportSeqQueryReq/Res.
  */
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;

@@ -1,9 +1,9 @@
 /*
- * Stands in for the missing types the custom order configuration window uses: one order button
- * and one order parameter of a configuration (CustomOrderButtonItem, OrderParmItem), the
- * bar-button captions and button actions (ButtonItemType, ButtonItemActionType), the order
- * callbacks its bar buttons invoke (Order) and the commodity open in the quote window
- * (MarketQuotationWin). The place of its XML file is FuncLoadConfig's (LimitPositionQueryHelpers).
+ * The types the custom order configuration window uses: one order button and one order parameter
+ * of a configuration (CustomOrderButtonItem, OrderParmItem), the bar-button captions and button
+ * actions (ButtonItemType, ButtonItemActionType), the order callbacks its bar buttons invoke
+ * (Order) and the commodity open in the quote window (MarketQuotationWin). The place of its XML
+ * file is FuncLoadConfig's (LimitPositionQueryHelpers).
  */
 using System;
 

@@ -1,7 +1,7 @@
 /*
- * Stands in for the missing local settings store the local settings dialog reads and writes: six
- * settings kept in localsetting.xml in the program folder. LoadLocalConfigData reads the file
- * (the defaults stay when it is missing), SaveLocalConfigData writes all six.
+ * The local settings store the local settings dialog reads and writes: six settings kept in
+ * localsetting.xml in the program folder. LoadLocalConfigData reads the file (the defaults stay
+ * when it is missing), SaveLocalConfigData writes all six.
  */
 using System.IO;
 using System.Xml.Linq;

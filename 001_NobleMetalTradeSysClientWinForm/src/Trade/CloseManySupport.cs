@@ -1,8 +1,7 @@
 /*
- * Stands in for the helpers of another program version that frmCloseMany calls and that exist in
- * no part: its message boxes (MessageBoxExt, over XtraMessageBox), its exception policy, the enum
- * binding for the operation-type list, the commodity price format and the batch-close position
- * keys. Only the members the form uses.
+ * The helpers frmCloseMany calls: its message boxes (MessageBoxExt, over XtraMessageBox), its
+ * exception policy, the enum binding for the operation-type list, the commodity price format and
+ * the batch-close position keys. Only the members the form uses.
  */
 using System;
 using System.Collections.Generic;

@@ -1,10 +1,9 @@
 /*
- * Stands in for the types of another program version that frmDeliveryOrder (提货单) reads: the
- * hold position with that version's names (over the overview's HoldPositionOrderDetail; also read
- * by frmMarketOrderCloseMany), its
- * delivery item (CustomerDeliver, sent as this version's CustomerDeliveryRequest through
- * CustomerDeliverlyService), the delivery fee setup and settlement price it prices the item from,
- * its enums and its logout event. Only the members the form uses.
+ * The types frmDeliveryOrder (提货单) reads: the hold position under the form's names (over the
+ * overview's HoldPositionOrderDetail; also read by frmMarketOrderCloseMany), its delivery item
+ * (CustomerDeliver, sent as the 006 CustomerDeliveryRequest through CustomerDeliverlyService),
+ * the delivery fee setup and settlement price it prices the item from, its enums and its logout
+ * event. Only the members the form uses.
  */
 using System.Collections.Generic;
 using System.Globalization;
@@ -112,7 +111,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         public int LandedByPlatformFree { get; set; }
         public int CommodityLandingRuleID { get; set; }
 
-        /// <summary>本版本的交收申请（登录客户、持仓、商品与提货商品）。</summary>
+        /// <summary>交收申请（登录客户、持仓、商品与提货商品）。</summary>
         public CustomerDeliveryRequest ToRequest()
         {
             return new CustomerDeliveryRequest
@@ -124,7 +123,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
     }
 
     /// <summary>
-    /// 提货费用设置（FeeType 1）。本版本的交收申请不带费用，交易所自行结算：缓存中的每个商品一项，各费用为0。
+    /// 提货费用设置（FeeType 1）。交收申请不带费用，交易所自行结算：缓存中的每个商品一项，各费用为0。
     /// </summary>
     public class DeliveryFee
     {

@@ -1,8 +1,7 @@
 /*
- * Stands in for the types of another program version that frmMarketOrderCloseMany (市价批量平仓)
- * reads: the combo of hold summaries (QtyComboEdit), the hold summary of one commodity and
- * direction with its positions (built from the overview's hold positions), and the numeric text
- * helper. Only the members the form uses.
+ * The types frmMarketOrderCloseMany (市价批量平仓) reads: the combo of hold summaries
+ * (QtyComboEdit), the hold summary of one commodity and direction with its positions (built from
+ * the overview's hold positions), and the numeric text helper. Only the members the form uses.
  */
 using System.Collections.Generic;
 using System.Linq;

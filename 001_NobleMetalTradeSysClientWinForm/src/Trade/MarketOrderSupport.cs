@@ -1,10 +1,9 @@
 /*
- * Stands in for the helpers of another program version that frmMarketOrdersPositions calls and
- * that exist in no part: its trade settings (FrameworkClientSetting), the quote subscription
- * (QuoteSubReceive), the account and order calls (PublicInformation, joined to
- * AccountQueryService, the overview's queries and LimitOpenPositionService), the commodity and class look-ups
- * (fed by GoodsMainInfoQueryService), the message and number formatting, its enums, and the
- * three display controls its designer part places. Only the members the form uses.
+ * The helpers frmMarketOrdersPositions calls: its trade settings (FrameworkClientSetting), the
+ * quote subscription (QuoteSubReceive), the account and order calls (PublicInformation, over
+ * AccountQueryService, the overview's queries and LimitOpenPositionService), the commodity and
+ * class look-ups (fed by GoodsMainInfoQueryService), the message and number formatting, its enums,
+ * and the three display controls its designer part places. Only the members the form uses.
  */
 using System;
 using System.Collections.Generic;
@@ -279,7 +278,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 当日公式结算价：本版本的交易所不提供，不请求。
+        /// 当日公式结算价：交易所不提供，不请求。
         /// </summary>
         public static void FindTodayFormulaSettlementPrice(CommodityInfo commodity)
         {

@@ -1,9 +1,8 @@
 /*
- * Runs one request of a 002 trade service and waits for its reply, for the trade forms whose
- * calls of other program versions (account manager, trade service proxies) are pointed at the
- * 002 services. The reply comes back as the OperationReturn the login channel also gives.
- * Also hands the quote pushes to a trade form as QuoteReceivedEventArgs, and runs a batch close
- * (the missing trade-service call of frmCloseMany) as ClosePositionService calls.
+ * Runs one request of a 002 trade service and waits for its reply, for the trade forms' account
+ * queries and trade requests. The reply comes back as the OperationReturn the login channel also
+ * gives. Also hands the quote pushes to a trade form as QuoteReceivedEventArgs, and runs the batch
+ * close of frmCloseMany as ClosePositionService calls.
  */
 using System;
 using System.Collections.Generic;

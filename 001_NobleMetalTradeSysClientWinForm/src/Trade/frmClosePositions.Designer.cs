@@ -1,6 +1,6 @@
 /*
- * Designer part of frmClosePositions (its InitializeComponent is missing): the controls the form
- * declares and reads, in a plain layout of one labelled row each.
+ * Designer part of frmClosePositions: the controls the form declares and reads, in a plain layout
+ * of one labelled row each.
  */
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {

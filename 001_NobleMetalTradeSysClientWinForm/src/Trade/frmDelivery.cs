@@ -75,7 +75,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         private void frmDelivery_Load(object sender, EventArgs e)
         {
             #region 质押相关
-            // This version's hold position carries no pledge unit or receipt number.
+            // The hold position carries no pledge unit or receipt number.
             this.txtPledgeUnitNo.Text = string.Empty;
             this.txtReceiptNo.Text = string.Empty;
             #endregion

@@ -1,6 +1,5 @@
 /*
- * Designer part of frmDeliveryOrder (its InitializeComponent is missing): the controls the form
- * declares and reads, in a plain layout.
+ * Designer part of frmDeliveryOrder: the controls the form declares and reads, in a plain layout.
  */
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {

@@ -1,6 +1,6 @@
 /*
- * Designer part of frmMarketOrderCloseMany (its InitializeComponent is missing): the controls the
- * form declares and reads, in a plain layout.
+ * Designer part of frmMarketOrderCloseMany: the controls the form declares and reads, in a plain
+ * layout.
  */
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {

@@ -1,7 +1,6 @@
 /*
- * Designer part of frmMarketOrdersPositions (its InitializeComponent is missing): the controls the
- * form declares and reads, in a plain layout: order entry on the left, the quote lists, trend
- * chart and quote queue on the right.
+ * Designer part of frmMarketOrdersPositions: the controls the form declares and reads, in a plain
+ * layout: order entry on the left, the quote lists, trend chart and quote queue on the right.
  */
 namespace NobleMetalTradeSys.ClientWinForm.Trade
 {

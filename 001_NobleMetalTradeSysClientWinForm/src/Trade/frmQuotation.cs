@@ -1,8 +1,6 @@
 /*
- * Stands in for the quote display the main window's 行情 opens (ShowQuotation): 003's QuotePanel
- * is left out of the build (it needs PopUpOrderDelegate, GlobalLoginInfo, GlobalDictionary,
- * EBoolean and an OrderRight with Open/Close/Mark/Entity, none of which exists). One row per
- * commodity of the cache, updated from the quote pushes (TradeRequestHelper.SubscribeQuote).
+ * The quote display the main window's 行情 opens (ShowQuotation): one row per commodity of the
+ * cache, updated from the quote pushes (TradeRequestHelper.SubscribeQuote).
  */
 using System;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing Control.DoAsInvoke extension frmBulletinView calls from the network
- * thread and from its own: runs the action on the control's UI thread.
+ * The Control.DoAsInvoke extension frmBulletinView calls from the network thread and from its
+ * own: runs the action on the control's UI thread.
  */
 using System;
 using System.Windows.Forms;

@@ -178,7 +178,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             IsOnShow = true;
             if (Type.GetType("Mono.Runtime") != null)
             {
-                // user32 is not there under Mono: the window just shows, without animation.
+                // The animation needs Windows (user32); elsewhere the window just shows, without it.
                 form.Show();
                 return;
             }

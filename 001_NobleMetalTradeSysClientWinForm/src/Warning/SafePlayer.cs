@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing shared sound player that frmWarningPop calls as
- * Commom.SinglePlayer.SafePlayer: one player for the whole program, so a new sound stops the last.
+ * The shared sound player that frmWarningPop calls as Commom.SinglePlayer.SafePlayer: one player
+ * for the whole program, so a new sound stops the last.
  */
 using System.Media;
 

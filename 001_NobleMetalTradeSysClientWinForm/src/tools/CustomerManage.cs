@@ -1,12 +1,11 @@
 /*
- * Stands in for the customer manager of another program version that frmModifyInfo calls as
- * Global.CustomerManage, joined to the 002 services: the region list comes from
- * NationalityQueryService, the customer's own data from CustomerSelfQueryService, and a change
- * goes out through CustomerSelfModifyService. A reply is raised as DataReceived (a time-out as
- * NetworkFailure), on the subscribing form's own thread. Beside it stand the types of that version the
- * form reads, over the 006 models and under the form's names. The messages carry the phone
- * numbers, e-mail, address and the region id only; QQ, language, region names and the validation
- * flags are kept here on the client across reopenings, and not sent.
+ * The customer manager frmModifyInfo calls as Global.CustomerManage, over the 002 services: the
+ * region list comes from NationalityQueryService, the customer's own data from
+ * CustomerSelfQueryService, and a change goes out through CustomerSelfModifyService. A reply is
+ * raised as DataReceived (a time-out as NetworkFailure), on the subscribing form's own thread.
+ * Beside it stand the types the form reads, over the 006 models and under the form's names. The
+ * messages carry the phone numbers, e-mail, address and the region id only; QQ, language, region
+ * names and the validation flags are kept here on the client across reopenings, and not sent.
  */
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the agreement data the agreement window (frmMarketApply) reads: TradeDataService
- * joins its calls to the 002 services (TradeProtocolQueryService for the agreement list,
+ * The agreement data the agreement window (frmMarketApply) reads: TradeDataService runs its calls
+ * through the 002 services (TradeProtocolQueryService for the agreement list,
  * CustomerApplyService for an application), MarketApplyViewData builds the grid's views, and
  * ProtocolRow is an agreement row. The agreement query carries only the type, content, id and
  * market type; the audit and manage markers and the restricted flag are not carried and stay
@@ -193,7 +193,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 namespace exchmsg
 {
     /// <summary>
-    /// Stands in for the volume list the agreement window reads; the exchange has no such query.
+    /// The volume list the agreement window reads; the exchange has no such query.
     /// </summary>
     public class QueryVolumeList
     {

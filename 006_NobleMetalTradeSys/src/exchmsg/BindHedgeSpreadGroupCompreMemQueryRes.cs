@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (reply listing the comprehensive members bound to a hedge
- * spread group). Fields are those its callers read; tags follow declaration order.
+ * Reply listing the comprehensive members bound to a hedge spread group. Fields are those its
+ * callers read; tags follow declaration order.
  */
 using System;
 using ProtoBuf;

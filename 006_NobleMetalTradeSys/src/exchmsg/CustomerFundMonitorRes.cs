@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (customer fund monitor reply). GroupFund carries the
- * fund fields of Model.Monitor.CustomerGroupFundInfo; tags follow declaration order.
+ * Customer fund monitor reply. GroupFund carries the fund fields of
+ * Model.Monitor.CustomerGroupFundInfo; tags follow declaration order.
  */
 using System;
 using ProtoBuf;

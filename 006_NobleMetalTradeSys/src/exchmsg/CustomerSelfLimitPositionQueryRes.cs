@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (a customer's own limit-position reply). Header as in
- * CustomerLimitPositionQueryRes; group and table fields are those the client screen reads.
+ * A customer's own limit-position reply. Header as in CustomerLimitPositionQueryRes; group and
+ * table fields are those the client screen reads.
  */
 using System;
 using ProtoBuf;

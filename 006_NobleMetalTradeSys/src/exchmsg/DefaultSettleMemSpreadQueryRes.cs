@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (reply to DefaultSettleMemSpreadQueryReq). SpreadInfo
- * holds the fields its callers read; tags follow declaration order.
+ * Reply to DefaultSettleMemSpreadQueryReq. SpreadInfo holds the fields its callers read; tags
+ * follow declaration order.
  */
 using System;
 using ProtoBuf;

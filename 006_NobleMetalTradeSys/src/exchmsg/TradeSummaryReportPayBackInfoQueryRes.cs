@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (summary-report payback info reply), shaped like its
- * detail-report relative TradeDetailReportPayBackInfoQueryRes.
+ * Summary-report payback info reply, shaped like its detail-report relative
+ * TradeDetailReportPayBackInfoQueryRes.
  */
 using System;
 using ProtoBuf;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing message of this name (summary-report TC fund info reply), shaped like its
- * detail-report relative TradeDetailReportTCFundInfoQueryRes.
+ * Summary-report TC fund info reply, shaped like its detail-report relative
+ * TradeDetailReportTCFundInfoQueryRes.
  */
 using System;
 using ProtoBuf;

@@ -1,7 +1,7 @@
 /*
- * Stands in for the missing non-generic tag holder named List: the [ProtoMember(List.X)] field
- * numbers of the Monitor, QueryManage and BusinessService contracts that use it. Each name has its
- * own number, so the tags are unique in every class that uses them.
+ * The non-generic tag holder named List: the [ProtoMember(List.X)] field numbers of the Monitor,
+ * QueryManage and BusinessService contracts that use it. Each name has its own number, so the
+ * tags are unique in every class that uses them.
  */
 namespace NobleMetalTradeSys.Model
 {

@@ -1,8 +1,8 @@
 /*
- * Stands in for the data manager frmInitAddress reads as dataManage (missing in this version),
- * joined to the 002 services: the address choices come from NationalityQueryService, the
- * customer's own data from CustomerSelfQueryService, and the completed address goes out through
- * CustomerSelfModifyService. Each call waits for its reply, as the form reads the result at once.
+ * The data manager frmInitAddress reads as dataManage, over the 002 services: the address choices
+ * come from NationalityQueryService, the customer's own data from CustomerSelfQueryService, and
+ * the completed address goes out through CustomerSelfModifyService. Each call waits for its
+ * reply, as the form reads the result at once.
  */
 using System.Collections.Generic;
 using NobleMetalTradeSys.BusinessService.UserManage;

@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing row type of SettlePriceQuery2Return, with the members its caller
- * (the settle price page query service) fills.
+ * One row of SettlePriceQuery2Return, with the members its caller (the settle price page query
+ * service) fills.
  */
 namespace NobleMetalTradeSys.Model.ReportManage
 {

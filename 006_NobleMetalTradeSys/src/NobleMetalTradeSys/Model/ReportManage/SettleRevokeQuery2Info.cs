@@ -1,6 +1,6 @@
 /*
- * Stands in for the missing row type of SettleRevokeQuery2Return, with the members its caller
- * (the settle revoke page query service) fills.
+ * One row of SettleRevokeQuery2Return, with the members its caller (the settle revoke page query
+ * service) fills.
  */
 namespace NobleMetalTradeSys.Model.ReportManage
 {

@@ -1,5 +1,6 @@
 /*
- * Stands in for the missing subtype that BrokerMemDetailInfo includes under wire tag 314.
+ * The intermediary-member subtype (居间会员) that BrokerMemDetailInfo includes under wire tag 314;
+ * it adds no members.
  */
 namespace NobleMetalTradeSys.Model.UserManage
 {

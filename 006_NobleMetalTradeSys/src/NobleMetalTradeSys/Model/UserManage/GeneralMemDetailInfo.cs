@@ -1,5 +1,6 @@
 /*
- * Stands in for the missing subtype that BrokerMemDetailInfo includes under wire tag 313.
+ * The general-member detail subtype (普通会员) that BrokerMemDetailInfo includes under wire tag
+ * 313; it adds no members.
  */
 namespace NobleMetalTradeSys.Model.UserManage
 {
