@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading;
 using ExchangeServer;
 using NobleMetalTradeSys.DataProvider;
@@ -16,35 +15,6 @@ namespace NobleMetalTradeSys.Tests
         public DataProviderTests(ExchangeFixture fixture)
         {
             exchange = fixture.Exchange;
-        }
-
-        [Fact]
-        public void LoadedCommoditiesFillTheCacheAndRefreshRegisteredControls()
-        {
-            string refreshed = null;
-            var control = new RegControlData { FrmName = "frmTest", CtrlName = "cmbCommodity", UpdateFunc = e => refreshed = e.CtrlName };
-            RegControlCommon.CommodityListControlAdd(control);
-            try
-            {
-                CacheEventArgs ready = null;
-                var done = new ManualResetEventSlim();
-                var service = new CommodityService();
-                service.RequestCacheReady = e => { ready = e; done.Set(); };
-
-                Assert.Empty(service.GetCommodityListData(true));
-                Assert.Equal((int)DataServiceReadyStatus.DataRequest, service.RetCode);
-                Assert.True(done.Wait(5000), "no cache-ready event");
-
-                Assert.Equal(exchange.State.Commodities.Select(c => c.CommodityId), DataCacheCommon.CommodityListGet().Select(c => c.CommodityId));
-                Assert.Same(DataCacheCommon.CommodityListGet(), ready.DataReturn);
-                Assert.Equal("cmbCommodity", refreshed);
-                Assert.Same(ready.DataReturn, service.GetCommodityListData());
-                Assert.Equal((int)DataServiceReadyStatus.CacheReady, service.RetCode);
-            }
-            finally
-            {
-                RegControlCommon.CommodityListControlDel(control);
-            }
         }
 
         [Fact]

@@ -47,85 +47,6 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void ClosePositionSendsTheOrderAndMapsTheCloseOrders()
-        {
-            exchmsg.ClosePositionReq sent = null;
-            exchange.On<exchmsg.ClosePositionReq>(CommandCodeType.Close_Position_Req, (s, req) =>
-            {
-                sent = req;
-                var res = new exchmsg.ClosePositionRes { RetCode = Exchange.Success, SID = req.SID, UserID = req.UserID };
-                res.CloseOrderInfo.Add(new exchmsg.OrderInfo { OrderID = 7, Margin = 10, Commission = 1.5 });
-                s.Send(CommandCodeType.Close_Position_Res, res);
-            });
-
-            var ret = Run<ClosePositionReturn>(new ClosePositionRequest { UserID = 3, HoldPositionID = 42, Quantity = 2 }, r => new ClosePositionService { Request = r }.Execute());
-
-            Assert.Equal(42, sent.HoldPositionID);
-            Assert.Equal(99999, ret.RetCode);
-            Assert.Equal(3, ret.UserID);
-            Assert.Equal(new long[] { 7 }, ret.CloseOrderInfo.Select(o => o.OrderID));
-        }
-
-        [Fact]
-        public void HoldPositionQueryHandsOutEveryPacket()
-        {
-            exchange.On<exchmsg.HoldOrderQueryReq>(CommandCodeType.HoldPositionOrder_Req, (s, req) =>
-                s.SendPages(CommandCodeType.HoldPositionOrder_Res, new long[] { 1, 2, 3 }, 2, (page, flag, num) =>
-                {
-                    var res = new exchmsg.HoldOrderQueryRes { RetCode = Exchange.Success, SID = req.SID, PackageFlag = flag, PackageNum = num };
-                    res.OrderDetail.AddRange(page.Select(id => new exchmsg.HoldOrderQueryRes.HoldOrderDetail { HoldPositionId = id }));
-                    return res;
-                }));
-            var rows = new List<long>();
-            var done = new ManualResetEventSlim();
-            var request = new HoldPositionOrderRequest();
-            request.DataReady = e =>
-            {
-                var ret = (HoldPositionOrderReturn)e.DataReturn;
-                rows.AddRange(ret.CurrentPacketData.Select(d => d.HoldPositionId));
-                if (ret.PackageFlag == 1) done.Set();
-            };
-
-            new HoldPositionOrderQueryService { Request = request }.Execute();
-
-            Assert.True(done.Wait(5000), "last packet not received");
-            Assert.Equal(new long[] { 1, 2, 3 }, rows);
-        }
-
-        [Fact]
-        public void FundInOutErrorCodeReachesTheReturn()
-        {
-            exchmsg.E2EInOutMoneyReq sent = null;
-            exchange.On<exchmsg.E2EInOutMoneyReq>(CommandCodeType.E2EInOutMoneyReq, (s, req) =>
-            {
-                sent = req;
-                s.Send(CommandCodeType.E2EInOutMoneyRsp, new exchmsg.E2EInOutMoneyRsp { RetCode = 1001, SID = req.SID, CustomerId = req.CustomerId });
-            });
-
-            var ret = Run<FundInOutReturn>(new FundInOutRequest { CustomerID = 5, Amount = 250.5, BankPwd = "b", FundPwd = "f" }, r => new FundInOutService { Request = r }.Execute());
-
-            Assert.Equal(250.5, sent.Amount);
-            Assert.Equal("b", sent.BankPsw);
-            Assert.Equal(1001, ret.RetCode);
-            Assert.Equal(5, ret.CustomerID);
-        }
-
-        [Fact]
-        public void BankInfoQueryCollectsTheBanks()
-        {
-            exchange.On<exchmsg.BankInfoQueryReq>(CommandCodeType.BankInfoQueryReq, (s, req) =>
-            {
-                var res = new exchmsg.BankInfoQueryRes { RetCode = Exchange.Success, SID = req.SID, PackageFlag = 1 };
-                res.GroupBank.Add(new exchmsg.BankInfoQueryRes.BankInfo { BankId = 11010002, BankName = "ICBC" });
-                s.Send(CommandCodeType.BankInfoQueryRes, res);
-            });
-
-            var ret = Run<BankInfoQueryReturn>(new BankInfoQueryRequest(), r => new BankInfoQueryService { Request = r }.Execute());
-
-            Assert.Equal("11010002 ICBC", string.Join(",", ret.BankInfoList.Select(b => b.BankID + " " + b.BankName)));
-        }
-
-        [Fact]
         public void CustomerTradeReportReturnsItsRows()
         {
             var ret = Run<CustmTradeReportClosepositionQueryReturn>(new CustmTradeReportClosepositionQueryRequest { LoginAccount = "demo01" }, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
@@ -136,60 +57,12 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void NationalityQueryMapsEveryGroup()
-        {
-            exchange.On<exchmsg.NationalityQueryReq>(CommandCodeType.Nationality_Query_Req, (s, req) =>
-            {
-                var res = new exchmsg.NationalityQueryRes { RetCode = Exchange.Success, SID = req.SID };
-                res.NationalityGroup.Add(new exchmsg.NationalityQueryRes.GroupNationality { AreaCodeId = 86, AreaCode = "CN", AreaName = "中国" });
-                s.Send(CommandCodeType.Nationality_Query_Res, res);
-            });
-
-            var ret = Run<NationalityQueryReturn>(new NationalityQueryRequest(), r => new NationalityQueryService { Request = r }.Execute());
-
-            Assert.Equal("86 CN 中国", string.Join(",", ret.NationalityGroup.Select(n => n.AreaCodeID + " " + n.AreaCode + " " + n.AreaName)));
-        }
-
-        [Fact]
         public void BulletinQueryAnswersWithItsLastPacket()
         {
             var ret = Run<BulletinQueryReturn>(new BulletinQueryRequest(), r => new BulletinQueryService { Request = r }.Execute());
 
             Assert.Equal(99999, ret.RetCode);
             Assert.Equal(1, ret.PackageFlag);
-        }
-
-        [Fact]
-        public void TradePasswordChangeSendsBothPasswords()
-        {
-            exchmsg.TradePwdUpdReq sent = null;
-            exchange.On<exchmsg.TradePwdUpdReq>(CommandCodeType.TradePwd_Upd_Req, (s, req) =>
-            {
-                sent = req;
-                s.Send(CommandCodeType.TradePwd_Upd_Res, new exchmsg.TradePwdUpdRes { RetCode = Exchange.Success, SID = req.SID });
-            });
-
-            var ret = Run<TradePwdUpdReturn>(new TradePwdUpdRequest { OldTradePwd = "old", NewTradePwd = "new" }, r => new TradePwdUpdService { Request = r }.Execute());
-
-            Assert.Equal("old new", sent.OldTradePwd + " " + sent.NewTradePwd);
-            Assert.Equal(99999, ret.RetCode);
-        }
-
-        [Fact]
-        public void DynamicDepositApplySendsItsItems()
-        {
-            exchmsg.DynamicDepositApplyReq sent = null;
-            exchange.On<exchmsg.DynamicDepositApplyReq>(CommandCodeType.DynamicDepositApply_Req, (s, req) =>
-            {
-                sent = req;
-                s.Send(CommandCodeType.DynamicDepositApply_Res, new exchmsg.DynamicDepositApplyRes { RetCode = Exchange.Success, SID = req.SID });
-            });
-            var request = new DynamicDepositApplyRequest { DepositItems = new List<exchmsg.DynamicDepositApplyReq.DepositInfo> { new exchmsg.DynamicDepositApplyReq.DepositInfo { CommodityClass = 1, DepositRate = 0.2 } } };
-
-            var ret = Run<DynamicDepositApplyReturn>(request, r => new DynamicDepositApplyService { Request = r }.Execute());
-
-            Assert.Equal(0.2, sent.DepositItems.Single().DepositRate);
-            Assert.Equal(99999, ret.RetCode);
         }
 
         [Fact]

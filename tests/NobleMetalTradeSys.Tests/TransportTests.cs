@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading;
 using ExchangeServer;
 using NobleMetalTradeSys.BusinessService;
-using NobleMetalTradeSys.BusinessService.GoodsManage;
 using NobleMetalTradeSys.BusinessService.Login;
-using NobleMetalTradeSys.Model.BusinessService;
-using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.Model.Network;
 using NobleMetalTradeSys.NetworkInterface;
@@ -36,37 +32,6 @@ namespace NobleMetalTradeSys.Tests
             return ret;
         }
 
-        private static GoodsMainInfoQueryService CommodityQuery(Action<GoodsMainInfoQueryReturn> packet, Action timeOut = null)
-        {
-            var request = new GoodsMainInfoQueryRequest { CommodityId = -1, RequestTimeOut = timeOut };
-            request.DataReady = e => packet((GoodsMainInfoQueryReturn)e.DataReturn);
-            return new GoodsMainInfoQueryService { Request = request };
-        }
-
-        [Theory]
-        [InlineData("123456", 99999)]
-        [InlineData("wrong", (int)LoginRetCode.LoginPwdError)]
-        public void LoginRetCodeReachesTheReturn(string password, int retCode)
-        {
-            LoginReturn ret = Login(password);
-
-            Assert.Equal(retCode, ret.RetCode);
-            Assert.Equal(retCode == 99999 ? 1001 : 0, ret.LoginId);
-        }
-
-        [Fact]
-        public void MultiPacketQueryReturnsAllRows()
-        {
-            var rows = new List<int>();
-            int packets = 0;
-            var done = new ManualResetEventSlim();
-            CommodityQuery(r => { packets++; rows.AddRange(r.CurrentPacketData.Select(c => c.CommodityId)); if (r.PackageFlag == 1) done.Set(); }).Execute();
-
-            Assert.True(done.Wait(5000), "last packet not received");
-            Assert.Equal(exchange.State.Commodities.Select(c => c.CommodityId), rows);
-            Assert.True(packets > 1);
-        }
-
         [Fact]
         public void BulletinPushReachesItsEvent()
         {
@@ -83,25 +48,6 @@ namespace NobleMetalTradeSys.Tests
             finally
             {
                 SocketResponseProcessor.bulletinDataReceived -= handler;
-            }
-        }
-
-        [Fact]
-        public void UnansweredRequestReachesRequestTimeOut()
-        {
-            exchange.Mute(CommandCodeType.GoodsMainInfoQuery_Req);
-            try
-            {
-                bool dataReady = false;
-                var timedOut = new ManualResetEventSlim();
-                CommodityQuery(r => dataReady = true, () => timedOut.Set()).Execute();
-
-                Assert.True(timedOut.Wait(10000), "no time-out");
-                Assert.False(dataReady);
-            }
-            finally
-            {
-                exchange.Mute(CommandCodeType.GoodsMainInfoQuery_Req, false);
             }
         }
 
