@@ -181,11 +181,11 @@ namespace NobleMetalTradeSys.Tests
         }
 
         /// <summary>Opens the open-position form as the main window does, answering its boxes (Yes to questions); returns their texts.</summary>
-        private List<string> OpenPositionForm(out frmMarketOrdersPositions form)
+        private List<string> OpenPositionForm(out frmMarketOrdersPositions form, EOrderType orderType = EOrderType.Open)
         {
             List<string> texts = new List<string>();
             DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            form = new frmMarketOrdersPositions { OrderAmountHandler = (name, lots, unit) => false };
+            form = new frmMarketOrdersPositions { OrderType = orderType, OrderAmountHandler = (name, lots, unit) => false };
             form.Show();
             return texts;
         }
@@ -250,13 +250,15 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void LimitOrderAboveTheAskIsRefusedBelowItIsPlaced()
+        public void LimitOrderAboveTheAskIsRefusedBelowItIsPlacedAtTheTypedPrice()
         {
             frmMarketOrdersPositions form;
-            List<string> texts = OpenPositionForm(out form);
+            List<string> texts = OpenPositionForm(out form, EOrderType.Limit);
+            decimal typed;
             try
             {
                 frmMarketOrdersPositions shown = form;
+                Assert.Equal("限价挂单", form.Text);
                 PumpUntil(() => { Call(shown, "GetCurrentLastQuote"); return Field<double>(shown, "_askPrice") > 0; });
                 double ask = Field<double>(form, "_askPrice");
                 Field<NumericUpDown>(form, "seUnit").Value = 1;
@@ -265,7 +267,11 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Single(texts);
                 Assert.StartsWith("买入挂单价须低于当前卖价", texts[0]);
 
-                Field<NumericUpDown>(form, "sePrice").Value = (decimal)ask - 20;
+                typed = Math.Round((decimal)ask - 20, 2);
+                Field<NumericUpDown>(form, "sePrice").Value = typed;
+                // quotes pushed meanwhile leave the typed price
+                PumpUntil(() => false, 2.2);
+                Assert.Equal(typed, Field<NumericUpDown>(form, "sePrice").Value);
                 Click(form, "btnPlaceLimitOpenPositionOrder_Click");
             }
             finally
@@ -273,7 +279,33 @@ namespace NobleMetalTradeSys.Tests
                 DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
             }
             Assert.Equal(2, texts.Count);
-            Assert.Contains(frmIndex.QueryLimitOrders(), o => o.LimitOrderID != 700001 && o.Quantity == 1);
+            LimitOrderDetail placed = frmIndex.QueryLimitOrders().Single(o => o.LimitOrderID != 700001);
+            Assert.Equal(1, placed.Quantity);
+            Assert.Equal((double)typed, placed.OrderPrice, 2);
+        }
+
+        [Fact]
+        public void LimitOrderOnTheChosenAU1KGoesOutForAU1K()
+        {
+            frmMarketOrdersPositions form;
+            List<string> texts = OpenPositionForm(out form, EOrderType.Limit);
+            try
+            {
+                DevExpress.XtraEditors.ComboBoxEdit commodities = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboCommodityClass");
+                Assert.Equal(new[] { "黄金100克", "黄金1千克", "白银15千克", "铂金100克", "钯金100克" }, commodities.Properties.Items.Cast<object>().Select(i => i.ToString()));
+                commodities.EditValue = "黄金1千克";
+                frmMarketOrdersPositions shown = form;
+                PumpUntil(() => { Call(shown, "GetCurrentLastQuote"); return Field<double>(shown, "_askPrice") > 0; });
+                Field<NumericUpDown>(form, "seUnit").Value = 1;
+                Field<NumericUpDown>(form, "sePrice").Value = 400;
+                Click(form, "btnPlaceLimitOpenPositionOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Single(texts);
+            Assert.Equal(2, frmIndex.QueryLimitOrders().Single(o => o.LimitOrderID != 700001).CommodityID);
         }
 
         [Fact]

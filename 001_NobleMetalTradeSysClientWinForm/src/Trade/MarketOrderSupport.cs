@@ -109,7 +109,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
     }
 
     /// <summary>
-    /// 商品类别：每手单位数（可用资金按此折算手数）与单位文字。
+    /// 建仓窗口的商品类别：本版本按商品交易，每个商品即一个类别（类别ID为商品ID，类别名为商品名）；
+    /// 每手单位数（可用资金按此折算手数）与单位文字。
     /// </summary>
     public class TradeCommodityClass : CommodityClassInfo
     {
@@ -155,9 +156,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             GoodsMainInfoQueryService service = new GoodsMainInfoQueryService();
             GoodsMainInfoQueryRequest request = new GoodsMainInfoQueryRequest { LoginID = ConstantDataContext.LoginID, CommodityId = -1 };
             List<CommodityMainInfo> rows = LoginChannel.Gather<CommodityMainInfo>(request, () => { service.Request = request; service.Execute(); });
-            List<TradeCommodityClass> classes = rows.GroupBy(r => r.CommodityClassID).Select(g => new TradeCommodityClass
+            List<TradeCommodityClass> classes = rows.Select(r => new TradeCommodityClass
             {
-                CommodityClassID = g.Key, CommodityClassName = g.First().CommodityClassName, UnitCount = 1, UnitDesc = "手"
+                CommodityClassID = r.CommodityId, CommodityClassName = r.CommodityName, UnitCount = 1, UnitDesc = "手"
             }).ToList();
             commodities = rows.Select(r => new TradeCommodity
             {
@@ -175,18 +176,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             return text.Contains('.') ? text.Length - text.IndexOf('.') - 1 : 0;
         }
 
-        /// <summary>类别的商品。</summary>
+        /// <summary>建仓窗口的类别（TradeCommodityClass，即商品ID）的商品。</summary>
         public static IEnumerable<TradeCommodity> GetCommodityByCommodityClassID(int commodityClassId)
         {
-            return All().Where(c => c.CommodityClassID == commodityClassId);
+            return All().Where(c => c.CommodityID == commodityClassId);
         }
     }
 
     public static class CommodityClass
     {
+        /// <summary>建仓窗口的类别名，即该商品的名称。</summary>
         public static string GetCommodityClassNameByCommodityClassID(int commodityClassId)
         {
-            return Commodity.All().Where(c => c.CommodityClassID == commodityClassId).Select(c => c.CommodityClassName).FirstOrDefault();
+            return Commodity.All().Where(c => c.CommodityID == commodityClassId).Select(c => c.CommodityName).FirstOrDefault();
         }
     }
 

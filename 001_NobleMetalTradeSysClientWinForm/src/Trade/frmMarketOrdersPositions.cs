@@ -5,9 +5,10 @@
  * configured hour window and then refreshes the controls. Two data-ready handlers load the current
  * quote row and the quote queue that redraws the trend chart. _bidPrice, _askPrice, _settlePrice,
  * _openDirector, UpdateOnlySettle and the QuoteSubReceive flags UpdateQuotes and UpdateChart are
- * shared: handlers switch the flags to pause and resume quotes. Load sets the default direction,
- * wires the direction, commodity and lot handlers, caps the lot count and forces one commodity
- * refresh before the order type is set.
+ * shared: handlers switch the flags to pause and resume quotes. Load keeps the caller's commodity
+ * (CommodityID) and direction (OpenDirector, BUY unless set), wires the direction, commodity and lot
+ * handlers, caps the lot count, forces one commodity refresh and titles the form by the caller's
+ * order type (Limit: 限价挂单, otherwise 市价建仓).
  */
 using System;
 using System.Collections.Generic;
@@ -48,8 +49,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 // Selects the class in the combo box by its display name, which is the same text
                 // cboCommodityClass_EditValueChanged later matches against CommodityClassName.
                 this.cboCommodityClass.EditValue = CommodityClass.GetCommodityClassNameByCommodityClassID(value);
-                // The first commodity returned for the class becomes the current CommodityID, so
-                // the class is expected to have at least one commodity.
+                // The class is a commodity (MarketOrderSupport), which becomes the current
+                // CommodityID.
                 this.CommodityID = Commodity.GetCommodityByCommodityClassID(value).FirstOrDefault().CommodityID;
                 // Clears the points of the previous class so the trend chart never mixes prices of
                 // two classes.
@@ -143,9 +144,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         private string StaticConfigStyleArrary = "静态行情选项,静态契约组合,";
 
         /// <summary>
-        /// 订单类型
+        /// 订单类型（调用者设为Limit即限价挂单；未设时为市价建仓）
         /// </summary>
-        private EOrderType _orderType;
+        private EOrderType _orderType = EOrderType.Open;
 
         #endregion
 
@@ -369,8 +370,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         {
             // 订阅行情推送
             this.InitLoadingRateProcess();
-            // BUY is the default direction until a radio button changes it.
-            this._openDirector = EOpenDirectorType.buy;
+            // BUY is the default direction unless the caller set SELL, until a radio button changes it.
+            this._openDirector = this._openDirector == EOpenDirectorType.sale ? EOpenDirectorType.sale : EOpenDirectorType.buy;
+            this.rdoSell.Checked = this._openDirector == EOpenDirectorType.sale;
             //可用单位赋值
             var amountInfo = PublicInformation.FindCanSaleAmount(ECalculateType.OverNight);
             // This label text is later parsed with Decimal.Parse to cap the lot count, so it has
@@ -419,9 +421,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
             this.OpenDirector = this._openDirector;
 
-            this.OrderType = EOrderType.Open;
-
-            // Runs after OrderType is set, so it receives OPENNEWPOSITION.
+            // The title follows the order type the caller set (市价建仓 unless Limit).
             openDirectorUpdateAction(this.OrderType);
 
         }
@@ -556,7 +556,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             {
                 //品种类别ID
                 this.CommodityClassID = conmodcls.CommodityClassID;
-                this.GetCommodityByClassID(this.CommodityClassID);
+                // The getter still reads the previous class, so the chosen one is passed.
+                this.GetCommodityByClassID(conmodcls.CommodityClassID);
                 // The lot cap is the available amount divided by the new class's unit count: 1500
                 // with unit count 750 gives 2.
                 this.seUnit.Maximum = Decimal.Parse(this.lblCanUseValue.Text) / this.CurrentCommodityClass.UnitCount;
@@ -1008,19 +1009,19 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 当前商品类别；首次使用时取第一个商品及其类别，并把类别名填入下拉框。
+        /// 当前商品类别；首次使用时取调用者设的商品（CommodityID），未设时取第一个商品，并把各商品名填入下拉框。
         /// </summary>
         private TradeCommodityClass GetCurrentCommodityClass()
         {
             if (this.CurrentCommodityClass == null)
             {
-                var commodity = Commodity.GetCommodityByCommodityClassID(Commodity.All().Select(c => c.CommodityClassID).FirstOrDefault()).FirstOrDefault();
+                var commodity = this.CurrentCommodity ?? Commodity.All().FirstOrDefault();
                 if (commodity == null)
                 {
                     throw new InvalidOperationException("没有可交易的商品！");
                 }
                 this.CommodityID = commodity.CommodityID;
-                this.GetCommodityByClassID(commodity.CommodityClassID);
+                this.GetCommodityByClassID(commodity.CommodityID);
                 this.cboCommodityClass.Properties.Items.Clear();
                 this.cboCommodityClass.Properties.Items.AddRange(commodity.CommodityClassCollection.Select(c => c.CommodityClassName).ToArray());
                 this.cboCommodityClass.EditValue = this.CurrentCommodityClass.CommodityClassName;
