@@ -309,8 +309,10 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void BatchCloseRefusesZeroLotsThenClosesTheCommoditysPositions()
+        public void BatchCloseRefusesZeroLotsThenClosesTheCommoditysLongPositionsInOneRequest()
         {
+            int single = 0;
+            exchange.On<exchmsg.ClosePositionReq>(CommandCodeType.Close_Position_Req, (s, req) => single++);
             List<string> texts = new List<string>();
             DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
             frmCloseMany form = new frmCloseMany();
@@ -324,6 +326,7 @@ namespace NobleMetalTradeSys.Tests
                 Click(form, "CloseMany");
                 Assert.Equal(new[] { "批量平仓手数必须大于0" }, texts);
 
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chk_IsMore").Checked = true;
                 Field<NumericUpDown>(form, "numClose").Value = 2;
                 Click(form, "CloseMany");
             }
@@ -333,7 +336,8 @@ namespace NobleMetalTradeSys.Tests
             }
             Assert.Equal(3, texts.Count);
             Assert.StartsWith("批量平仓:", texts[1]);
-            Assert.Equal("批量平仓成功，共平仓2手。", texts[2]);
+            Assert.Equal(0, single);
+            Assert.Equal("批量平仓成功，共1笔平仓单：" + exchange.State.ClosedOrders.Single(o => o.OpenPositionId == 900001).ClosePositionId + "。", texts[2]);
             Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.CommodityID == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }

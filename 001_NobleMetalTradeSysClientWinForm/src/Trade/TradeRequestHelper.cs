@@ -2,8 +2,9 @@
  * Runs one request of a 002 trade service and waits for its reply, for the trade forms whose
  * calls of other program versions (account manager, trade service proxies) are pointed at the
  * 002 services. The reply comes back as the OperationReturn the login channel also gives.
- * Also hands the quote pushes to a trade form as QuoteReceivedEventArgs, and runs a batch close
- * (the missing trade-service call of frmCloseMany) as ClosePositionService calls.
+ * Also hands the quote pushes to a trade form as QuoteReceivedEventArgs, sends frmCloseMany's batch
+ * close as one CustomerCloseManyService request, and closes the chosen positions of a market batch
+ * close (frmMarketOrderCloseMany) as ClosePositionService calls.
  */
 using System;
 using System.Collections.Generic;
@@ -58,7 +59,25 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         }
 
         /// <summary>
-        /// 批量平仓：指定的持仓单（lots为0时全部），或该商品（代码）的持仓按建仓先后共平lots手，逐笔经
+        /// 批量平仓（frmCloseMany）：该商品按方向建仓的持仓共平lots手，经CustomerCloseManyService一次请求按市价平仓；
+        /// 成功时的信息报回执中的平仓单（笔数与单号）。
+        /// </summary>
+        internal static OperationReturn CustomerCloseMany(int commodityId, EOpenDirectorType director, int lots)
+        {
+            CustomerCloseManyRequest request = new CustomerCloseManyRequest
+            {
+                UserID = ConstantDataContext.UserID, LoginID = ConstantDataContext.LoginID, MemberID = ConstantDataContext.MemberID, CommodityID = commodityId,
+                CloseDirector = director, ClosePositionType = EOpenType.ClientOrder, Quantity = lots
+            };
+            OperationReturn ret = Send(request, () => new CustomerCloseManyService { Request = request }.Execute());
+            CustomerCloseManyReturn closed = ret.AppendData as CustomerCloseManyReturn;
+            if (ret.Code == (int)ReturnCode.处理成功 && closed != null)
+                ret.Message = "批量平仓成功，共" + closed.CloseOrderInfo.Count + "笔平仓单：" + string.Join("、", closed.CloseOrderInfo.Select(o => o.OrderID)) + "。";
+            return ret;
+        }
+
+        /// <summary>
+        /// 市价批量平仓：指定的持仓单（lots为0时全部），或该商品（代码）的持仓按建仓先后共平lots手，逐笔经
         /// ClosePositionService按市价平仓；遇到拒绝即停止并返回其信息。
         /// </summary>
         internal static OperationReturn CloseMany(int customerId, DateTime time, string commodityCode, int lots, List<HoldPositionKey> keys)

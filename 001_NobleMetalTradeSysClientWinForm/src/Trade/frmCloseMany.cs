@@ -455,11 +455,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
         /// </summary>
         private void SubmitCloseMany()
         {
-            // The call runs synchronously on the UI thread with the customer ID, the local time,
-            // the commodity text, the lots cast to int (which truncates any fraction) and an empty
-            // position-key list.
-            OperationReturn dataReturn = TradeRequestHelper.CloseMany(ConstantDataContext.CustomerID, DateTime.Now, 
-                cmbCommodityCode.Text, (int)numClose.Value, new List<HoldPositionKey>());
+            // 多头 closes the long (buy) positions, otherwise the short ones.
+            this.CloseDirector = chk_IsMore.Checked ? EOpenDirectorType.buy : EOpenDirectorType.sale;
+            // One batch-close request runs synchronously on the UI thread with the commodity, the
+            // direction and the lots cast to int (which truncates any fraction).
+            OperationReturn dataReturn = TradeRequestHelper.CustomerCloseMany(mCommodityInfo.CommodityID, this.CloseDirector, (int)numClose.Value);
             // Invoke runs the delegate on the UI thread; since the click handler already runs
             // there, the result is handled before SubmitCloseMany returns.
             this.Invoke((MethodInvoker)delegate
