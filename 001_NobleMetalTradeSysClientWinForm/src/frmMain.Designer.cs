@@ -68,6 +68,11 @@ namespace NobleMetalTradeSys.ClientWinForm
         private DevExpress.XtraBars.BarButtonItem barButtonItem35;
         private DevExpress.XtraBars.BarButtonItem barButtonItem36;
         private DevExpress.XtraBars.BarButtonItem barButtonItem37;
+        private DevExpress.XtraBars.BarButtonItem shortcut33;
+        private DevExpress.XtraBars.BarButtonItem shortcut34;
+        private DevExpress.XtraBars.BarButtonItem shortcut35;
+        private DevExpress.XtraBars.BarButtonItem shortcut36;
+        private DevExpress.XtraBars.BarButtonItem shortcut37;
 
         protected override void Dispose(bool disposing)
         {
@@ -142,6 +147,11 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.barButtonItem35 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem36 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem37 = new DevExpress.XtraBars.BarButtonItem();
+            this.shortcut33 = new DevExpress.XtraBars.BarButtonItem();
+            this.shortcut34 = new DevExpress.XtraBars.BarButtonItem();
+            this.shortcut35 = new DevExpress.XtraBars.BarButtonItem();
+            this.shortcut36 = new DevExpress.XtraBars.BarButtonItem();
+            this.shortcut37 = new DevExpress.XtraBars.BarButtonItem();
             this.SuspendLayout();
 
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
@@ -223,6 +233,17 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem3_ItemClick);
             this.barButtonItem36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem1_ItemClick);
             this.barButtonItem37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.menuItem2_ItemClick);
+            // their hot keys F1–F5 in the order of WndProc's cases 1–5: open, limit, close, batch close, delivery
+            this.shortcut36.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F1);
+            this.shortcut36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.shortcut36_ItemClick);
+            this.shortcut37.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F2);
+            this.shortcut37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.shortcut37_ItemClick);
+            this.shortcut35.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F3);
+            this.shortcut35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.shortcut35_ItemClick);
+            this.shortcut34.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F4);
+            this.shortcut34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.shortcut34_ItemClick);
+            this.shortcut33.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F5);
+            this.shortcut33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.shortcut33_ItemClick);
             this.barStaticItem1.Caption = "用户";
             this.barStaticItem2.Caption = "网络状态";
             this.barStaticItem3.Caption = "正常";
@@ -298,7 +319,8 @@ namespace NobleMetalTradeSys.ClientWinForm
                 this.barButtonItem28, this.barButtonItem29, this.barButtonItem30,
                 this.barButtonItem31, this.barButtonItem32, this.barStaticItem5,
                 this.barButtonItem33, this.barButtonItem34, this.barButtonItem35,
-                this.barButtonItem36, this.barButtonItem37 });
+                this.barButtonItem36, this.barButtonItem37,
+                this.shortcut33, this.shortcut34, this.shortcut35, this.shortcut36, this.shortcut37 });
             this.barManager1.MainMenu = this.bar2;
             this.barManager1.StatusBar = this.bar3;
 

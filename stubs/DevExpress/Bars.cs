@@ -23,6 +23,13 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
+    /// <summary>A key combination that clicks an item while its manager's form (or an MDI child of it) has the focus.</summary>
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
     /// <summary>A command shown by its links in bars, sub-menus and popup menus.</summary>
     public class BarItem : Component
     {
@@ -40,6 +47,7 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public object Tag { get; set; }
         public string ItemShortcutKeyDisplayString { get; set; }
+        public BarShortcut ItemShortcut { get; set; }
         public Image LargeGlyph { get; set; }
         public string Caption { get => caption; set { if (caption == (value ?? "")) return; caption = value ?? ""; UpdateViews(); } }
         public bool Enabled { get => enabled; set { if (enabled == value) return; enabled = value; UpdateViews(); } }
@@ -454,8 +462,10 @@ namespace DevExpress.XtraBars
                 if (form == value) return;
                 RemoveStrips();
                 if (form != null) form.ControlAdded -= OnFormControlAdded;
+                if (form != null) form.KeyDown -= OnFormKeyDown;
                 form = value;
                 if (form != null) form.ControlAdded += OnFormControlAdded;
+                if (form is Form keyed) { keyed.KeyPreview = true; keyed.KeyDown += OnFormKeyDown; }
                 Rebuild();
             }
         }
@@ -464,6 +474,17 @@ namespace DevExpress.XtraBars
         void OnFormControlAdded(object sender, ControlEventArgs e)
         {
             if (!(e.Control is ToolStrip ts && ts.Tag is Bar)) OrderStrips();
+        }
+        /// <summary>Clicks the enabled item whose ItemShortcut is the pressed key (the form previews its controls' keys).</summary>
+        void OnFormKeyDown(object sender, KeyEventArgs e)
+        {
+            foreach (BarItem item in Items)
+            {
+                if (item.ItemShortcut == null || item.ItemShortcut.Key != e.KeyData || !item.Enabled) continue;
+                e.Handled = e.SuppressKeyPress = true;
+                item.PerformClick();
+                return;
+            }
         }
         public Bar MainMenu { get => mainMenu; set { if (mainMenu == value) return; mainMenu = value; Rebuild(); } }
         public Bar StatusBar { get => statusBar; set { if (statusBar == value) return; statusBar = value; Rebuild(); } }

@@ -393,6 +393,43 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void HotKeyF2InTheMainWindowOpensTheLimitOrderForm()
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            string opened = null;
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                // the form is modal: it is closed from its own message loop
+                answer.Tick += (s, a) =>
+                {
+                    foreach (frmMarketOrdersPositions form in Application.OpenForms.OfType<frmMarketOrdersPositions>().Where(f => f.Visible).ToList())
+                    {
+                        opened = form.Text;
+                        form.Close();
+                    }
+                };
+                try
+                {
+                    PumpUntil(() => false, 0.3);
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                        other.Close();
+                    answer.Start();
+                    // the key reaches a control of the main window as from the keyboard (its window procedure)
+                    Control inside = main.Controls.OfType<MdiClient>().Single();
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(inside, new object[] { Message.Create(inside.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero) });
+                    PumpUntil(() => opened != null);
+                }
+                finally
+                {
+                    main.Close();
+                }
+            }
+            Assert.Equal("限价挂单", opened);
+        }
+
+        [Fact]
         public void QuotationShowsTheQuotePushesPerCommodity()
         {
             frmQuotation form = new frmQuotation();
