@@ -181,11 +181,11 @@ namespace NobleMetalTradeSys.Tests
         }
 
         /// <summary>Opens the open-position form as the main window does, answering its boxes (Yes to questions); returns their texts.</summary>
-        private List<string> OpenPositionForm(out frmMarketOrdersPositions form)
+        private List<string> OpenPositionForm(out frmMarketOrdersPositions form, EOrderType orderType = EOrderType.Open)
         {
             List<string> texts = new List<string>();
             DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            form = new frmMarketOrdersPositions { OrderAmountHandler = (name, lots, unit) => false };
+            form = new frmMarketOrdersPositions { OrderType = orderType, OrderAmountHandler = (name, lots, unit) => false };
             form.Show();
             return texts;
         }
@@ -250,13 +250,15 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void LimitOrderAboveTheAskIsRefusedBelowItIsPlaced()
+        public void LimitOrderAboveTheAskIsRefusedBelowItIsPlacedAtTheTypedPrice()
         {
             frmMarketOrdersPositions form;
-            List<string> texts = OpenPositionForm(out form);
+            List<string> texts = OpenPositionForm(out form, EOrderType.Limit);
+            decimal typed;
             try
             {
                 frmMarketOrdersPositions shown = form;
+                Assert.Equal("限价挂单", form.Text);
                 PumpUntil(() => { Call(shown, "GetCurrentLastQuote"); return Field<double>(shown, "_askPrice") > 0; });
                 double ask = Field<double>(form, "_askPrice");
                 Field<NumericUpDown>(form, "seUnit").Value = 1;
@@ -265,7 +267,11 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Single(texts);
                 Assert.StartsWith("买入挂单价须低于当前卖价", texts[0]);
 
-                Field<NumericUpDown>(form, "sePrice").Value = (decimal)ask - 20;
+                typed = Math.Round((decimal)ask - 20, 2);
+                Field<NumericUpDown>(form, "sePrice").Value = typed;
+                // quotes pushed meanwhile leave the typed price
+                PumpUntil(() => false, 2.2);
+                Assert.Equal(typed, Field<NumericUpDown>(form, "sePrice").Value);
                 Click(form, "btnPlaceLimitOpenPositionOrder_Click");
             }
             finally
@@ -273,12 +279,40 @@ namespace NobleMetalTradeSys.Tests
                 DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
             }
             Assert.Equal(2, texts.Count);
-            Assert.Contains(frmIndex.QueryLimitOrders(), o => o.LimitOrderID != 700001 && o.Quantity == 1);
+            LimitOrderDetail placed = frmIndex.QueryLimitOrders().Single(o => o.LimitOrderID != 700001);
+            Assert.Equal(1, placed.Quantity);
+            Assert.Equal((double)typed, placed.OrderPrice, 2);
         }
 
         [Fact]
-        public void BatchCloseRefusesZeroLotsThenClosesTheCommoditysPositions()
+        public void LimitOrderOnTheChosenAU1KGoesOutForAU1K()
         {
+            frmMarketOrdersPositions form;
+            List<string> texts = OpenPositionForm(out form, EOrderType.Limit);
+            try
+            {
+                DevExpress.XtraEditors.ComboBoxEdit commodities = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboCommodityClass");
+                Assert.Equal(new[] { "黄金100克", "黄金1千克", "白银15千克", "铂金100克", "钯金100克" }, commodities.Properties.Items.Cast<object>().Select(i => i.ToString()));
+                commodities.EditValue = "黄金1千克";
+                frmMarketOrdersPositions shown = form;
+                PumpUntil(() => { Call(shown, "GetCurrentLastQuote"); return Field<double>(shown, "_askPrice") > 0; });
+                Field<NumericUpDown>(form, "seUnit").Value = 1;
+                Field<NumericUpDown>(form, "sePrice").Value = 400;
+                Click(form, "btnPlaceLimitOpenPositionOrder_Click");
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.ShowOverride = null;
+            }
+            Assert.Single(texts);
+            Assert.Equal(2, frmIndex.QueryLimitOrders().Single(o => o.LimitOrderID != 700001).CommodityID);
+        }
+
+        [Fact]
+        public void BatchCloseRefusesZeroLotsThenClosesTheCommoditysLongPositionsInOneRequest()
+        {
+            int single = 0;
+            exchange.On<exchmsg.ClosePositionReq>(CommandCodeType.Close_Position_Req, (s, req) => single++);
             List<string> texts = new List<string>();
             DevExpress.XtraEditors.XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
             frmCloseMany form = new frmCloseMany();
@@ -292,6 +326,7 @@ namespace NobleMetalTradeSys.Tests
                 Click(form, "CloseMany");
                 Assert.Equal(new[] { "批量平仓手数必须大于0" }, texts);
 
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chk_IsMore").Checked = true;
                 Field<NumericUpDown>(form, "numClose").Value = 2;
                 Click(form, "CloseMany");
             }
@@ -301,7 +336,8 @@ namespace NobleMetalTradeSys.Tests
             }
             Assert.Equal(3, texts.Count);
             Assert.StartsWith("批量平仓:", texts[1]);
-            Assert.Equal("批量平仓成功，共平仓2手。", texts[2]);
+            Assert.Equal(0, single);
+            Assert.Equal("批量平仓成功，共1笔平仓单：" + exchange.State.ClosedOrders.Single(o => o.OpenPositionId == 900001).ClosePositionId + "。", texts[2]);
             Assert.DoesNotContain(frmIndex.QueryHoldPositions(), h => h.CommodityID == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
@@ -354,6 +390,43 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(new[] { "批量平仓成功，共平仓1手。" }, texts);
             Assert.Contains(frmIndex.QueryHoldPositions(), h => h.HoldPositionId == 900001 && h.Quantity == 1);
             Assert.Equal(DialogResult.OK, form.DialogResult);
+        }
+
+        [Fact]
+        public void HotKeyF2InTheMainWindowOpensTheLimitOrderForm()
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            string opened = null;
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                // the form is modal: it is closed from its own message loop
+                answer.Tick += (s, a) =>
+                {
+                    foreach (frmMarketOrdersPositions form in Application.OpenForms.OfType<frmMarketOrdersPositions>().Where(f => f.Visible).ToList())
+                    {
+                        opened = form.Text;
+                        form.Close();
+                    }
+                };
+                try
+                {
+                    PumpUntil(() => false, 0.3);
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                        other.Close();
+                    answer.Start();
+                    // the key reaches a control of the main window as from the keyboard (its window procedure)
+                    Control inside = main.Controls.OfType<MdiClient>().Single();
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(inside, new object[] { Message.Create(inside.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero) });
+                    PumpUntil(() => opened != null);
+                }
+                finally
+                {
+                    main.Close();
+                }
+            }
+            Assert.Equal("限价挂单", opened);
         }
 
         /// <summary>Runs act while handling each form it opens once (modal ones included); returns the 市价建仓 windows seen (commodity, direction, caption), each closed.</summary>
