@@ -71,8 +71,9 @@ namespace ExchangeServer
                 sign.Signed = false;
                 return Success;
             });
+            // Rows BeginRow to EndRow (from 1) of the bulletins newest first; TotalRecordNum counts them all
             AnswerPages<BulletinQueryReq, BulletinQueryRes, BulletinQueryRes.BulletinInfoGroup>(CommandCodeType.Bulletin_Query_Req, CommandCodeType.Bulletin_Query_Res,
-                (account, req) => State.Bulletins.OrderByDescending(b => b.PublishDate).Select(b => new BulletinQueryRes.BulletinInfoGroup
+                (account, req) => State.Bulletins.OrderByDescending(b => b.PublishDate).Where((b, i) => i + 1 >= req.BeginRow && i + 1 <= req.EndRow).Select(b => new BulletinQueryRes.BulletinInfoGroup
                 {
                     BulletinId = (int)b.BulletinId, BulletinMethod = b.Method, BulletinType = b.BulletinType, BulletinPriority = b.Priority, BulletinStatus = 1,
                     BulletinHeader = b.Header, BulletinContent = b.Content, PublisherName = b.Publisher, PublishDate = b.PublishDate,
@@ -80,7 +81,7 @@ namespace ExchangeServer
                 }).ToList(),
                 (res, page, all) =>
                 {
-                    res.TotalRecordNum = all.Count;
+                    res.TotalRecordNum = State.Bulletins.Count;
                     res.BulletinInfo.AddRange(page);
                 });
             Answer<ReadBulletinReq, ReadBulletinRes>(CommandCodeType.ReadBulletin_Req, CommandCodeType.ReadBulletin_Res, (account, req, res) =>

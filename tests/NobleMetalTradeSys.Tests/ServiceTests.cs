@@ -151,12 +151,17 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void BulletinQueryAnswersWithItsLastPacket()
+        public void BulletinQueryAnswersThePageAskedOfTheNewestFirstList()
         {
-            var ret = Run<BulletinQueryReturn>(new BulletinQueryRequest(), r => new BulletinQueryService { Request = r }.Execute());
+            ExchangeFixture.LogIn(exchange);
+            var newestFirst = exchange.State.Bulletins.OrderByDescending(b => b.PublishDate).Select(b => (int)b.BulletinId).ToList();
 
-            Assert.Equal(99999, ret.RetCode);
-            Assert.Equal(1, ret.PackageFlag);
+            var page1 = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 1, EndRow = 1 }, r => new BulletinQueryService { Request = r }.Execute());
+            var page2 = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 2, EndRow = 2 }, r => new BulletinQueryService { Request = r }.Execute());
+
+            Assert.Equal(newestFirst.Take(1), page1.CurrentPacketData.Select(b => b.BulletinId));
+            Assert.Equal(newestFirst.Skip(1).Take(1), page2.CurrentPacketData.Select(b => b.BulletinId));
+            Assert.Equal(new[] { newestFirst.Count, newestFirst.Count }, new[] { page1.TotalRecordNum, page2.TotalRecordNum });
         }
 
         [Fact]
