@@ -1,6 +1,7 @@
 // Stand-in for the exchange server: the customer trade report queries (CustmTradeReport*), answered
 // for the logged-in account from its positions, closed orders, limit orders, delivery orders and
 // flows in the request's date range: BeginDate to the end of EndDate's day, unix milliseconds.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using exchmsg;
@@ -39,7 +40,7 @@ namespace ExchangeServer
                     }
                 },
                 (res, page, all) => { res.AllRecordNum = all.Count; res.CustmTradeReportOrgInfoList.AddRange(page); });
-            // One row: cash in/out, closing profit/loss and commission in the range, the balance before it, balance and margins now
+            // One row: cash in/out, closing profit/loss and commission in the range, the balances before it and at its end (from the flows), margins now
             AnswerPages<CustmTradeReportAccountQueryReq, CustmTradeReportAccountQueryRes, CustmTradeReportAccountQueryRes.CustmTradeReportAccountGroup>(
                 CommandCodeType.CustmTradeReportAccountQueryReq, CommandCodeType.CustmTradeReportAccountQueryRes,
                 (account, req) =>
@@ -54,7 +55,8 @@ namespace ExchangeServer
                         new CustmTradeReportAccountQueryRes.CustmTradeReportAccountGroup
                         {
                             CashIO = flows.Where(f => f.OperType == 1 || f.OperType == 2).Sum(f => f.Amount), ClosePL = closePL, Commision = commission,
-                            PreDayBalance = fund.Amount - Flows(account).Where(f => f.OperDate >= req.BeginDate).Sum(f => f.Amount), Balance = fund.Amount, NetPL = closePL - commission,
+                            PreDayBalance = Flows(account).Where(f => f.OperDate < req.BeginDate).Sum(f => f.Amount),
+                            Balance = Flows(account).Where(f => InRange(f.OperDate, 0, req.EndDate)).Sum(f => f.Amount), NetPL = closePL - commission,
                             PerfMargin = fund.PerformanceReserve, TradeReserve = Available(fund), FrozenReserve = fund.FreezenReserve,
                             OpenDate = account.OpenDate, OrgName = account.OrgName
                         }
@@ -111,10 +113,10 @@ namespace ExchangeServer
                 (res, page, all) => { res.AllRecordNum = all.Count; res.CustmTradeReportDeliveryList.AddRange(page); });
         }
 
-        /// <summary>From begin to the end of end's day (positions and limit orders still open count from 0: those existing by the end).</summary>
+        /// <summary>From begin to the end of end's (local) day (positions and limit orders still open count from 0: those existing by the end).</summary>
         private static bool InRange(long date, long begin, long end)
         {
-            return date >= begin && date < end + 86400000;
+            return date >= begin && date < new DateTimeOffset(DateTimeOffset.FromUnixTimeMilliseconds(end).LocalDateTime.Date.AddDays(1)).ToUnixTimeMilliseconds();
         }
 
         /// <summary>The commodity, or an empty one for an id the state does not hold.</summary>

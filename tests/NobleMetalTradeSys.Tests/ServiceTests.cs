@@ -128,11 +128,18 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void CustomerTradeReportReturnsItsRows()
         {
-            var ret = Run<CustmTradeReportClosepositionQueryReturn>(new CustmTradeReportClosepositionQueryRequest { LoginAccount = "demo01" }, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
+            ExchangeFixture.LogIn(exchange);
+            // the seed's closed order 800001 is the only one closed on its day; the client asks for whole days
+            DateTime day = DateTimeOffset.FromUnixTimeMilliseconds(1765852200000).LocalDateTime.Date;
+            var request = new CustmTradeReportClosepositionQueryRequest
+            {
+                LoginAccount = "demo01", BeginDate = new DateTimeOffset(day).ToUnixTimeMilliseconds(), EndDate = new DateTimeOffset(day.AddDays(1)).ToUnixTimeMilliseconds() - 1
+            };
+
+            var ret = Run<CustmTradeReportClosepositionQueryReturn>(request, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
 
             Assert.Equal(99999, ret.RetCode);
-            Assert.Equal("demo01", ret.LoginAccount);
-            Assert.Empty(ret.CurrentPacketData);
+            Assert.Equal("800001 320", string.Join(",", ret.CurrentPacketData.Select(c => c.ClosePositionId + " " + c.ProfitOrLoss)));
         }
 
         [Fact]
