@@ -1,4 +1,4 @@
-// Stand-in for the exchange server: listener on 127.0.0.1, handler table, generic replies and pushes.
+// Stand-in for the exchange server: listener on 127.0.0.1, handler table, refusals and pushes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Command;
 using ProtoBuf;
 
@@ -15,12 +16,19 @@ namespace ExchangeServer
     /// <summary>
     /// Answers the client's transport: frames of a 4-byte big-endian header length, a protobuf
     /// PackageHeader (Command = CommandCodeType code) and a protobuf exchmsg body. A request code
-    /// with a handler in the table goes to it; any other known request code gets a well-formed reply
-    /// of its response type (RetCode 99999, SID echoed); unknown or muted codes get no answer.
+    /// with a handler in the table goes to it; any other known request code is refused with a reply
+    /// of its response type (RetCode NotLoggedIn before login, else UnknownCommand; SID echoed);
+    /// codes with no response code and muted codes get no answer.
     /// </summary>
     public partial class Exchange
     {
         public const int Success = 99999;
+
+        /// <summary>The refusal of a request before login (or after logout): 1653 账号未登录.</summary>
+        public const int NotLoggedIn = (int)ErrorCode.账号未登录;
+
+        /// <summary>The refusal of a request the stand-in does not handle: 11003 未知的命令码.</summary>
+        public const int UnknownCommand = (int)ErrorCode.未知的命令码;
 
         private readonly Dictionary<int, Action<ExchangeSession, byte[]>> handlers = new Dictionary<int, Action<ExchangeSession, byte[]>>();
 
@@ -150,7 +158,7 @@ namespace ExchangeServer
             }
             else if (responses.TryGetValue(code, out response))
             {
-                session.Send(response.Key, GenericReply(response.Value, ReadSid(body)));
+                session.Send(response.Key, Refusal(response.Value, ReadSid(body), session.Account == null ? NotLoggedIn : UnknownCommand));
             }
             else
             {
@@ -158,11 +166,11 @@ namespace ExchangeServer
             }
         }
 
-        /// <summary>A reply of the response type with RetCode 99999, the SID and PackageFlag 1 (last packet).</summary>
-        private static object GenericReply(Type type, string sid)
+        /// <summary>A reply of the response type with the refusal's RetCode, the SID and PackageFlag 1 (last packet), no data.</summary>
+        private static object Refusal(Type type, string sid, int retCode)
         {
             object reply = type == null ? new GenericRes() : Activator.CreateInstance(type);
-            Set(reply, "RetCode", Success);
+            Set(reply, "RetCode", retCode);
             Set(reply, "SID", sid);
             Set(reply, "PackageFlag", 1);
             return reply;

@@ -1,4 +1,5 @@
-// Stand-in for the exchange server: the requests it answers from its state, and the pushes it sends.
+// Stand-in for the exchange server: the requests it answers from its state, and the pushes it sends;
+// heartbeat and login are answered before login, every other request then is refused (NotLoggedIn).
 // Add a handler with On<TReq>(CommandCodeType.Xxx_Req, ...), or Answer/AnswerPages for a reply filled
 // from the state, in RegisterHandlers or the Register* methods of TradeHandlers, AccountHandlers, ReportHandlers.
 using System;
@@ -21,7 +22,9 @@ namespace ExchangeServer
         {
             On<HeartReq>(CommandCodeType.HEART_BEAT_REQ, (session, req) => session.Send(CommandCodeType.HEART_BEAT_RES, new HeartRes { SID = req.SID }));
             On<LoginReq>(CommandCodeType.Login_Req, Login);
-            On<CommodityMainInfoReq>(CommandCodeType.GoodsMainInfoQuery_Req, QueryCommodities);
+            On<PlaceOrderLoginOutReq>(CommandCodeType.PlaceOrderLoginOut_Req, Logout);
+            AnswerPages<CommodityMainInfoReq, CommodityMainInfoRes, CommodityMainInfoRes.CommodityMainInfo>(CommandCodeType.GoodsMainInfoQuery_Req, CommandCodeType.GoodsMainInfoQuery_Res,
+                QueryCommodities, (res, page, all) => res.CommodityMainInfos.AddRange(page));
             RegisterTradeHandlers();
             RegisterAccountHandlers();
             AnswerPages<CustomerLimitPositionQueryReq, CustomerSelfLimitPositionQueryRes, CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup>(
@@ -63,15 +66,14 @@ namespace ExchangeServer
         /// Registers a request answered by one reply of type TRes: under the State lock the handler
         /// fills the reply for the session's account and returns its RetCode; RetCode, the request's
         /// SID and LoginId, and PackageFlag 1 are set here. Before login there is no account to
-        /// answer from: the reply is the generic one (RetCode 99999, no data), as for a request
-        /// without a handler.
+        /// answer from: the request is refused with NotLoggedIn and no data.
         /// </summary>
         private void Answer<TReq, TRes>(int requestCode, int responseCode, Func<Account, TReq, TRes, int> handler) where TRes : new()
         {
             On<TReq>(requestCode, (session, req) =>
             {
                 TRes res = new TRes();
-                int retCode = Success;
+                int retCode = NotLoggedIn;
                 if (session.Account != null)
                 {
                     lock (State)
@@ -86,20 +88,22 @@ namespace ExchangeServer
         /// <summary>
         /// Registers a list query: rows(account, request) builds the reply rows under the State lock;
         /// they go out State.PageSize per packet (PackageFlag 0 more, 1 last) and fill(reply, rows
-        /// of the packet, all rows) puts them into each packet. Before login the reply is the generic
-        /// one (one empty packet, RetCode 99999).
+        /// of the packet, all rows) puts them into each packet. Before login the request is refused
+        /// with one empty packet, RetCode NotLoggedIn.
         /// </summary>
         private void AnswerPages<TReq, TRes, TRow>(int requestCode, int responseCode, Func<Account, TReq, List<TRow>> rows, Action<TRes, List<TRow>, List<TRow>> fill) where TRes : new()
         {
             On<TReq>(requestCode, (session, req) =>
             {
-                List<TRow> all = new List<TRow>();
-                if (session.Account != null)
+                if (session.Account == null)
                 {
-                    lock (State)
-                    {
-                        all = rows(session.Account, req);
-                    }
+                    session.Send(responseCode, Head(new TRes(), req, NotLoggedIn, 1, 0));
+                    return;
+                }
+                List<TRow> all;
+                lock (State)
+                {
+                    all = rows(session.Account, req);
                 }
                 session.SendPages(responseCode, all, State.PageSize, (page, flag, num) =>
                 {
@@ -182,23 +186,25 @@ namespace ExchangeServer
             }
         }
 
-        /// <summary>Commodity main info, CommodityId -1 for all, State.PageSize rows per packet.</summary>
-        private void QueryCommodities(ExchangeSession session, CommodityMainInfoReq req)
+        /// <summary>Ends the session's login: a later request on the connection is refused as not logged in (NotLoggedIn too when none was).</summary>
+        private void Logout(ExchangeSession session, PlaceOrderLoginOutReq req)
         {
-            var rows = State.Commodities.Where(c => req.CommodityId == -1 || c.CommodityId == req.CommodityId).ToList();
-            session.SendPages(CommandCodeType.GoodsMainInfoQuery_Res, rows, State.PageSize, (page, flag, num) =>
+            int retCode = session.Account == null ? NotLoggedIn : Success;
+            session.Account = null;
+            session.Send(CommandCodeType.PlaceOrderLoginOut_Res, Head(new PlaceOrderLoginOutRes(), req, retCode, 1, 0));
+        }
+
+        /// <summary>Commodity main info, CommodityId -1 for all.</summary>
+        private List<CommodityMainInfoRes.CommodityMainInfo> QueryCommodities(Account account, CommodityMainInfoReq req)
+        {
+            return State.Commodities.Where(c => req.CommodityId == -1 || c.CommodityId == req.CommodityId).Select(c => new CommodityMainInfoRes.CommodityMainInfo
             {
-                CommodityMainInfoRes res = new CommodityMainInfoRes { RetCode = Success, SID = req.SID, LoginId = req.LoginId, PackageFlag = flag, PackageNum = num };
-                res.CommodityMainInfos.AddRange(page.Select(c => new CommodityMainInfoRes.CommodityMainInfo
-                {
-                    CommodityId = c.CommodityId, CommodityCode = c.CommodityCode, CommodityName = c.CommodityName,
-                    CommoditySName = c.CommoditySName, NobleMetalType = c.NobleMetalType, TradeMode = c.TradeMode,
-                    AgreeUnit = c.AgreeUnit, MinPriceUnit = c.MinPriceUnit, WeightUnit = c.WeightUnit, Currency = c.Currency,
-                    CommodityClass = c.CommodityClass, CommodityClassName = c.CommodityClassName, MarketStatus = c.MarketStatus,
-                    CommodityStatus = c.CommodityStatus, DisplayUnit = c.DisplayUnit, Desc = "", TransferRate = ""
-                }));
-                return res;
-            });
+                CommodityId = c.CommodityId, CommodityCode = c.CommodityCode, CommodityName = c.CommodityName,
+                CommoditySName = c.CommoditySName, NobleMetalType = c.NobleMetalType, TradeMode = c.TradeMode,
+                AgreeUnit = c.AgreeUnit, MinPriceUnit = c.MinPriceUnit, WeightUnit = c.WeightUnit, Currency = c.Currency,
+                CommodityClass = c.CommodityClass, CommodityClassName = c.CommodityClassName, MarketStatus = c.MarketStatus,
+                CommodityStatus = c.CommodityStatus, DisplayUnit = c.DisplayUnit, Desc = "", TransferRate = ""
+            }).ToList();
         }
 
         /// <summary>Moves each quote by a random step of its commodity's MinPriceUnit and pushes it to logged-in sessions.</summary>

@@ -21,6 +21,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void LoadedCommoditiesFillTheCacheAndRefreshRegisteredControls()
         {
+            ExchangeFixture.LogIn(exchange);
             string refreshed = null;
             var control = new RegControlData { FrmName = "frmTest", CtrlName = "cmbCommodity", UpdateFunc = e => refreshed = e.CtrlName };
             RegControlCommon.CommodityListControlAdd(control);

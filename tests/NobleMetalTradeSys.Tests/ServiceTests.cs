@@ -205,11 +205,16 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
-        public void LogoutIsAnswered()
+        public void LogoutEndsTheLoginSoALaterRequestIsRefused()
         {
+            ExchangeFixture.LogIn(exchange);
+
             var ret = Run<LoginOutReturn>(new LoginOutRequest { LoginID = 1001 }, r => new LoginOutService { Request = r }.Execute());
+            var after = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 1, EndRow = 100 }, r => new BulletinQueryService { Request = r }.Execute());
 
             Assert.Equal(99999, ret.RetCode);
+            Assert.Equal((int)ErrorCode.账号未登录, after.RetCode);
+            Assert.Empty(after.CurrentPacketData);
         }
     }
 }
