@@ -49,28 +49,45 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void CustomerTradeReportReturnsItsRows()
         {
-            var ret = Run<CustmTradeReportClosepositionQueryReturn>(new CustmTradeReportClosepositionQueryRequest { LoginAccount = "demo01" }, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
+            ExchangeFixture.LogIn(exchange);
+            // the seed's closed order 800001 is the only one closed on its day; the client asks for whole days
+            DateTime day = DateTimeOffset.FromUnixTimeMilliseconds(1765852200000).LocalDateTime.Date;
+            var request = new CustmTradeReportClosepositionQueryRequest
+            {
+                LoginAccount = "demo01", BeginDate = new DateTimeOffset(day).ToUnixTimeMilliseconds(), EndDate = new DateTimeOffset(day.AddDays(1)).ToUnixTimeMilliseconds() - 1
+            };
+
+            var ret = Run<CustmTradeReportClosepositionQueryReturn>(request, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
 
             Assert.Equal(99999, ret.RetCode);
-            Assert.Equal("demo01", ret.LoginAccount);
-            Assert.Empty(ret.CurrentPacketData);
+            Assert.Equal("800001 320", string.Join(",", ret.CurrentPacketData.Select(c => c.ClosePositionId + " " + c.ProfitOrLoss)));
         }
 
         [Fact]
-        public void BulletinQueryAnswersWithItsLastPacket()
+        public void BulletinQueryAnswersThePageAskedOfTheNewestFirstList()
         {
-            var ret = Run<BulletinQueryReturn>(new BulletinQueryRequest(), r => new BulletinQueryService { Request = r }.Execute());
+            ExchangeFixture.LogIn(exchange);
+            var newestFirst = exchange.State.Bulletins.OrderByDescending(b => b.PublishDate).Select(b => (int)b.BulletinId).ToList();
 
-            Assert.Equal(99999, ret.RetCode);
-            Assert.Equal(1, ret.PackageFlag);
+            var page1 = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 1, EndRow = 1 }, r => new BulletinQueryService { Request = r }.Execute());
+            var page2 = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 2, EndRow = 2 }, r => new BulletinQueryService { Request = r }.Execute());
+
+            Assert.Equal(newestFirst.Take(1), page1.CurrentPacketData.Select(b => b.BulletinId));
+            Assert.Equal(newestFirst.Skip(1).Take(1), page2.CurrentPacketData.Select(b => b.BulletinId));
+            Assert.Equal(new[] { newestFirst.Count, newestFirst.Count }, new[] { page1.TotalRecordNum, page2.TotalRecordNum });
         }
 
         [Fact]
-        public void LogoutIsAnswered()
+        public void LogoutEndsTheLoginSoALaterRequestIsRefused()
         {
+            ExchangeFixture.LogIn(exchange);
+
             var ret = Run<LoginOutReturn>(new LoginOutRequest { LoginID = 1001 }, r => new LoginOutService { Request = r }.Execute());
+            var after = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 1, EndRow = 100 }, r => new BulletinQueryService { Request = r }.Execute());
 
             Assert.Equal(99999, ret.RetCode);
+            Assert.Equal((int)ErrorCode.账号未登录, after.RetCode);
+            Assert.Empty(after.CurrentPacketData);
         }
     }
 }
