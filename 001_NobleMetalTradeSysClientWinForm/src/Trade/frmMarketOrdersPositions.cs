@@ -1164,7 +1164,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
             recent.Insert(0, this._openDirector == EOpenDirectorType.buy ? this._askPrice : this._bidPrice);
             this.lvUpdateListView.Numbers = recent.Take(10).ToList();
             this.txtCurrentTime.Text = DateTime.Now.ToString("HH:mm:ss");
-            if (this.sePrice.Value == 0 || this._orderType == EOrderType.Open)
+            // 市价建仓随行情；限价挂单只在价格为空时取行情价，用户输入中不读 Value（读取会重排输入的文本）。
+            if (this._orderType == EOrderType.Open || (!this.sePrice.ContainsFocus && this.sePrice.Value == 0))
             {
                 this.sePrice.Value = (decimal)this.BuyPrice;
             }
