@@ -108,7 +108,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
     }
 
     /// <summary>
-    /// 建仓窗口的商品类别：本版本按商品交易，每个商品即一个类别（类别ID为商品ID，类别名为商品名）；
+    /// 建仓窗口的商品类别：按商品交易，每个商品即一个类别（类别ID为商品ID，类别名为商品名）；
     /// 每手单位数（可用资金按此折算手数）与单位文字。
     /// </summary>
     public class TradeCommodityClass : CommodityClassInfo
