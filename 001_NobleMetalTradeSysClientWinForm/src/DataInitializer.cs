@@ -152,8 +152,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             }
             else if (orderType == EOrderType.PutOffOrder)
             {
-                // PutOffOrder sends one delivery query per commodity returned by GetComm, built
-                // from the commodity ID and the fixed argument 4. WaitTaskCompleted is not called
+                // PutOffOrder sends one delivery query per commodity returned by GetComm whose
+                // request builds, from the commodity ID and the fixed argument 4. WaitTaskCompleted is not called
                 // on this path.
                 CommodityService dork = new CommodityService();
                 var dorklist = dork.GetComm();
@@ -161,16 +161,18 @@ namespace NobleMetalTradeSys.ClientWinForm
                 foreach (var d in dorklist)
                 {
                     var buffer = this.BuildPutOffOrderListAndQueryReq(d.ID, 4);
-                    // The null check governs only StartTask. The request below is created and sent
-                    // whatever the buffer holds.
+                    // The null check governs StartTask and the send, so a null buffer sends no
+                    // request.
                     if (buffer != null)//某些码报的交收交割日期错误，不能转向时需要屏蔽无效的请求数据
+                    {
                         StartTask();
-                    SocketRequest item = new SocketRequest();
-                    item.Request = buffer;
-                    SocketRequestManager.SendRequest(item, QueryDataModule.DeliveryCommodityool);//要求生成EntrustCommand字段
+                        SocketRequest item = new SocketRequest();
+                        item.Request = buffer;
+                        SocketRequestManager.SendRequest(item, QueryDataModule.DeliveryCommodityool);//要求生成EntrustCommand字段
+                    }
 
                     // Sets each commodity's slot in commodityHoldPositionOrderSummaryHashtable to
-                    // null right after its request is sent.
+                    // null after its request, whether or not one was sent.
                     SubscribeDataManager.commodityHoldPositionOrderSummaryHashtable[d.ID] = null;
                 }
             }
@@ -363,21 +365,41 @@ namespace NobleMetalTradeSys.ClientWinForm
 
         /// <summary>
         /// Merges hold-position summaries into CommodityInfoList under the shared lock and returns
-        /// the same list. A null list returns at once, so a call with a detail and no list changes
-        /// nothing. Each summary is applied only when holdDetail is non-null, so a call with a list
-        /// and no detail also writes nothing.
+        /// the same list. A null list stores the detail on its commodity's existing entry and
+        /// returns. A call with a list and no detail updates or adds each entry's summaries only.
         /// </summary>
         private List<HoldPositionOrderSummary> AssignData2CommoditySummary(HoldPositionOrderDetail holdDetail, List<HoldPositionOrderSummary> list)
         {
             lock (SubscribeDataManager.locker)
             {
                 if (list == null)
+                {
+                    // A detail without a list is stored on the existing entry for its commodity.
+                    if (holdDetail != null)
+                    {
+                        var entry = SubscribeDataManager.CommodityInfoList.Find(s => s.Commodity.ID == holdDetail.CommodityID);
+                        if (entry != null)
+                            entry.HoldPositionDetail = holdDetail;
+                    }
                     return list;
+                }
                 foreach (var temp in list)
                 {
                     // Finds the existing entry by commodity ID. A null result leads to the branch
                     // below that creates and adds a new entry.
                     var summary = SubscribeDataManager.CommodityInfoList.Find(s => s.Commodity.ID == temp.CommodityID);
+                    if (holdDetail == null)
+                    {
+                        // A list without a detail updates or adds the entry's summaries only.
+                        if (summary == null)
+                        {
+                            summary = new CommodityInfo();
+                            summary.Commodity = temp.Commodity;
+                            SubscribeDataManager.CommodityInfoList.Add(summary);
+                        }
+                        summary.BSSummaryList = temp.BSSummaryList;
+                        continue;
+                    }
                     if (holdDetail != null)
                     {
                         if (null != holdDetail)
@@ -527,10 +549,9 @@ namespace NobleMetalTradeSys.ClientWinForm
                             foreach (var temp in list)
                             {
                                 // Each summary replaces the BSSummaryList of the entry with the
-                                // same commodity ID. The entry must already exist, because the
-                                // braces below are a plain block and commodityInfo is used
-                                // directly.
+                                // same commodity ID. Summaries without an entry are skipped.
                                 var commodityInfo = SubscribeDataManager.CommodityInfoList.Find(s => s.Commodity.ID == temp.CommodityID);
+                                if (commodityInfo != null)
                                 {
                                     commodityInfo.BSSummaryList = temp.BSSummaryList;
                                 }
@@ -551,12 +572,12 @@ namespace NobleMetalTradeSys.ClientWinForm
                             {
                                 // The first order's FontDirection decides the field: Buy writes
                                 // TranPriceSummary, any other value writes DeferPriceSummary.
-                                // OrderList must hold at least one order.
-                                if (limitDetail.OrderList[0].FontDirection == EBSDirection.Buy)
+                                // An empty OrderList writes neither.
+                                if (limitDetail.OrderList.Count > 0 && limitDetail.OrderList[0].FontDirection == EBSDirection.Buy)
                                 {
                                     commodityInfo.TranPriceSummary = limitDetail.OrderList[0].Price;
                                 }
-                                else
+                                else if (limitDetail.OrderList.Count > 0)
                                 {
                                     commodityInfo.DeferPriceSummary = limitDetail.OrderList[0].Price;
                                 }
