@@ -134,9 +134,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
                 if (serverGroupList != null)
                 {
                     ServerGroupInfo info = f.GroupInfo;
-                    // The new Id is one past the current maximum, so Ids 1 and 3 give 4. Max
-                    // throws on an empty list, so at least one group must already exist.
-                    info.Id = serverGroupList.Max(s => s.Id) + 1;
+                    // The new Id is one past the current maximum, so Ids 1 and 3 give 4. An
+                    // empty list gives Id 1.
+                    info.Id = serverGroupList.Count > 0 ? serverGroupList.Max(s => s.Id) + 1 : 1;
                     serverGroupList.Add(info);
                     XtraMessageBox.Show("地址已添加，要保存请记得关闭网络服务器地址设置窗口!", "提示");
                 }
