@@ -295,12 +295,13 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         {
             double dExistPrice = 0;
             var commodity = CommodityService.Instance.GetCommodity().Find(s => s.CommodityId == CommodityId);
-            if (commodity != null)
-                dExistPrice = commodity.existPrice;
+            if (commodity == null)
+                return double.NaN;
+            dExistPrice = commodity.existPrice;
 
             // Direction 1 gains when the price rises: current 305, held at 300 and quantity 2 give
-            // 10, and any other direction gives -10. Without a cached commodity the current price
-            // is 0, so the same inputs give -600 for direction 1.
+            // 10, and any other direction gives -10. Without a cached commodity there is no
+            // current price and the result is NaN.
             return (OpenDirector == 1) ? (dExistPrice - HoldPositionPric) * HoldQuantity : (HoldPositionPric - dExistPrice) * HoldQuantity;
         }
 
