@@ -2,8 +2,8 @@
  * Collects the entries the customer fund report prints. An instance is created with a query type,
  * and Execute copies the cached client accounts into the static AccountData. Each account gives
  * one entry, holding the account's Uses as InterestFunds and a formatted status label as
- * QueryTime. Because AccountData is static, every instance and ReportData read and extend the same
- * list.
+ * QueryTime. Because AccountData is static, every instance and ReportData read the same list, and
+ * each query of type 0 replaces it.
  */
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.Model.ReportManage;
@@ -30,7 +30,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
     public class ReportCustomerFundInfoContext
     {
         /// <summary>
-        /// Created once and shared by every instance.
+        /// Shared by every instance; each query of type 0 replaces it.
         /// </summary>
         private static CTRAccountInfo accountData = new CTRAccountInfo();//现货延期保证金明细表
 
@@ -64,6 +64,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
             }
 
             //查询本地缓存的交易账户信息
+            AccountData = new CTRAccountInfo();
             var list = UserService.Instance.GetClientAccountList();
             list.ForEach(s =>
                       {
@@ -71,8 +72,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                           // the last account's balance.
                           dDaysBalanceMoney = s.BalanceMoney; //计算时使用此字段
                 
-                          // Each account appends a new entry; entries already in AccountData are
-                          // kept.
+                          // Each account appends a new entry to the list started for this run.
                           AccountData.Add(new CTRAccountInfo()
                                               {
                                                   InterestFunds = s.Uses,
