@@ -147,6 +147,7 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
                 dt.Rows.Add(dr);
 
                 dSetInterestFund += s.InterestFunds;
+                dTotalInterestFund += s.InterestFunds;
                 // Keeps the largest value as uint, so SetDates of 20, 35 and 30 leave 35. A
                 // negative value wraps to a very large uint and wins.
                 iSetDate = (uint)s.SetDate >= iSetDate ? (uint)s.SetDate : iSetDate;
@@ -192,14 +193,14 @@ namespace NobleMetalTradeSys.ClientWinForm.ReportManage
         public DataSet GetReportData(string strReportName, int QueryDataType)
         {
             DataSet Ds = null;
-            // Only RpCompreCustFundInfo produces data, always with query type 1 whatever
-            // QueryDataType is passed; any other name returns an empty DataSet. With type 1 the
+            // Only RpCompreCustFundInfo produces data, with the QueryDataType passed; any other
+            // name returns an empty DataSet. With type 1 the
             // context's query adds no entries, so the table holds whatever AccountData already
             // contains.
             switch (strReportName)
             {
                 case "RpCompreCustFundInfo":
-                    Ds = FillCustmTradeReportDataset(1);
+                    Ds = FillCustmTradeReportDataset(QueryDataType);
                     break;
                 default:
                     Ds = new DataSet();
