@@ -306,14 +306,14 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                 // commodity.
                 tempCustd.SettlementPrice = ClientData.Local_InsidePrices.GetSettlementPrice(HoldPositionDetail.CommodityID);
 
-                // Every branch raises the price by the same ratio, e.g. settlement 400 with
-                // ProtectFeeRatio 0.02 becomes 400 × 1.02 = 408.
+                // Sell lowers the price by the ratio and every other branch raises it, e.g.
+                // settlement 400 with ProtectFeeRatio 0.02 becomes 400 × 1.02 = 408 for a buy.
                 if (tempCustd.FundBuySell.HasValue)
                 {
                     if (tempCustd.FundBuySell.Value == (int)EnumDirection.Buy)
                         tempCustd.SettlementPrice = tempCustd.SettlementPrice * (1 + fee.ProtectFeeRatio);
                     else if (tempCustd.FundBuySell.Value == (int)EnumDirection.Sell)
-                        tempCustd.SettlementPrice = tempCustd.SettlementPrice * (1 + fee.ProtectFeeRatio);
+                        tempCustd.SettlementPrice = tempCustd.SettlementPrice * (1 - fee.ProtectFeeRatio);
                 }
                 else
                 {
