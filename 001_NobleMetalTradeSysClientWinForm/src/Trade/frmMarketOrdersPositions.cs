@@ -804,15 +804,15 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
 
             if (this.Quote1 == null)
             {
-                // Quote1 to Quote3 are filled only while null, from the first three items, so the
-                // list then needs at least three entries.
+                // Quote1 to Quote3 are filled only while null, from the first three items; a
+                // shorter list leaves the missing ones null.
                 this.Quote1 = list[0];
             }
-            if (this.Quote2 == null)
+            if (this.Quote2 == null && list.Count > 1)
             {
                 this.Quote2 = list[1];
             }
-            if (this.Quote3 == null)
+            if (this.Quote3 == null && list.Count > 2)
             {
                 this.Quote3 = list[2];
             }
@@ -849,6 +849,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
                     {
                         // A failed redraw reloads the current quote instead and returns before
                         // CurrentTime is updated.
+                        this.QuoteSubReceive.UpdateChart = true;
                         this.OnDataReturnEventHandle1(null);
                         return; 
                     }                   
