@@ -2,7 +2,7 @@
  * Holds one price-alert record as a plain property bag: the owning account, alert type and item,
  * watched commodity, condition and trigger value, active time window, repeat interval and count,
  * and how to notify (popup, sound file). The alert popup reads IsPlayMusic and MusicFilePath from
- * it. Account, WarningConditionShow, WarningMode, IsValidStr, LastAttachTimeStr and
+ * it. WarningConditionShow, WarningMode, IsValidStr, LastAttachTimeStr and
  * WarningEffectiveTime have private setters, so only this class can assign them. All other
  * properties can be written freely. The items of the warning file (WarningXmlFileHelper) use the
  * same class: the commodity is UnitCode and the warning price OrderPriceRange.
@@ -24,7 +24,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Warning
         public string Account
         {
             get;
-            private set;
+            set;
         }
         public string WarningType { get; set; }
         public string WarningItem { get; set; }
