@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NobleMetalTradeSys.Commom.UI;
 using System.IO;
+using System.Runtime.InteropServices;
 using NobleMetalTradeSys.Model.Login;
 using NobleMetalTradeSys.NetworkInterface;
 using System.Linq;
@@ -78,6 +79,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             if (GH.NetworkStatus != NetworkStatus.DisConnected)
             {
                 var entity = cmbServerAddr.EditValue as ServerEntity;
+                if (entity == null)
+                    return;
                 txtServerIP.Text = entity.Network.IP;
                 txtServerIP.Tag = entity.GroupTag;
                 LoadAccountList();
@@ -113,7 +116,7 @@ namespace NobleMetalTradeSys.ClientWinForm
                     if (g.IsOpenDynamic)
                     {
                         string groupTag = g.Address + ":" + g.DynamicPort;
-                        if (ServerList.Exists(s => s.GroupTag == g.Address))
+                        if (ServerList.Exists(s => s.GroupTag == groupTag))
                             continue;
                         else
                         {
@@ -220,10 +223,22 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             if (File.Exists(GlobalSetting.Config.SystemConfigPath.LoginAccountIconFile))
             {
-                Bitmap bmp = (Bitmap)Bitmap.FromFile(GlobalSetting.Config.SystemConfigPath.LoginAccountIconFile);
-                frm.Icon = Icon.FromHandle(bmp.GetHicon());
+                using (Bitmap bmp = (Bitmap)Bitmap.FromFile(GlobalSetting.Config.SystemConfigPath.LoginAccountIconFile))
+                {
+                    IntPtr hIcon = bmp.GetHicon();
+                    using (Icon tmp = Icon.FromHandle(hIcon))
+                    {
+                        frm.Icon = (Icon)tmp.Clone();
+                    }
+                    // user32 has no DestroyIcon under Mono, where the handle is not a Windows icon.
+                    if (Type.GetType("Mono.Runtime") == null)
+                        DestroyIcon(hIcon);
+                }
             }
         }
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
 
         /// <summary>
         /// 设置界面背景Logo
@@ -323,6 +338,12 @@ namespace NobleMetalTradeSys.ClientWinForm
             }
 
             #endregion
+
+            if (service == null)
+            {
+                MessageBox.Show("请首先选择服务器服务组！");
+                return;
+            }
 
             string password = txtPassword.Text;
 
@@ -445,7 +466,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             {
                 return;
             }
-            ServerGroupInfo groupInfo = ServerGroups.FirstOrDefault(g => g.Address == entity.GroupTag);
+            ServerGroupInfo groupInfo = ServerGroups.FirstOrDefault(g => g.Address == entity.GroupTag
+                || (g.IsOpenDynamic && g.Address + ":" + g.DynamicPort == entity.GroupTag));
             if (groupInfo == null)
             {
                 return;
