@@ -90,6 +90,11 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// <param name="e"></param>
         void FullScreenPop_Tick(object sender, EventArgs e)
         {
+            if (this.imgs.Count == 0)
+            {
+                return;
+            }
+
             // With one image, currIndex is 0, which equals Count-1. The timer is stopped and the
             // form closes after the first interval.
             if (this.imgs.Count == 1)
@@ -145,6 +150,10 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                this.timer.Dispose();
+            }
             base.Dispose(disposing);
         }
 
