@@ -637,9 +637,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class CellMergeEventArgs : EventArgs
     {
-        public CellMergeEventArgs(int rowHandle1, GridColumn column) { RowHandle1 = rowHandle1; Column = column; }
+        public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column) { RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; }
         public GridColumn Column { get; }
         public int RowHandle1 { get; }
+        public int RowHandle2 { get; }
         public bool Merge { get; set; }
         public bool Handled { get; set; }
     }

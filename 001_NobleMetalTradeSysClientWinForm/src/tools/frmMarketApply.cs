@@ -252,6 +252,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             protocolView.CreateFieldValue(userId);
             if (isSortDesc == true)
                 protocolView.SortDesc();
+            gridControl.MainView = protocolGridView;
             gridControl.DataSource = protocolView.BindingData;
             protocolGridView.OptionsBehavior.Editable = false;
             // Focus goes to the first row after each rebind, so the earlier selection is lost.
@@ -275,7 +276,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 // Back-end reviewers see an agreement only if ManageMarker is not 02 and
                 // AuditMarker is 01 or 11; for example, a row with AuditMarker 11 but ManageMarker
                 // 02 is hidden.
-                tmps = protocolList.FindAll(s =>
+                tmps = protocolList == null ? null : protocolList.FindAll(s =>
                         s.ManageMarker != Enum_AuditMarker.Enum_AuditMarker_02 &&
                         (s.AuditMarker == Enum_AuditMarker.Enum_AuditMarker_01 ||
                         s.AuditMarker == Enum_AuditMarker.Enum_AuditMarker_11));
@@ -289,6 +290,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             if (tmps != null)
             {
                 protocolView = MarketApplyViewData.CreateProtocolView(tmps, this.userId);
+                gridControl.MainView = protocolGridView;
 
                 protocolView.SortDesc();
                 gridControl.DataSource = protocolView.BindingData;
@@ -353,10 +355,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         {
             if (gridControl.MainView == volumeGridView)
             {
-                GroupContent smallItem = volumeGridView.GetRow(volumeGridView.FocusedRowHandle) as GroupContent;
-                // e.RowHandle1 is mapped to its data list index and back to a visible handle
-                // before the row object is fetched.
-                GroupContent bigItem = volumeGridView.GetRow(volumeGridView.GetVisibleRowHandle(volumeGridView.GetRowListIndex(e.RowHandle1))) as GroupContent;
+                GroupContent smallItem = volumeGridView.GetRow(e.RowHandle2) as GroupContent;
+                // The row object is fetched directly from e.RowHandle1.
+                GroupContent bigItem = volumeGridView.GetRow(e.RowHandle1) as GroupContent;
                 if ((smallItem != null) && (bigItem != null))
                 {
                     // Rows with the same ProtocolId fall through and keep the grid's default merge
