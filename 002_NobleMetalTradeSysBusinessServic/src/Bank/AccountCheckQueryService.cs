@@ -34,7 +34,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
 
         /// <summary>
         /// 具体业务指令请求码
@@ -92,8 +92,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
             // 解析报文并返回_return
             _Return = new BankAccountCheckQueryReturn();
-            _Return.PacketCount = response.Body.PacketCount;
-            _Return.CurrentPacket = response.Body.CurrentPacket;
+            if (response != null && response.Body != null)
+            {
+                _Return.PacketCount = response.Body.PacketCount;
+                _Return.CurrentPacket = response.Body.CurrentPacket;
+            }
             // When no check rows come back, Items stays null instead of empty.
             if (response != null && response.Body != null && response.Body.BankAccountCheck != null)
             {
