@@ -138,8 +138,8 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
 
             currentPacketData.ForEach(p =>
             {
-                // A row with a hash code equal to one already collected is skipped as a duplicate.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                // A row that is the very same instance as one already collected is skipped as a duplicate.
+                if (_monitorReturn.Data.Exists(item => item != null && ReferenceEquals(item, p)))
                 {
                     return;
                 }
