@@ -22,8 +22,8 @@ namespace NobleMetalTradeSys.BusinessService.CommodityApply
         private void ConvertQueryResult(int errorCode, List<CommodityPriceRangeRes.PriceRange> currentPacketData, int packetNo)
         {
             #region 若回报标识不为空则直接抛出异常
-            // Only a positive error code aborts the packet.
-            if (0 < errorCode)
+            // Any nonzero error code aborts the packet.
+            if (0 != errorCode)
                 this.ReturnHandler.ThrowError(errorCode);
             #endregion
 

@@ -24,8 +24,8 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         private void ConvertQueryResult(int errorCode, List<CustomerFundGatherInfoQueryRes.CustomerFundQueryGroup> currentPacketData, int packetNo)
         {
             #region 若回报标识不为空则直接抛出异常
-            // Only a positive error code aborts. Zero and negative codes let the rows through.
-            if (0 < errorCode)
+            // Any nonzero error code aborts. Only zero lets the rows through.
+            if (0 != errorCode)
                 this.ReturnHandler.ThrowError(errorCode);
             #endregion
             #region 拼接当前批次回报数据

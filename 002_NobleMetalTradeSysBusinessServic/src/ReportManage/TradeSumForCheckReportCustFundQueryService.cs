@@ -24,9 +24,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         private void ConvertQueryResult(int errorCode, List<TradeSummaryCustFundForCheckRes.TradeSummaryCustFundForCheckGroup> currentPacketData, int packetNo)
         {
             #region 若回报标识不为空则直接抛出异常
-            // Only a positive error code aborts. Zero and negative codes fall through and the
-            // packet's rows are still appended.
-            if (0 < errorCode)
+            // Any nonzero error code aborts. Only zero lets the packet's rows be appended.
+            if (0 != errorCode)
                 this.ReturnHandler.ThrowError(errorCode);
             #endregion
             #region 拼接当前批次回报数据
