@@ -32,8 +32,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             exchmsg.CommissionCarryOverAuditQueryRes res = PBSerializer.NetDeserialize<exchmsg.CommissionCarryOverAuditQueryRes>(data);
             // The groups arrive in a field named bank_fund_group on this reply as well.
             groupArray = res.bank_fund_group;
-            // Only the first group is read. An empty or null array throws before packets are
+            // Only the first group is read. An empty or null array leaves no packets to be
             // handled.
+            if (groupArray == null || groupArray.Length == 0)
+            {
+                return;
+            }
             exchmsg.CommissionCarryOverAuditGroup group = groupArray[0];
             QueryPacketHelper<exchmsg.CommissionCarryOverAuditQueryRes.CommissionCarryOverAuditGroup>.FillReturn(res.pack, group.fund_group, new QueryPacketHelper<exchmsg.CommissionCarryOverAuditQueryRes.CommissionCarryOverAuditGroup>.InitDataPackHandler(this.InitDataPack));
         }

@@ -30,7 +30,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             exchmsg.SettleAmountQueryBankFundGroup[] groupArray;
             exchmsg.SettleAmountQueryRes res = PBSerializer.NetDeserialize<exchmsg.SettleAmountQueryRes>(data);
             groupArray = res.bank_fund_group;
-            // Only index 0 is used. An empty or null bank_fund_group throws here.
+            // Only index 0 is used. An empty or null bank_fund_group leaves no packets to be
+            // handled.
+            if (groupArray == null || groupArray.Length == 0)
+            {
+                return;
+            }
             exchmsg.SettleAmountQueryBankFundGroup group = groupArray[0];
             // The empty lambda is the packet callback, so the rows are not copied into _rtn.
             QueryPacketHelper<InterestDayItem>.FillReturn(res.pack, group.fund_group, (a, currentPacketData, b) => { });

@@ -32,8 +32,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             exchmsg.MultiMemberBankFundGroup[] groupArray;
             exchmsg.MultiMemberOutInFundQueryRes res = PBSerializer.NetDeserialize<exchmsg.MultiMemberOutInFundQueryRes>(data);
             groupArray = res.bank_fund_group;
-            // Only the first bank fund group is read. An empty or null bank_fund_group throws
-            // before any packet handling.
+            // Only the first bank fund group is read. An empty or null bank_fund_group leaves no
+            // packets to be handled.
+            if (groupArray == null || groupArray.Length == 0)
+            {
+                return;
+            }
             exchmsg.MultiMemberBankFundGroup group = groupArray[0];
             // The packet helper is given res.pack with the group rows, and the per-packet callback
             // does nothing with them.

@@ -30,8 +30,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             exchmsg.AbnormalBankReportBankFundAccountQueryRes.BankFundAccountGroup[] groupArray;
             exchmsg.AbnormalBankReportBankFundAccountQueryRes res = PBSerializer.NetDeserialize<exchmsg.AbnormalBankReportBankFundAccountQueryRes>(data);
             groupArray = res.bank_fund_account_group;
-            // Only the first account group is read. An empty or null array throws before the
-            // packet helper runs.
+            // Only the first account group is read. An empty or null array leaves the packet
+            // helper unrun.
+            if (groupArray == null || groupArray.Length == 0)
+            {
+                return;
+            }
             exchmsg.AbnormalBankReportBankFundAccountQueryRes.BankFundAccountGroup group = groupArray[0];
             // The helper gets res.pack with the first group's fund_account_group rows and an empty
             // callback, so nothing is written to _rtn.
