@@ -81,9 +81,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             request.ExchangeType =EnumHelper.GetEnumValue(_req.ExchangeType);
             request.BrokerNo = _req.BrokerNo.StringToByteArray();
             request.QueryType =EnumHelper.GetEnumValue(_req.QueryType);
-            // Paging always starts at the first page.
-            request.ContinueFlag = 0;
-            request.RecordPosition = 0;
+            // Paging continues from the position given by the caller.
+            request.ContinueFlag = _req.ContinueFlag;
+            request.RecordPosition = _req.RecordPosition;
             return request;
         }
 

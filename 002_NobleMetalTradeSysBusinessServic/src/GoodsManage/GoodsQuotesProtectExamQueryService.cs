@@ -77,9 +77,9 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             request.ReportDate = _req.ReportDate.ParseStringToDateFormat("yyyyMMdd");
             // The time flag is always sent as zero.
             request.TimeFlag = 0;
-            // Every query starts at the first page.
-            request.ContinueFlag = 0;
-            request.RecordPosition = 0;
+            // Paging continues from the position given by the caller.
+            request.ContinueFlag = _req.ContinueFlag;
+            request.RecordPosition = _req.RecordPosition;
             return request;
         }
 

@@ -80,9 +80,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
             request.Direction = EnumHelper.GetEnumValue(_req.Direction);
             request.CustomerNo = _req.CustomerNo.StringToByteArray();
             request.SubMemberCode = _req.SubMemberCode.StringToByteArray();
-            // Paging always starts at the first page.
-            request.ContinueFlag = 0;
-            request.RecordPosition = 0;
+            // Paging continues from the position given by the caller.
+            request.ContinueFlag = _req.ContinueFlag;
+            request.RecordPosition = _req.RecordPosition;
             return request;
         }
 
