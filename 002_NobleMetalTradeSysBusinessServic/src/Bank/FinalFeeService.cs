@@ -69,8 +69,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <param name="request"></param>
         public void SetRequest(FinalFeeRequest request)
         {
-            // The argument is ignored and the field is only cleared; BuildRequestData sets it
-            // again from Request.
+            // The argument is stored as Request; BuildRequestData sets the field again from
+            // Request.
+            this.Request = request;
             this._req = null;
         }
 

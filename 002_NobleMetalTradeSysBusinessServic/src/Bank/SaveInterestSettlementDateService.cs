@@ -54,10 +54,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
         #region 方法
         /// <summary>
-        /// Does nothing. The request comes in through the Request property.
+        /// Stores the request, as the Request property does.
         /// </summary>
         public void SetMonitorRequest(SaveInterestSettlementDateRequest request)
         {
+            this.monitorRequest = request;
         }
 
         protected override exchmsg.SaveInterestSettlementDateReq BuildRequestData()

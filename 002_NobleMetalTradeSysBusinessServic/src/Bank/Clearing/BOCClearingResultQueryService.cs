@@ -58,10 +58,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
 
         #region 方法
         /// <summary>
-        /// Does nothing. Set the request through Request.
+        /// Stores the request, as the Request property does.
         /// </summary>
         public void SetMonitorRequest(BOCClearingResultQueryRequest request)
-        {}
+        {
+            this.monitorRequest = request;
+        }
 
         protected override exchmsg.BOCClearingResultQueryReq BuildRequestData()
         {

@@ -58,10 +58,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
 
         #region 方法
         /// <summary>
-        /// Does nothing. Use the Request property.
+        /// Stores the request, as the Request property does.
         /// </summary>
         public void SetMonitorRequest(ClearingReportMultiDataQueryRequest request)
         {
+            this.monitorRequest = request;
         }
 
         protected override exchmsg.ClearingReportMultiDataQueryReq BuildRequestData()

@@ -60,7 +60,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank.Clearing
 
         #region 方法
         public void SetMonitorRequest(E2EClearResultQueryRequest request)
-        { }
+        {
+            this.monitorRequest = request;
+        }
 
         /// <summary>
         /// Clearing results are filtered by the E2E date and the action code. The criteria block is
