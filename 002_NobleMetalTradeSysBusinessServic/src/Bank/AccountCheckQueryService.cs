@@ -29,7 +29,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <summary>
         /// 具体业务请求对象
         /// </summary>
-        public override BaseRequest Request { get; set; }
+        public override BaseRequest Request
+        {
+            get { return request; }
+            set { request = value as BankAccountCheckQueryRequest; }
+        }
 
         /// <summary>
         /// 具体业务返回结果对象

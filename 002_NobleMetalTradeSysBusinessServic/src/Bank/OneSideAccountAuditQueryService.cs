@@ -29,12 +29,19 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <summary>
         /// 具体业务请求对象
         /// </summary>
-        public override BaseRequest Request { get; set; }
+        public override BaseRequest Request
+        {
+            get { return request; }
+            set { request = value as OneSideAccountAuditQueryRequest; }
+        }
 
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return
+        {
+            get { return _Return; }
+        }
 
         /// <summary>
         /// 具体业务指令请求码
@@ -93,8 +100,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
             // 解析报文并返回_return
             _Return = new OneSideAccountAuditQueryReturn();
-            _Return.PacketCount = response.Body.PacketCount;
-            _Return.CurrentPacket = response.Body.CurrentPacket;
+            if (response != null && response.Body != null)
+            {
+                _Return.PacketCount = response.Body.PacketCount;
+                _Return.CurrentPacket = response.Body.CurrentPacket;
+            }
             // With no audit rows, Items stays null rather than empty.
             if (response != null && response.Body != null && response.Body.OneSideAccountAudit != null)
             {
