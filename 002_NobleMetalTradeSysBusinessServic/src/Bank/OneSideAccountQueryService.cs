@@ -115,11 +115,12 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         protected override void InitSocketRequest()
         {
             // This cache is shared by every reply on this socket for the life of the handler and
-            // is never emptied after a page completes.
+            // is emptied once a page completes.
             var totalPacketQueryList = new Dictionary<int, List<exchmsg.OneSideAccountQueryRes.OneSideAccountGroup>>();
             Socket.DataReceived += delegate(byte[] buffer, object userContext)
             {
                 int paketIndex = 0;
+                bool pageDone = false;
 
                 try
                 {
@@ -163,20 +164,21 @@ namespace NobleMetalTradeSys.BusinessService.Bank
                         #region 分包拼组
                         List<exchmsg.OneSideAccountQueryRes.OneSideAccountGroup> SourceTotalPacket = new List<exchmsg.OneSideAccountQueryRes.OneSideAccountGroup>();
 
-                        // Enumeration follows the dictionary's own order, which is not guaranteed
-                        // to be packet index order.
-                        foreach (var singlePacket in totalPacketQueryList)
+                        // Enumeration follows packet index order.
+                        foreach (var singlePacket in totalPacketQueryList.OrderBy(p => p.Key))
                         {
                             SourceTotalPacket.AddRange(singlePacket.Value);
                         }
+                        totalPacketQueryList.Clear();
 
                         #endregion
 
                         // Add throws if the same pageIndex is already stored; the catch block
                         // below then clears the page store.
-                        _patPacketQuery.Add(responseData.pageIndex, SourceTotalPacket);
+                        _patPacketQuery.Add(responseData.pageIndex, buffer);
 
                         FillAssembledReturnData(paketIndex, SourceTotalPacket, responseData.pageCount);
+                        pageDone = true;
 
                         // Return still runs the finally block, so the waiter is signalled.
                         return;
@@ -187,6 +189,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
                 }
                 catch (Exception ee)
                 {
+                    pageDone = true;
                     LogManager.Record("OneSideAccountQueryService发生异常，异常为：" + ee.StackTrace, LogRecordType.BusinessService);
                     //发生异常时，清空pageindex里的请求
                     _patPacketQuery.Clear();
@@ -201,9 +204,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
                 }
                 finally
                 {
-                    // Every received packet signals the waiter, including packets that do not
-                    // complete a page.
-                    event1WaitHandle.Set();
+                    // Only a packet that completes a page, or an error, signals the waiter.
+                    if (pageDone)
+                    {
+                        event1WaitHandle.Set();
+                    }
                 }
             };
         }
