@@ -101,12 +101,16 @@ namespace NobleMetalTradeSys.BusinessService
 
             // IsSuccess needs ResultCode 0. Otherwise BusinessParamList stays null, and callers
             // must check for that before they enumerate it.
+            // Parameters from earlier packets of the same reply are carried into the new object.
+            var lstPrevious = (0 == res.Result.ResultCode && null != businessParamQueryReturn && mpPacketDataList.Count > 0)
+                ? businessParamQueryReturn.BusinessParamList : null;
             businessParamQueryReturn = new BusinessParamQueryReturn
             {
                 IsSuccess = 0 == res.Result.ResultCode,
                 ResultCode = res.Result.ResultCode,
                 QueryStatus = res.Result.ResultVal,
-                ErrorMessage = res.Result.ErrMsg
+                ErrorMessage = res.Result.ErrMsg,
+                BusinessParamList = lstPrevious
             };
             if (businessParamQueryReturn.IsSuccess)
             {
