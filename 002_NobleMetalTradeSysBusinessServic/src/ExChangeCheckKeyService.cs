@@ -64,6 +64,7 @@ namespace NobleMetalTradeSys.BusinessService
             ExChangeCheckKeyRes res = ExChangeCheckKeyRes.ParseFrom(data);
 
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
         }
     }
 

@@ -63,6 +63,7 @@ namespace NobleMetalTradeSys.BusinessService
             ExChangeKeyRes res = ExChangeKeyRes.ParseFrom(data);
 
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
             if (res.IRetCode == 0)
             {
                 _return.SRandom = res.SRandom;
