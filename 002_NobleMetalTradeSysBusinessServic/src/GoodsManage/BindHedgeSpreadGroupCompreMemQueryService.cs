@@ -170,11 +170,18 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             // the two calls differ by one in how they count.
             this._return.NextPage = HaveNextPage(PER_MAX_PUSH_COUNT, index, pageSize);
 
-            // The converted list is adopted only while the return's list is empty, so after a
-            // non-empty first chunk, later chunks do not replace it.
+            // The converted list is adopted only while the return's list is empty; after a
+            // non-empty first chunk, later chunks are appended to it.
             if (this._return.CompreMemInfoList.Count <= 0) // 第一次才给赋
             {
                 this._return.CompreMemInfoList = returnInfo.CompreMemInfoList;
+            }
+            else
+            {
+                foreach (var info in returnInfo.CompreMemInfoList)
+                {
+                    this._return.CompreMemInfoList.Add(info);
+                }
             }
         }
     }

@@ -160,8 +160,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         }
         /// <summary>
         /// Converts one chunk into return-model SpreadInfo items, casting IsBondTrade to int. It
-        /// then sets NextPage from the index and page size. The converted list is kept only while
-        /// the return's list is empty, so only the first non-empty chunk ends up in the return.
+        /// then sets NextPage from the index and page size. The converted list is adopted while
+        /// the return's list is empty; later chunks are appended to it.
         /// </summary>
         private void FillSpreadInfoPage(int index, List<exchmsg.MemberHedgeSpreadGroupDetailQueryRes.SpreadInfo> currentPacketData, int pageSize)
         {
@@ -188,6 +188,13 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             if (this._return.SpreadInfoList.Count <= 0) // 第一次才给赋
             {
                 this._return.SpreadInfoList = returnInfo.SpreadInfoList;
+            }
+            else
+            {
+                foreach (var info in returnInfo.SpreadInfoList)
+                {
+                    this._return.SpreadInfoList.Add(info);
+                }
             }
         }
     }

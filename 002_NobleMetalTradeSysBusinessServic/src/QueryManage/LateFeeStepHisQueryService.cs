@@ -164,8 +164,8 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         }
         /// <summary>
         /// Copies each protocol history row field by field into a new LateFeeStepHisInfo, then
-        /// updates NextPage. The converted rows are stored only when the return's list is still
-        /// empty.
+        /// updates NextPage. The converted rows are adopted when the return's list is still empty
+        /// and appended to it otherwise.
         /// </summary>
         private void FillLateFeeStepHisPage(int index, List<exchmsg.LateFeeStepHisRes.LateFeeStepHisInfo> currentPacketData, int pageSize)
         {
@@ -191,10 +191,17 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             // the total row count.
             this._return.NextPage = HaveNextPage(PER_MAX_PUSH_COUNT, index, pageSize);
 
-            // Only the first non-empty chunk is stored; later chunks leave the list as it is.
+            // The first non-empty chunk is adopted; later chunks are appended to it.
             if (this._return.LateFeeStepHisInfoList.Count <= 0) // 第一次才给赋
             {
                 this._return.LateFeeStepHisInfoList = returnInfo.LateFeeStepHisInfoList;
+            }
+            else
+            {
+                foreach (var hisInfo in returnInfo.LateFeeStepHisInfoList)
+                {
+                    this._return.LateFeeStepHisInfoList.Add(hisInfo);
+                }
             }
         }
     }

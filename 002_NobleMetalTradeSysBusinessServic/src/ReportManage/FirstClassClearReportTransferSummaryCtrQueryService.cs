@@ -156,8 +156,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         }
         /// <summary>
         /// Builds one FirstClassClearReportTransferSummaryInfo per protocol group, copying BankOut
-        /// and BankIn and casting StatType to int. It then sets NextPage and stores the converted
-        /// list only if the return's list is still empty.
+        /// and BankIn and casting StatType to int. It then sets NextPage and adopts the converted
+        /// list if the return's list is still empty, or appends it otherwise.
         /// </summary>
         private void FillTransferSummaryPage(int index,
             List<exchmsg.FirstClassClearReportTransferSummaryCtrQueryRes.
@@ -181,10 +181,17 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             // call with the total group count.
             this._return.NextPage = HaveNextPage(PER_MAX_PUSH_COUNT, index, pageSize);
 
-            // With several chunks, only the first non-empty one is kept in the return.
+            // With several chunks, the first non-empty one is adopted and later ones are appended.
             if (this._return.FirstClassClearReportTransferSummaryInfoList.Count <= 0) // 第一次才给赋
             {
                 this._return.FirstClassClearReportTransferSummaryInfoList = currentReturn.FirstClassClearReportTransferSummaryInfoList;
+            }
+            else
+            {
+                foreach (var info in currentReturn.FirstClassClearReportTransferSummaryInfoList)
+                {
+                    this._return.FirstClassClearReportTransferSummaryInfoList.Add(info);
+                }
             }
         }
     }
