@@ -105,10 +105,15 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             if (null == res)
                 return;
 
+            // Rows already taken from earlier packets of the same reply are kept in the new return.
+            List<AccountGoodsRealTimeSpreadInfo> previousInfos =
+                (defaultSettleMemSpreadQueryReturn != null && mpPacketDataList.Count > 0)
+                ? defaultSettleMemSpreadQueryReturn.AccoutGoodsRealTimeSpreadInfos : null;
             // Any nonzero ResultCode leaves AccoutGoodsRealTimeSpreadInfos null, and the return
             // holds only the status and error text.
             defaultSettleMemSpreadQueryReturn = new DetaultSettleMemSpreadQueryReturn
             {
+                AccoutGoodsRealTimeSpreadInfos = 0 == res.Result.ResultCode ? previousInfos : null,
                 IsSuccess = 0 == res.Result.ResultCode,
                 ResultCode = res.Result.ResultCode,
                 QueryStatus = res.Result.ResultVal,
