@@ -62,7 +62,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// <summary>
         /// 组织参数。
         /// </summary>
-        public void InitSocketRequest()
+        protected override void InitSocketRequest()
         {
             // Each call takes a new flow transaction number. The remaining header fields are
             // copied from the request.
