@@ -14,8 +14,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// </summary>
         private FeeGroupInfoRequest _req = null;
         /// <summary>
-        /// Created lazily on the first reply and kept afterwards. Details from later replies are
-        /// appended to the same list.
+        /// Created lazily on the first reply and kept until the next ReSetRequest call. Details
+        /// from later replies are appended to the same list.
         /// </summary>
         private FeeGroupInfoReturn _ret = null;
 
@@ -63,9 +63,10 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// <param name="req"></param>
         public void ReSetRequest(FeeGroupInfoRequest req)
         {
-            // Only the request is swapped. Details already in _ret remain and further replies add
-            // to them.
+            // The request is swapped and earlier details are dropped, so the next replies start a
+            // new return object.
             _req = req;
+            _ret = null;
         }
 
         protected override void InitSocketRequest()

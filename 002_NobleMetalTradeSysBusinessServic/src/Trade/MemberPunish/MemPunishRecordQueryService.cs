@@ -12,7 +12,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade.MemberPunish
     {
         private MemPunishRecordQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Penalty rows from each reply are appended.
+        /// Kept until the next SetRequest call. Penalty rows from each reply are appended.
         /// </summary>
         private MemPunishRecordQueryReturn _ret = null;
 
@@ -59,6 +59,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade.MemberPunish
         public void SetRequest(MemPunishRecordQueryRequest req)
         {
             _req = req;
+            _ret = null;
         }
 
         protected override void InitSocketRequest()
