@@ -111,6 +111,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank
             catch (Exception e)
             {
                 LogManager.Record("完成执行SettleTradeDateQueryService的FillReturnData()的异常：" + e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
 
             @return = businessReturn;

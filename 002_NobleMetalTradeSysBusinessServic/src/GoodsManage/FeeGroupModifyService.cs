@@ -170,8 +170,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             LogManager.Record("完成执行FeeGroupModifyService的FillReturnData()", LogRecordType.BusinessService);
             FeeGroupModifyReturn businessReturn = new FeeGroupModifyReturn();
-            // If parsing throws, the error is only logged and a blank return with default success
-            // flags is still published.
+            // If parsing throws, the error is logged and a failed return carrying the exception
+            // message is published.
             try
             {
                 ResponseData = Utils.Router.ExchangeMessageParser.Parse<exchmsg.FeeGroupModifyRes>(data);
@@ -187,6 +187,9 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             catch (Exception e)
             {
                 LogManager.Record("完成执行FeeGroupModifyService的FillReturnData()的异常：" + e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
 
             @return = businessReturn;

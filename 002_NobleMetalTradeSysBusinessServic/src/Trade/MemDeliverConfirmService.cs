@@ -84,7 +84,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             MemberDeliverConfirmReturn businessReturn = new MemberDeliverConfirmReturn();
             try
             {
-                // If parsing fails, a default return is still published after logging.
+                // If parsing fails, a failed return carrying the exception message is published.
                 ResponseData = ExchangeMessageParser.Parse<exchmsg.MemberDeliverConfirmRes>(data);
                 businessReturn.IsSelfSucceed = ResponseData.flag == 1;
                 businessReturn.IsSucceed = businessReturn.IsSelfSucceed;
@@ -97,6 +97,9 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             catch (Exception e)
             {
                 LogManager.Record("完成执行MemDeliverConfirmService的FillReturnData()的异常：" + e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
 
             @return = businessReturn;

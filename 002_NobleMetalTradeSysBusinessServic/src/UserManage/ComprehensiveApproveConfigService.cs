@@ -116,8 +116,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             try
             {
                 ResponseData = ExchangeMessageParser.Parse<exchmsg.MemUpdRes>(data);
-                // A missing retRes throws here; the exception is logged and a default return is
-                // published.
+                // A missing retRes throws here; the exception is logged and a failed return
+                // carrying its message is published.
                 businessReturn.IsSelfSucceed = ResponseData.retRes.flag == 1;
                 businessReturn.IsSucceed = businessReturn.IsSelfSucceed;
                 if (ResponseData.retRes.rspInfo != null)
@@ -130,6 +130,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             {
                 LogManager.Record("完成执行ComprehensiveApproveConfigService的FillReturnData()的异常：" +
                                   e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
             @return = businessReturn;
         }
