@@ -30,7 +30,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn  Return { get; }
+        public override BaseReturn  Return { get { return _Return; } }
 
         /// <summary>
         /// 具体业务指令请求码
@@ -58,6 +58,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             // The request must be set before this runs; the reviewers and fee information are both
             // converted from it.
+            request = (FeeItemModifyRequest)Request;
             return new FeeItemModifyReq
                    {
                        Body=new FeeItemModifyReq.FeeItemModifyReqBody
