@@ -38,7 +38,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             }
         }
 
-        public void InitSocketRequest()
+        protected override void InitSocketRequest()
         {
             _request = NetRespository.SocketHelper.FactorySocketRequest<FeeRangeAddRequest>(NetRespository.SocketRequestChannel.Push, UserID, VersionID, SessionID);
         }
@@ -92,6 +92,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             FeeRangeAddRes res = FeeRangeAddRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             }
         }
 
-        public void InitSocketRequest()
+        protected override void InitSocketRequest()
         {
             _request = NetRespository.SocketHelper.FactorySocketRequest<FeeRangeModifyRequest>(NetRespository.SocketRequestChannel.Push, UserID, VersionID, SessionID);
         }
