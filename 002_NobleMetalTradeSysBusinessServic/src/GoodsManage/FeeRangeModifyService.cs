@@ -97,6 +97,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             FeeRangeModifyRes res = FeeRangeModifyRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
         }
     }
 }

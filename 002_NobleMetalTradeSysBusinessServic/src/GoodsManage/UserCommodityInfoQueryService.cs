@@ -76,6 +76,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             UserCommodityInfoRes res = UserCommodityInfoRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
         }
 
         private void PageInfoEvent(int pageCount, List<UserCommodityInfoRes.CommodityInfo> currentPacketData, int pageIndex)

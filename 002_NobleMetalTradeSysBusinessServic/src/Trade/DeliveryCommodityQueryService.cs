@@ -77,6 +77,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             DeliveryCommodityQueryRes res = DeliveryCommodityQueryRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
             builder.Response = res;
+            _return = builder.Build();
             if (res.HasIRetCode)
             {
                 _return.TRADEWITHDRAWINFO = new List<DeliveryCommodityQueryReturn.DeliveryCommodityInfo>();
