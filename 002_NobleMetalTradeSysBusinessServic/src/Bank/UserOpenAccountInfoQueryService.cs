@@ -105,8 +105,8 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         protected override void FillReturnData(byte[] data)
         {
             var exchmsgUserOpenAccountInfoQueryRes = new UserOpenAccountInfoQueryRes();
-            // The unpack result is the error code. The paging fields below stay at their previous
-            // values on failure.
+            // The unpack result is the error code. The paging fields, packet data and next-page
+            // callback below are cleared on failure.
             ResultValue = exchmsgUserOpenAccountInfoQueryRes.Unpack(data);
             m_userOpenAccountInfoQueryReturn.nReturnValue = (ErrorCode)ResultValue;
 
@@ -127,6 +127,15 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
                 //socket获取下一包数据
                 m_userOpenAccountInfoQueryReturn.SocketRequestCallBack = NextSocketRequest;
+            }
+            else
+            {
+                m_userOpenAccountInfoQueryReturn.nUserOpenAccountInfoTotalCount = 0;
+                m_userOpenAccountInfoQueryReturn.nUserOpenAccountInfoPacketCount = 0;
+                m_userOpenAccountInfoQueryReturn.nUserOpenAccountInfoCurrentIndex = 0;
+                m_userOpenAccountInfoQueryReturn.nUserOpenAccountInfoPacketCapacity = 0;
+                m_userOpenAccountInfoQueryReturn.CurrentPacketData = null;
+                m_userOpenAccountInfoQueryReturn.SocketRequestCallBack = null;
             }
         }
 

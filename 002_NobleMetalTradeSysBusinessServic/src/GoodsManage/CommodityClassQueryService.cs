@@ -108,8 +108,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         protected override void FillReturnData(byte[] data)
         {
             var exchmsgCommodityClassQueryRes = new CommodityClassQueryRes();
-            // The unpack result is the error code. On failure the paging fields and list keep
-            // their previous values.
+            // The unpack result is the error code. On failure the paging fields, list and
+            // next-page callback are cleared.
             ResultValue = exchmsgCommodityClassQueryRes.Unpack(data);
             m_commodityClassQueryReturn.nReturnValue = (ErrorCode)ResultValue;
 
@@ -132,6 +132,15 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
                 //socket获取下一包数据
                 m_commodityClassQueryReturn.SocketRequestCallBack = NextSocketRequest;
+            }
+            else
+            {
+                m_commodityClassQueryReturn.nCommodityClassTotalCount = 0;
+                m_commodityClassQueryReturn.nCurrentIndex = 0;
+                m_commodityClassQueryReturn.nPacketCapacity = 0;
+                m_commodityClassQueryReturn.nPacketCount = 0;
+                m_commodityClassQueryReturn.CurrentPacketData = null;
+                m_commodityClassQueryReturn.SocketRequestCallBack = null;
             }
         }
 

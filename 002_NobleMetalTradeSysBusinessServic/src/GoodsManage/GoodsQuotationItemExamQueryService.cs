@@ -104,8 +104,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         protected override void FillReturnData(byte[] data)
         {
             var exchmsgOrgBrokerTradeOrderDetailQueryRes = new QuotationItemExamineQueryRes();
-            // The unpack result doubles as the error code. Paging fields are refreshed only on
-            // COMM_SUCCESS.
+            // The unpack result doubles as the error code. Paging fields are refreshed on
+            // COMM_SUCCESS and cleared otherwise.
             ResultValue = exchmsgOrgBrokerTradeOrderDetailQueryRes.Unpack(data);
             m_quotationItemExamQueryReturn.nReturnValue = (ErrorCode)ResultValue;
 
@@ -128,6 +128,15 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
                 //socket获取下一包数据
                 m_quotationItemExamQueryReturn.SocketRequestCallBack = NextSocketRequest;
+            }
+            else
+            {
+                m_quotationItemExamQueryReturn.nQuotationItemExamineTotalCount = 0;
+                m_quotationItemExamQueryReturn.nQuotationItemExaminePacketCount = 0;
+                m_quotationItemExamQueryReturn.nQuotationItemExamineCurrentIndex = 0;
+                m_quotationItemExamQueryReturn.nQuotationItemExaminePacketCapacity = 0;
+                m_quotationItemExamQueryReturn.CurrentPacketData = null;
+                m_quotationItemExamQueryReturn.SocketRequestCallBack = null;
             }
         }
 

@@ -121,8 +121,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         protected override void FillReturnData(byte[] data)
         {
             var exchmsgOrgBrokerFundFlowQueryOptimizeRes = new OrgBrokerFundFlowQueryOptimizeRes();
-            // The result of Unpack becomes the error code. On any failure the counts and packet
-            // data below are not touched, so they keep the previous packet's values.
+            // The result of Unpack becomes the error code. On any failure the counts, packet data
+            // and next-page callback are cleared.
             ResultValue = exchmsgOrgBrokerFundFlowQueryOptimizeRes.Unpack(data);
             m_orgBrokerFundFlowQueryOptimizeReturn.nReturnValue = (ErrorCode)ResultValue;
 
@@ -159,6 +159,15 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
                 //socket获取下一包数据
                 m_orgBrokerFundFlowQueryOptimizeReturn.SocketRequestCallBack = NextSocketRequest;
+            }
+            else
+            {
+                m_orgBrokerFundFlowQueryOptimizeReturn.nFundFlowTotalCount = 0;
+                m_orgBrokerFundFlowQueryOptimizeReturn.nFundFlowPacketCount = 0;
+                m_orgBrokerFundFlowQueryOptimizeReturn.nFundFlowCurrentIndex = 0;
+                m_orgBrokerFundFlowQueryOptimizeReturn.nFundFlowPacketCapacity = 0;
+                m_orgBrokerFundFlowQueryOptimizeReturn.CurrentPacketData = null;
+                m_orgBrokerFundFlowQueryOptimizeReturn.SocketRequestCallBack = null;
             }
         }
 
