@@ -28,8 +28,8 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// </summary>
         public override BaseRequest Request
         {
-            get { return null; }
-            set { }
+            get { return _request; }
+            set { _request = value as GoodsBaseInfoModifyRequest; }
         }
 
         /// <summary>

@@ -7,8 +7,8 @@ using NobleMetalTradeSys.Model.BusinessService.Utility;
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
 {
     /// <summary>
-    /// Quote-protection review rows for one commodity on a report date. The service assigns _req
-    /// nowhere, so it must be set before sending.
+    /// Quote-protection review rows for one commodity on a report date. _req is set only through
+    /// Request, so it must be set before sending.
     /// </summary>
     public class GoodsQuotesProtectExamQueryService : BaseBusinessService<CommodityQuotesProtectExamineQueryReq, CommodityQuotesProtectExamineQueryRes>
     {
@@ -27,9 +27,9 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// </summary>
         public override BaseRequest Request
         {
-            // Always null, and assignments are ignored. The request is held in _req.
-            get { return null; }
-            set { }
+            // The request is held in _req.
+            get { return _req; }
+            set { _req = value as GoodsQuotesProtectExamQueryRequest; }
         }
 
         /// <summary>

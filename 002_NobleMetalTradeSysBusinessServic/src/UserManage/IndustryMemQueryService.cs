@@ -27,9 +27,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         public override BaseRequest Request
         {
-            // Always null, and assignments are ignored.
-            get { return null; }
-            set { }
+            // The request is held in _request.
+            get { return _request; }
+            set { _request = value as IndustryMemQueryRequest; }
         }
 
         /// <summary>
