@@ -122,9 +122,9 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
             currentPacketData.ForEach(p =>
             {
-                // Rows are kept unique by hash code, and a later row with an equal hash is not
-                // added.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                // Rows are kept unique by hash code and equality, and a later row equal to an
+                // earlier one is not added.
+                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0 && item.Equals(p)))
                 {
                     return;
                 }

@@ -108,9 +108,9 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             currentPacketData.ForEach(p =>
             {
-                // An item whose hash code matches an already collected item is skipped, so a
-                // repeated packet adds nothing.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                // An item whose hash code matches and which equals an already collected item is
+                // skipped, so a repeated packet adds nothing.
+                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0 && item.Equals(p)))
                 {
                     return;
                 }

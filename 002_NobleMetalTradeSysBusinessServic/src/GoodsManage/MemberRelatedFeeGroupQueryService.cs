@@ -111,9 +111,9 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             currentPacketData.ForEach(p =>
             {
-                // The duplicate check by hash code runs first. A row equal to an existing one is
-                // skipped before its group id is examined.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                // The duplicate check by hash code and equality runs first. A row equal to an
+                // existing one is skipped before its group id is examined.
+                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0 && item.Equals(p)))
                 {
                     return;
                 }
