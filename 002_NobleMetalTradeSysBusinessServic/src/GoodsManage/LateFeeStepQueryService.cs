@@ -102,14 +102,14 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             if (null == res)
                 return;
 
-            // IsSuccess is true only for ResultCode 0. On failure InfoList stays null.
-            lateFeeStepQueryReturn = new LateFeeStepQueryReturn
-            {
-                IsSuccess = 0 == res.Result.ResultCode,
-                ResultCode = res.Result.ResultCode,
-                QueryStatus = res.Result.ResultVal,
-                ErrorMessage = res.Result.ErrMsg
-            };
+            // IsSuccess is true only for ResultCode 0. On failure no rows are added to InfoList.
+            // The return object is created once per query and kept across its packets.
+            if (lateFeeStepQueryReturn == null || mpPacketDataList.Count == 0)
+                lateFeeStepQueryReturn = new LateFeeStepQueryReturn();
+            lateFeeStepQueryReturn.IsSuccess = 0 == res.Result.ResultCode;
+            lateFeeStepQueryReturn.ResultCode = res.Result.ResultCode;
+            lateFeeStepQueryReturn.QueryStatus = res.Result.ResultVal;
+            lateFeeStepQueryReturn.ErrorMessage = res.Result.ErrMsg;
 
             if (lateFeeStepQueryReturn.IsSuccess)
             {
