@@ -70,6 +70,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
 
             GoodsQuoteProtectRes res = GoodsQuoteProtectRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
+            _return = builder.Build();
         }
     }
 }
