@@ -138,7 +138,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
             {
                 UserCommodityInfoRes res = UserCommodityInfoRes.ParseFrom(q.RspChannel.ByteBuffer);
 
-                PageInfoEvent(startCount, res.OBackList.ToList(), nextPage);
+                PageInfoEvent(pageCount, res.OBackList.ToList(), nextPage);
             }, ErrorCallBack);
         }
     }

@@ -188,7 +188,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             {
                 DeliveryCommodityQueryRes res = DeliveryCommodityQueryRes.ParseFrom(q.RspChannel.ByteBuffer);
 
-                PageInfoEvent(startCount, res.TRADEWITHDRAWINFOList != null ? res.TRADEWITHDRAWINFOList.ToList() : new List<DeliveryCommodityQueryRes.DeliveryCommodityInfo>(), nextPage);
+                PageInfoEvent(pageCount, res.TRADEWITHDRAWINFOList != null ? res.TRADEWITHDRAWINFOList.ToList() : new List<DeliveryCommodityQueryRes.DeliveryCommodityInfo>(), nextPage);
             }, ErrorCallBack);
         }
     }
