@@ -75,6 +75,7 @@ namespace NobleMetalTradeSys.BusinessService.Login
             EnergyPwdCertificateRes res = EnergyPwdCertificateRes.ParseFrom(data);
             BaseResponseParam.BuildReturnData(builder, res);
 
+            _return = builder.Build();
             _return.Response = res;
         }
     }
