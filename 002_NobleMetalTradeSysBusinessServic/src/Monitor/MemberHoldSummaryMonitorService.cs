@@ -94,9 +94,9 @@ namespace NobleMetalTradeSys.BusinessService.Monitor
             {
                 foreach (var iter in returnContent.MemberHoldSummaryMonitors)
                 {
-                    // CommodityNo is a byte string holding fixed-width ids; its Count is used as
-                    // the commodity count.
-                    int commodityCount = iter.CommodityNo.Count;
+                    // CommodityNo is a byte string holding fixed-width ids; its Count divided by
+                    // EXID.Length is used as the commodity count.
+                    int commodityCount = iter.CommodityNo.Count / EXID.Length;
                     for (int i = 0; i < commodityCount; i++)
                     {
                         HoldSummary holdSummary = new HoldSummary();
