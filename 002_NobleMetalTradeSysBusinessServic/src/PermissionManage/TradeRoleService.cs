@@ -23,7 +23,7 @@ namespace NobleMetalTradeSys.BusinessService.PermissionManage
         {
             get
             {
-                return myReturn = new Model.PermissionManage.TradeRoleReturn();
+                return myReturn ?? (myReturn = new Model.PermissionManage.TradeRoleReturn());
             }
         }
 
