@@ -26,6 +26,16 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         private CustomerClosePositionQueryReturn _tMonitorReturn;
 
         /// <summary>
+        /// 已挂接接收完毕事件的请求对象
+        /// </summary>
+        private object _recCompleteOwner;
+
+        /// <summary>
+        /// 已挂接接收失败事件的请求对象
+        /// </summary>
+        private object _recFailureOwner;
+
+        /// <summary>
         /// 客户平当日已平监控请求
         /// </summary>
         public override BaseRequest Request { get; set; }
@@ -95,6 +105,8 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// </summary>
         protected override void InitSocketRequest()
         {
+            if (ReferenceEquals(_recFailureOwner, SocketRequest)) { return; }
+            _recFailureOwner = SocketRequest;
             // A receive failure is turned into the fixed code "9999" and a generic network message
             // before status is raised as Failure.
             SocketRequest.OnRecFailure += new EventHandler((sender, e) =>
@@ -124,6 +136,9 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             if (_maxPacketIndex > 1)
             {
                 // 接受Packed完毕
+                if (!ReferenceEquals(_recCompleteOwner, SocketRequest))
+                {
+                _recCompleteOwner = SocketRequest;
                 SocketRequest.OnRecComplete += (sender, e) =>
                 {
                     SocketResponseMsgEventArgs socketArgs = e as SocketResponseMsgEventArgs;
@@ -158,6 +173,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
                         }
                     }
                 };
+                }
                 // The first packet's share, e.g. 100/3 = 33% for three packets.
                 _tMonitorReturn.Message = "进度：" + 1 * 100 / _maxPacketIndex + "%";
                 ProcessSocketStatus(RequestStatus.Progess);
