@@ -137,9 +137,9 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             }
             currentPacketData.ForEach(p =>
             {
-                // A row with a hash code equal to one already stored is treated as a duplicate and
+                // A row equal to one already stored is treated as a duplicate and
                 // skipped.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode() == p.GetHashCode() && item.Equals(p)))
                 {
                     return;
                 }
