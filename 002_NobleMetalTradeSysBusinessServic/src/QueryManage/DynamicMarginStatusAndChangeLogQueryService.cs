@@ -31,7 +31,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
 
         /// <summary>
         /// 具体业务指令请求码
@@ -91,8 +91,11 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
 
             _Return = new DynamicMarginStatusAndChangeLogQueryReturn();
             // Packet count and current packet let the caller tell whether more pages follow.
-            _Return.PacketCount = response.Body.PacketCount;
-            _Return.CurrentPacket = response.Body.CurrentPacket;
+            if (response != null && response.Body != null)
+            {
+                _Return.PacketCount = response.Body.PacketCount;
+                _Return.CurrentPacket = response.Body.CurrentPacket;
+            }
 
             // If the reply has no log rows, Items remains null and not an empty list.
             if (response != null && response.Body != null && response.Body.DynamicMarginStatusAndChangeLog != null)
