@@ -55,14 +55,13 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
 
         #region "BaseBusinessService Implement Member"
         /// <summary>
-        /// Only the sort order is taken from the request; the filters are always sent as null, so
-        /// the server returns unfiltered history.
+        /// The sort order and the filters are taken from the request.
         /// </summary>
         protected override exchmsg.FeeGroupRelationHisQueryReq BuildRequestData()
         {
             exchmsg.FeeGroupRelationHisQueryReq req = new exchmsg.FeeGroupRelationHisQueryReq();
             req.SortDescriptors = _request.SortDescriptors;
-            req.FilterDescriptors = null;
+            req.FilterDescriptors = _request.FilterDescriptors;
             req.nStartPos = _packetIndex * packetItemCount;
             req.nNum = packetItemCount;
             return req;
