@@ -77,13 +77,16 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             {
                 item.Rows.ForEach(item2 =>
                 {
-                    // Only the first entry of each row is read; an empty fee_range_group list
-                    // throws ArgumentOutOfRangeException.
-                    AddFeeRangeGroup(
-                        0,
-                        item2.fee_range_group,
-                        0
-                    );
+                    // Every entry of each row is read; an empty fee_range_group list
+                    // adds nothing.
+                    for (int i = 0; i < item2.fee_range_group.Count; i++)
+                    {
+                        AddFeeRangeGroup(
+                            i,
+                            item2.fee_range_group,
+                            0
+                        );
+                    }
                 });
             });
         }
