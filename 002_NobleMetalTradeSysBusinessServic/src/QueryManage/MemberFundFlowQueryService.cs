@@ -143,9 +143,9 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             }
             currentPacketData.ForEach(p =>
             {
-                // Rows are deduplicated by hash code, so one whose hash equals an existing row's
-                // is not added.
-                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0))
+                // Rows are deduplicated by hash code and equality, so one equal to an existing
+                // row is not added.
+                if (_monitorReturn.Data.Exists(item => item != null && item.GetHashCode().CompareTo(p.GetHashCode()) == 0 && item.Equals(p)))
                 {
                     return;
                 }
