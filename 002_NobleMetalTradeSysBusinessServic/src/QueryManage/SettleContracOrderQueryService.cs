@@ -162,6 +162,8 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             SettleContracOrderQueryRes res = SettleContracOrderQueryRes.ParseFrom(data);
             if (res == null)
                 return;
+            List<Model.QueryManage.OrderData> previousOrderData =
+                settleContractQueryReturn != null && mpPacketDataList.Count > 0 ? settleContractQueryReturn.OrderData : null;
             // IsSuccess is true only for ResultCode 0. On any other code the return carries only
             // the status fields and OrderData stays null.
             settleContractQueryReturn = new SettleContractQueryReturn
@@ -173,6 +175,7 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
             };
             if (settleContractQueryReturn.IsSuccess)
             {
+                settleContractQueryReturn.OrderData = previousOrderData;
                
                 if (res.Page != null)
                 {
