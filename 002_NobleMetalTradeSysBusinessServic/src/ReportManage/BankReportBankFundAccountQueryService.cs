@@ -31,9 +31,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         {
             get
             {
-                // Return replaces myReturn on every read; results go to the most recently issued
-                // instance.
-                return myReturn = new BankReportBankFundAccountQueryReturn();
+                // Return hands out the same instance that receives the results.
+                return myReturn;
             }
         }
 
@@ -49,7 +48,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         private BankReportBankFundAccountQueryRequest myRequest;
 
-        private BankReportBankFundAccountQueryReturn myReturn;
+        private BankReportBankFundAccountQueryReturn myReturn = new BankReportBankFundAccountQueryReturn();
 
 
         public void SetQueryRequest(BankReportBankFundAccountQueryRequest request)
