@@ -212,6 +212,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             // Success means exactly ResultCode 0. A code of 5, for example, gives IsSuccess false,
             // and the return then holds only the code, the status and the server's error text,
             // with no rows.
+            var previousRows = (mpPacketDataList.Count > 0 && commissionReportExchangeCommissionQueryReturn != null) ? commissionReportExchangeCommissionQueryReturn.CommissionReportData : null;
             commissionReportExchangeCommissionQueryReturn = new CommissionReportExchangeCommissionQueryReturn
             {
                 IsSuccess = res.Result.ResultCode == 0,
@@ -222,6 +223,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             };
             if(commissionReportExchangeCommissionQueryReturn.IsSuccess)
             {
+                commissionReportExchangeCommissionQueryReturn.CommissionReportData = previousRows;
                 if(res.Page!=null)
                 {
                     // The Pagination constructor takes the total count, then the page size, then
