@@ -111,6 +111,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             // the processed result into the return.
             if (this._resInfoSession.P == 0)
             {
+                this._return.QuoteItems.Clear();
                 this._return.TotalCount = recodeCount;
                 this._return.CommodityId = monitorData.CommodityId;
                 this._appsManager.BeginProcess((int)this._return.TotalCount, this.FillQuoteItems, monitorData.CommodityQuoteGroup, (int)this._return.TotalCount);
