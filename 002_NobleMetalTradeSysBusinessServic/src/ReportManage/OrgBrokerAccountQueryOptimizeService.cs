@@ -103,6 +103,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
                 // FillAccountGroups.
                 if (this._resInfoSession.P == 0)
                 {
+                    this._return.AccountGroups = new List<OrgBrokerAccountQueryOptimizeRes.AccountGroup>();
                     this._return.TotalCount = recodeCount;
                     this._appsManager.BeginProcess((int)this._return.TotalCount, this.FillAccountGroups, monitorData.AccountGroups, (int)this._return.TotalCount);
                 }
