@@ -30,8 +30,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public override BaseReturn Return
         {
-            // Null until a reply has been parsed. Each reply replaces the previous result rather
-            // than adding to it.
+            // Null until a reply to the current request has been parsed. Each reply replaces the
+            // previous result rather than adding to it.
             get { return _ret; }
         }
 
@@ -47,6 +47,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public void SetMonitorRequest(CustomerClosePositionQueryRequest request)
         {
+            // Another request is a new query, which pages again from the beginning.
+            if (!ReferenceEquals(_req, request)) { _ret = null; }
             _req = request;
         }
 
@@ -58,10 +60,11 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             request.CustomerNo = _req.CustomerNo.StringToByteArray();
             request.MemberCode = _req.SubMemberCode.StringToByteArray();
             request.ExchangeType = _req.ExchangeType.GetEnumValue();
-            // Every request built here starts paging from the beginning. The continuation position
-            // from a reply is copied into the result but is never sent back from this method.
-            request.ContinueFlag = 0;
-            request.RecordPosition = 0;
+            // Paging starts from the beginning unless the previous reply said more rows follow, in
+            // which case the continuation position from that reply is sent back.
+            var hasMore = _ret != null && _ret.ContinueFlag == 1;
+            request.ContinueFlag = hasMore ? (byte)1 : (byte)0;
+            request.RecordPosition = hasMore ? _ret.RecordPosition : 0;
             return request;
         }
 
