@@ -104,6 +104,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
                 // Only the first packet sets TotalCount and starts the processing.
                 if (this._resInfoSession.P == 0)
                 {
+                    this._return.OrderGroups.Clear();
                     this._return.TotalCount = recodeCount;
                     this._appsManager.BeginProcess((int)this._return.TotalCount, this.FillOrderGroups, monitorData.CustomerHoldOrderGroups, (int)this._return.TotalCount);
                 }
