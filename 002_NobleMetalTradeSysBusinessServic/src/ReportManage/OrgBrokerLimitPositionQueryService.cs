@@ -29,7 +29,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public override BaseRequest Request { get; set; }
 
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
 
         public override int CommandReqCode { get; }
 
@@ -82,8 +82,11 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             _Return = new OrgBrokerLimitPositionQueryReturn();
             // Paging values are taken before the item list, so a paged reply with no limit rows
             // still reports its position.
-            _Return.PacketCount = response.Body.PacketCount;
-            _Return.CurrentPacket = response.Body.CurrentPacket;
+            if (response != null && response.Body != null)
+            {
+                _Return.PacketCount = response.Body.PacketCount;
+                _Return.CurrentPacket = response.Body.CurrentPacket;
+            }
             // With no limit rows, Items is left null instead of empty.
             if (response != null && response.Body != null && response.Body.Limit != null)
             {
