@@ -104,13 +104,15 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             {
                 item.Rows.ForEach(item2 =>
                 {
-                    // Each row gives only its first group entry; an empty member_fundcash_group
-                    // list throws ArgumentOutOfRangeException.
-                    AddMemberFundGroup(
-                        0,
-                        item2.member_fundcash_group,
-                        0
-                    );
+                    // Each row gives every entry in its member_fundcash_group list.
+                    for (int i = 0; i < item2.member_fundcash_group.Count; i++)
+                    {
+                        AddMemberFundGroup(
+                            i,
+                            item2.member_fundcash_group,
+                            0
+                        );
+                    }
                 });
             });
         }
