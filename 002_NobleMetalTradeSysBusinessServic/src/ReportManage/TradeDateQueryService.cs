@@ -102,7 +102,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             TradeDateQueryRes serviceData = Serializer.Deserialize<TradeDateQueryRes>(new MemoryStream(data));
 
             // QueryInfos is created only when Code is non-null. If Code is null, the loop below
-            // dereferences it anyway.
+            // is skipped.
             if (serviceData.Code != null)
             {
                 this.data.QueryInfos = new List<TradeDateQueryReturn.QueryDate>();
@@ -113,7 +113,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
                 // Code, Date, OfferPrice and TransactTime must have at least Code.Count entries
                 // each, or the indexing throws ArgumentOutOfRangeException.
-                for (int i = 0; i < serviceData.Code.Count; i++)
+                for (int i = 0; serviceData.Code != null && i < serviceData.Code.Count; i++)
                 {
                     queryDateInfo = new TradeDateQueryReturn.QueryDate();
                     queryDateInfo.Code = serviceData.Code[i];
