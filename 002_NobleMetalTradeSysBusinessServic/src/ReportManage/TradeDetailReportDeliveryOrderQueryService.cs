@@ -31,8 +31,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         {
             get
             {
-                // Each read of Return starts a fresh result that FillReturnData then fills.
-                return myReturn = new TradeDetailReportDeliveryOrderQueryReturn();
+                // Return is created on first read and then kept, so FillReturnData fills the same result.
+                return myReturn ?? (myReturn = new TradeDetailReportDeliveryOrderQueryReturn());
             }
         }
 
