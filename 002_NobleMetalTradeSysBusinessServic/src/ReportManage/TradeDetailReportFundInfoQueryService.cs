@@ -109,6 +109,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         {
             // Any failure while building the request sets the parameter-check error code on the
             // return object, writes the method name to the log, and then rethrows.
+            this._return = new TradeDetailReportFundInfoQueryReturn();
             try
             {
                 QueryPageInfo pageInfo = new QueryPageInfo();
@@ -146,7 +147,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             {
                 return;
             }
-            // Groups are appended, so repeated calls on the same instance accumulate.
+            // Groups are appended to the return object, which is renewed for each query.
             foreach (var transtypeGroup in proto.responseBean.queryGroups)
             {
                 this._return.AddTradeDetailReportFundInfoGroupInfoList(transtypeGroup);
