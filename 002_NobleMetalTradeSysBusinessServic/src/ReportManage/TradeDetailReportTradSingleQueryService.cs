@@ -18,7 +18,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         /// Set through Request or SetQueryRequest; both replace the same field.
         /// </summary>
         private TradeDetailReportTradSingleQueryRequest _request;
-        private TradeDetailReportTradSingleQueryReturn _return;
+        private TradeDetailReportTradSingleQueryReturn _return = new TradeDetailReportTradSingleQueryReturn();
 
         public override BaseRequest Request
         {
