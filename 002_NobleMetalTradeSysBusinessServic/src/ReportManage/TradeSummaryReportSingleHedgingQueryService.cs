@@ -68,6 +68,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         {
             // Replaces the stored conditions so the next InitSocketRequest uses this request.
             this._request = request;
+            this._return = new TradeSummaryReportSingleHedgingQueryReturn();
         }
         #endregion
 
