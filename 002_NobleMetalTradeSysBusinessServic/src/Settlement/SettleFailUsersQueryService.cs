@@ -33,7 +33,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
         {
             get
             {
-                return myReturn = new SettleFailUsersQueryReturn();
+                return myReturn ?? (myReturn = new SettleFailUsersQueryReturn());
             }
         }
 
