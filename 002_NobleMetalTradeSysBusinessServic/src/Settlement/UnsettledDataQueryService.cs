@@ -15,7 +15,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
 	public class UnsettledDataQueryService : BaseBusinessService<exchmsg.UnsettledDataQueryReq, exchmsg.UnsettledDataQueryRes>
 	{
 		private UnsettledDataQueryRequest _request;
-		private UnsettledDataQueryReturn _return;
+		private UnsettledDataQueryReturn _return = new UnsettledDataQueryReturn();
 
 		public override BaseRequest Request
 		{
@@ -75,8 +75,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
 		{
 			exchmsg.UnsettledDataQueryRes res = exchmsg.UnsettledDataQueryRes.GetRootAsUnsettledDataQueryRes(new ByteBuffer(data));
 
-			// _return is not assigned in the code shown, so it has to be set before data comes in,
-			// or this line throws.
+			// _return is created with the service, so it is set before data comes in.
 			_return.CurTime = res.CurTime;
 
 			int totalCount = res.TotalCount;
