@@ -104,7 +104,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
                     _ret = new CustomerFundInfoQueryReturn();
                 }
             }
-            if (res.balanceInfoDetail != null && res.balanceInfoDetail.Count > 0)
+            if (res != null && res.balanceInfoDetail != null && res.balanceInfoDetail.Count > 0)
             {
                 if (_ret == null)
                 {
