@@ -84,9 +84,9 @@ namespace NobleMetalTradeSys.BusinessService.Trade
                     IsStopLossBuyPrice  = request.IsPostData[index].IsStopLossBuyPrice,
                 });
             }
-            // The header streams are disposed before the request is returned.
-            using (transgateData.Reqhead.LocalPCMac = new MemoryStream())
-            using (transgateData.Reqhead.LocalPCIP = new MemoryStream())
+            // The header streams stay open so the request can be serialized when sent.
+            transgateData.Reqhead.LocalPCMac = new MemoryStream();
+            transgateData.Reqhead.LocalPCIP = new MemoryStream();
             {
                 Serializer.Serialize(transgateData.Reqhead.LocalPCMac, request.LocalPCMac);
                 Serializer.Serialize(transgateData.Reqhead.LocalPCIP, request.LocalPCIP);
