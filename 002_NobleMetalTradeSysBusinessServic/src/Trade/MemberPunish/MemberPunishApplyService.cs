@@ -65,9 +65,9 @@ namespace NobleMetalTradeSys.BusinessService.Trade.MemberPunish
             // ExchCode is filled from the request's ClientCode, not from a field named ExchCode.
             transgateData.ExchCode = request.ClientCode;
             transgateData.Timestamp = request.Timestamp;
-            // The header streams are disposed before the request is returned.
-            using (transgateData.Reqhead.LocalPCMac = new MemoryStream())
-            using (transgateData.Reqhead.LocalPCIP = new MemoryStream())
+            // The header streams stay open so the request can be serialized after it is returned.
+            transgateData.Reqhead.LocalPCMac = new MemoryStream();
+            transgateData.Reqhead.LocalPCIP = new MemoryStream();
             {
                 Serializer.Serialize(transgateData.Reqhead.LocalPCMac, request.LocalPCMac);
                 Serializer.Serialize(transgateData.Reqhead.LocalPCIP, request.LocalPCIP);
