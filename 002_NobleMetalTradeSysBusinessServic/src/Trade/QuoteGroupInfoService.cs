@@ -17,7 +17,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         QuoteGroupInfoRequest request;
         QuoteGroupInfoReturn _return;
         public override BaseRequest Request { get; set; }
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _return; } }
 
         public override int CommandReqCode { get; }
         public override int CommandResCode { get; }
@@ -67,12 +67,15 @@ namespace NobleMetalTradeSys.BusinessService.Trade
             _return = new QuoteGroupInfoReturn();
             // Paging fields come from QueryResult, not from Body as in the other paged queries
             // here.
-            _return.PacketCount = response.Body.QueryResult.PacketCount;
-            _return.CurrentPacket = response.Body.QueryResult.CurrentPacket;
+            if (response != null && response.Body != null && response.Body.QueryResult != null)
+            {
+                _return.PacketCount = response.Body.QueryResult.PacketCount;
+                _return.CurrentPacket = response.Body.QueryResult.CurrentPacket;
+            }
 
             // When the result list is absent, Items stays null rather than becoming an empty list,
             // so callers must handle null.
-            if (response != null && response.Body != null && response.Body.QueryResult.ResultData != null)
+            if (response != null && response.Body != null && response.Body.QueryResult != null && response.Body.QueryResult.ResultData != null)
             {
                 _return.Items = new List<QuoteGroupInfoReturn.QuoteItem>();
                 // The order of the items follows the order of the reply.
