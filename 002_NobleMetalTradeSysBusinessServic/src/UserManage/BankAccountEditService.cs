@@ -18,7 +18,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         private BankAccountEditRequest m_Request = null;     //业务执行需要的参数
         /// <summary>
-        /// Never created in this class, so it must be assigned before a reply arrives.
+        /// Created afresh each time a reply arrives.
         /// </summary>
         private BankAccountEditReturn m_Return = null;       //业务执行返回数据
 
@@ -90,6 +90,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             // Parsed with BuildPartial, so missing required fields do not throw.
             BankAccountEditRes bankAccountEditReqRes = BankAccountEditRes.CreateBuilder().BuildPartial().WithParsed(data);
+            m_Return = new BankAccountEditReturn();
             m_Return.ResCode = bankAccountEditReqRes.ResCode;
             m_Return.ResInfo = bankAccountEditReqRes.ResInfo;
             Log4NetHelper.Info($"修改银行账户信息成功：UserID=={m_Request.GAccNo}");
