@@ -17,7 +17,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         private BrokerAddRequest m_Request = null;     //业务执行需要的参数
         /// <summary>
-        /// Never created here, so it must be assigned before FillReturnData or it throws.
+        /// Created in FillReturnData when the server reply arrives.
         /// </summary>
         private BrokerAddReturn m_Return = null;       //业务执行返回数据
 
@@ -75,6 +75,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             // BuildPartial accepts a reply even when required fields are missing.
             BrokerAddRes BrokerAddRes = BrokerAddRes.CreateBuilder().BuildPartial().WithParsed(data);
+            m_Return = new BrokerAddReturn();
             m_Return.Res_code = BrokerAddRes.Res_code;
             m_Return.Res_info = BrokerAddRes.Res_info;
             Log4NetHelper.Info($"交易所人员新增交易所信息成功：UserID=={m_Request.Broker_name}");
