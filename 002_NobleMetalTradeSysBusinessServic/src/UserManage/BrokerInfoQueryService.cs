@@ -106,7 +106,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             // Return_Obj is null.
             this.Return_Obj = rtn;
             // The first packet counts as packet 1.
-            byte currentPacketIndex = 1;
+            int currentPacketIndex = 1;
             {
                 if (ret.GroupCustomerList.Count > 0)
                 {
@@ -161,9 +161,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             
             if (packetIndex > 1)
             {
-                // A later packet is skipped once the list holds (packetIndex-1)*pageCount rows.
-                // For example, with packet 2 and a page count of 5, that is 5 rows.
-                if (this.Return_Obj.GroupCustomerList.Count >= ((packetIndex - 1) * pageCount))
+                // A later packet is skipped once the list holds packetIndex*PageSize rows.
+                // For example, with packet 2 and a page size of 5, that is 10 rows.
+                if (this.Return_Obj.GroupCustomerList.Count >= (packetIndex * this.Return_Obj.PageSize))
                     return;
                 else
                 {
