@@ -17,7 +17,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         private BrokerMemAddRequest m_Request = null;     //业务执行需要的参数
         /// <summary>
-        /// Never created here, so it must be set before FillReturnData runs.
+        /// Created in FillReturnData when the response arrives.
         /// </summary>
         private BrokerMemAddReturn m_Return = null;       //业务执行返回数据
 
@@ -77,6 +77,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             // Parsed with BuildPartial, so missing required fields are not rejected.
             BrokerMemAddRes brokerMemAddRes = BrokerMemAddRes.CreateBuilder().BuildPartial().WithParsed(data);
             // Only the code and info are returned to the caller.
+            m_Return = new BrokerMemAddReturn();
             m_Return.Res_code = brokerMemAddRes.Res_code;
             m_Return.Res_info = brokerMemAddRes.Res_info;
             Log4NetHelper.Info($"交易所人员新增交易所信息成功：UserID=={m_Request.Broker_num}");
