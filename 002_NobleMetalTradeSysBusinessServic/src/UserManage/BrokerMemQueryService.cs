@@ -13,7 +13,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
     {
         #region ∂®“Â“ªœÓ
         private BrokerMemQueryRequest _request;
-        private BrokerMemQueryReturn _return;
+        private BrokerMemQueryReturn _return = new BrokerMemQueryReturn();
         public override BaseRequest Request
         {
             get { return _request; }
