@@ -96,12 +96,13 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         protected override void InitSocketRequest()
         {
-            // Lives as long as this handler and is shared by all replies; completed pages are not
-            // removed from it.
+            // Lives as long as this handler and is shared by all replies; it is emptied once a
+            // page is complete.
             var totalPacketQueryList = new Dictionary<int, List<exchmsg.ExchangeCustomerQueryRes.GroupCustomer>>();
             Socket.DataReceived += delegate(byte[] buffer, object userContext)
             {
                 int paketIndex = 0;
+                bool signalWaiter = false;
 
                 try
                 {
@@ -143,23 +144,23 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
                         #region 分包拼组
                         List<exchmsg.ExchangeCustomerQueryRes.GroupCustomer> SourceTotalPacket = new List<exchmsg.ExchangeCustomerQueryRes.GroupCustomer>();
 
-                        // Packets are merged in dictionary enumeration order, which is not
-                        // guaranteed to be index order.
-                        foreach (var singlePacket in totalPacketQueryList)
+                        // Packets are merged in packet index order.
+                        foreach (var singlePacket in totalPacketQueryList.OrderBy(p => p.Key))
                         {
                             SourceTotalPacket.AddRange(singlePacket.Value);
                         }
+                        totalPacketQueryList.Clear();
 
                         #endregion
 
-                        // Add throws if pageIndex is already stored; the catch block then clears
-                        // the page store.
-                        _patPacketQuery.Add(responseData.pageIndex, SourceTotalPacket);
+                        // A page that is stored again replaces its earlier entry.
+                        _patPacketQuery[responseData.pageIndex] = SourceTotalPacket;
 
                         FillAssembledReturnData(paketIndex, SourceTotalPacket, responseData.pageCount);
 
                         // The finally block still runs after this return, so the waiter is
                         // signalled.
+                        signalWaiter = true;
                         return;
 
                     }
@@ -170,6 +171,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
                 {
                     //发生异常时，清空pageindex里的请求
                     _patPacketQuery.Clear();
+                    LogManager.Record("解析客户数据失败：" + ee, LogRecordType.BusinessService);
+                    @return = null;
+                    signalWaiter = true;
 
                     if (totalPacketQueryList.ContainsKey(paketIndex))
                     {
@@ -181,8 +185,11 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
                 }
                 finally
                 {
-                    // Signals after every packet, complete or not.
-                    event1WaitHandle.Set();
+                    // Signals only when the page is complete or the packet failed.
+                    if (signalWaiter)
+                    {
+                        event1WaitHandle.Set();
+                    }
                 }
             };
         }
