@@ -69,9 +69,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
                 return;
             }
 
-            // The return is replaced before parsing, so the object created in BuildRequestData is
-            // dropped and one reply's customers never mix with the previous reply.
-            _ret = new CustomerQueryReturn();
+            // The return created in BuildRequestData is kept so its response text reaches the
+            // caller; each request starts with a fresh return, so replies never mix.
 
             // Parsing uses the ExchangeCustomerQueryRes group type, not the CustomerQueryRes one
             // named in the base class.
