@@ -27,12 +27,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <summary>
         /// 具体业务请求对象
         /// </summary>
-        public override BaseRequest Request{get;set;}
+        public override BaseRequest Request { get { return request; } set { request = value as E2EAttachAcctAppRequest; } }
 
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
 
         /// <summary>
         /// 具体业务指令请求码
