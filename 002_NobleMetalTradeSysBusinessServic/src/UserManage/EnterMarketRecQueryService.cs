@@ -36,8 +36,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                // A new model result replaces myReturn on each read of Return.
-                return myReturn = new Model.UserManage.EnterMarketRecQueryRes();
+                // The model result is created on first read and kept for later reads.
+                return myReturn ?? (myReturn = new Model.UserManage.EnterMarketRecQueryRes());
             }
         }
 
