@@ -17,8 +17,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// </summary>
         private ExchangeManagerAddRequest m_Request = null;     //业务执行需要的参数
         /// <summary>
-        /// Never created in this class, so FillReturnData needs m_Return assigned beforehand or it
-        /// throws a NullReferenceException.
+        /// Created in FillReturnData when a reply arrives.
         /// </summary>
         private ExchangeManagerAddReturn m_Return = null;       //业务执行返回数据
 
@@ -76,6 +75,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             ExchangeManagerAddRes exchangeManagerAddRes = ExchangeManagerAddRes.CreateBuilder().BuildPartial().WithParsed(data);
             // Only the result code and message are copied back; no record data comes with an add
             // reply.
+            m_Return = new ExchangeManagerAddReturn();
             m_Return.Res_code = exchangeManagerAddRes.Res_code;
             m_Return.Res_info = exchangeManagerAddRes.Res_info;
             Log4NetHelper.Info($"交易所人员新增交易所信息成功：UserID=={m_Request.Employee_num}");
