@@ -105,6 +105,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             {
                 LogManager.Record("完成执行ExchangeManagerQueryService的FillReturnData()的异常：" +
                                   e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
             @return = businessReturn;
         }
