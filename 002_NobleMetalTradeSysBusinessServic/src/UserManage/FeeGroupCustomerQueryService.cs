@@ -64,9 +64,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             request.CustomerType = EnumHelper.GetEnumValue(_req.CustomerType);
             request.GroupId = _req.GroupId.StringToByteArray();
             request.ExchangeType = EnumHelper.GetEnumValue(_req.ExchangeType);
-            // Paging always starts at the first page.
-            request.ContinueFlag = 0;
-            request.RecordPosition = 0;
+            // Paging continues from the position carried by the request.
+            request.ContinueFlag = _req.ContinueFlag;
+            request.RecordPosition = _req.RecordPosition;
             return request;
         }
 
