@@ -33,7 +33,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <summary>
         /// 具体业务返回结果对象
         /// </summary>
-        public override BaseReturn Return { get; }
+        public override BaseReturn Return { get { return _Return; } }
 
         /// <summary>
         /// 具体业务指令请求码
