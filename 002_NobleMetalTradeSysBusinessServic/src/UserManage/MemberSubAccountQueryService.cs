@@ -42,7 +42,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             exchmsg.MemberSubAccountQueryRes res = PBSerializer.NetDeserialize<exchmsg.MemberSubAccountQueryRes>(data);
             this._rtn.Base.Result = res.result;
             this._rtn.Base.Message = res.Message;
-            // The list is filled only when result is 1; any other code leaves it unchanged.
+            this._rtn.MemberSubAccountList.Clear();
+            // The list is filled only when result is 1; any other code leaves it empty.
             if (res.result == 1)
             {
                 // A null sub_account_group throws here even when result is 1.
@@ -58,8 +59,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
                         BankName = account.bank_name,
                         SubAccountName = account.sub_account_name
                     };
-                    // Items are appended to the existing list without clearing it. Calling the
-                    // service again on the same instance accumulates duplicates.
+                    // Items are appended to the list, which is cleared before each reply is read.
                     this._rtn.MemberSubAccountList.Add(item);
                 }
             }
