@@ -33,10 +33,11 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             get
             {
-                // Each read of Return replaces myReturn with a fresh object, so Return must be
-                // read before the reply arrives; FillReturnData writes into whichever instance was
-                // handed out last.
-                return myReturn = new MonitorGroupBaseInfoReturn();
+                // Return hands out the single instance that FillReturnData writes into, creating it
+                // on first use.
+                if (myReturn == null)
+                    myReturn = new MonitorGroupBaseInfoReturn();
+                return myReturn;
             }
         }
 
@@ -88,6 +89,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             try
             {
+                if (myReturn == null)
+                    myReturn = new MonitorGroupBaseInfoReturn();
                 exchmsg.MonitorGroupBaseInfoRes groupInfo = (exchmsg.MonitorGroupBaseInfoRes)DataConvertTool.FromProtobuf(data, typeof(exchmsg.MonitorGroupBaseInfoRes));
                 int currentPageIndex = groupInfo.PageIndex;
                 int totalPageIndex = groupInfo.TotalPage;
