@@ -104,6 +104,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             catch (Exception e)
             {
                 LogManager.Record("完成执行RiskEventService的FillReturnData()的异常：" + e.StackTrace, LogRecordType.BusinessService);
+                businessReturn.IsSelfSucceed = false;
+                businessReturn.IsSucceed = false;
+                businessReturn.ErrorInformation = e.Message;
             }
 
             @return = businessReturn;
