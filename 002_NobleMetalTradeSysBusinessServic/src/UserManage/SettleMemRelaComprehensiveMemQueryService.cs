@@ -63,6 +63,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <param name="req"></param>
         public void ResetRequest(SettleMemRelaComprehensiveMemQueryRequest req)
         {
+            // Another request is a new query, which pages again from the beginning.
+            if (!ReferenceEquals(_req, req)) { _ret = null; }
             _req = req;
         }
 
@@ -84,9 +86,14 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             request.HxMemberId = _req.HxMemberId.StringToByteArray();
             request.ExchangeType = EnumHelper.GetEnumValue(_req.ExchangeType);
             request.ClearingCenter= EnumHelper.GetEnumValue(_req.ClearingCenter);
-            // Paging always starts at the first page.
+            // The same request continues from the position returned by its previous reply, if any.
             request.ContinueFlag = 0;
             request.RecordPosition =0;
+            if (_ret != null && _ret.ContinueFlag == 1)
+            {
+                request.ContinueFlag = 1;
+                request.RecordPosition = _ret.RecordPosition;
+            }
             return request;
         }
 
