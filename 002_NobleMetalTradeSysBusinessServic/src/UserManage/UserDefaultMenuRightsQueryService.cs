@@ -165,9 +165,9 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         {
             if (packetIndex > 1)
             {
-                // A later packet is skipped once the list holds (packetIndex-1)*pageCount rows.
-                // For example, with packet 3 and a page count of 3, that is 6 rows.
-                if(this.Return_Obj.MenuList.Count>=((packetIndex-1)*pageCount))
+                // A later packet is skipped once the list holds packetIndex*PageSize rows.
+                // For example, with packet 3 and a page size of 3, that is 9 rows.
+                if(this.Return_Obj.MenuList.Count>=(packetIndex*this.Return_Obj.PageSize))
                     return;
                 else 
                 {
