@@ -39,9 +39,10 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         protected override void FillReturnData(byte[] data)
         {
             exchmsg.UserDefaultTradeRoleQueryRes res = PBSerializer.NetDeserialize<exchmsg.UserDefaultTradeRoleQueryRes>(data);
+            this._rtn = new UserDefaultRoleQueryReturn();
             this._rtn.Base.Result = res.Result;
             this._rtn.Base.Message = res.Message;
-            // Roles are mapped only when Result is 1. Otherwise they keep their earlier values.
+            // Roles are mapped only when Result is 1. Otherwise they are left unset.
             if (res.Result == 1)
             {
                 // Both conversions go through ConverFromPb, one for the normal accreditation and
