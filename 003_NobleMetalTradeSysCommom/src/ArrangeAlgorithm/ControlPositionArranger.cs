@@ -65,7 +65,7 @@ namespace NobleMetalTradeSys.Commom.ArrangeAlgorithm
         private int GetCanContainControlOfLine(int containerWidth, int controlWidth)
         {
             //可以容纳控件的像素长度
-            int conuldContainerWidth = containerWidth - PaddingLeft - PaddingTop;
+            int conuldContainerWidth = containerWidth - PaddingLeft - PaddingLeft;
             // Integer division drops any partial control; controlWidth 0 throws
             // DivideByZeroException.
             return (int)conuldContainerWidth / controlWidth;
