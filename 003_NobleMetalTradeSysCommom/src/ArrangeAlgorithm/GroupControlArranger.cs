@@ -40,10 +40,10 @@ namespace NobleMetalTradeSys.Commom.ArrangeAlgorithm
                 {
                     for (int k = 0; k < 1; k++)
                     {
-                        // This loop runs maxStair times, and the k loop runs once, so each row
-                        // gets maxStair identical entries. Example: groupControlWidth 200, i=1
+                        // This loop and the k loop each run once, so each row
+                        // gets one entry. Example: groupControlWidth 200, i=1
                         // gives PosY 240, and i=2 gives 460.
-                        for (int num = maxStair * 1; num < maxStair * 2; num++)
+                        for (int num = 0; num < 1; num++)
                         {
                             posList.Add(new GroupControlPosition() { PosX = 0, PosY = groupControlWidth * i + 20 * (i + 1), Width = 600, Height = 150 });
                         } 
