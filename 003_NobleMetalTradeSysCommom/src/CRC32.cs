@@ -68,7 +68,7 @@ namespace NobleMetalTradeSys.Commom
         public string GetStringHash(string inputstring)
         {
             byte[] bytes = new UTF8Encoding().GetBytes(inputstring);
-            return this.ComputeHash(bytes).ToString();
+            return BitConverter.ToString(this.ComputeHash(bytes)).Replace("-", string.Empty);
         }
 
         public byte[] ComputeHash(Stream inputStream)
@@ -111,7 +111,7 @@ namespace NobleMetalTradeSys.Commom
 
         protected override byte[] HashFinal()
         {
-            byte[] bytes = BitConverter.GetBytes(0 ^ this.hash);
+            byte[] bytes = BitConverter.GetBytes(~this.hash);
             // BitConverter yields the host's byte order (little-endian on x86). Reversing it puts
             // the most significant byte first.
             Array.Reverse(bytes);
@@ -156,12 +156,12 @@ namespace NobleMetalTradeSys.Commom
         private static int FoldHashCode(byte[] hashCode)
         {
             int num = hashCode.Length;
-            byte num2 = 0;
+            int num2 = 0;
             for (int i = 0; i < num; i++)
             {
-                num2 = (byte) (num2 ^ hashCode[i]);
+                num2 = (num2 << 8) | hashCode[i];
             }
-            return (((num2 & 1) * 8) - ((num2 >> 1) * 4)) - ((num >> 2) * 2);
+            return num2;
         }
     }
 }
