@@ -81,7 +81,7 @@ namespace NobleMetalTradeSys.Commom.ConfigFile
             }
             catch (Exception error)
             {
-                // Every failure becomes false, and the constructor discards that result.
+                // Every failure becomes false, and the constructor then throws.
                 return false;
             }
 
@@ -92,7 +92,8 @@ namespace NobleMetalTradeSys.Commom.ConfigFile
         {
             // strFileName is appended as-is, so it must begin with a separator.
             FileName = Application.StartupPath + strFileName;
-            Open();
+            if (!Open())
+                throw new InvalidOperationException("Cannot open configuration file: " + FileName);
         }
         /// <summary>
         /// 保存
