@@ -21,7 +21,7 @@ namespace NobleMetalTradeSys.Commom.ConfigFile
             xmlDoc.Load(pathFiles);
             try
             {
-                this.Encrypt(xmlDoc, "Merchant", new TripleDESCryptoServiceProvider());
+                this.Encrypt(xmlDoc, "Merchant", CreateAlgorithm(passKey));
             }
             catch (Exception)
             {
@@ -103,8 +103,21 @@ namespace NobleMetalTradeSys.Commom.ConfigFile
             xmlDoc.Load(pathFiles);
 
             //解密Merchant 节点
-            this.Decrypt(xmlDoc, new TripleDESCryptoServiceProvider());
+            this.Decrypt(xmlDoc, CreateAlgorithm(passKey));
             return xmlDoc;
+        }
+
+        /// <summary>
+        /// 根据密码生成对称密钥
+        /// </summary>
+        private static SymmetricAlgorithm CreateAlgorithm(string passKey)
+        {
+            TripleDESCryptoServiceProvider alg = new TripleDESCryptoServiceProvider();
+            using (MD5 md5 = MD5.Create())
+            {
+                alg.Key = md5.ComputeHash(Encoding.UTF8.GetBytes(passKey ?? string.Empty));
+            }
+            return alg;
         }
 
         /// <summary>
