@@ -197,9 +197,10 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                     // Decimal.
                     if (DtData.Columns[index].DataType == Type.GetType("System.Decimal") || index >= 2)
                     {
-                        // The value is written as a string, so the number format does not turn it
-                        // into a number; Excel keeps it as text.
-                        xlSheet.Cells[rowindx + 12, index + 1].Value = DtData.Rows[rowindx].ItemArray[index].ToString();
+                        // A numeric value keeps its own type, so it takes the number format; any
+                        // other value (a date, text, null) is written as its text.
+                        TypeCode code = Type.GetTypeCode(DtData.Rows[rowindx].ItemArray[index].GetType());
+                        xlSheet.Cells[rowindx + 12, index + 1].Value = code >= TypeCode.SByte && code <= TypeCode.Decimal ? DtData.Rows[rowindx].ItemArray[index] : DtData.Rows[rowindx].ItemArray[index].ToString();
                         xlSheet.Cells[rowindx + 12, index + 1].Style.Numberformat.Format = "#,##0.00";
                     }
                     else
@@ -217,13 +218,12 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                     xlSheet.Cells[rowindx + 12, index + 1].Style.Border.Right.Color.SetColor(Color.Black);
                     xlSheet.Cells[11, index + 1].AutoFitColumns();
                 };
-                // Every tenth row writes the table name again at row 1 (11 - 10); with fewer than
-                // 10 rows the title is never written.
-                if (rowCount == 10)
+                // The first row and every tenth row write the table name at row 1.
+                if (rowCount == 10 || rowindx == 0)
                 {
-                    xlSheet.Cells[11 - rowCount, 1].Value = DtData.TableName;
-                    xlSheet.Cells[11 - rowCount, 1].Style.Font.Size = 11;
-                    xlSheet.Cells[11 - rowCount, 1].Style.Font.Bold = true;
+                    xlSheet.Cells[1, 1].Value = DtData.TableName;
+                    xlSheet.Cells[1, 1].Style.Font.Size = 11;
+                    xlSheet.Cells[1, 1].Style.Font.Bold = true;
                     rowCount = 0;
                 }
             }
@@ -418,10 +418,10 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                                         range.Style.Numberformat.Format = "#,##0";
                                     }
                                 }
-                                else if (myColumnArray[i].IndexOf("有功") > 0 || myColumnArray[i].IndexOf("无功") > 0 ||
-                                         myColumnArray[i].IndexOf("尖电度") > 0 || myColumnArray[i].IndexOf("峰电度") > 0 ||
-                                         myColumnArray[i].IndexOf("平电度") > 0 || myColumnArray[i].IndexOf("谷电度") > 0 ||
-                                         myColumnArray[i].IndexOf("容量") > 0)
+                                else if (myColumnArray[i].IndexOf("有功") >= 0 || myColumnArray[i].IndexOf("无功") >= 0 ||
+                                         myColumnArray[i].IndexOf("尖电度") >= 0 || myColumnArray[i].IndexOf("峰电度") >= 0 ||
+                                         myColumnArray[i].IndexOf("平电度") >= 0 || myColumnArray[i].IndexOf("谷电度") >= 0 ||
+                                         myColumnArray[i].IndexOf("容量") >= 0)
                                 {
                                     range.Style.Numberformat.Format = "#,##0.00";
                                     range.Value = myRows[j][myColumnArray[i]];
@@ -440,7 +440,7 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
                                 {
                                     //字典类型有效无效特殊处理
                                     if (myColumnArray[i].Equals("dicstatus"))
-                                        range.Value = myRows[j]["dicstatustext"];
+                                        range.Value = dataToExcel.Rows[j]["dicstatustext"];
                                     else if (myColumnArray[i].Equals("ACCESSPOINTID"))
                                         range.Value = myRows[j]["POINTTAGID"];
                                     else
