@@ -18,12 +18,20 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
         /// <returns></returns>
         public static DataSet ToDataSet(System.Collections.IList p_List)
         {
+            if (p_List.Count <= 0)
+                return null;
             DataSet t_DataSet = new DataSet();
             PropertyInfo[] propertys = p_List[0].GetType().GetProperties();
             DataTable t_DataTable = new DataTable();
             foreach (PropertyInfo pi in propertys)
             {
-                t_DataTable.Columns.Add(pi.Name, pi.PropertyType);
+                Type colType = pi.PropertyType;
+                if (colType.IsGenericType
+                    && colType.GetGenericTypeDefinition() == typeof(Nullable<>))
+                {
+                    colType = colType.GetGenericArguments()[0];
+                }
+                t_DataTable.Columns.Add(pi.Name, colType);
             }
 
             foreach (object p in p_List)
@@ -45,6 +53,8 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
         /// <returns></returns>
         public static DataSet ToDataSet<T>(IList<T> list)
         {
+            if (list.Count <= 0)
+                return null;
             T obj = list[0];
             Type t = obj.GetType();
             List<PropertyInfo> pList = new List<PropertyInfo>();
@@ -182,7 +192,8 @@ namespace NobleMetalTradeSys.Commom.ExcelOperate
             PropertyInfo[] pInfos = type.GetProperties();
             foreach (KeyValuePair<string, string> pair in p_Columns)
             {
-                Type columnType = typeof(T).GetProperty(pair.Value).PropertyType;
+                PropertyInfo columnProperty = typeof(T).GetProperty(pair.Value);
+                Type columnType = columnProperty == null ? typeof(object) : columnProperty.PropertyType;
                 if (columnType.IsGenericType
                     && columnType.GetGenericTypeDefinition() == typeof(Nullable<>))
                 {
