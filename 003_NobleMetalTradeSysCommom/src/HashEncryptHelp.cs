@@ -190,73 +190,32 @@ namespace NobleMetalTradeSys.Commom
 
         public long[] Compute(int digits)
         {
-            long[] source = new long[((digits + LEN) / LEN) + 2];
+            // pi = 2 + 1/3 (2 + 2/5 (2 + 3/7 (2 + ...))), summed from the innermost term outward on
+            // a fixed-point number of base-Radix groups with two guard groups. The result holds the
+            // integer part, then the fraction LEN digits a group: 3, 1415926535, 8979323846, ...
             long[] destinationArray = new long[(digits / LEN) + 1];
-            int num4 = (2 * ((int) ((++digits * 10.0) / 3.0))) - 1;
-            long[] numArray3 = new long[num4];
-            int arrayIndex = LEN * (((digits + LEN) / LEN) + 1);
-            for (int i = 0; i < num4; i++)
+            long[] source = new long[destinationArray.Length + 2];
+            for (int j = (int) ((digits * 10.0) / 3.0) + LEN; j > 0; j--)
             {
-                numArray3[i] = 2L;
-            }
-            this.ShiftBits(numArray3);
-            for (int j = digits - 1; j > 0; j--)
-            {
-                int num5 = 2 * j;
+                long num6 = 0L;
+                for (int m = source.Length - 1; m > 0; m--)
+                {
+                    long num8 = (source[m] * j) + num6;
+                    source[m] = num8 % Radix;
+                    num6 = num8 / Radix;
+                }
+                source[0] = (source[0] * j) + num6;
+                long r = 0L;
                 for (int m = 0; m < source.Length; m++)
                 {
-                    source[m] = 0L;
-                    for (int k = 0; k <= LEN; k++)
-                    {
-                        destinationArray[m] += numArray3[(m * LEN) + k];
-                        numArray3[(m * LEN) + k] = 0L;
-                    }
+                    long num8 = (r * Radix) + source[m];
+                    source[m] = num8 / ((2 * j) + 1);
+                    r = num8 % ((2 * j) + 1);
                 }
-                int num2 = arrayIndex;
-                for (int n = digits; n > 0; n--)
-                {
-                    long num6 = 0L;
-                    long r = n - 1;
-                    for (long q = n; q > 0L; q--)
-                    {
-                        long num8 = (destinationArray[q] * r) + (LEN * num6);
-                        if (num8 >= Radix)
-                        {
-                            num6 = num8 / Radix;
-                            num8 %= Radix;
-                        }
-                        else
-                        {
-                            num6 = 0L;
-                        }
-                        source[q] = num8;
-                        r -= 1L;
-                    }
-                    source[0] = num6;
-                    if ((j > 1) || (n > LEN))
-                    {
-                        for (int p = 0; p <= LEN; p++)
-                        {
-                            numArray3[num2 - p] += source[n - p];
-                        }
-                        source[n - LEN] = 0L;
-                    }
-                    else
-                    {
-                        destinationArray[0] = source[n];
-                    }
-                    num2 -= LEN;
-                    if ((destinationArray[n] < 0L) || (destinationArray[n] >= (num5 - 1)))
-                    {
-                        destinationArray[n] = 0L;
-                    }
-                    else
-                    {
-                        destinationArray[n] = num5 - 1;
-                    }
-                }
+                source[0] += 2L;
             }
-            return numArray3;
+            Array.Copy(source, destinationArray, destinationArray.Length);
+            return destinationArray;
         }
 
         private void ShiftBits(long[] p)
@@ -266,7 +225,7 @@ namespace NobleMetalTradeSys.Commom
             {
                 flag = false;
                 int num = 0;
-                int num1 = (p.Length * LEN) - 1;
+                int num1 = p.Length - 1;
                 for (int i = num1; i > 0; i--)
                 {
                     long num2 = ((long) ((ulong) p[i] >> (0x3f & num))) & ((long) 1L);
