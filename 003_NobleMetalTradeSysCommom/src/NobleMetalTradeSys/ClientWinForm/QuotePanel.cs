@@ -588,8 +588,8 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.barManager1.EndInit();
             this.popupMenu1.EndInit();
             base.ResumeLayout(false);
-            this.pnAsk.DoubleClick += new EventHandler(this.pnSell_DoubleClick);
-            this.pnBid.DoubleClick += new EventHandler(this.pnBuy_DoubleClick);
+            this.pnAsk.DoubleClick += new EventHandler(this.pnBuy_DoubleClick);
+            this.pnBid.DoubleClick += new EventHandler(this.pnSell_DoubleClick);
         }
     }
 }
