@@ -46,14 +46,16 @@ namespace NobleMetalTradeSys.Commom.PrintGrid
 
             int h = 0;
             int x = leftMargin;
-            // Vertical lines start at the page MarginBounds.Top, not topMargin, and end at the
+            // Vertical lines start at topMargin, the first horizontal line, and end at the
             // last horizontal line.
-            int top = e.MarginBounds.Top;
+            int top = topMargin;
             for (h = 0; h <= colCount; h++)
             {
                 g.DrawLine(pen, x + h * colWidth, top, (x + h * colWidth), y + lineCount * lineHeight);
             }
             #endregion
+
+            pen.Dispose();
 
         }
 
