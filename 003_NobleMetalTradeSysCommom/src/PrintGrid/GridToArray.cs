@@ -29,13 +29,14 @@ namespace NobleMetalTradeSys.Commom.PrintGrid
             }
             //writer data two
             nRow++;
-            for (int nLine = nFirstRowHandle; nLine < nRowCount; nLine++)
+            for (int nLine = 0; nLine < nRowCount; nLine++)
             {
                 DataRow dr = gridView.GetDataRow(nLine);
                 for (int i = 0; i < nColCount; i++)
                 {
                     // DBNull becomes an empty string. Other values use their default ToString.
-                    strPrint[nRow, i] = (dr[i] == System.DBNull.Value) ? "" : dr[i].ToString();
+                    object val = gridView.GetRowCellValue(nLine, gridView.VisibleColumns[i]);
+                    strPrint[nRow, i] = (val == null || val == System.DBNull.Value) ? "" : val.ToString();
                 }
                 nRow++;
             }
