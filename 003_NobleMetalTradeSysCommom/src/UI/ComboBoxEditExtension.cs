@@ -97,7 +97,7 @@ namespace NobleMetalTradeSys.Commom.UI
             // enum throws.
             List<DevExpress.Utils.EnumDescription> enumDescriptionList = DevExpress.Utils.EnumExtensions.GetEnumDescriptions(enumType).ToList();
             List<ComboBoxDataItem> comboBoxDataItemList = enumDescriptionList.Select(
-                        enumDescription => new ComboBoxDataItem(Convert.ToInt32(enumDescription.Description), enumDescription.Value)).ToList();
+                        enumDescription => new ComboBoxDataItem(Convert.ToInt32(enumDescription.Value), enumDescription.Description)).ToList();
             return comboBoxDataItemList;
         }
 
