@@ -48,7 +48,7 @@ namespace NobleMetalTradeSys.Commom.UI
             // Uses the current cursor position rather than event coordinates, so this must run
             // while handling the click.
             GridHitInfo info = gridView.CalcHitInfo(gridView.GridControl.PointToClient((Control.MousePosition)));
-            if (info.InColumnPanel && info.Column.FieldName == fieldName)
+            if (info.InColumnPanel && info.Column != null && info.Column.FieldName == fieldName)
             {
                 GridColumn column = info.Column;
                 foreach (GridColumnInfoArgs localInfo in ((GridViewInfo)gridView.GetViewInfo()).ColumnsInfo)
