@@ -31,7 +31,6 @@ namespace NobleMetalTradeSys.Commom.UI
         public LimitedCustomerItem()
         {
             this.InitializeComponent();
-            this.pictureDelete.Click += new EventHandler(this.item_DoubleClick);
             this.labelName.DoubleClick += new EventHandler(this.item_DoubleClick);
         }
 
