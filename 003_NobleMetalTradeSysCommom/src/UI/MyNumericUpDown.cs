@@ -77,8 +77,9 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             base.OnTextChanged(e);
 
-            // Only the spin buttons refresh _tempValue, so typed edits report the value from
-            // before the last button press, or 0 if none.
+            // _tempValue is refreshed from the last reported value, so typed edits and
+            // button presses both report the actual previous value.
+            _tempValue = _currValue;
             _currValue = this.Value;
             this.ValueChanging?.Invoke(_tempValue, _currValue);
         }
