@@ -25,6 +25,12 @@ namespace NobleMetalTradeSys.Commom.UI
                 string tag = value + "";//生成显示序列的标识字符串
                 if (tag.Contains("."))
                 {
+                    if (minUnit > 0 && minUnit < 1)
+                    {
+                        string unitStr = ((decimal)minUnit).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        int fracDigits = unitStr.Contains(".") ? unitStr.Length - unitStr.IndexOf('.') - 1 : 0;
+                        return value.ToString("F" + fracDigits);
+                    }
                     return value.ToString();
                 }
                 //计算小数位数
