@@ -93,8 +93,8 @@ namespace NobleMetalTradeSys.Commom.UI {
             XElement EleModified = (from e in xele.Elements()
                                     where e.Name == strElement
                                     select e).LastOrDefault();
-            XElement xeleStatic1 = EleModified.NextNode as XElement;
-            XElement xeleStatic2 = xeleStatic1.NextNode as XElement;
+            XElement xeleStatic1 = EleModified.ElementsAfterSelf("Static1").FirstOrDefault();
+            XElement xeleStatic2 = xeleStatic1.ElementsAfterSelf("Static2").FirstOrDefault();
             EleModified.SetValue(quoteArgs.Number);
             xeleStatic1.SetValue(quoteArgs.Static1);
             xeleStatic2.SetValue(quoteArgs.Static2);
@@ -111,9 +111,9 @@ namespace NobleMetalTradeSys.Commom.UI {
             // Every element is matched on its CommodityID attribute. The other field elements
             // written by SaveQuote2Xml have no such attribute, so Attribute returns null for them.
             var queryResult = from e in xele.Elements()
-                              where e.Attribute("CommodityID").Value == strAttribute
+                              where (string)e.Attribute("CommodityID") == strAttribute
                               select e;
-            foreach (var item in queryResult) {
+            foreach (var item in queryResult.Select(e => new XElement("Quote", e.ElementsAfterSelf().TakeWhile(s => s.Name != "CommodityID")))) {
                 list.Add(new QuoteReceivedEventArgs {
                     Ask = Convert.ToDouble(item.Element("Ask").Value),
                     AskSize = Convert.ToInt32(item.Element("AskSize").Value),
