@@ -227,12 +227,12 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <returns></returns>
         public static  ValidateResult ValidateEmptyBelongToTabControl(this TextEdit textEdit, string subject,XtraTabControl tabControl,XtraTabPage page)
         {
-            textEdit.ValidateEmpty( subject);
+            ValidateResult result = textEdit.ValidateEmpty( subject);
             if (textEdit.ErrorText!=string.Empty)
             {
                 tabControl.SelectedTabPage = page;
             }
-            return null;
+            return result;
         }
 
         /// <summary>
