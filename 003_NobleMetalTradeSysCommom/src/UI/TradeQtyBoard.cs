@@ -177,7 +177,7 @@ namespace NobleMetalTradeSys.Commom.UI
                     {
                         if (spinEditNumerical.Value > MinValue)
                         {
-                            spinEditNumerical.Text = (Math.Ceiling((Convert.ToDecimal(spinEditNumerical.Text) -
+                            spinEditNumerical.Text = Math.Max(MinValue, Math.Ceiling((Convert.ToDecimal(spinEditNumerical.Text) -
                                                             Increment) / Increment) * Increment).ToString();
 
                         }
@@ -253,7 +253,7 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             try
             {
-                if (MinValue > decimal.Parse(buttonX4.Text))
+                if (MinValue > int.Parse(buttonX4.Text) / 2)
                 {
                     if (OnOverStepAlert != null)
                     {
@@ -277,7 +277,7 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             try
             {
-                if (MinValue > decimal.Parse(buttonX5.Text))
+                if (MinValue > int.Parse(buttonX5.Text) / 2)
                 {
                     if (OnOverStepAlert != null)
                     {
