@@ -95,7 +95,7 @@
                 if (node.Nodes.Count > 0)
                     recursiveChildNodeCheck(node, node.CheckState);
 
-                recursiveParentNodeCheck(node, node.CheckState);
+                checkParentNodeCheckState(node);
 
             }
         }
