@@ -115,6 +115,7 @@ namespace DevExpress.XtraTreeList.Columns
         readonly TreeList owner;
         internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
         internal TreeListColumn this[int index] => (TreeListColumn)List[index];
+        public TreeListColumn this[string fieldName] { get { foreach (TreeListColumn c in List) if (c.FieldName == fieldName) return c; return null; } }
         public TreeListColumn Add() { var c = new TreeListColumn(); List.Add(c); return c; }
         internal int IndexOf(TreeListColumn column) => List.IndexOf(column);
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).Owner = owner; }

@@ -53,14 +53,14 @@ namespace NobleMetalTradeSys.Commom.UI
 
         /// <summary>
         /// Builds the tree from roots with ParentID 0. Items with a null or empty Name are skipped
-        /// together with their whole subtree. Each call adds another "node" column, so calling it
-        /// twice on one tree leaves two columns.
+        /// together with their whole subtree. The "node" column is added on the first call and
+        /// reused by later calls on the same tree.
         /// </summary>
         public static void BindDataSource(this TreeList tree, IList<TreeDataItem> data)
         {
             tree.Nodes.Clear();
             tree.OptionsBehavior.Editable = false;
-            TreeListColumn column = tree.Columns.Add();
+            TreeListColumn column = tree.Columns["node"] ?? tree.Columns.Add();
             column.Name = "node";
             column.FieldName = "node";
             column.Caption = "结构名称";
@@ -91,7 +91,7 @@ namespace NobleMetalTradeSys.Commom.UI
         {
             tree.Nodes.Clear();
             tree.OptionsBehavior.Editable = false;
-            TreeListColumn column = tree.Columns.Add();
+            TreeListColumn column = tree.Columns["node"] ?? tree.Columns.Add();
             column.Name = "node";
             column.FieldName = "node";
             column.Caption = "结构名称";
@@ -205,27 +205,27 @@ namespace NobleMetalTradeSys.Commom.UI
 
         /// <summary>
         /// Returns "全部" with a null Result when limiting is off or the checked count equals the
-        /// root count. Otherwise it returns the checked IDs plus a comma-joined display text. The
-        /// checked list can include child nodes, so with 3 roots where 1 root and 2 children are
-        /// checked, the count is 3 and the result is "全部".
+        /// count of all visited nodes. Otherwise it returns the checked IDs plus a comma-joined
+        /// display text.
         /// </summary>
         public static PopContainerResult GetConditionResultFromTree(this TreeList tree, 
             bool isLimitResultCount = false)
         {
             PopContainerResult result = new PopContainerResult();
             var conditionSelectedNodes = GetCheckedNodes(tree);
-            if (isLimitResultCount == false || conditionSelectedNodes.Count == tree.Nodes.Count)
+            int visitedNodeCount = 0;
+            tree.ForEachNode(node => visitedNodeCount++);
+            if (isLimitResultCount == false || conditionSelectedNodes.Count == visitedNodeCount)
             {
                 result.Result = null;
                 result.Display = "全部";
             }
             else
             {
-                // Reads the "ID" and "Name" columns from the nodes. The binding above creates only
-                // a "node" column, so the matching columns must come from elsewhere for these
-                // reads to succeed.
+                // Reads the ID and Name from each node's TreeDataItem tag, falling back to the
+                // "ID" and "Name" columns when a node has no such tag.
                 result.Result = (from m in conditionSelectedNodes
-                                 select (int)m.GetValue("ID")).ToArray();
+                                 select m.Tag is TreeDataItem ? ((TreeDataItem)m.Tag).ID : (int)m.GetValue("ID")).ToArray();
                 result.Display = MargeNodeValue(conditionSelectedNodes);
 
             }
@@ -269,11 +269,17 @@ namespace NobleMetalTradeSys.Commom.UI
             for (int i = 0; i < conditionSelectedNodes.Count; i++)
             {
                 if (i == 0)
-                    sb.Append(conditionSelectedNodes[i].GetValue("Name") as string);
+                    sb.Append(GetNodeName(conditionSelectedNodes[i]));
                 else
-                    sb.Append(",").Append(conditionSelectedNodes[i].GetValue("Name") as string);                
+                    sb.Append(",").Append(GetNodeName(conditionSelectedNodes[i]));                
             }
             return sb.ToString();
+        }
+
+        private static string GetNodeName(TreeListNode node)
+        {
+            TreeDataItem item = node.Tag as TreeDataItem;
+            return item != null ? item.Name : node.GetValue("Name") as string;
         }
 
         private static List<TreeListNode> GetCheckedNodes(TreeList tree)
