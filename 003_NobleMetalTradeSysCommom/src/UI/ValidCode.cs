@@ -99,8 +99,9 @@ namespace NobleMetalTradeSys.Commom.UI
 
             // 将位图背景填充为白色 
             System.Drawing.Graphics graph = System.Drawing.Graphics.FromImage(destBmp);
-            graph.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White), 0, 0, destBmp.Width,
-                                destBmp.Height);
+            using (System.Drawing.SolidBrush whiteBrush = new System.Drawing.SolidBrush(System.Drawing.Color.White))
+                graph.FillRectangle(whiteBrush, 0, 0, destBmp.Width,
+                                    destBmp.Height);
             graph.Dispose();
 
             // With bXDir true, the wave runs along the height: one full sine period over the image
@@ -177,6 +178,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
             Bitmap image = new System.Drawing.Bitmap(width, height);
             Graphics g = Graphics.FromImage(image);
+            Pen silverPen = new Pen(Color.Silver);
 
             try
             {
@@ -194,13 +196,13 @@ namespace NobleMetalTradeSys.Commom.UI
                     int y1 = random.Next(image.Height);
                     int y2 = random.Next(image.Height);
 
-                    g.DrawLine(new Pen(Color.Silver), x1, y1, x2, y2);
+                    g.DrawLine(silverPen, x1, y1, x2, y2);
                     //生成随机的矩形以营造一个更加随机的效果
                     int x = random.Next(3);
                     int y = random.Next(3);
                     int cx = random.Next(3);
                     int cy = random.Next(3);
-                    g.DrawRectangle(new Pen(Color.Silver), x, y, cx, cy);
+                    g.DrawRectangle(silverPen, x, y, cx, cy);
                     //生成随机颜色的小点以营造一个更加随机的效果
                     Bitmap FilterImage = new Bitmap(image, width, height);
                     // Each pass scatters three random-colour dots per code character onto a copy
@@ -212,12 +214,15 @@ namespace NobleMetalTradeSys.Commom.UI
                         FilterImage.SetPixel(x3, y3, Color.FromArgb(random.Next()));
                     }
                     g.DrawImage(FilterImage, 0, 0);
+                    FilterImage.Dispose();
 
                 }
 
                 Font font = new System.Drawing.Font("黑体", fontSize, System.Drawing.FontStyle.Bold);
                 System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Rectangle(0, 0, image.Width, image.Height), Color.Blue, Color.DarkRed, 1.2f, true);
                 g.DrawString(checkCode, font, brush, 2, 2);
+                font.Dispose();
+                brush.Dispose();
 
                 //画图片的前景干扰线 
                 for (int i = 0; i < 3; i++)
@@ -227,7 +232,7 @@ namespace NobleMetalTradeSys.Commom.UI
                     int y1 = random.Next(image.Height);
                     int y2 = random.Next(image.Height);
 
-                    g.DrawLine(new Pen(Color.Silver), x1, y1, x2, y2);
+                    g.DrawLine(silverPen, x1, y1, x2, y2);
                 }
 
                 // The distortion amplitude is below 0.9 and the phase is between 0 and π.
@@ -237,15 +242,17 @@ namespace NobleMetalTradeSys.Commom.UI
                 // After Save, the stream position is at its end, so a reader must seek back to 0
                 // first.
                 newimage.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                newimage.Dispose();
 
                 return ms;
             }
             finally
             {
-                // Only g and image are released here; the returned stream holds the image data on
+                // g, image and the pen are released here; the returned stream holds the image data on
                 // its own.
                 g.Dispose();
                 image.Dispose();
+                silverPen.Dispose();
             }
         }
 
