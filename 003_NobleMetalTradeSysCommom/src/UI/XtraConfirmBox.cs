@@ -105,13 +105,15 @@ namespace NobleMetalTradeSys.Commom.UI
             if (!string.IsNullOrEmpty(okBtnText)) this.OKBtnText = okBtnText;
             if (!string.IsNullOrEmpty(cancelBtnText)) this.CancelBtnText = cancelBtnText;
             SetMessageText(Message);
+            Form _mdiParent = this.MdiParent;
+            this.MdiParent = null;
             //显示界面
-            this.ShowDialog(this.MdiParent);
+            this.ShowDialog(_mdiParent);
             try
             {
-                if (this.MdiParent != null)
+                if (_mdiParent != null)
                 {
-                    DevExpress.XtraTabbedMdi.XtraMdiTabControl _xtraMdiTabControl = (DevExpress.XtraTabbedMdi.XtraMdiTabControl)this.MdiParent.Controls[2];
+                    DevExpress.XtraTabbedMdi.XtraMdiTabControl _xtraMdiTabControl = (DevExpress.XtraTabbedMdi.XtraMdiTabControl)_mdiParent.Controls[2];
                     _xtraMdiTabControl.SelectedTabPage.Controls.Remove(_control);
                     for (int i = 0; i < _xtraMdiTabControl.SelectedTabPage.Controls.Count; i++)
                     {
