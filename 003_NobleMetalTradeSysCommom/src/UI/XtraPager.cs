@@ -156,8 +156,8 @@ namespace NobleMetalTradeSys.Commom.UI
         }
 
         /// <summary>
-        /// Key filter for the jump box. When the current text already parses as an int, or equals
-        /// "0", every key except Backspace is swallowed. Backspace is swallowed only when the whole
+        /// Key filter for the jump box. A key other than Backspace is swallowed when it is not a
+        /// digit, or when the text equals "0". Backspace is swallowed only when the whole
         /// text is selected, so the box cannot be emptied in one stroke.
         /// </summary>
         private void txtPageTarget_KeyPress(object sender, KeyPressEventArgs e)
@@ -166,7 +166,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
             if (e.KeyChar != (char)Keys.Back)
             {
-                if (this.isNumberic(((TextEdit)sender).Text, out value))
+                if (!this.isNumberic(e.KeyChar.ToString(), out value))
                 {
                     e.Handled = true;
                 }
@@ -607,36 +607,40 @@ namespace NobleMetalTradeSys.Commom.UI
             {
                 SizeF oSizeF = e.Graphics.MeasureString(Percentage.ToString() + "%", SystemFonts.DefaultFont);
 
-                e.Graphics.DrawString(Percentage.ToString() + "%", new Font("Tehoma", 8), new SolidBrush(ForeColor),
+                using (Font font = new Font("Tehoma", 8))
+                using (SolidBrush brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Percentage.ToString() + "%", font, brush,
                     Convert.ToSingle(((this.Width - oSizeF.Width) / 2)),
                     Convert.ToSingle(((this.Height - oSizeF.Height) / 2)));
             }
             else if (bShowString == true)
             {
                 SizeF oSizeF = e.Graphics.MeasureString(sText, SystemFonts.DefaultFont);
+                using (Font font = new Font("宋体", 9))
+                using (SolidBrush brush = new SolidBrush(ForeColor))
                 // The text placement is chosen from the last value assigned to Percentage; only 2,
                 // 5, 7, 8 and 10 get special positions.
                 if (intValue1 == 2 || intValue1 == 5)
                 {
-                    e.Graphics.DrawString(sText, new Font("宋体", 9), new SolidBrush(ForeColor),
+                    e.Graphics.DrawString(sText, font, brush,
                    Convert.ToSingle(intWidth / 2 - oSizeF.Width),
                    Convert.ToSingle(intHeight / 2 - oSizeF.Height));
                 }
                 else if (intValue1 == 7 || intValue1 == 8)
                 {
-                    e.Graphics.DrawString(sText, new Font("宋体", 9), new SolidBrush(ForeColor),
+                    e.Graphics.DrawString(sText, font, brush,
                     Convert.ToSingle(intWidth / 2 - oSizeF.Width / 2),
                     Convert.ToSingle(intHeight / 2 - oSizeF.Height / 2));
                 }
                 else if (intValue1 == 10)
                 {
-                    e.Graphics.DrawString(sText, new Font("宋体", 9), new SolidBrush(ForeColor),
+                    e.Graphics.DrawString(sText, font, brush,
                    Convert.ToSingle(intWidth - oSizeF.Width - 8),
                    Convert.ToSingle(intHeight / 2 - oSizeF.Height));
                 }
                 else
                 {
-                    e.Graphics.DrawString(sText, new Font("宋体", 9), new SolidBrush(ForeColor),
+                    e.Graphics.DrawString(sText, font, brush,
                   Convert.ToSingle(intWidth / 2 - oSizeF.Width / 2),
                   Convert.ToSingle(intHeight / 2 - oSizeF.Height));
                 }
