@@ -28,6 +28,8 @@ namespace NobleMetalTradeSys.Commom.UI
         }
 
         #region 重绘组件外观
+        private static readonly Font paintFont = new Font("微软雅黑", 10);
+
         /// <summary>
         /// 重绘组件外观
         /// </summary>
@@ -37,7 +39,7 @@ namespace NobleMetalTradeSys.Commom.UI
             this.Properties.BorderStyle = BorderStyles.Simple;
             this.Properties.AutoHeight =  true;
             this.Properties.HorzAlignment = DevExpress.Utils.HorzAlignment.Default;
-            this.Font = new Font("微软雅黑", 10);
+            this.Font = paintFont;
             this.Properties.CharacterCasing = CharacterCasing.Upper;
             base.OnPaint(e);
         }
@@ -82,7 +84,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void AllowInputKeyChar(char chrChar)
