@@ -70,6 +70,8 @@ namespace NobleMetalTradeSys.DataCache
             // expired.
             if (value == null) return;
 
+            lock (cacheDic)
+            {
             // 如果已存在移除
             if (cacheDic.ContainsKey(cacheKey))
                 cacheDic.Remove(cacheKey);
@@ -82,6 +84,7 @@ namespace NobleMetalTradeSys.DataCache
             model.CreateDate = DateTime.Now;
             model.Hour = hours;
             cacheDic.Add(cacheKey,model);
+            }
         }
 
         /// <summary>
@@ -91,6 +94,8 @@ namespace NobleMetalTradeSys.DataCache
         /// <returns></returns>
         public bool IsExistCache(string cacheKey)
         {
+            lock (cacheDic)
+            {
             if (!cacheDic.ContainsKey(cacheKey))
             {
                 return false;
@@ -114,6 +119,7 @@ namespace NobleMetalTradeSys.DataCache
                 }
                 return true;
             }
+            }
         }
 
         /// <summary>
@@ -123,6 +129,8 @@ namespace NobleMetalTradeSys.DataCache
         /// <returns>object</returns>
         public object GetCache(string cacheKey)
         {
+            lock (cacheDic)
+            {
             if(!cacheDic.ContainsKey(cacheKey)){
                 return null;
             }
@@ -144,6 +152,7 @@ namespace NobleMetalTradeSys.DataCache
                 }
                 return model.Object;
             }
+            }
         }
 
         /// <summary>
@@ -153,9 +162,12 @@ namespace NobleMetalTradeSys.DataCache
         public void RemoveCache(string cacheKey) 
         {
             // Removing a missing key does nothing.
+            lock (cacheDic)
+            {
             if (!cacheDic.ContainsKey(cacheKey)) return;
 
             cacheDic.Remove(cacheKey);
+            }
         }
 
         /// <summary>
@@ -163,7 +175,7 @@ namespace NobleMetalTradeSys.DataCache
         /// </summary>
         public void ClearCache()
         { 
-            cacheDic.Clear();
+            lock (cacheDic) cacheDic.Clear();
         }
 
         /// <summary>
