@@ -22,16 +22,27 @@ namespace NobleMetalTradeSys.Model.BusinessService
     [ProtoContract]
     public class RefDepositeItem : IComparable
     {
+        [ProtoMember(1)]
         public int DepositId { get; set; }
+        [ProtoMember(2)]
         public int CommodityId { get; set; }
+        [ProtoMember(3)]
         public string CommodityName { get; set; }
+        [ProtoMember(4)]
         public double NetValue { get; set; }
+        [ProtoMember(5)]
         public int DepositType { get; set; }
+        [ProtoMember(6)]
         public double DepositRate { get; set; }
+        [ProtoMember(7)]
         public int Status { get; set; }
+        [ProtoMember(8)]
         public int CommodityClassId { get; set; }
+        [ProtoMember(9)]
         public string CommodityClassName { get; set; }
+        [ProtoMember(10)]
         public int NetId { get; set; }
+        [ProtoMember(11)]
         public int Visible { get; set; }
         /// <summary>
         /// Every item compares equal to any object, so sorting these never orders them by any
