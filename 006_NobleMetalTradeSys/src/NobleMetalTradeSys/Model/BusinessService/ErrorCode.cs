@@ -5143,7 +5143,7 @@ namespace NobleMetalTradeSys.Model.BusinessService
         /// <summary>
         /// 重算准备金服务内部错误
         /// </summary>
-        [EnumExtension("系统内部错误")]
+        [EnumExtension("用户申请动态准备金内部处理失败 ")]
         重算准备金内部处理失败 = 17001,
 
         /// <summary>
