@@ -8,6 +8,7 @@ namespace NobleMetalTradeSys.Model.BusinessService
     [ProtoContract]
     public class Reviewer
     {
+        [ProtoMember(1)]
         public int ReviewerId { get; set; }
     }
 }
