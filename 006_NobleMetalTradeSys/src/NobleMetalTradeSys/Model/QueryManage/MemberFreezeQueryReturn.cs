@@ -5,7 +5,7 @@ namespace NobleMetalTradeSys.Model.QueryManage
     /// </summary>
     public class MemberFreezeQueryReturn : BaseMultiPacketReturn<exchmsg.MemberFreezeQueryRes.FreezeQueryGroup>
     {
-        public int LoginID { get; set; }
+        public override int LoginID { get; set; }
 
         /// <summary>
         /// A record count kept apart from the groups the base return holds.
