@@ -9,6 +9,7 @@ namespace NobleMetalTradeSys.Model.QueryManage
     /// Tags 1 to 6 carry the query range and sort; 7 to 9 were placed after them, so new members
     /// need tags above 9 and any tags the base request uses must be avoided.
     /// </summary>
+    [ProtoContract]
     public class WearsRollbackResultQueryRequest : BaseRequest
     {
         private int _loginID;
@@ -66,6 +67,7 @@ namespace NobleMetalTradeSys.Model.QueryManage
        
     }
 
+    [ProtoContract]
     public class WearsRollbackResultQueryReturn : BaseMultiPacketReturn<WearsRollbackResultInfo>
     {
         /// <summary>
