@@ -152,7 +152,7 @@ namespace NobleMetalTradeSys.Model.ReportManage
 			if (ctr.LoginAccount != null)
 				return string.Compare(this.LoginAccount, ctr.LoginAccount);
 			else
-				return 1;
+				return this.LoginAccount == null ? 0 : 1;
 		}
 	}
 }
