@@ -88,8 +88,8 @@ namespace NobleMetalTradeSys.Model.UserManage
         #region IComparable 成员
 
         /// <summary>
-        /// Orders nothing: only tells same-commodity items (1) from the rest (-1), so a sort using
-        /// it gives no stable order.
+        /// Orders items by CommodityID: same-commodity items compare equal (0), others by ascending
+        /// CommodityID.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -100,9 +100,9 @@ namespace NobleMetalTradeSys.Model.UserManage
             // Only CommodityID is compared; items differing just in net-value range or rate still
             // count as a match.
             if (pItem.CommodityID == this.CommodityID)
-                return 1;
+                return 0;
             else
-                return -1;
+                return this.CommodityID < pItem.CommodityID ? -1 : 1;
         }
 
         #endregion
