@@ -38,8 +38,8 @@ namespace exchmsg
         private int isFatherBrokerFlag;
         private int fatherBrokerUserId;
         private int defaultMenuRoleId;
-        private string wayCode;
-        private int wayType;
+        private string wayCode = "client";
+        private int wayType = 1;
         /// <summary>
         /// Holds fields this class does not declare, so unknown tags received from a newer peer
         /// survive a decode and re-encode round trip.
@@ -333,8 +333,8 @@ namespace exchmsg
 
         /// <summary>
         /// DefaultValue "client" only controls omission: protobuf-net skips this field when it
-        /// equals "client". The attribute does not initialise the field, so a new instance holds
-        /// null until it is set or decoded.
+        /// equals "client". The attribute does not initialise the field, so the field initialiser
+        /// sets "client" to match it.
         /// </summary>
         [DefaultValue("client"), ProtoMember(0x1c, IsRequired=false, Name="WayCode", DataFormat=DataFormat.Default)]
         public string WayCode
@@ -350,8 +350,8 @@ namespace exchmsg
         }
 
         /// <summary>
-        /// Same rule as WayCode: a value of 1 is omitted on write, yet a fresh instance starts at
-        /// 0, which is then written explicitly.
+        /// Same rule as WayCode: a value of 1 is omitted on write, and a fresh instance starts at
+        /// 1 to match it.
         /// </summary>
         [DefaultValue(1), ProtoMember(0x1d, IsRequired=false, Name="WayType", DataFormat=DataFormat.TwosComplement)]
         public int WayType
