@@ -113,10 +113,10 @@ namespace exchmsg
     }
     
     /// <summary>
-    /// The field starts at 0, but the declared default is 1. So 1 is omitted when writing while 0
-    /// is sent, and a message without this field reads back as 0.
+    /// The field starts at the declared default of 1. So 1 is omitted when writing while 0
+    /// is sent, and a message without this field reads back as 1.
     /// </summary>
-    private int _PackageFlag = default(int);
+    private int _PackageFlag = 1;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"PackageFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(1)]
     public int PackageFlag
@@ -128,7 +128,7 @@ namespace exchmsg
     /// <summary>
     /// This follows the same rule as PackageFlag: 1 is omitted and 0 is sent.
     /// </summary>
-    private int _PackageNum = default(int);
+    private int _PackageNum = 1;
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"PackageNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(1)]
     public int PackageNum
