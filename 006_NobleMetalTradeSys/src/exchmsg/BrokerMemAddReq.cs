@@ -426,10 +426,10 @@ namespace exchmsg
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set { _FundPwd = value; }
     }
-    private string _WayCode;
+    private string _WayCode = "client";
     /// <summary>
-    /// The DefaultValue here is "client", but the backing field starts as null. A fresh instance
-    /// therefore holds null, not "client". A value equal to "client" is omitted on serialisation,
+    /// The DefaultValue here is "client", and the backing field starts as "client". A fresh instance
+    /// therefore holds "client". A value equal to "client" is omitted on serialisation,
     /// so the receiver only gets "client" if its own contract supplies that default.
     /// </summary>
     [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"WayCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -441,10 +441,10 @@ namespace exchmsg
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set { _WayCode = value; }
     }
-    private int _WayType;
+    private int _WayType = 1;
     /// <summary>
-    /// The DefaultValue is 1, while the backing field starts at 0. An untouched instance therefore
-    /// sends 0 explicitly, and only a value of 1 is left off the wire and restored by the reader's
+    /// The DefaultValue is 1, and the backing field starts at 1. An untouched instance therefore
+    /// sends nothing for this tag, and a value of 1 is left off the wire and restored by the reader's
     /// default.
     /// </summary>
     [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"WayType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
