@@ -47,7 +47,7 @@ namespace exchmsg
             get { return _MemGroup; }
         }
 
-        private int _PackageFlag;
+        private int _PackageFlag = 1;
         /// <summary>
         /// With IsRequired false and DefaultValue(1), protobuf-net skips writing the value when it
         /// equals 1. So a single-package reply carries no PackageFlag or PackageNum on the wire.
@@ -58,7 +58,7 @@ namespace exchmsg
             get { return _PackageFlag; }
             set { _PackageFlag = value; }
         }
-        private int _PackageNum;
+        private int _PackageNum = 1;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = "PackageNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(1)]
         public int PackageNum
         {
@@ -89,7 +89,7 @@ namespace exchmsg
                 get { return _UserId; }
                 set { _UserId = value; }
             }
-            private string _CustomerNum;
+            private string _CustomerNum = "";
             /// <summary>
             /// An empty string matches the default and is omitted. A null string is also not
             /// written.
@@ -100,7 +100,7 @@ namespace exchmsg
                 get { return _CustomerNum; }
                 set { _CustomerNum = value; }
             }
-            private string _CustomerName;
+            private string _CustomerName = "";
             [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "CustomerName", DataFormat = global::ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue("")]
             public string CustomerName
             {
