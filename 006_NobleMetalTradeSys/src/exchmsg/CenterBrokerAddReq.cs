@@ -18,8 +18,8 @@ namespace exchmsg
     public class CenterBrokerAddReq : IExtensible
     {
         /// <summary>
-        /// The constructor assigns nothing, so _WayCode starts null and _WayType starts at 0, not
-        /// at the "client" and 1 named in their DefaultValue attributes. Those attributes only
+        /// The constructor assigns nothing; _WayCode and _WayType start at the "client" and 1 named
+        /// in their DefaultValue attributes through their field initializers. Those attributes only
         /// govern what is left off the wire on write.
         /// </summary>
         private string _SID;
@@ -41,8 +41,8 @@ namespace exchmsg
         private string _EMail;
         private string _Desc;
         private int _Sex;
-        private string _WayCode;
-        private int _WayType;
+        private string _WayCode = "client";
+        private int _WayType = 1;
         private int _Trademode;
         /// <summary>
         /// Keeps fields with tags this class does not declare, so they are written back out
@@ -397,8 +397,8 @@ namespace exchmsg
 
         /// <summary>
         /// Left off the wire when it equals "client" or is null, so an explicit "client" and an
-        /// unset value look the same to a receiver. A new instance holds null, so reading WayCode
-        /// before setting it returns null, not "client".
+        /// unset value look the same to a receiver. A new instance holds "client", so reading
+        /// WayCode before setting it, or after decoding without tag 20, returns "client".
         /// </summary>
         [DefaultValue("client"), ProtoMember(20, IsRequired=false, Name="WayCode", DataFormat=DataFormat.Default)]
         public string WayCode
@@ -416,8 +416,8 @@ namespace exchmsg
         }
 
         /// <summary>
-        /// Left off the wire only when it equals 1. A new instance holds 0, so an unset WayType is
-        /// written as 0, while a value of 1 is sent as an absent tag 21.
+        /// Left off the wire only when it equals 1. A new instance holds 1, so an unset WayType is
+        /// sent as an absent tag 21, and an absent tag 21 decodes as 1.
         /// </summary>
         [DefaultValue(1), ProtoMember(21, IsRequired=false, Name="WayType", DataFormat=DataFormat.TwosComplement)]
         public int WayType
