@@ -32,9 +32,9 @@ namespace exchmsg {
         /// </summary>
         private readonly List<ComprehensiveMemQueryRes.GroupCustomer> __CustomerGroup = new List<ComprehensiveMemQueryRes.GroupCustomer>();
 
-        private int _PackageFlag;
+        private int _PackageFlag = 1;
 
-        private int _PackageNum;
+        private int _PackageNum = 1;
 
         private int _IsPackage;
         
