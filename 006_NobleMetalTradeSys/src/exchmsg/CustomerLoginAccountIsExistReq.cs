@@ -64,7 +64,7 @@ namespace exchmsg
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GroupLoginAccount")]
     public class GroupLoginAccount : global::ProtoBuf.IExtensible
     {
-      private string _LoginAccount;
+      private string _LoginAccount = "";
       private global::ProtoBuf.IExtension extensionObject;
       
       /// <summary>
