@@ -162,11 +162,11 @@ namespace exchmsg
                 this._QueryFlag = value;
             }
         }
-        private int _PackageFlag;
+        private int _PackageFlag = 1;
         /// <summary>
-        /// The declared default is 1 but the backing field starts at 0, because DefaultValue does
-        /// not initialise anything. A new instance therefore writes 0 explicitly, and only a value
-        /// of exactly 1 is omitted and then read back as 1.
+        /// The declared default is 1 and the backing field starts at 1 to match it, because
+        /// DefaultValue does not initialise anything. A value of exactly 1 is omitted and then
+        /// read back as 1.
         /// </summary>
         [ProtoMember(11, IsRequired = false, Name = @"PackageFlag", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(1)]
@@ -181,10 +181,10 @@ namespace exchmsg
                 this._PackageFlag = value;
             }
         }
-        private int _PackageNum;
+        private int _PackageNum = 1;
         /// <summary>
         /// Same as PackageFlag: a value of 1 is skipped on the wire and restored as 1 on read,
-        /// while a fresh instance holds 0 and sends it.
+        /// and a fresh instance holds 1.
         /// </summary>
         [ProtoMember(12, IsRequired = false, Name = @"PackageNum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(1)]
