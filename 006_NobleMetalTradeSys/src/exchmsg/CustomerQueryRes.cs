@@ -12,7 +12,7 @@ namespace exchmsg
   {
     /// <summary>
     /// An explicit empty constructor. protobuf-net creates the instance this way and then assigns
-    /// only the fields present on the wire, so any field the payload lacks keeps its C# default.
+    /// only the fields present on the wire, so any field the payload lacks keeps its initial value.
     /// </summary>
     public CustomerQueryRes() {}
     
@@ -68,11 +68,11 @@ namespace exchmsg
       get { return _CustomerGroup; }
     }
 
-    private int _PackageFlag;
+    private int _PackageFlag = 1;
     /// <summary>
     /// protobuf-net omits any value equal to its DefaultValue when writing. Here a 1 is not sent,
     /// and a reader that finds the field absent keeps whatever the backing field holds. The backing
-    /// field starts at 0, not 1.
+    /// field starts at 1 to match.
     /// </summary>
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"PackageFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((int)1)]
@@ -81,9 +81,9 @@ namespace exchmsg
       get { return _PackageFlag; }
       set { _PackageFlag = value; }
     }
-    private int _PackageNum;
+    private int _PackageNum = 1;
     /// <summary>
-    /// Same omission rule as PackageFlag: a 1 is not written, and the field starts at 0.
+    /// Same omission rule as PackageFlag: a 1 is not written, and the field starts at 1.
     /// </summary>
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"PackageNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((int)1)]
@@ -124,8 +124,8 @@ namespace exchmsg
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   
     /// <summary>
-    /// One customer record. All of its members are optional, so every unset field falls back to its
-    /// C# default after decoding: 0 for numbers, null for strings.
+    /// One customer record. All of its members are optional, so every unset field keeps its
+    /// initial value after decoding: 0 for numbers, null for strings, except WayCode and WayType.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GroupCustomer")]
     public class GroupCustomer : global::ProtoBuf.IExtensible
@@ -416,10 +416,10 @@ namespace exchmsg
         get { return _SignAccount; }
         set { _SignAccount = value; }
       }
-      private string _WayCode;
+      private string _WayCode = "client";
       /// <summary>
       /// "client" is the DefaultValue, so that exact string is never written. The backing field
-      /// starts at null, so a reader that finds the field absent gets null, not "client".
+      /// starts at "client", so a reader that finds the field absent gets "client".
       /// </summary>
       [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"WayCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("client")]
@@ -429,9 +429,9 @@ namespace exchmsg
         set { _WayCode = value; }
       }
 
-      private int _WayType;
+      private int _WayType = 1;
       /// <summary>
-      /// Same rule as PackageFlag: a 1 is omitted on the wire, and the field starts at 0.
+      /// Same rule as PackageFlag: a 1 is omitted on the wire, and the field starts at 1.
       /// </summary>
       [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"WayType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue((int)1)]
