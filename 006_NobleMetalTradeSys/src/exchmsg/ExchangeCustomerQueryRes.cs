@@ -18,8 +18,8 @@ namespace exchmsg
         private int _LoginId;
         private int _TotalRecord;
         private readonly List<ExchangeCustomerQueryRes.GroupCustomer> _CustomerGroup = new List<ExchangeCustomerQueryRes.GroupCustomer>();
-        private int _PackageFlag;
-        private int _PackageNum;
+        private int _PackageFlag = 1;
+        private int _PackageNum = 1;
         private int _IsPackage;
         private readonly List<ExchangeCustomerQueryRes.GroupUserStatusCount> _UserStatusCountGroup = new List<ExchangeCustomerQueryRes.GroupUserStatusCount>();
         private IExtension extensionObject;
@@ -74,10 +74,9 @@ namespace exchmsg
         public List<ExchangeCustomerQueryRes.GroupCustomer> CustomerGroup { get { return _CustomerGroup; } }
     
         /// <summary>
-        /// The backing field starts at 0, not 1, so DefaultValue(1) does not set this value. A new
-        /// instance holds 0, and protobuf-net leaves a field out when its value equals the declared
-        /// default. So 0 is written to the wire while an explicit 1 is left out and reads back as
-        /// 0.
+        /// The backing field starts at 1 to match DefaultValue(1). protobuf-net leaves a field out
+        /// when its value equals the declared default, so 1 is not written and a reader that does
+        /// not get field 6 keeps 1.
         /// </summary>
         [ProtoMember(6, IsRequired = false, Name=@"PackageFlag", DataFormat = DataFormat.ZigZag), DefaultValue(1)]
         public int PackageFlag
@@ -87,9 +86,8 @@ namespace exchmsg
         }
 
         /// <summary>
-        /// Same case as PackageFlag. The field starts at 0 but the declared default is 1, so a
-        /// value of 1 is never serialized, and a reader that doesn't get field 7 keeps the 0 from
-        /// the constructor.
+        /// Same case as PackageFlag. The field starts at 1 to match the declared default, so a
+        /// value of 1 is not serialized, and a reader that doesn't get field 7 keeps that 1.
         /// </summary>
         [DefaultValue(1)]
         [ProtoMember(7, IsRequired = false, Name=@"PackageNum", DataFormat = DataFormat.ZigZag)]
@@ -169,8 +167,8 @@ namespace exchmsg
             private readonly List<ExchangeCustomerQueryRes.GroupCustomer.GroupTradeRoleId> _TradeRoleIdGroup = new List<ExchangeCustomerQueryRes.GroupCustomer.GroupTradeRoleId>();
             private int _AreaCodeId;
             private string _SignAccount;
-            private string _WayCode;
-            private int _WayType;
+            private string _WayCode = "client";
+            private int _WayType = 1;
             private string _MemNumAndName;
             private IExtension extensionObject;
 
@@ -447,9 +445,9 @@ namespace exchmsg
             }
 
             /// <summary>
-            /// The field starts as null, not "client". A value equal to "client" is left out on
-            /// serialization, and a reader that does not receive field 34 then holds null. A caller
-            /// that needs "client" back has to handle null itself.
+            /// The field starts at "client" to match the declared default. A value equal to "client"
+            /// is left out on serialization, and a reader that does not receive field 34 keeps
+            /// "client".
             /// </summary>
             [DefaultValue("client")]
             [ProtoMember(34, IsRequired = false, Name=@"WayCode", DataFormat = DataFormat.Default)]
@@ -460,8 +458,8 @@ namespace exchmsg
             }
 
             /// <summary>
-            /// The field starts at 0 while the declared default is 1. A WayType of 1 is not written
-            /// and deserializes as 0. Any other value, including 0, is written out.
+            /// The field starts at 1 to match the declared default. A WayType of 1 is not written
+            /// and deserializes as 1. Any other value, including 0, is written out.
             /// </summary>
             [DefaultValue(1)]
             [ProtoMember(35, IsRequired = false, Name=@"WayType", DataFormat = DataFormat.ZigZag)]
