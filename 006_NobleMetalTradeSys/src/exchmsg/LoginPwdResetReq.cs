@@ -16,7 +16,7 @@ namespace exchmsg
 
 		private string _loginAccount;
 
-		private string _mobileNum;
+		private string _mobileNum = "";
 
 		private int _pwdType;
 
