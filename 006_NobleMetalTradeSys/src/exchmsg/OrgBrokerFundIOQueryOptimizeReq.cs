@@ -32,16 +32,16 @@ namespace exchmsg
     /// SortMode and SortColumn are free strings passed through as is. Nothing here limits them to
     /// known column names or directions.
     /// </summary>
-    private string _SortMode;
-    private string _SortColumn;
+    private string _SortMode = "";
+    private string _SortColumn = "";
     /// <summary>
     /// Org, OrgX, Brk and BrkX are separate required strings with tags 11 to 14. Their tag order
     /// must stay as it is for the peer to read them.
     /// </summary>
-    private string _Org;
-    private string _OrgX;
-    private string _Brk;
-    private string _BrkX;
+    private string _Org = "";
+    private string _OrgX = "";
+    private string _Brk = "";
+    private string _BrkX = "";
     private global::ProtoBuf.IExtension extensionObject;
     
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"SID", DataFormat = global::ProtoBuf.DataFormat.Default)]
