@@ -169,10 +169,10 @@ namespace exchmsg
     [Serializable, ProtoContract(Name="GroupCustomer")]
     public class GroupCustomer : IExtensible
     {
-      private string _LoginAccount;
+      private string _LoginAccount = "";
       /// <summary>
       /// An empty string equals the default and is not written. Because the backing field starts as
-      /// null, a reader then gets null rather than an empty string, and this holds for every string
+      /// an empty string, a reader then still gets an empty string, and this holds for every string
       /// member of the row.
       /// </summary>
       [ProtoMember(1, IsRequired=false, Name="LoginAccount", DataFormat=DataFormat.Default), DefaultValue("")]
@@ -188,7 +188,7 @@ namespace exchmsg
         }
       }
       
-      private string _CustomerName;
+      private string _CustomerName = "";
       [ProtoMember(2, IsRequired=false, Name="CustomerName", DataFormat=DataFormat.Default), DefaultValue("")]
       public string CustomerName
       {
@@ -258,7 +258,7 @@ namespace exchmsg
         }
       }
       
-      private string _CertificateNum;
+      private string _CertificateNum = "";
       [ProtoMember(7, IsRequired=false, Name="CertificateNum", DataFormat=DataFormat.Default), DefaultValue("")]
       public string CertificateNum
       {
@@ -272,7 +272,7 @@ namespace exchmsg
         }
       }
       
-      private string _TradeAccount;
+      private string _TradeAccount = "";
       [ProtoMember(8, IsRequired=false, Name="TradeAccount", DataFormat=DataFormat.Default), DefaultValue("")]
       public string TradeAccount
       {
@@ -286,7 +286,7 @@ namespace exchmsg
         }
       }
       
-      private string _CompreMemName;
+      private string _CompreMemName = "";
       [ProtoMember(9, IsRequired=false, Name="CompreMemName", DataFormat=DataFormat.Default), DefaultValue("")]
       public string CompreMemName
       {
@@ -314,7 +314,7 @@ namespace exchmsg
         }
       }
       
-      private string _OrgName;
+      private string _OrgName = "";
       [ProtoMember(11, IsRequired=false, Name="OrgName", DataFormat=DataFormat.Default), DefaultValue("")]
       public string OrgName
       {
@@ -328,7 +328,7 @@ namespace exchmsg
         }
       }
       
-      private string _BrokerName;
+      private string _BrokerName = "";
       [ProtoMember(12, IsRequired=false, Name="BrokerName", DataFormat=DataFormat.Default), DefaultValue("")]
       public string BrokerName
       {
@@ -388,7 +388,7 @@ namespace exchmsg
         }
       }
       
-      private string _CompreNum;
+      private string _CompreNum = "";
       [ProtoMember(16, IsRequired=false, Name="CompreNum", DataFormat=DataFormat.Default), DefaultValue("")]
       public string CompreNum
       {
