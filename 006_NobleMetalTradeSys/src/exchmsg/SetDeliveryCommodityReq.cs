@@ -29,7 +29,7 @@ namespace exchmsg
         /// </summary>
         private double _MaxFeeRangeValue;
         private double _MinFeeRangeValue;
-        private int _CommodityId;
+        private int _CommodityId = -1;
         private pb::IExtension _AllPropertiesExtensionObject;
 
         [pb::ProtoMemberAttribute(1, IsRequired = true, Name = @"SID", DataFormat = pb::DataFormat.Default)]
@@ -92,8 +92,8 @@ namespace exchmsg
 
         /// <summary>
         /// CommodityId is optional with a declared default of -1, so a value of -1 is left off the
-        /// wire. The field itself starts at 0, so a new instance that is sent without setting it
-        /// writes 0, not -1.
+        /// wire. The field itself starts at -1, so a new instance that is sent without setting it
+        /// leaves it off the wire and reads back as -1.
         /// </summary>
         [global::System.ComponentModel.DefaultValue(-1), pb::ProtoMemberAttribute(8, IsRequired = false, Name = @"CommodityId", DataFormat = pb::DataFormat.TwosComplement)]
         public int CommodityId
