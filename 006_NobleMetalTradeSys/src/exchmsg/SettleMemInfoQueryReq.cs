@@ -8,8 +8,8 @@ namespace exchmsg
     public partial class SettleMemInfoQueryReq : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Optional fields start at their CLR defaults (null or 0), not at the values named in
-        /// their DefaultValue attributes.
+        /// Optional string fields start at null, not at the values named in their DefaultValue
+        /// attributes; optional integer fields start at their DefaultValue.
         /// </summary>
         public SettleMemInfoQueryReq() {
         }
@@ -95,10 +95,10 @@ namespace exchmsg
             get { return this._CustomerNum; }
             set {  this._CustomerNum = value; }
         }
-        private int _PackageFlag;
+        private int _PackageFlag = 1;
         /// <summary>
-        /// A value of 1 is left off the wire. A fresh instance holds 0, which differs from the
-        /// default, so it is sent unless the caller sets 1.
+        /// A value of 1 is left off the wire. A fresh instance holds 1, the default, so it is not
+        /// sent unless the caller changes it.
         /// </summary>
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"PackageFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(1)]
@@ -107,7 +107,7 @@ namespace exchmsg
             get { return this._PackageFlag; }
             set {  this._PackageFlag = value; }
         }
-        private int _PackageNum;
+        private int _PackageNum = 1;
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"PackageNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(1)]
         public int PackageNum
