@@ -46,7 +46,7 @@ namespace NobleMetalTradeSys.NetworkInterface
                         lisitTimer.Add(record);
                         return;
                     }
-                    if (result.Count() <= reConnectTime)
+                    if (result.Count() < reConnectTime)
                     {
                         ReconnectRecord record = new ReconnectRecord(ip, time);
                         lisitTimer.Add(record);
