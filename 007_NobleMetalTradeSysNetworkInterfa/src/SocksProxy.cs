@@ -114,7 +114,7 @@ namespace NobleMetalTradeSys.NetworkInterface
                     }
                 case SocksConst.ProxyType_Socks5:
                     tcpClient = new TcpClient();
-                    return ConnectSocks5() == 1;
+                    return ConnectSocks5() == SocksConst.SOCKS5_OK;
                 case SocksConst.ProxyType_Http:
                     socksReturn = ConnectHttpTunnel();
                     if (socksReturn != 0)
@@ -154,7 +154,7 @@ namespace NobleMetalTradeSys.NetworkInterface
                 case SocksConst.ProxyType_Socks5:
                     tcpClient = new TcpClient();
                     socksReturn = ConnectSocks5();
-                    if (socksReturn != 0)
+                    if (socksReturn != SocksConst.SOCKS5_OK)
                     {
                         return null;
                     }
@@ -221,10 +221,12 @@ namespace NobleMetalTradeSys.NetworkInterface
                     tcpStream.Write(buffer.GetBytes(), 0, buffer.Position);
                     int count = 0;
                     byte[] recbytes = new byte[64];
-                    while (tcpStream.DataAvailable && count < recbytes.Length)
+                    while (count < 8)
                     {
-                        recbytes[count] = (byte)tcpStream.ReadByte();
-                        count++;
+                        int read = tcpStream.Read(recbytes, count, 8 - count);
+                        if (read <= 0)
+                            break;
+                        count += read;
                     }
                     byte[] newbytes = new byte[8];
                     Buffer.BlockCopy(recbytes, 0, newbytes, 0, 8);
@@ -240,9 +242,11 @@ namespace NobleMetalTradeSys.NetworkInterface
                     return SocksConst.ERROR_CONNECTION;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw new Exception(ex.Message);
+                if (tcpClient != null)
+                    tcpClient.Close();
+                throw;
             }
         }
 
@@ -291,11 +295,13 @@ namespace NobleMetalTradeSys.NetworkInterface
             {
                 return SocksConst.ERROR_CONNECTION;
             }
+            try
+            {
             tcpClient.ReceiveTimeout = 5000;
             tcpClient.SendTimeout = 5000;
             tcpStream = tcpClient.GetStream();
             tcpStream.Write(buffer.GetBytes(), 0, buffer.Position);
-            while (!tcpStream.DataAvailable) { }
+            tcpClient.Client.Poll(tcpClient.ReceiveTimeout * 1000, SelectMode.SelectRead);
             byte newbyte;
             newbyte = (byte)tcpStream.ReadByte(); // VER = 5    
             newbyte = (byte)tcpStream.ReadByte();   // METHOD    
@@ -324,7 +330,7 @@ namespace NobleMetalTradeSys.NetworkInterface
                 authBuffer.Put(proxyPassword);
                 tcpStream.Write(authBuffer.GetBytes(), 0, authBuffer.Position);
 
-                while (!tcpStream.DataAvailable) { }
+                tcpClient.Client.Poll(tcpClient.ReceiveTimeout * 1000, SelectMode.SelectRead);
                 byte[] recbytes = new byte[256];
                 int length = tcpStream.Read(recbytes, 0, recbytes.Length);
                 byte[] newbytes = new byte[length];
@@ -379,7 +385,7 @@ namespace NobleMetalTradeSys.NetworkInterface
             }
             conBuffer.PutShort((short)port);
             tcpStream.Write(conBuffer.GetBytes(), 0, conBuffer.Position);
-            while (!tcpStream.DataAvailable) { }
+            tcpClient.Client.Poll(tcpClient.ReceiveTimeout * 1000, SelectMode.SelectRead);
             byte[] conRecbytes = new byte[256];
             int conLength = tcpStream.Read(conRecbytes, 0, conRecbytes.Length);
             byte[] conNewbytes = new byte[conLength];
@@ -391,6 +397,12 @@ namespace NobleMetalTradeSys.NetworkInterface
             }
             tcpClient.Close();
             return SocksConst.ERROR_SOCKS5_INIT;
+            }
+            catch (Exception)
+            {
+                tcpClient.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -445,11 +457,10 @@ namespace NobleMetalTradeSys.NetworkInterface
         /// </summary>  
         private bool SocksTcpClient()
         {
-            tcpClient = new TcpClient();
-            tcpClient.ReceiveTimeout = 5000;
-            tcpClient.SendTimeout = 5000;
             TcpClientWithTimeOut proxyTcpClient = new TcpClientWithTimeOut(address, port);
             tcpClient = proxyTcpClient.Connect();
+            tcpClient.ReceiveTimeout = 5000;
+            tcpClient.SendTimeout = 5000;
             bool connected = tcpClient.Connected;
             return connected;
         }
