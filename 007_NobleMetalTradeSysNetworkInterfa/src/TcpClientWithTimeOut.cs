@@ -115,7 +115,7 @@ namespace NobleMetalTradeSys.NetworkInterface
             }
             catch (Exception ex)
             {
-                if (connectTimeOut && tcpClient != null)
+                if (tcpClient != null)
                     tcpClient.Close();
                 throw ex;
             }
@@ -130,6 +130,8 @@ namespace NobleMetalTradeSys.NetworkInterface
             try
             {
                 TcpClient client = (TcpClient)result.AsyncState;
+                if (!ReferenceEquals(client, tcpClient))
+                    return;
                 //有此值表示connet方法已经被执行了
                 if (client.ReceiveBufferSize > 0 && !connectTimeOut)
                 {
