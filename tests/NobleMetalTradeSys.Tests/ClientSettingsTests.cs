@@ -188,5 +188,15 @@ namespace NobleMetalTradeSys.Tests
                 Assert.True(closed);
             }
         }
+
+        [Fact]
+        public void ImagePopWithNoImagesTicksWithoutShowingAny()
+        {
+            using (frmImagePop form = new frmImagePop(new List<System.Drawing.Image>()))
+            {
+                Call(form, "FullScreenPop_Tick", form, EventArgs.Empty);
+                Assert.Null(Field<DevExpress.XtraEditors.PictureEdit>(form, "pictureEdit3").Image);
+            }
+        }
     }
 }
