@@ -71,5 +71,15 @@ namespace NobleMetalTradeSys.Tests
                 NotificationManager.OnConnectionStatusChanged -= handler;
             }
         }
+
+        [Fact]
+        public void ReconnectsToOneServerStopAfterThreeInFiveMinutes()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                ReconnectCounter.AddReconnectData("192.0.2.1", DateTime.Now);
+            }
+            Assert.Throws<Exception>(() => ReconnectCounter.AddReconnectData("192.0.2.1", DateTime.Now));
+        }
     }
 }
