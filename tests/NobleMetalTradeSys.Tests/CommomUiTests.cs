@@ -162,5 +162,23 @@ namespace NobleMetalTradeSys.Tests
             Click(pager.GetControl(9));
             Assert.Equal(1, raised.PageIndex);
         }
+
+        [Fact]
+        public void JumpBoxTakesASecondDigitAndRefusesLetters()
+        {
+            XtraPager pager = new XtraPager();
+            pager.Init(2500, 100, 1);
+            TextEdit box = (TextEdit)typeof(XtraPager).GetField("txtPageTarget", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pager);
+            Func<char, bool> typed = c =>
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e });
+                return !e.Handled;
+            };
+            Assert.Equal("1", box.Text);
+            Assert.True(typed('2'));
+            box.Text = "";
+            Assert.False(typed('a'));
+        }
     }
 }
