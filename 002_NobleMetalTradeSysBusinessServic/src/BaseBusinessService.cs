@@ -27,7 +27,7 @@ namespace NobleMetalTradeSys.BusinessService
         /// Static, so every service type built on the same generic arguments shares one lock
         /// object.
         /// </summary>
-        protected static readonly object obj = new object();//执行锁对象
+        protected static readonly object executeLock = new object();//执行锁对象
         /// <summary>
         /// Set by Execute and cleared when the last packet or the timeout arrives; a second Execute
         /// while it is set sends nothing.
@@ -70,7 +70,7 @@ namespace NobleMetalTradeSys.BusinessService
         /// <returns></returns>
         public virtual void Execute()
         {
-            lock (obj)
+            lock (executeLock)
             {
                 if (m_bExecute)
                 {
