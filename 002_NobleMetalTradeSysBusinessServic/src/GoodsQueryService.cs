@@ -15,23 +15,23 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get
             {
-                return this.m_CMemberQueryRequest;
+                return this.m_goodsQueryRequest;
             }
             set
             {
                 // Throws InvalidCastException when the value is not a GoodsQueryRequest.
-                this.m_CMemberQueryRequest = (GoodsQueryRequest)value;
+                this.m_goodsQueryRequest = (GoodsQueryRequest)value;
             }
         }
         public override BaseReturn Return
         {
             get
             {
-                return this.m_CMemberQueryReturn;
+                return this.m_goodsQueryReturn;
             }
         }
-        private GoodsQueryRequest m_CMemberQueryRequest;
-        private GoodsQueryReturn m_CMemberQueryReturn;
+        private GoodsQueryRequest m_goodsQueryRequest;
+        private GoodsQueryReturn m_goodsQueryReturn;
         #endregion
 
          

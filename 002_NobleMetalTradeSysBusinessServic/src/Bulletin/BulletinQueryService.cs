@@ -17,11 +17,11 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// <summary>
         /// 公告信息查询请求
         /// </summary>
-        private BulletinQueryRequest m_monitorTradeOrderQueryRequest;
+        private BulletinQueryRequest m_bulletinQueryRequest;
         /// <summary>
         /// 公告信息查询返回数据
         /// </summary>
-        private BulletinQueryReturn m_monitorTradeOrderQueryOptimizeReturn = new BulletinQueryReturn();
+        private BulletinQueryReturn m_bulletinQueryReturn = new BulletinQueryReturn();
 
         #endregion 类变量
 
@@ -32,10 +32,10 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// </summary>
         public override BaseRequest Request
         {
-            get { return m_monitorTradeOrderQueryRequest; }
+            get { return m_bulletinQueryRequest; }
             // A wrongly typed request becomes null through the "as" cast, and BuildRequestData
             // then throws.
-            set { m_monitorTradeOrderQueryRequest = (value as BulletinQueryRequest); }
+            set { m_bulletinQueryRequest = (value as BulletinQueryRequest); }
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// </summary>
         public override BaseReturn Return
         {
-            get { return m_monitorTradeOrderQueryOptimizeReturn; }
+            get { return m_bulletinQueryReturn; }
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         /// <param name="request">公告信息查询请求</param>
         public void SetMonitorRequest(BulletinQueryRequest request)
         {
-            m_monitorTradeOrderQueryRequest = request;
+            m_bulletinQueryRequest = request;
         }
 
         /// <summary>
@@ -81,17 +81,17 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         protected override BulletinQueryReq BuildRequestData()
         {
             exchmsg.BulletinQueryReq req = new exchmsg.BulletinQueryReq();
-            req.SID = m_monitorTradeOrderQueryRequest.SID;
-            req.LoginId = m_monitorTradeOrderQueryRequest.LoginID;
-            req.OperationType = m_monitorTradeOrderQueryRequest.OperationType;
-            req.BulletinHeader = m_monitorTradeOrderQueryRequest.BulletinHeader;
-            req.Publisher = m_monitorTradeOrderQueryRequest.Publisher;
-            req.StartDate = m_monitorTradeOrderQueryRequest.StartDate;
-            req.EndDate = m_monitorTradeOrderQueryRequest.EndDate;
-            req.BeginRow = m_monitorTradeOrderQueryRequest.BeginRow;
-            req.EndRow = m_monitorTradeOrderQueryRequest.EndRow;
-            req.SortColumn = m_monitorTradeOrderQueryRequest.SortColumn;
-            req.SortMode = m_monitorTradeOrderQueryRequest.SortMode;
+            req.SID = m_bulletinQueryRequest.SID;
+            req.LoginId = m_bulletinQueryRequest.LoginID;
+            req.OperationType = m_bulletinQueryRequest.OperationType;
+            req.BulletinHeader = m_bulletinQueryRequest.BulletinHeader;
+            req.Publisher = m_bulletinQueryRequest.Publisher;
+            req.StartDate = m_bulletinQueryRequest.StartDate;
+            req.EndDate = m_bulletinQueryRequest.EndDate;
+            req.BeginRow = m_bulletinQueryRequest.BeginRow;
+            req.EndRow = m_bulletinQueryRequest.EndRow;
+            req.SortColumn = m_bulletinQueryRequest.SortColumn;
+            req.SortMode = m_bulletinQueryRequest.SortMode;
             return req;
         }
 
@@ -109,13 +109,13 @@ namespace NobleMetalTradeSys.BusinessService.Bulletin
         protected override void FillReturnData(byte[] data)
         {
             exchmsg.BulletinQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.BulletinQueryRes)) as exchmsg.BulletinQueryRes;
-            m_monitorTradeOrderQueryOptimizeReturn = new BulletinQueryReturn();
-            m_monitorTradeOrderQueryOptimizeReturn.RetCode = res.RetCode;
-            m_monitorTradeOrderQueryOptimizeReturn.SID = res.SID;
-            m_monitorTradeOrderQueryOptimizeReturn.LoginID = res.LoginId;
-            m_monitorTradeOrderQueryOptimizeReturn.TotalRecordNum = res.TotalRecordNum;
-            m_monitorTradeOrderQueryOptimizeReturn.PackageFlag = res.PackageFlag;
-            m_monitorTradeOrderQueryOptimizeReturn.CurrentPacketData = res.BulletinInfo;
+            m_bulletinQueryReturn = new BulletinQueryReturn();
+            m_bulletinQueryReturn.RetCode = res.RetCode;
+            m_bulletinQueryReturn.SID = res.SID;
+            m_bulletinQueryReturn.LoginID = res.LoginId;
+            m_bulletinQueryReturn.TotalRecordNum = res.TotalRecordNum;
+            m_bulletinQueryReturn.PackageFlag = res.PackageFlag;
+            m_bulletinQueryReturn.CurrentPacketData = res.BulletinInfo;
         }
 
         #endregion 方法
