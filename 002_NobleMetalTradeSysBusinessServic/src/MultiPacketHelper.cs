@@ -14,12 +14,12 @@ namespace NobleMetalTradeSys.BusinessService
         /// <summary>
         /// 列表，用于分包查询，最终合并结果
         /// </summary>
-        private static List<T> m_dicSecurityList = new List<T>();
+        private static List<T> m_receivedRows = new List<T>();
 
         /// <summary>
         /// 字典，用于记录客户查询给出的最后结果
         /// </summary>
-        private static Dictionary<int, BaseMultiPacketReturn<T>> m_dicHistoryTrendLightItems = new Dictionary<int, BaseMultiPacketReturn<T>>();
+        private static Dictionary<int, BaseMultiPacketReturn<T>> m_returnByGeneration = new Dictionary<int, BaseMultiPacketReturn<T>>();
 
         /// <summary>
         /// 记录每包内的数据
@@ -56,16 +56,16 @@ namespace NobleMetalTradeSys.BusinessService
             // Packet 0 starts a query and stores its return under the current generation.
             if (res.CurrentPacketIndex == 0)
             {
-                m_dicHistoryTrendLightItems[m_currentTimes] = res;
+                m_returnByGeneration[m_currentTimes] = res;
             }
             else
             {
                 BaseMultiPacketReturn<T> retVal;
                 // A later packet is used only when packet 0 of this generation was stored, so
                 // packets left over after a stop or clear are dropped.
-                if (m_dicHistoryTrendLightItems.TryGetValue(m_currentTimes, out retVal))//防止查询被暂停后，客户端还继续收包后发生异常
+                if (m_returnByGeneration.TryGetValue(m_currentTimes, out retVal))//防止查询被暂停后，客户端还继续收包后发生异常
                 {
-                    m_dicHistoryTrendLightItems[m_currentTimes] = res;
+                    m_returnByGeneration[m_currentTimes] = res;
                     AddReceivedDataAndCheckPacket(res.CurrentPacketIndex, res.PackageFlag, res.CurrentPacketData);
                 }
             }
@@ -93,7 +93,7 @@ namespace NobleMetalTradeSys.BusinessService
             {
                 // The final packet's rows are added under int.MaxValue; a second call without
                 // clearing throws, because that key already exists.
-                packetDataDict.Add(int.MaxValue, m_dicHistoryTrendLightItems[m_currentTimes].CurrentPacketData);
+                packetDataDict.Add(int.MaxValue, m_returnByGeneration[m_currentTimes].CurrentPacketData);
                 // firstKey is the smallest key, which is int.MaxValue itself when no other packet
                 // has been recorded.
                 var firstKey = packetDataDict.OrderBy(s => s.Key).First().Key;
@@ -103,16 +103,16 @@ namespace NobleMetalTradeSys.BusinessService
                     // when they are the only entry.
                     if (pair.Key == firstKey)
                     {
-                        m_dicSecurityList.AddRange(pair.Value);
+                        m_receivedRows.AddRange(pair.Value);
                     }
                     else if (pair.Key < int.MaxValue)
                     {
-                        m_dicSecurityList.AddRange(pair.Value);
+                        m_receivedRows.AddRange(pair.Value);
                     }
                 }
                 // The shared static list is returned, so a later ClearReceivedData also empties
                 // the caller's reference.
-                return m_dicSecurityList;
+                return m_receivedRows;
             }
         }
 
@@ -121,9 +121,9 @@ namespace NobleMetalTradeSys.BusinessService
         /// </summary>
         public static void ClearReceivedData()
         {
-            m_dicSecurityList.Clear();
+            m_receivedRows.Clear();
             packetDataDict.Clear();
-            // Moving to the next generation makes the old m_dicHistoryTrendLightItems entry
+            // Moving to the next generation makes the old m_returnByGeneration entry
             // unreachable; the dictionary itself is never cleared.
             m_currentTimes++;
         }
