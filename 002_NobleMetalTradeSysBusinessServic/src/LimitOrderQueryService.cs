@@ -26,7 +26,7 @@ namespace NobleMetalTradeSys.BusinessService
             }
             get 
             {
-                return (BaseRequest)this.Request_Obj;
+                return this.Request_Obj;
             }
         }
 
@@ -34,7 +34,7 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get 
             {
-                return (BaseReturn)this.Return_Obj;
+                return this.Return_Obj;
             }
         }
 

@@ -15,7 +15,7 @@ namespace NobleMetalTradeSys.BusinessService
         {
             get 
             { 
-                return (BaseRequest)this.Request_Obj; 
+                return this.Request_Obj; 
             }
 
             set 
