@@ -64,9 +64,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 		{
 			#region 填充返回值
 			exchmsg.BlacklistQueryRes res = SerializeHelper.Deserialize(data, typeof(exchmsg.BlacklistQueryRes)) as exchmsg.BlacklistQueryRes;
-			List<exchmsg.BlacklistQueryRes.GroupBlacklist> listdata = res.BlacklistGroup;
 			#endregion
-			m_return = new BlackListQueryReturn { PackageFlag = res.PackageFlag, CurrentPacketData = listdata };
+			m_return = new BlackListQueryReturn { PackageFlag = res.PackageFlag, CurrentPacketData = res.BlacklistGroup };
 		}
 		#endregion
 		//---------------------------------------------------------------
