@@ -73,17 +73,17 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         }
         protected override void FillReturnData(byte[] data)
         {
-            base.RetvalPacketList.ForEach(item =>
+            base.RetvalPacketList.ForEach(packet =>
             {
-                item.Rows.ForEach(item2 =>
+                packet.Rows.ForEach(row =>
                 {
                     // Every entry of each row is read; an empty fee_range_group list
                     // adds nothing.
-                    for (int i = 0; i < item2.fee_range_group.Count; i++)
+                    for (int i = 0; i < row.fee_range_group.Count; i++)
                     {
                         AddFeeRangeGroup(
                             i,
-                            item2.fee_range_group,
+                            row.fee_range_group,
                             0
                         );
                     }

@@ -100,16 +100,16 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
         }
         protected override void FillReturnData(byte[] data)
         {
-            base.RetvalPacketList.ForEach(item =>
+            base.RetvalPacketList.ForEach(packet =>
             {
-                item.Rows.ForEach(item2 =>
+                packet.Rows.ForEach(row =>
                 {
                     // Each row gives every entry in its member_fundcash_group list.
-                    for (int i = 0; i < item2.member_fundcash_group.Count; i++)
+                    for (int i = 0; i < row.member_fundcash_group.Count; i++)
                     {
                         AddMemberFundGroup(
                             i,
-                            item2.member_fundcash_group,
+                            row.member_fundcash_group,
                             0
                         );
                     }

@@ -92,14 +92,14 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         protected override void FillReturnData(byte[] data)
         {
-            base.RetvalPacketList.ForEach(item =>
+            base.RetvalPacketList.ForEach(packet =>
             {
-                item.Rows.ForEach(item2 =>
+                packet.Rows.ForEach(row =>
                 {
                     // Calls once per row with index 0 only.
                     AddInterestGroup(
                         0,
-                        item2.interest_info,
+                        row.interest_info,
                         0
                     );
                 });

@@ -57,30 +57,30 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
             // One variable is shared by the lambda, but a new object is made for each row, so list
             // entries stay separate.
             BrokerMem brkmem;
-            base.RetvalPacketList.ForEach(item =>
+            base.RetvalPacketList.ForEach(packet =>
             {
-                item.Rows.ForEach(item2 =>
+                packet.Rows.ForEach(row =>
                 {
                     brkmem = new BrokerMem();
 
                     // Assumes each row carries mem_broker; a row without it throws
                     // NullReferenceException.
-                    brkmem.member_id = item2.mem_broker.member_id;
-                    brkmem.member_name = item2.mem_broker.member_name;
-                    brkmem.login_id = item2.mem_broker.login_id;
-                    brkmem.member_type = item2.mem_broker.member_type;
-                    brkmem.status = item2.mem_broker.status;
-                    brkmem.status_memo = item2.mem_broker.status_memo;
-                    brkmem.all_second = item2.mem_broker.all_second;
-                    brkmem.unit_second = item2.mem_broker.unit_second;
-                    brkmem.contact_person = item2.mem_broker.contact_person;
-                    brkmem.contact_phone = item2.mem_broker.contact_phone;
-                    brkmem.last_login_time = item2.mem_broker.last_login_time;
-                    brkmem.last_logout_time = item2.mem_broker.last_logout_time;
-                    brkmem.join_date = item2.mem_broker.join_date;
-                    brkmem.cancel_date = item2.mem_broker.cancel_date;
-                    brkmem.op_id = item2.mem_broker.op_id;
-                    brkmem.op_name = item2.mem_broker.op_name;
+                    brkmem.member_id = row.mem_broker.member_id;
+                    brkmem.member_name = row.mem_broker.member_name;
+                    brkmem.login_id = row.mem_broker.login_id;
+                    brkmem.member_type = row.mem_broker.member_type;
+                    brkmem.status = row.mem_broker.status;
+                    brkmem.status_memo = row.mem_broker.status_memo;
+                    brkmem.all_second = row.mem_broker.all_second;
+                    brkmem.unit_second = row.mem_broker.unit_second;
+                    brkmem.contact_person = row.mem_broker.contact_person;
+                    brkmem.contact_phone = row.mem_broker.contact_phone;
+                    brkmem.last_login_time = row.mem_broker.last_login_time;
+                    brkmem.last_logout_time = row.mem_broker.last_logout_time;
+                    brkmem.join_date = row.mem_broker.join_date;
+                    brkmem.cancel_date = row.mem_broker.cancel_date;
+                    brkmem.op_id = row.mem_broker.op_id;
+                    brkmem.op_name = row.mem_broker.op_name;
 
                     _return.MemList.Add(brkmem);
                 });

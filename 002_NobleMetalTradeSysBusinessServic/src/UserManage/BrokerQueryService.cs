@@ -99,15 +99,15 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 
         protected override void FillReturnData(byte[] data)
         {
-            base.RetvalPacketList.ForEach(item =>
+            base.RetvalPacketList.ForEach(packet =>
             {
-                item.Rows.ForEach(item2 =>
+                packet.Rows.ForEach(row =>
                 {                   
                     // Only the first broker of each row is taken; a row with an empty group_broker
                     // list throws ArgumentOutOfRangeException.
                     AddGroupBroker(
                         0, 
-                        item2.group_broker, 
+                        row.group_broker, 
                         0
                     );
                 });
