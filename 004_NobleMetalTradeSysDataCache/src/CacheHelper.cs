@@ -102,8 +102,7 @@ namespace NobleMetalTradeSys.DataCache
             }
             else {
                 // 判断是否超过最大时间
-                CacheModel model = new CacheModel();
-                model = cacheDic[cacheKey] as CacheModel;
+                CacheModel model = cacheDic[cacheKey] as CacheModel;
                 // Anything stored that is not a CacheModel is treated as absent and dropped.
                 if (model == null) 
                 {
@@ -136,8 +135,7 @@ namespace NobleMetalTradeSys.DataCache
             }
             else {
                 // 判断是否超过最大时间
-                CacheModel model = new CacheModel();
-                model = cacheDic[cacheKey] as CacheModel;
+                CacheModel model = cacheDic[cacheKey] as CacheModel;
                 if (model == null) 
                 {
                     cacheDic.Remove(cacheKey);
@@ -191,22 +189,22 @@ namespace NobleMetalTradeSys.DataCache
             switch (interval.ToLower())
             { 
                 case "year":
-                    dateDiff = Convert.ToDouble(ts.TotalDays / 365);
+                    dateDiff = ts.TotalDays / 365;
                     break;
                 case "month":
-                    dateDiff =Convert.ToDouble(ts.TotalDays/ 365 * 12);
+                    dateDiff =ts.TotalDays/ 365 * 12;
                     break;
                 case "day":
-                    dateDiff = Convert.ToDouble(ts.TotalDays);
+                    dateDiff = ts.TotalDays;
                     break;
                 case "hour":
-                    dateDiff = Convert.ToDouble(ts.TotalHours);
+                    dateDiff = ts.TotalHours;
                     break;
                 case "minute":
-                    dateDiff = Convert.ToDouble(ts.TotalMinutes);
+                    dateDiff = ts.TotalMinutes;
                     break;
                 case "second":
-                    dateDiff = Convert.ToDouble(ts.TotalSeconds);
+                    dateDiff = ts.TotalSeconds;
                     break;
             }
 
