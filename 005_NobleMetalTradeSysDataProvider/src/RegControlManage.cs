@@ -30,11 +30,9 @@ namespace NobleMetalTradeSys.DataProvider
 
         public static void ControlDel(string keyType,RegControlData rcd)
         {
-            var ctrlDataList = new List<RegControlData>();
-
             if (ctrlDic.ContainsKey(keyType))
             {
-                ctrlDataList = ctrlDic[keyType];
+                var ctrlDataList = ctrlDic[keyType];
 
                 // Only the matching entries are removed; an empty list stays in the dictionary
                 // under its key.
@@ -44,11 +42,9 @@ namespace NobleMetalTradeSys.DataProvider
 
         public static void ControlUpdate(string keyType)
         {
-            var ctrlDataList = new List<RegControlData>();
-
             if (ctrlDic.ContainsKey(keyType))
             {
-                ctrlDataList = ctrlDic[keyType];
+                var ctrlDataList = ctrlDic[keyType];
 
                 // Delegates run one after another on the calling thread; a handler that registers
                 // or deletes a control under the same key while this loop runs will throw, because

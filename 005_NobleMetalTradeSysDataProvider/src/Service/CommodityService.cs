@@ -79,9 +79,7 @@ namespace NobleMetalTradeSys.DataProvider.Service
         /// <param name="e"></param>
         private void DataReady_GoodsMainInfoQuery(DataReadyEventArgs e)
         {
-            // The new object is immediately overwritten by the cast.
-            var ret = new GoodsMainInfoQueryReturn();
-            ret = e.DataReturn as GoodsMainInfoQueryReturn;
+            var ret = e.DataReturn as GoodsMainInfoQueryReturn;
             if (ret == null)
             {
                 // A reply of an unexpected type is dropped without raising RequestCacheReady, so
