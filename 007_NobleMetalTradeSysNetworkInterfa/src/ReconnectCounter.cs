@@ -15,7 +15,7 @@ namespace NobleMetalTradeSys.NetworkInterface
         /// </summary>
         static readonly int reConnectTime = 3;
 
-        static List<ReconnectRecord> lisitTimer = new List<ReconnectRecord>();
+        static List<ReconnectRecord> reconnectRecords = new List<ReconnectRecord>();
         
         static readonly object threadLockObj = new object();
 
@@ -30,26 +30,26 @@ namespace NobleMetalTradeSys.NetworkInterface
             {
                 var minTime = DateTime.Now.AddMinutes(-5);
                 var maxTime = DateTime.Now;
-                IEnumerable<ReconnectRecord> result = lisitTimer.Where(r => r.Ip == ip);
+                IEnumerable<ReconnectRecord> result = reconnectRecords.Where(r => r.Ip == ip);
                 if (result == null)
                 {
                     ReconnectRecord record = new ReconnectRecord(ip, time);
-                    lisitTimer.Add(record);
+                    reconnectRecords.Add(record);
                     return;
                 }
                 else
                 {
-                    result = lisitTimer.Where(r => r.Ip == ip && r.Time >= minTime && r.Time <= maxTime);
+                    result = reconnectRecords.Where(r => r.Ip == ip && r.Time >= minTime && r.Time <= maxTime);
                     if (result == null)
                     {
                         ReconnectRecord record = new ReconnectRecord(ip, time);
-                        lisitTimer.Add(record);
+                        reconnectRecords.Add(record);
                         return;
                     }
                     if (result.Count() < reConnectTime)
                     {
                         ReconnectRecord record = new ReconnectRecord(ip, time);
-                        lisitTimer.Add(record);
+                        reconnectRecords.Add(record);
                     }
                     else
                     {
