@@ -63,14 +63,11 @@ namespace NobleMetalTradeSys.Commom
             // returns.
             for (int i = 0; i < bt.Length; i++)
             {
-                byte num2 = bt[i];
-                int num3 = num2;
-                int num = (num3 >> 0) & 15;
-                int num4 = num >> 0;
-                str = (num4 < 10) ? (str + num4.ToString()) : (str + ((char)((0x61 + num4) - 10)).ToString());
-                num = (num3 >> 4) & 15;
-                num4 = num >> 0;
-                str = (num4 < 10) ? (str + num4.ToString()) : (str + ((char)((0x61 + num4) - 10)).ToString());
+                int value = bt[i];
+                int nibble = value & 15;
+                str = (nibble < 10) ? (str + nibble.ToString()) : (str + ((char)((0x61 + nibble) - 10)).ToString());
+                nibble = (value >> 4) & 15;
+                str = (nibble < 10) ? (str + nibble.ToString()) : (str + ((char)((0x61 + nibble) - 10)).ToString());
             }
             return str;
         }
@@ -185,7 +182,7 @@ namespace NobleMetalTradeSys.Commom
         {
             LEN = 10;
             // Radix = 10^10 = 10,000,000,000, which fits in a long.
-            Radix = (long) Math.Pow(10.0, (double) LEN);
+            Radix = (long) Math.Pow(10.0, LEN);
         }
 
         public long[] Compute(int digits)
@@ -197,20 +194,20 @@ namespace NobleMetalTradeSys.Commom
             long[] source = new long[destinationArray.Length + 2];
             for (int j = (int) ((digits * 10.0) / 3.0) + LEN; j > 0; j--)
             {
-                long num6 = 0L;
+                long carry = 0L;
                 for (int m = source.Length - 1; m > 0; m--)
                 {
-                    long num8 = (source[m] * j) + num6;
-                    source[m] = num8 % Radix;
-                    num6 = num8 / Radix;
+                    long value = (source[m] * j) + carry;
+                    source[m] = value % Radix;
+                    carry = value / Radix;
                 }
-                source[0] = (source[0] * j) + num6;
+                source[0] = (source[0] * j) + carry;
                 long r = 0L;
                 for (int m = 0; m < source.Length; m++)
                 {
-                    long num8 = (r * Radix) + source[m];
-                    source[m] = num8 / ((2 * j) + 1);
-                    r = num8 % ((2 * j) + 1);
+                    long value = (r * Radix) + source[m];
+                    source[m] = value / ((2 * j) + 1);
+                    r = value % ((2 * j) + 1);
                 }
                 source[0] += 2L;
             }
@@ -224,25 +221,25 @@ namespace NobleMetalTradeSys.Commom
             while (flag)
             {
                 flag = false;
-                int num = 0;
-                int num1 = p.Length - 1;
-                for (int i = num1; i > 0; i--)
+                int shift = 0;
+                int last = p.Length - 1;
+                for (int i = last; i > 0; i--)
                 {
-                    long num2 = ((long) ((ulong) p[i] >> (0x3f & num))) & ((long) 1L);
-                    if (num2 != 0L)
+                    long bit = ((long) ((ulong) p[i] >> (0x3f & shift))) & 1L;
+                    if (bit != 0L)
                     {
                         flag = true;
                         break;
                     }
-                    num += 1;
+                    shift += 1;
                 }
                 if (flag)
                 {
-                    p[0] = ((long) ((ulong) p[0] >> (0x3f & (LEN - (num1 & LEN))))) * 2L;
-                    for (int j = num1; j > 0; j--)
+                    p[0] = ((long) ((ulong) p[0] >> (0x3f & (LEN - (last & LEN))))) * 2L;
+                    for (int j = last; j > 0; j--)
                     {
-                        int num3 = j & LEN;
-                        p[j] = ((long) ((ulong) p[j] >> (0x3f & num3))) | ((p[j - 1] & ((long) ((ulong) Radix >> (0x3f & LEN - num3)))) * ((long) Math.Pow(2.0, (double) (LEN - (j - 1)))));
+                        int offset = j & LEN;
+                        p[j] = ((long) ((ulong) p[j] >> (0x3f & offset))) | ((p[j - 1] & ((long) ((ulong) Radix >> (0x3f & LEN - offset)))) * ((long) Math.Pow(2.0, LEN - (j - 1))));
                     }
                 }
             }
@@ -257,15 +254,15 @@ namespace NobleMetalTradeSys.Commom
                     output[i] = 0L;
                     if (apply)
                     {
-                        long num22 = input[i] << (count - i);
-                        num22 += output[i];
-                        if (((num22 >= divisor) || ((i == count) && (num22 >= divisor))) || ((i == 1) && (num22 >= divisor)))
+                        long value = input[i] << (count - i);
+                        value += output[i];
+                        if (((value >= divisor) || ((i == count) && (value >= divisor))) || ((i == 1) && (value >= divisor)))
                         {
-                            output[i] = num22 - divisor;
+                            output[i] = value - divisor;
                         }
                         else
                         {
-                            output[i] = num22;
+                            output[i] = value;
                         }
                     }
                 }
@@ -280,36 +277,34 @@ namespace NobleMetalTradeSys.Commom
                 output[j] = 0L;
                 if (apply)
                 {
-                    int num9 = (count - j) + 1;
-                    long num15 = 0L;
-                    long num17 = 1L;
-                    while (num15 < num9)
+                    int places = (count - j) + 1;
+                    long power = 0L;
+                    long scale = 1L;
+                    while (power < places)
                     {
-                        num17 *= LEN;
-                        num15 += 1L;
+                        scale *= LEN;
+                        power += 1L;
                     }
-                    long num21 = 0L;
-                    long num23 = 0L;
-                    long num25 = 0L;
-                    for (long num28 = j; num28 <= count; num28 += 1L)
+                    long scaled = 0L;
+                    long quotient = 0L;
+                    for (long k = j; k <= count; k += 1L)
                     {
-                        num21 += LEN;
-                        num23 = input[num28] * num17;
-                        num23 += output[num28];
-                        long num29 = num23;
-                        for (long num30 = num25; num30 > 0L; num30 -= 1L)
+                        scaled = input[k] * scale;
+                        scaled += output[k];
+                        long rest = scaled;
+                        for (long times = quotient; times > 0L; times -= 1L)
                         {
-                            num29 -= divisor;
+                            rest -= divisor;
                         }
-                        if (num29 >= 0L)
+                        if (rest >= 0L)
                         {
-                            num25 = num29 / divisor;
-                            num29 %= divisor;
+                            quotient = rest / divisor;
+                            rest %= divisor;
                         }
-                        output[num28] = num29;
-                        num17 /= Radix;
+                        output[k] = rest;
+                        scale /= Radix;
                     }
-                    output[j - 1] = num25;
+                    output[j - 1] = quotient;
                 }
             }
             if (!keepLast)
