@@ -75,11 +75,11 @@ namespace NobleMetalTradeSys.Commom
         {
             // Resets to the seed so that state from a previous hash never carries into this one.
             this.Initialize();
-            int num = -1;
+            int read = -1;
             byte[] buffer = new byte[0x1000];
-            while ((num = inputStream.Read(buffer, 0, 0x1000)) > 0)
+            while ((read = inputStream.Read(buffer, 0, 0x1000)) > 0)
             {
-                this.HashCore(buffer, 0, num);
+                this.HashCore(buffer, 0, read);
             }
             return this.HashFinal();
         }
@@ -104,8 +104,8 @@ namespace NobleMetalTradeSys.Commom
             {
                 // The index is the low byte of the running value XOR the input byte, so it is
                 // always 0-255.
-                ulong num2 = (ulong) ((this.hash & 0xff) ^ buffer[i]);
-                this.hash = this.table[num2] ^ (this.hash >> 8);
+                uint index = (this.hash & 0xff) ^ buffer[i];
+                this.hash = this.table[index] ^ (this.hash >> 8);
             }
         }
 
@@ -130,38 +130,37 @@ namespace NobleMetalTradeSys.Commom
             {
                 return (uint[]) tables[polynomial];
             }
-            uint[] numArray = new uint[0x100];
+            uint[] entries = new uint[0x100];
             for (uint i = 0; i < 0x100; ++i)
             {
-                uint num = i;
+                uint entry = i;
                 for (uint j = 8; j > 0; --j)
                 {
                     // Eight shifts per entry, folding in the polynomial whenever the bit shifted
                     // out is 1.
-                    if ((num & 1) == 1)
+                    if ((entry & 1) == 1)
                     {
-                        num = (num >> 1) ^ polynomial;
+                        entry = (entry >> 1) ^ polynomial;
                     }
                     else
                     {
-                        num = num >> 1;
+                        entry = entry >> 1;
                     }
                 }
-                numArray[i] = num;
+                entries[i] = entry;
             }
-            tables[polynomial] = numArray;
-            return numArray;
+            tables[polynomial] = entries;
+            return entries;
         }
 
         private static int FoldHashCode(byte[] hashCode)
         {
-            int num = hashCode.Length;
-            int num2 = 0;
-            for (int i = 0; i < num; i++)
+            int folded = 0;
+            for (int i = 0; i < hashCode.Length; i++)
             {
-                num2 = (num2 << 8) | hashCode[i];
+                folded = (folded << 8) | hashCode[i];
             }
-            return num2;
+            return folded;
         }
     }
 }
