@@ -50,8 +50,8 @@ namespace NobleMetalTradeSys.Commom
         int IComparer<T>.Compare(T t1, T t2)
         {
             PropertyInfo pi = t.GetProperty(this.reverser.name);
-            object obj1 = pi.GetValue(t1, null);
-            object obj2 = pi.GetValue(t2, null);
+            object value1 = pi.GetValue(t1, null);
+            object value2 = pi.GetValue(t2, null);
 
             // These properties are compared as strings, with null taken as empty, so they sort as
             // text rather than by their own type.
@@ -67,16 +67,16 @@ namespace NobleMetalTradeSys.Commom
                 this.reverser.name == "SerialNo" ||
                 this.reverser.name == "OperatorNo")
             {
-                ConvertCompareValues(ref obj1, ref obj2);
+                ConvertCompareValues(ref value1, ref value2);
             }
 
             // Any direction other than ASC swaps the arguments, giving descending order.
             switch (this.reverser.direction)
             {
                 case ReverserInfo.Direction.ASC:
-                    return Comparer<object>.Default.Compare(obj1, obj2);
+                    return Comparer<object>.Default.Compare(value1, value2);
                 default:
-                    return Comparer<object>.Default.Compare(obj2, obj1);
+                    return Comparer<object>.Default.Compare(value2, value1);
             }
         }
         #endregion
