@@ -192,10 +192,7 @@ namespace NobleMetalTradeSys.Commom.UI
         /// </summary>
         protected bool isNumberic(string message, out int result)
         {
-            int num;
-            bool flag = int.TryParse(message, out num);
-            result = num;
-            return flag;
+            return int.TryParse(message, out result);
         }
 
         /// <summary>
@@ -326,7 +323,7 @@ namespace NobleMetalTradeSys.Commom.UI
             for (int i = 0; i < sPW.Length; i++)
             {
                 //测试字符 
-                Modes |= CharMode((int)sPW[i]);
+                Modes |= CharMode(sPW[i]);
             }
 
             return this.bitTotal(Modes);
