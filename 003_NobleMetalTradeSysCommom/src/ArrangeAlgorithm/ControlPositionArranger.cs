@@ -68,7 +68,7 @@ namespace NobleMetalTradeSys.Commom.ArrangeAlgorithm
             int conuldContainerWidth = containerWidth - PaddingLeft - PaddingLeft;
             // Integer division drops any partial control; controlWidth 0 throws
             // DivideByZeroException.
-            return (int)conuldContainerWidth / controlWidth;
+            return conuldContainerWidth / controlWidth;
         }
     }
 }

@@ -102,7 +102,7 @@ namespace NobleMetalTradeSys.Commom.UI
             {
                 // Only characters in this fixed set of codes get through. Any other key is marked
                 // handled.
-                if ((int)e.KeyChar != 42 && (int)e.KeyChar != 40 && (int)e.KeyChar != 46 && (int)e.KeyChar != 49 && (int)e.KeyChar != 99 && (int)e.KeyChar != 116 && (int)e.KeyChar != 119 && (int)e.KeyChar != 98 && (int)e.KeyChar != 115 && (int)e.KeyChar != 104 && (int)e.KeyChar != 113)
+                if (e.KeyChar != 42 && e.KeyChar != 40 && e.KeyChar != 46 && e.KeyChar != 49 && e.KeyChar != 99 && e.KeyChar != 116 && e.KeyChar != 119 && e.KeyChar != 98 && e.KeyChar != 115 && e.KeyChar != 104 && e.KeyChar != 113)
                 {
                     e.Handled = true;
                 }

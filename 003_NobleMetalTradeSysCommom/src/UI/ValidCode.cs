@@ -106,7 +106,7 @@ namespace NobleMetalTradeSys.Commom.UI
 
             // With bXDir true, the wave runs along the height: one full sine period over the image
             // height.
-            double dBaseAxisLen = bXDir ? (double)destBmp.Height : (double)destBmp.Width;
+            double dBaseAxisLen = bXDir ? destBmp.Height : destBmp.Width;
 
             for (int i = 0; i < destBmp.Width; i++)
             {
@@ -114,7 +114,7 @@ namespace NobleMetalTradeSys.Commom.UI
                 {
                     double dx = 0;
                     // For example, with a height of 38 and j = 19, dx is π plus the phase.
-                    dx = bXDir ? (PI2 * (double)j) / dBaseAxisLen : (PI2 * (double)i) / dBaseAxisLen;
+                    dx = bXDir ? (PI2 * j) / dBaseAxisLen : (PI2 * i) / dBaseAxisLen;
                     dx += dPhase;
                     double dy = Math.Sin(dx);
 
