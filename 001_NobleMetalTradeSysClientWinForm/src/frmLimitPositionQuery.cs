@@ -409,33 +409,33 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             foreach (var item in data)
             {
-                foreach (var item1 in item.customersllimitpositionquerytable)
+                foreach (var row in item.customersllimitpositionquerytable)
                 {
                     var tempInfo = new CustomerLimitQueryInfo();
 
                      //赋值两边持仓数据到UI
-                    ModelConvertHelper<CustomerLimitQueryInfo>.LoadFrom(item1, tempInfo);
+                    ModelConvertHelper<CustomerLimitQueryInfo>.LoadFrom(row, tempInfo);
 
                     //Create Info
-                    tempInfo.CreateInfo = Convert.ToDateTime(item1.createtime).ToString("MM-dd HH:mm");
+                    tempInfo.CreateInfo = Convert.ToDateTime(row.createtime).ToString("MM-dd HH:mm");
                     //下单数量(会员有限持仓明细中没有标的量则使用合约持仓量代替)
-                    tempInfo.OrderQty = item1.riskqty == 0 ? item1.posiqty : item1.riskqty;
+                    tempInfo.OrderQty = row.riskqty == 0 ? row.posiqty : row.riskqty;
                     //止损触发价（对手方和客户方都要分开显示）
-                    tempInfo.KillTrigerPrice = item1.direction == "1" ? ((item1.onlykillprice / 10000.0m).ToString("f1")) : ((item1.shortkillprice / 10000.0m).ToString("f1"));
+                    tempInfo.KillTrigerPrice = row.direction == "1" ? ((row.onlykillprice / 10000.0m).ToString("f1")) : ((row.shortkillprice / 10000.0m).ToString("f1"));
                     //触发价差
-                    tempInfo.TriggerDiffPrice = item1.direction == "1" ? ((item1.onlykillpricediff / 10000.0m).ToString("f1")) : ((item1.shortkillpricediff / 10000.0m).ToString("f1"));
+                    tempInfo.TriggerDiffPrice = row.direction == "1" ? ((row.onlykillpricediff / 10000.0m).ToString("f1")) : ((row.shortkillpricediff / 10000.0m).ToString("f1"));
                     //持仓均价（N.XX）元/g
-                    tempInfo.PosiPrice = Math.Round(item1.posiprice / 10000.0M, 3);
+                    tempInfo.PosiPrice = Math.Round(row.posiprice / 10000.0M, 3);
                     //下单价格
-                    tempInfo.OrderPrice = Math.Round(item1.ordprice / 10000.0M, 1);
+                    tempInfo.OrderPrice = Math.Round(row.ordprice / 10000.0M, 1);
                     //浮盈浮亏XXXXX.00
-                    tempInfo.MemberProfitAndLose = item1.netprofit;
+                    tempInfo.MemberProfitAndLose = row.netprofit;
                     //触发比例
-                    tempInfo.TriggerRate = (item1.killratio * 100).ToString("f2") + "%";
+                    tempInfo.TriggerRate = (row.killratio * 100).ToString("f2") + "%";
                     //客户行情价格
-                    tempInfo.CurrentMarketPrice = Math.Round(item1.currentprice/10000.0m,1);
+                    tempInfo.CurrentMarketPrice = Math.Round(row.currentprice/10000.0m,1);
                     //浮盈浮亏（客户行情价）
-                    tempInfo.MemberMarketProfit = item1.profitandlossbymarket;
+                    tempInfo.MemberMarketProfit = row.profitandlossbymarket;
 
                     //正确返回数据且商品不属于现货的情况下区分显示
                     if (item.result == 1 &&
@@ -443,20 +443,20 @@ namespace NobleMetalTradeSys.ClientWinForm
                     {
                         // Only rows in groups that pass the test above get their member quantities
                         // set. The others keep the defaults of CustomerLimitQueryInfo.
-                        tempInfo.MemberLongPosiQty = item1.longposiqty;
-                        tempInfo.MemberShortPosiQty = item1.shortposiqty;
-                        tempInfo.MemberSumPosiQty = item1.posiqty;
-                        tempInfo.MemberCloseLongAvailabl = item1.canpostoshortpostqty;
-                        tempInfo.MemberCloseShortAvailabl = item1.canshortpostopostqty;
+                        tempInfo.MemberLongPosiQty = row.longposiqty;
+                        tempInfo.MemberShortPosiQty = row.shortposiqty;
+                        tempInfo.MemberSumPosiQty = row.posiqty;
+                        tempInfo.MemberCloseLongAvailabl = row.canpostoshortpostqty;
+                        tempInfo.MemberCloseShortAvailabl = row.canshortpostopostqty;
 
                         //客户
-                        MemberLongPosiQty += item1.longposiqty;
-                        MemberShortPosiQty += item1.shortposiqty;
-                        MemberSumPosiQty += item1.posiqty;
-                        MemberCloseLongAvailabl += item1.canpostoshortpostqty;
-                        MemberCloseShortAvailabl += item1.canshortpostopostqty;
-                        MemberProfitAndLose += item1.netprofit;
-                        MemberMarketProfit += item1.profitandlossbymarket;
+                        MemberLongPosiQty += row.longposiqty;
+                        MemberShortPosiQty += row.shortposiqty;
+                        MemberSumPosiQty += row.posiqty;
+                        MemberCloseLongAvailabl += row.canpostoshortpostqty;
+                        MemberCloseShortAvailabl += row.canshortpostopostqty;
+                        MemberProfitAndLose += row.netprofit;
+                        MemberMarketProfit += row.profitandlossbymarket;
                     }
 
                     result.Add(tempInfo);
