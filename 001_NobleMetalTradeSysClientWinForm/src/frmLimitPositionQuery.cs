@@ -353,7 +353,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             //验证
             var dataReturn = e.DataReturn as CustomerSelfLimitPositionQueryReturn;
-            if (dataReturn == null || dataReturn.RetCode != 99999)
+            if (dataReturn == null || dataReturn.RetCode != (int)ReturnCode.处理成功)
             {
                 // A reply that raised an exception is dropped, so the buttons stay as they were.
                 return;

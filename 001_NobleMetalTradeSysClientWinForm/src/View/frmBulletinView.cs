@@ -368,7 +368,7 @@ namespace NobleMetalTradeSys.ClientWinForm.View
             };
             request.DataReady = args =>
             {
-                if (args.DataReturn != null && args.DataReturn.RetCode == 99999 && !IsDisposed)
+                if (args.DataReturn != null && args.DataReturn.RetCode == (int)ReturnCode.处理成功 && !IsDisposed)
                 {
                     row.IsRead = 1;
                     this.DoAsInvoke(() => viewBulletin.RefreshData());
