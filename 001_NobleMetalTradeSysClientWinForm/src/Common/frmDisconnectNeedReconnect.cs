@@ -221,12 +221,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
         /// </summary>
         static void WaitTicks(uint ww)
         {
-            uint num = GetTickCount();
+            uint start = GetTickCount();
             do
             {
                 Thread.Sleep(100);
             }
-            while ((GetTickCount() - num) < ww);
+            while ((GetTickCount() - start) < ww);
         }
 
         /// <summary>
