@@ -404,21 +404,21 @@ namespace NobleMetalTradeSys.ClientWinForm
                     {
                         if (null != holdDetail)
                         {
-                            foreach (var item1 in holdDetail.OrderList)
+                            foreach (var order in holdDetail.OrderList)
                             {
                                 // Each order takes P/L from the summary with the same BSDirection;
                                 // e.g. a Sell order when only a Buy summary exists gets PositionPL
                                 // 0 and PutOffPL 0.
-                                var depOrder = temp.BSSummaryList.Find(s => s.BSDirection == item1.BSDirection);
+                                var depOrder = temp.BSSummaryList.Find(s => s.BSDirection == order.BSDirection);
                                 if (null != depOrder)
                                 {
-                                    item1.PositionPL = depOrder.PositionPL;
-                                    item1.PutOffPL = depOrder.PutOffPL;
+                                    order.PositionPL = depOrder.PositionPL;
+                                    order.PutOffPL = depOrder.PutOffPL;
                                 }
                                 else
                                 {
-                                    item1.PositionPL = 0;
-                                    item1.PutOffPL = 0;
+                                    order.PositionPL = 0;
+                                    order.PutOffPL = 0;
                                 }
                             }
                         }

@@ -311,8 +311,8 @@ namespace NobleMetalTradeSys.ClientWinForm.Network
         {
             ServerEntity serverEntity = null;
             string tag = this.txtAddress.Text.Trim();
-            string str1 = tag.Replace("：", ":");
-            var arr = str1.Split(':');
+            string address = tag.Replace("：", ":");
+            var arr = address.Split(':');
             if (arr.Length == 2)
             {
                 string ip = arr[0].Trim();
