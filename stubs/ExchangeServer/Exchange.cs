@@ -22,7 +22,7 @@ namespace ExchangeServer
     /// </summary>
     public partial class Exchange
     {
-        public const int Success = 99999;
+        public const int Success = (int)ErrorCode.处理成功;
 
         /// <summary>The refusal of a request before login (or after logout): 1653 账号未登录.</summary>
         public const int NotLoggedIn = (int)ErrorCode.账号未登录;

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.UserManage;
 using Xunit;
@@ -75,7 +76,7 @@ namespace NobleMetalTradeSys.Tests
         public void RefusedApplicationShowsTheServersMessage()
         {
             exchange.On<exchmsg.DynamicDepositApplyReq>(CommandCodeType.DynamicDepositApply_Req, (s, req) =>
-                s.Send(CommandCodeType.DynamicDepositApply_Res, new exchmsg.DynamicDepositApplyRes { RetCode = 1008, SID = req.SID }));
+                s.Send(CommandCodeType.DynamicDepositApply_Res, new exchmsg.DynamicDepositApplyRes { RetCode = (int)ErrorCode.市场用户未找到, SID = req.SID }));
             using (frmDynamicDepositApply form = new frmDynamicDepositApply())
             {
                 form.Show();
@@ -97,7 +98,7 @@ namespace NobleMetalTradeSys.Tests
         public void RefusedItemsQueryShowsTheServersMessage()
         {
             exchange.On<exchmsg.DynamicDepositItemsQueryReq>(CommandCodeType.DynamicDepositItemsQuery_Req, (s, req) =>
-                s.Send(CommandCodeType.DynamicDepositItemsQuery_Res, new exchmsg.DynamicDepositItemsQueryRes { RetCode = 1008, SID = req.SID, PackageFlag = 1 }));
+                s.Send(CommandCodeType.DynamicDepositItemsQuery_Res, new exchmsg.DynamicDepositItemsQueryRes { RetCode = (int)ErrorCode.市场用户未找到, SID = req.SID, PackageFlag = 1 }));
             using (frmDynamicDepositApply form = new frmDynamicDepositApply())
             {
                 form.Show();

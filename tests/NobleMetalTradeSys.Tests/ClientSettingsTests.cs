@@ -48,7 +48,7 @@ namespace NobleMetalTradeSys.Tests
             IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
             Assert.True(ClientHelper.CheckConnected(channel.GateWay));
             OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash(password), "DEFAULT");
-            if (ret.Code == 99999)
+            if (ret.Code == Exchange.Success)
                 ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash(password), "127.0.0.1", exchange.Port, "");
             return ret;
         }
@@ -97,18 +97,18 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void ChangeLoginPasswordThenLogInWithTheNewOne()
         {
-            Assert.Equal(99999, Login("123456").Code);
+            Assert.Equal(Exchange.Success, Login("123456").Code);
             bool kept;
             Assert.Equal("密码修改成功", Finish(1, "123456", "abc123", out kept));
             Assert.False(kept);
-            Assert.Equal(99999, Login("abc123").Code);
+            Assert.Equal(Exchange.Success, Login("abc123").Code);
             Assert.Equal((int)LoginRetCode.LoginPwdError, Login("123456").Code);
         }
 
         [Fact]
         public void WrongOldPasswordShowsTheServersMessage()
         {
-            Assert.Equal(99999, Login("123456").Code);
+            Assert.Equal(Exchange.Success, Login("123456").Code);
             bool kept;
             Assert.Equal("登录密码错误", Finish(3, "wrong1", "abc123", out kept));
             Assert.True(kept);
@@ -117,7 +117,7 @@ namespace NobleMetalTradeSys.Tests
         [Fact]
         public void WeakNewPasswordShowsTheFormsRule()
         {
-            Assert.Equal(99999, Login("123456").Code);
+            Assert.Equal(Exchange.Success, Login("123456").Code);
             bool kept;
             Assert.Equal("密码由6位以上字母和数字组成", Finish(1, "123456", "abc", out kept));
             Assert.True(kept);

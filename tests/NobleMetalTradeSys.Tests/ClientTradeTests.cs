@@ -146,7 +146,7 @@ namespace NobleMetalTradeSys.Tests
 
             BaseReturn ret = frmIndex.RevokeLimitOrder(order);
 
-            Assert.Equal(99999, ret.RetCode);
+            Assert.Equal(Exchange.Success, ret.RetCode);
             Assert.DoesNotContain(frmIndex.QueryLimitOrders(), o => o.LimitOrderID == 700001);
         }
 

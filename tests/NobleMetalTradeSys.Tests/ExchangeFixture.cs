@@ -40,7 +40,7 @@ namespace NobleMetalTradeSys.Tests
             IClientChannel channel = ClientHelper.AddClient(new NetworkServerNode("127.0.0.1", exchange.Port), "127.0.0.1");
             Assert.True(ClientHelper.CheckConnected(channel.GateWay));
             OperationReturn ret = channel.CreateChannel<ILoginService>().Login("DEMO01", CommonHelper.GetMD5Hash("123456"), "DEFAULT");
-            Assert.Equal(99999, ret.Code);
+            Assert.Equal(Exchange.Success, ret.Code);
             ConstantDataContext.SetLogin((LoginReturn)ret.AppendData, "DEMO01", CommonHelper.GetMD5Hash("123456"), "127.0.0.1", exchange.Port, "");
         }
 

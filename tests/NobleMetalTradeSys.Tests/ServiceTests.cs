@@ -59,7 +59,7 @@ namespace NobleMetalTradeSys.Tests
 
             var ret = Run<CustmTradeReportClosepositionQueryReturn>(request, r => new CustmTradeReportClosepositionQueryService { Request = r }.Execute());
 
-            Assert.Equal(99999, ret.RetCode);
+            Assert.Equal(Exchange.Success, ret.RetCode);
             Assert.Equal("800001 320", string.Join(",", ret.CurrentPacketData.Select(c => c.ClosePositionId + " " + c.ProfitOrLoss)));
         }
 
@@ -85,7 +85,7 @@ namespace NobleMetalTradeSys.Tests
             var ret = Run<LoginOutReturn>(new LoginOutRequest { LoginID = 1001 }, r => new LoginOutService { Request = r }.Execute());
             var after = Run<BulletinQueryReturn>(new BulletinQueryRequest { BeginRow = 1, EndRow = 100 }, r => new BulletinQueryService { Request = r }.Execute());
 
-            Assert.Equal(99999, ret.RetCode);
+            Assert.Equal(Exchange.Success, ret.RetCode);
             Assert.Equal((int)ErrorCode.账号未登录, after.RetCode);
             Assert.Empty(after.CurrentPacketData);
         }

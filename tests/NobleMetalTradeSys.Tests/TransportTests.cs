@@ -64,7 +64,7 @@ namespace NobleMetalTradeSys.Tests
 
                 Assert.True(online.Wait(10000), "not reconnected");
                 Assert.Equal("Offline,Online", string.Join(",", statuses));
-                Assert.Equal(99999, Login("123456").RetCode);
+                Assert.Equal(Exchange.Success, Login("123456").RetCode);
             }
             finally
             {
