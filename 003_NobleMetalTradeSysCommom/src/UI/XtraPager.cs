@@ -296,15 +296,14 @@ namespace NobleMetalTradeSys.Commom.UI
         /// <summary>
         /// 计算出当前密码当中一共有多少种模式
         /// </summary>
-        /// <param name="num"></param>
+        /// <param name="modeBits"></param>
         /// <returns></returns>
-        private int bitTotal(int num)
+        private int bitTotal(int modeBits)
         {
             int modes = 0;
             for (int i = 0; i < 4; i++)
             {
-                // The byte cast is harmless because only bits 0 to 3 can be set.
-                if (((byte)num & (1 << i)) > 0)
+                if ((modeBits & (1 << i)) > 0)
                     modes++;
             }
 
