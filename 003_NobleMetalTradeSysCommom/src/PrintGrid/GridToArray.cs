@@ -79,16 +79,16 @@ namespace NobleMetalTradeSys.Commom.PrintGrid
                             continue;
                         }
                     }
-                    object obj = gridView.Rows[nRowIndex].Cells[j].FormattedValue;
+                    object value = gridView.Rows[nRowIndex].Cells[j].FormattedValue;
 
                     // When the formatted value is itself a decimal or DateTime, the raw cell value
                     // is printed instead.
-                    if ((obj.GetType().ToString().ToLower().Contains("decimal")) || (obj.GetType().ToString().ToLower().Contains("datetime")))
+                    if ((value.GetType().ToString().ToLower().Contains("decimal")) || (value.GetType().ToString().ToLower().Contains("datetime")))
                     {
-                        obj = gridView.Rows[nRowIndex].Cells[j].Value;
+                        value = gridView.Rows[nRowIndex].Cells[j].Value;
                     }
                     // Trim drops leading and trailing padding from the cell text.
-                    strPrint[nRow, j] = obj.ToString().Trim();
+                    strPrint[nRow, j] = value.ToString().Trim();
                 }
                 nRow += 1;
             }
