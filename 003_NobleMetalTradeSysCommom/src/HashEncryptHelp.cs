@@ -133,8 +133,7 @@ namespace NobleMetalTradeSys.Commom
                 // Base64 length must be a multiple of 4. A remainder of 1 cannot be completed, so
                 // the last character is dropped. A remainder of 2 or 3 gets "==" or "=". For
                 // example, a 6-character string becomes 8 characters.
-                int num = s.Length % 4;
-                switch (num)
+                switch (s.Length % 4)
                 {
                     case 1:
                         s = s.Substring(0, s.Length - 1);
