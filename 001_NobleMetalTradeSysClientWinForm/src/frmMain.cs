@@ -939,9 +939,9 @@ namespace NobleMetalTradeSys.ClientWinForm
         /// Any count of 1 or more shows the abnormal caption with image 1, while 0 and negative
         /// counts show normal with image 0; imageList1 must hold at least two images.
         /// </summary>
-        private void SetStatusIndicator(int num)
+        private void SetStatusIndicator(int count)
         {
-            if (num >= 1)
+            if (count >= 1)
             {
                 this.barStaticItem3.Caption = "异常";
                 this.barStaticItem3.Glyph = this.imageList1.Images[1];
