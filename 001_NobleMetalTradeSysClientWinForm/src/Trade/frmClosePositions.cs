@@ -274,7 +274,7 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
              }
             txtSaleSubamount.Text = this.FormatPrice((double)( marketClosePrice - (decimal)feeSpread / (decimal)hpd.Weight));
            
-             txtBuyExpectPrice.Text = this.FormatPrice((double)(this._ask1));
+             txtBuyExpectPrice.Text = this.FormatPrice(this._ask1);
              if (this._openDirector == EOpenDirectorType.buy)
              {
                  txtSaleExpectPrice.Text = this.FormatPrice((double)((decimal)this._ask1 - (decimal)feeSpread / (decimal)hpd.Weight));
@@ -287,9 +287,9 @@ namespace NobleMetalTradeSys.ClientWinForm.Trade
              
            
             if (_feeSpreadPoint == 0)
-                spreadProfitLossAll.Value = (decimal)(spread * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
+                spreadProfitLossAll.Value = (spread * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
             else
-                spreadProfitLossAll.Value = (decimal)((spread - (decimal)_feeSpreadPoint) * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
+                spreadProfitLossAll.Value = ((spread - (decimal)_feeSpreadPoint) * hpd.Quantity * (decimal)hpd.Weight - ((nudOpenFeeAll.Value + nudSpreadAll.Value) / hpd.Quantity)) - (nudFeeSpreadAll.Value / hpd.Quantity);
 
           
             if (CalfViewStatus(marketClosePrice, spread, feeSpread))
