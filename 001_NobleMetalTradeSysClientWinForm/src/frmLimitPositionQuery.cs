@@ -405,7 +405,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             decimal MemberProfitAndLose = 0.0M;
             decimal MemberMarketProfit = 0.0M;
 
-            exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup temp = null;
+            exchmsg.CustomerSelfLimitPositionQueryRes.LimitPositionQueryGroup firstGroup = null;
 
             foreach (var item in data)
             {
@@ -465,10 +465,10 @@ namespace NobleMetalTradeSys.ClientWinForm
 
             // Whether a totals row is added depends only on the first group's commodity. An empty
             // reply returns an empty list with no totals.
-            temp = data.FirstOrDefault();
+            firstGroup = data.FirstOrDefault();
 
             //跨标无计算
-            if(temp == null || temp.commodityid == 2004 ||temp.commodityid==2005||temp.commodityid==2011)
+            if(firstGroup == null || firstGroup.commodityid == 2004 ||firstGroup.commodityid==2005||firstGroup.commodityid==2011)
             {
                 return result;
             }
