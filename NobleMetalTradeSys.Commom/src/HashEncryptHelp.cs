@@ -214,36 +214,6 @@ namespace NobleMetalTradeSys.Commom
             return destinationArray;
         }
 
-        private void ShiftBits(long[] p)
-        {
-            bool flag = true;
-            while (flag)
-            {
-                flag = false;
-                int shift = 0;
-                int last = p.Length - 1;
-                for (int i = last; i > 0; i--)
-                {
-                    long bit = ((long) ((ulong) p[i] >> (0x3f & shift))) & 1L;
-                    if (bit != 0L)
-                    {
-                        flag = true;
-                        break;
-                    }
-                    shift += 1;
-                }
-                if (flag)
-                {
-                    p[0] = ((long) ((ulong) p[0] >> (0x3f & (LEN - (last & LEN))))) * 2L;
-                    for (int j = last; j > 0; j--)
-                    {
-                        int offset = j & LEN;
-                        p[j] = ((long) ((ulong) p[j] >> (0x3f & offset))) | ((p[j - 1] & ((long) ((ulong) Radix >> (0x3f & LEN - offset)))) * ((long) Math.Pow(2.0, LEN - (j - 1))));
-                    }
-                }
-            }
-        }
-
         private int DivideDigits(bool apply, bool keepLast, bool shiftMode, int count, long[] output, long[] input, long divisor)
         {
             if (shiftMode)
