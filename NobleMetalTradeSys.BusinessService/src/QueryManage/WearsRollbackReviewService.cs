@@ -74,8 +74,8 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
                 // Reset before the wait so a timeout does not hand back an earlier review's rows.
                 _returnInfo.TradeDetailsGroupItemList = new List<WearsRollbackReviewRes.TradeDetailsGroup>();
 
-                // Waits up to 30 seconds, spinning on the calling thread until the lambda below
-                // sees the last packet.
+                // Waits up to 30 seconds, spinning on the calling thread until FillReturnData has
+                // stored the last packet's list.
                 DateTime et = DateTime.Now.AddSeconds(30);
                 while (DateTime.Now < et)
                 {
@@ -102,12 +102,13 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
                 _returnInfo.TradeDetailsGroupItemList = new List<WearsRollbackReviewRes.TradeDetailsGroup>();
             }
 
+            bool isReceiveAll = false;
             _returnInfo.TradeDetailsGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<WearsRollbackReviewRes, WearsRollbackReviewRes.TradeDetailsGroup>(data, (packCount, currentPacketData, packIdx) =>
             {
                 // Completion is reached when the packet index equals the packet count.
-                bool isReceiveAll = (packIdx == packCount);
-                IsReceiveFinish = isReceiveAll;
+                isReceiveAll = (packIdx == packCount);
             });
+            IsReceiveFinish = isReceiveAll;
         }
     }
 }

@@ -15,6 +15,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         SettleLateFeeQuery2Request _reqInfo = null;
         SettleLateFeeQuery2Return _returnInfo = null;
+        bool _isReceiveAll = false;
 
         public override NobleMetalTradeSys.Model.BusinessService.BaseRequest Request
         {
@@ -69,8 +70,8 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
                 // This paged query waits up to 100 seconds, longer than the other services here,
                 // while blocking the calling thread.
                 DateTime et = DateTime.Now.AddSeconds(100);
-                // Busy-wait with no sleep; the flag can only turn true through FetchPackCount on
-                // another thread.
+                // Busy-wait with no sleep; the flag can only turn true through FillReturnData on
+                // another thread, once the helper's list is stored.
                 while (DateTime.Now < et)
                 {
                     if (IsReceiveOk)
@@ -129,6 +130,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             }
             // The list created above is always replaced by the helper's result.
             _returnInfo.SettleLateFeeQueryList = SplitPackHelper.ReceiveDataAndCheckPack<SettleLateFeeQuery2Res, SettleLateFeeQuery2Info>(data, FetchPackCount);
+            IsReceiveOk = _isReceiveAll;
         }
 
         void FetchPackCount(int packCount, List<SettleLateFeeQuery2Info> currentPacketData, int packIdx)
@@ -136,7 +138,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             // Completion means the current packet index equals the packet count, e.g. index 2 of
             // 2.
             bool isReceiveAll = (packIdx == packCount);
-            IsReceiveOk = isReceiveAll;
+            _isReceiveAll = isReceiveAll;
         }
     }
 
@@ -148,6 +150,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         private TradeSummaryReportFundInfoQueryRequest _reqInfo;
         private TradeSummaryReportFundInfoQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -209,13 +212,14 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             // The helper's returned list replaces whatever was there, so the null check above has
             // no lasting effect on the result.
             _returnInfo.TradeSummaryReportFundInfoQueryGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<TradeSummaryReportFundInfoQueryRes, TradeSummaryReportFundInfoQueryRes.TradeSummaryReportFundInfoGroup>(data, FetchPackageInformation);
+            IsReceiveFinish = _isReceiveAll;
         }
 
         void FetchPackageInformation(int packCount, List<TradeSummaryReportFundInfoQueryRes.TradeSummaryReportFundInfoGroup> currentPacketData, int packIdx)
         {
             // True only when the packet just handled is the last one, e.g. packIdx 4 with
             // packCount 4.
-            IsReceiveFinish = (packIdx == packCount);
+            _isReceiveAll = (packIdx == packCount);
         }
 
         #region 属性
@@ -257,6 +261,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         private TradeSummaryReportDeliveryFeeQueryRequest _reqInfo;
         private TradeSummaryReportDeliveryFeeQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -315,11 +320,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             }
 
             _returnInfo.TradeSummaryReportDeliveryFeeOrderGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<TradeSummaryReportDeliveryFeeQueryRes, TradeSummaryReportDeliveryFeeQueryRes.TradeSummaryReportDeliveryFeeOrderGroup>(data, FetchPackageInformation);
+            IsReceiveFinish = _isReceiveAll;
         }
 
         void FetchPackageInformation(int packCount, List<TradeSummaryReportDeliveryFeeQueryRes.TradeSummaryReportDeliveryFeeOrderGroup> currentPacketData, int packIdx)
         {
-            IsReceiveFinish = (packIdx == packCount);
+            _isReceiveAll = (packIdx == packCount);
         }
 
         #region 属性
@@ -361,6 +367,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         private TradeSummaryReportBrokerFundInfoQueryRequest _reqInfo;
         private TradeSummaryReportBrokerFundInfoQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -418,11 +425,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             }
 
             _returnInfo.TradeSummaryReportBrokerFundInfoOrderGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<TradeSummaryReportBrokerFundInfoQueryRes, TradeSummaryReportBrokerFundInfoQueryRes.TradeSummaryReportBrokerFundInfoOrderGroup>(data, FetchPackageInformation);
+            IsReceiveFinish = _isReceiveAll;
         }
 
         void FetchPackageInformation(int packCount, List<TradeSummaryReportBrokerFundInfoQueryRes.TradeSummaryReportBrokerFundInfoOrderGroup> currentPacketData, int packIdx)
         {
-            IsReceiveFinish = (packIdx == packCount);
+            _isReceiveAll = (packIdx == packCount);
         }
 
         #region 属性
@@ -465,6 +473,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         private TradeDetailReportCustmPayCommQueryRequest _reqInfo;
         private TradeDetailReportCustmPayCommQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -518,11 +527,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             }
 
             _returnInfo.TradeDetailReportCustmPayCommGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<TradeDetailReportCustmPayCommQueryRes, TradeDetailReportCustmPayCommQueryRes.TradeDetailReportCustmPayCommGroup>(data, FetchPackageInformation);
+            IsReceiveFinish = _isReceiveAll;
         }
 
         void FetchPackageInformation(int packCount, List<TradeDetailReportCustmPayCommQueryRes.TradeDetailReportCustmPayCommGroup> currentPacketData, int packIdx)
         {
-            IsReceiveFinish = (packIdx == packCount);
+            _isReceiveAll = (packIdx == packCount);
         }
 
         #region 属性
@@ -564,6 +574,7 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
     {
         private FirstClassClearReportTransferDetailsQueryRequest _reqInfo;
         private FirstClassClearReportTransferDetailsQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -616,11 +627,12 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
             }
 
             _returnInfo.FirstClassClearReportTransferDetailsGroupItemList = SplitPackHelper.ReceiveDataAndCheckPack<FirstClassClearReportTransferDetailsQueryRes, FirstClassClearReportTransferDetailsQueryRes.FirstClassClearReportTransferDetailsGroup>(data, FetchPackageInformation);
+            IsReceiveFinish = _isReceiveAll;
         }
 
         void FetchPackageInformation(int packCount, List<FirstClassClearReportTransferDetailsQueryRes.FirstClassClearReportTransferDetailsGroup> currentPacketData, int packIdx)
         {
-            IsReceiveFinish = (packIdx == packCount);
+            _isReceiveAll = (packIdx == packCount);
         }
 
         #region 属性

@@ -14,6 +14,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
     {
         private SettleLateFeeQueryRequest _reqInfo;
         private SettleLateFeeQueryReturn _returnInfo;
+        private bool _isReceiveAll;
         /// <summary>
         /// 重置请求信息
         /// </summary>
@@ -31,9 +32,9 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
                 // mistaken for this one's reply.
                 _returnInfo.SettleLateFeeResItemList = new List<LateFeeItem>();
                 DateTime et = DateTime.Now.AddSeconds(10);
-                // Busy-waits up to 10 seconds on the calling thread until FetchPackCount reports
-                // the last packet; IsReceiveOk must be set from another thread or this loop always
-                // runs to the deadline.
+                // Busy-waits up to 10 seconds on the calling thread until FillReturnData has stored
+                // the last packet's list; IsReceiveOk must be set from another thread or this loop
+                // always runs to the deadline.
                 while (DateTime.Now < et)
                 {
                     if (IsReceiveOk)
@@ -138,6 +139,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
             // The assignment replaces the list cleared or created just above; only the helper's
             // result is kept.
             _returnInfo.SettleLateFeeResItemList = SplitPackHelper.ReceiveDataAndCheckPack<SettleLateFeeQueryRes, LateFeeItem>(data, FetchPackCount);
+            IsReceiveOk = _isReceiveAll;
         }
 
         /// <summary>
@@ -151,7 +153,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
             // Packet indexes are compared with the total count, so a reply of 3 packets completes
             // only when index 3 arrives; earlier packets leave the flag false.
             bool isReceiveAll = (packIdx == packCount);
-            IsReceiveOk = isReceiveAll;
+            _isReceiveAll = isReceiveAll;
             
         }
 
