@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
 using NobleMetalTradeSys.Model.Bank;
+using NobleMetalTradeSys.Model.Command;
 using exchmsg;
 
 namespace NobleMetalTradeSys.BusinessService.Bank
@@ -46,11 +47,11 @@ namespace NobleMetalTradeSys.BusinessService.Bank
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int  CommandReqCode { get; }
+        public override int  CommandReqCode { get { return CommandCodeType.OneSideAccountAuditQueryReq; } }
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int  CommandResCode { get; }
+        public override int  CommandResCode { get { return CommandCodeType.OneSideAccountAuditQueryRes; } }
         #endregion
 
         #region ------Methods...
