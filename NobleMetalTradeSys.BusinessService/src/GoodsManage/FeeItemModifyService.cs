@@ -1,6 +1,7 @@
 using System.Linq;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using exchmsg;
 
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
@@ -35,11 +36,11 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int  CommandReqCode { get; }
+        public override int  CommandReqCode { get { return CommandCodeType.FeeItemModify_Req; } }
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int  CommandResCode { get; }
+        public override int  CommandResCode { get { return CommandCodeType.FeeItemModify_Res; } }
         #endregion
 
         #region ------Methods
