@@ -5,6 +5,7 @@ using MyFoundation.Encrypt;
 using MyFoundation.SecurityKit;
 using Newtonsoft.Json;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 
 
 namespace NobleMetalTradeSys.BusinessService.GoodsManage
@@ -25,7 +26,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             get
             {
-                return (int)ProtoMessageID.MSG_PRACTICWITHDRAWREQ;
+                return CommandCodeType.Goods_QuoteProtect_Req;
             }
         }
 
@@ -33,7 +34,7 @@ namespace NobleMetalTradeSys.BusinessService.GoodsManage
         {
             get
             {
-                return (int)ProtoMessageID.MSG_PRACTICWITHDRAW;
+                return CommandCodeType.Goods_QuoteProtect_Res;
             }
         }
 
