@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using exchmsg;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.QueryManage;
 
 namespace NobleMetalTradeSys.BusinessService.QueryManage
@@ -36,11 +37,11 @@ namespace NobleMetalTradeSys.BusinessService.QueryManage
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int CommandReqCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.DynamicMarginStatusAndChangeLogQueryReq; } }
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int CommandResCode { get; }
+        public override int CommandResCode { get { return CommandCodeType.DynamicMarginStatusAndChangeLogQueryRes; } }
         #endregion
 
         #region ------Methods
