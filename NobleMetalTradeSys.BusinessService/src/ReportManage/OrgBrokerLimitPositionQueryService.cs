@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.QueryManage;
 using NobleMetalTradeSys.Model.ReportManage;
 using exchmsg;
@@ -31,9 +32,9 @@ namespace NobleMetalTradeSys.BusinessService.ReportManage
 
         public override BaseReturn Return { get { return _Return; } }
 
-        public override int CommandReqCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.RepCustomerLimitPositionQueryReq; } }
 
-        public override int CommandResCode { get; }
+        public override int CommandResCode { get { return CommandCodeType.RepCustomerLimitPositionQueryRes; } }
 
         #endregion
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Trade;
 using exchmsg;
 
@@ -19,8 +20,8 @@ namespace NobleMetalTradeSys.BusinessService.Trade
         public override BaseRequest Request { get; set; }
         public override BaseReturn Return { get { return _return; } }
 
-        public override int CommandReqCode { get; }
-        public override int CommandResCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.QuoteGroupInfo_Req; } }
+        public override int CommandResCode { get { return CommandCodeType.QuoteGroupInfo_Res; } }
         #endregion
 
         #region ---Methods...

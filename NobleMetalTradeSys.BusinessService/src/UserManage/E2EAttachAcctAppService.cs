@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Commom;
 using exchmsg;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.UserManage;
 using NobleMetalTradeSys.Model.Security;
 
@@ -37,12 +38,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int  CommandReqCode { get; }
+        public override int  CommandReqCode { get { return CommandCodeType.E2EAttachAcctAppReq; } }
 
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int  CommandResCode { get; }
+        public override int  CommandResCode { get { return CommandCodeType.E2EAttachAcctAppRes; } }
 
         #endregion
 

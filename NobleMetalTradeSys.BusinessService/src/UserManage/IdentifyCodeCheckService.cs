@@ -1,6 +1,7 @@
 using exchmsg;
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.Model.Security;
 using NobleMetalTradeSys.Model.UserManage;
 
@@ -38,12 +39,12 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
         /// <summary>
         /// 具体业务指令请求码
         /// </summary>
-        public override int CommandReqCode { get; }
+        public override int CommandReqCode { get { return CommandCodeType.IdentifyCodeCheckReq; } }
 
         /// <summary>
         /// 具体业务指令响应码
         /// </summary>
-        public override int CommandResCode { get; }
+        public override int CommandResCode { get { return CommandCodeType.IdentifyCodeCheckRes; } }
 
         #endregion
 
