@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Runtime.Serialization;
+using exchmsg;
 using NobleMetalTradeSys.Commom.ConfigFile;
+using NobleMetalTradeSys.Commom.Serialize;
 using Xunit;
 
 namespace NobleMetalTradeSys.Tests
@@ -45,6 +49,21 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Equal(string.Empty, file.GetFirstChildElementName("list"));
             }
             finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void ConvertToEntityReadsItsOwnGraphAndRefusesOtherTypes()
+        {
+            BrokerMemQueryRes res = new BrokerMemQueryRes { SID = "s1" };
+            res.CustomerGroup.Add(new BrokerMemQueryRes.GroupCustomer { LoginAccount = "demo01" });
+            res.CustomerGroup[0].MenuIdGroup.Add(new BrokerMemQueryRes.GroupCustomer.GroupMenuId { MenuId = 7 });
+            BrokerMemQueryRes back = DataConverter<BrokerMemQueryRes>.ConvertToEntity(DataConverter<BrokerMemQueryRes>.ConvertToBytes(res));
+            Assert.Equal("s1", back.SID);
+            Assert.Equal("demo01", back.CustomerGroup[0].LoginAccount);
+            Assert.Equal(7, back.CustomerGroup[0].MenuIdGroup[0].MenuId);
+
+            byte[] other = DataConverter<ArrayList>.ConvertToBytes(new ArrayList { "demo01" });
+            Assert.Throws<SerializationException>(() => DataConverter<BrokerMemQueryRes>.ConvertToEntity(other));
         }
     }
 }

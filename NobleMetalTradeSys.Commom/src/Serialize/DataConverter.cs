@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using NobleMetalTradeSys.Commom;
 
@@ -12,7 +16,7 @@ namespace NobleMetalTradeSys.Commom.Serialize
     {
         #region 变换
         /// <summary>
-        /// 把字节数组变换成对象
+        /// 把字节数组变换成对象,只还原T及其可序列化字段逐层声明的类型
         /// </summary>
         /// <param name="data">字节数组</param>
         /// <returns>变换成功的对象</returns>
@@ -24,6 +28,7 @@ namespace NobleMetalTradeSys.Commom.Serialize
                 mms.Write(data, 0, data.Length);
                 mms.Position = 0;
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new EntityBinder();
                 T t = (T)bf.Deserialize(mms);
                 return t;
         }
@@ -63,5 +68,40 @@ namespace NobleMetalTradeSys.Commom.Serialize
           
         }
         #endregion
+
+        /// <summary>
+        /// 只认T及其可序列化字段(逐层,含数组元素与泛型参数)声明的类型,其余类型拒绝还原
+        /// </summary>
+        private sealed class EntityBinder : SerializationBinder
+        {
+            private readonly HashSet<Type> allowed = new HashSet<Type>();
+
+            public EntityBinder()
+            {
+                Allow(typeof(T));
+            }
+
+            private void Allow(Type type)
+            {
+                if (!allowed.Add(type))
+                    return;
+                if (type.HasElementType)
+                    Allow(type.GetElementType());
+                foreach (Type arg in type.GetGenericArguments())
+                    Allow(arg);
+                for (Type t = type; t != null; t = t.BaseType)
+                    foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (!field.IsNotSerialized)
+                            Allow(field.FieldType);
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !allowed.Contains(type))
+                    throw new SerializationException("不允许还原的类型: " + typeName);
+                return type;
+            }
+        }
     }
 }
