@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using NobleMetalTradeSys.Commom.UI;
 using NobleMetalTradeSys.Commom.ValidateRules;
 using Xunit;
@@ -112,6 +115,24 @@ namespace NobleMetalTradeSys.Tests
             Assert.True(Edit("a@b").ValidateEmail().HasError);
             Assert.True(Edit("abcdefghij123").ValidateFundPwd().HasError);
             Assert.False(Edit("abc123").ValidateFundPwd().HasError);
+        }
+    }
+
+    public class CommomTreeConditionTests
+    {
+        [Fact]
+        public void RecursiveNodesGiveTheirConditionWithoutCommonNodes()
+        {
+            TreeList tree = new TreeList();
+            TreeListNode a = tree.AppendNode("A", null);
+            TreeListNode b = tree.AppendNode("B", null);
+            a.Tag = "A";
+            b.Tag = "B";
+            TreeNodeConditionResultWrapper wrapper = new TreeNodeConditionResultWrapper { Result = new TreeNodeConditionResult { RecursionNodeList = new List<TreeListNode> { a, b } } };
+
+            TreeConditionData data = TreeNodeConditionHelper.ConvertCondition(wrapper);
+            Assert.Null(data.CommonCondition);
+            Assert.Equal("('A,B')", data.RecursionCondition);
         }
     }
 

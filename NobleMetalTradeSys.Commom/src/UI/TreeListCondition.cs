@@ -47,39 +47,39 @@
                     {
                         retData.DisplayText += "\t所有快捷查询条件;";
                     }
-                    if (wrapper.Result.RecursionNodeList != null)
-                    {
+                }
+                if (wrapper.Result.RecursionNodeList != null)
+                {
                        
-                        if (wrapper.IsCheckAll == false)
+                    if (wrapper.IsCheckAll == false)
+                    {
+                        String strRecursion = "";
+                        foreach (TreeListNode node in wrapper.Result.RecursionNodeList)
                         {
-                            String strRecursion = "";
-                            foreach (TreeListNode node in wrapper.Result.RecursionNodeList)
-                            {
-                                // Unlike the common list, the values are joined inside one pair of
-                                // quotes, so two nodes A and B give ('A,B'), a single literal.
-                                strRecursion += Convert.ToString(node.Tag).Replace("'", "''") + ",";
-                            }
-                            // A one-character list such as "A," has length 2, so its comma is
-                            // still removed; an empty list gives ('').
-                            if (strRecursion.Length > 1)
-                                strRecursion = strRecursion.Remove(strRecursion.Length - 1);
-
-                            String strRecursion23 = "('"+strRecursion+"')";
-
-                            retData.RecursionCondition += "" + strRecursion23;
-                            retData.DisplayText += "后续递归条件类型长度：{" + wrapper.Result.RecursionNodeList.Count + "项 值：" + strRecursion + "};";
+                            // Unlike the common list, the values are joined inside one pair of
+                            // quotes, so two nodes A and B give ('A,B'), a single literal.
+                            strRecursion += Convert.ToString(node.Tag).Replace("'", "''") + ",";
                         }
-                        else
-                        {
-                            retData.DisplayText += "所有后续递归条件;";
+                        // A one-character list such as "A," has length 2, so its comma is
+                        // still removed; an empty list gives ('').
+                        if (strRecursion.Length > 1)
+                            strRecursion = strRecursion.Remove(strRecursion.Length - 1);
 
-                        }
+                        String strRecursion23 = "('"+strRecursion+"')";
+
+                        retData.RecursionCondition += "" + strRecursion23;
+                        retData.DisplayText += "后续递归条件类型长度：{" + wrapper.Result.RecursionNodeList.Count + "项 值：" + strRecursion + "};";
                     }
                     else
                     {
-                        retData.DisplayText += "后续递归条件：空";
+                        retData.DisplayText += "所有后续递归条件;";
 
                     }
+                }
+                else
+                {
+                    retData.DisplayText += "后续递归条件：空";
+
                 }
 
                 return retData;
