@@ -235,8 +235,8 @@ namespace NobleMetalTradeSys.Commom.UI
                     g.DrawLine(silverPen, x1, y1, x2, y2);
                 }
 
-                // The distortion amplitude is below 0.9 and the phase is between 0 and π.
-                Bitmap newimage = TwistImage(image, true, new Random().NextDouble() * 0.9, new Random().NextDouble() * PI);
+                // The distortion amplitude is 2 to 4 pixels and the phase is between 0 and π.
+                Bitmap newimage = TwistImage(image, true, 2 + new Random().NextDouble() * 2, new Random().NextDouble() * PI);
 
                 MemoryStream ms = new MemoryStream();
                 // After Save, the stream position is at its end, so a reader must seek back to 0
