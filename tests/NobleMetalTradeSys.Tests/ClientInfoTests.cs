@@ -7,6 +7,8 @@ using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
 using NobleMetalTradeSys.Commom.UI;
+using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -105,6 +107,29 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal("13800000001", MobileNum());
         }
     
+        [Fact]
+        public void ModifyAfterAFailedQueryShowsTheFailureAndSendsNothing()
+        {
+            exchange.On<exchmsg.CustomerSelfQueryReq>(CommandCodeType.Customer_SelfQuery_Req, (s, req) =>
+                s.Send(CommandCodeType.Customer_SelfQuery_Res, new exchmsg.CustomerSelfQueryRes { RetCode = (int)ErrorCode.市场用户未找到, SID = req.SID }));
+            using (Form host = new Form())
+            {
+                frmModifyInfo form = new frmModifyInfo { TopLevel = false, Dock = DockStyle.Fill };
+                host.Controls.Add(form);
+                form.Show();
+                host.Show();
+                Pump(() => shown != null);
+                Assert.Equal(ConstValues.QueryFailure, shown);
+                shown = null;
+                Field<TextEdit>(form, "txtAddress").Text = "示例路2号";
+                Modify(form);
+                Assert.Equal(ConstValues.QueryFailure, shown);
+            }
+            Thread.Sleep(200);
+            lock (exchange.State)
+                Assert.Equal("演示路1号", Demo().Address);
+        }
+
         private Account Demo()
         {
             return exchange.State.Accounts.Find(a => a.LoginAccount == "demo01");

@@ -32,8 +32,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// </summary>
         bool bInitialized = false;           //初始化标志
         /// <summary>
-        /// Holds the last successful query result. The modify button and the nationality handler
-        /// read it without a null check, so they expect a query to have succeeded first.
+        /// Holds the last successful query result. The modify button sends nothing while it is
+        /// null; the nationality handler reads it without a null check.
         /// </summary>
         CustomerSelfQueryReturn query = null;
         /// <summary>
@@ -590,6 +590,13 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// </summary>
         private void barBtnModify_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Without a successful query there is nothing to compare the input with.
+            if (query == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ConstValues.QueryFailure, ConstValues.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             //验证邮件格式
             if (this.txtEMail.Text.Trim() != "")
             {
