@@ -1,8 +1,8 @@
 /*
- * The password calls the change-password wizard makes (ModifyLogPassword, ModifyTransPassword):
- * the login password is checked against the session's digest and set through the 002
- * PwdSetService, the trading password is changed through the 002 TradePwdUpdService, both over
- * the transport.
+ * The password calls the change-password wizard makes (ModifyLogPassword, ModifyTransPassword,
+ * ModifyFundPassword): the login password is checked against the session's digest and set through
+ * the 002 PwdSetService, the trading password is changed through the 002 TradePwdUpdService and
+ * the fund password through the 002 FundPwdUpdService, all over the transport.
  */
 using NobleMetalTradeSys.BusinessService;
 using NobleMetalTradeSys.BusinessService.PwdManage;
@@ -32,6 +32,13 @@ namespace NobleMetalTradeSys.ClientWinForm
         {
             TradePwdUpdService service = new TradePwdUpdService();
             TradePwdUpdRequest request = new TradePwdUpdRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, OldTradePwd = oldPwd, NewTradePwd = newPwd };
+            return Succeeded(LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }));
+        }
+
+        public static bool ModifyFundPassword(string userName, string oldPwd, string newPwd)
+        {
+            FundPwdUpdService service = new FundPwdUpdService();
+            FundPwdUpdRequest request = new FundPwdUpdRequest { SID = ConstantDataContext.SID, LoginID = ConstantDataContext.LoginID, OldFundPwd = oldPwd, NewFundPwd = newPwd };
             return Succeeded(LoginChannel.Run(request, () => { service.Request = request; service.Execute(); }));
         }
 

@@ -115,6 +115,24 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void ChangeFundPasswordKeepsTheTradingPassword()
+        {
+            Assert.Equal(Exchange.Success, Login("123456").Code);
+            Fund fund = exchange.State.Funds.Single(f => f.LoginAccount == "demo01");
+            try
+            {
+                bool kept;
+                Assert.Equal("密码修改成功", Finish(2, "654321", "fund12", out kept));
+                Assert.Equal("fund12", fund.FundPassword);
+                Assert.Equal("888888", exchange.State.Accounts.Single(a => a.LoginAccount == "demo01").TradePassword);
+            }
+            finally
+            {
+                fund.FundPassword = "654321";
+            }
+        }
+
+        [Fact]
         public void WeakNewPasswordShowsTheFormsRule()
         {
             Assert.Equal(Exchange.Success, Login("123456").Code);

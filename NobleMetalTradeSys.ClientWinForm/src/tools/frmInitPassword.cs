@@ -3,8 +3,8 @@
  * gives the trading-password title, 2 the fund-password title and any other value the
  * login-password title. ChangePassword sends the global login name with the text of txtPwd as the
  * old password and the trimmed text of txtRePwd as the new one. It calls the login-password
- * service only for flag 1 and the trading-password service for every other flag. Cancelling the
- * wizard or pressing the close button closes the form.
+ * service for flag 1, the fund-password service for flag 2 and the trading-password service for
+ * every other flag. Cancelling the wizard or pressing the close button closes the form.
  */
 using System;
 using System.ComponentModel;
@@ -133,11 +133,16 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 			string newPwd = txtRePwd.Text.Trim();
 
 			string username = ConstantDataContext.LoginAccount;
-			// Flags 2 and 3 both reach ModifyTransPassword, so the fund and trading passwords
-			// share that call. The returned bool is the service's own result.
+			// Flag 2 changes the fund password; flag 3 and any other value reach
+			// ModifyTransPassword. The returned bool is the service's own result.
 			if (PwdFlag == 1)
 			{
 				return InterfaceBll.ModifyLogPassword(username, oldPwd
+									 , newPwd);
+			}
+			else if (PwdFlag == 2)
+			{
+				return InterfaceBll.ModifyFundPassword(username, oldPwd
 									 , newPwd);
 			}
 			else
