@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ExchangeServer;
 using NobleMetalTradeSys.ClientWinForm;
@@ -69,6 +70,21 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Equal(0.08, stored.DepositRate);
                 Assert.Equal(1, stored.NetId);
                 Assert.Equal("申请中", Field<List<DepositeItem>>(form, "depositItems")[0].DepositeType);
+            }
+        }
+
+        [Fact]
+        public void TickingARowKeepsItsLoss()
+        {
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+                BandedGridView view = Field<BandedGridView>(form, "depositView");
+                DepositeItem item = (DepositeItem)view.GetRow(0);
+                item.PanLoss = "12.50";
+                item.CancelQuantity = "3";
+                view.SetRowCellValue(0, "DepositeSelected", true);
+                Assert.Equal("12.50", item.PanLoss);
             }
         }
 

@@ -792,7 +792,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 {
                     selectedItem.Profit = selectedItem.CloseProfit;
                 }
-                if (this.colPanLoss.Visible)
+                if (this.colCloseProfit.Visible)
                 {
                     selectedItem.PanLoss = selectedItem.CancelQuantity;
                 }
