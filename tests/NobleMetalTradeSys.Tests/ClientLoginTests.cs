@@ -156,5 +156,18 @@ namespace NobleMetalTradeSys.Tests
             Assert.False(ConstantDataContext.IsLoginOff);
             Assert.Equal(NetworkStatus.Online, SocketManager.Status);
         }
+
+        [Fact]
+        public void ReconnectFailedNoticeClosedBeforeItsCountdownStopsCounting()
+        {
+            var notice = new NobleMetalTradeSys.ClientWinForm.Common.frmDisconnectNeedReconnectFail();
+            System.Timers.Timer countdown = Field<System.Timers.Timer>(notice, "autoCloseTimer");
+            notice.Show();
+            // The window's close box, with the countdown still running.
+            notice.Close();
+
+            Assert.True(notice.IsDisposed);
+            Assert.False(countdown.Enabled);
+        }
     }
 }

@@ -3,7 +3,8 @@
  * close button stays disabled through a 30-step countdown. The constructor builds the controls,
  * then OnInit starts a one-second System.Timers.Timer. Each tick passes to the UI thread through
  * Invoke, lowers autoCloseTimeout by one and updates the caption; at zero it enables the button
- * and closes the timer. Clicking sets DialogResult to Cancel, which ends a modal ShowDialog.
+ * and closes the timer, which Dispose also closes when the form goes before zero. Clicking sets
+ * DialogResult to Cancel, which ends a modal ShowDialog.
  */
 using System;
 
@@ -30,6 +31,11 @@ namespace NobleMetalTradeSys.ClientWinForm.Common
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && autoCloseTimer != null)
+            {
+                autoCloseTimer.Enabled = false;
+                autoCloseTimer.Close();
             }
             base.Dispose(disposing);
         }
