@@ -173,5 +173,17 @@ namespace NobleMetalTradeSys.Tests
             lock (exchange.State)
                 Assert.Equal("演示路1号", Demo().Address);
         }
+
+        [Theory]
+        [InlineData("btnCancel", DialogResult.Cancel)]
+        [InlineData("btnIgnore", DialogResult.Ignore)]
+        public void CancelAndSkipReachTheCallerOfTheAddressDialog(string button, DialogResult expected)
+        {
+            using (frmInitAddress form = new frmInitAddress())
+            {
+                form.Shown += (s, a) => form.BeginInvoke((MethodInvoker)(() => Field<SimpleButton>(form, button).PerformClick()));
+                Assert.Equal(expected, form.ShowDialog());
+            }
+        }
     }
 }

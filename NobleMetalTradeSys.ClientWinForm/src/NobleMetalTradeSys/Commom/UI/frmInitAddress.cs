@@ -3,7 +3,7 @@
  * labels and, only when connected to the market, sends a self-management request for userId.
  * Choosing a province refills the city combo from the address list held by dataManage.
  * doSelfModify checks province, city and address text in that order, then submits through
- * cmdInitAddress. DialogResult is reset to None on every visibility change, and the cancel and
+ * cmdInitAddress. DialogResult is reset to None each time the dialog is shown, and the cancel and
  * ignore buttons set it to close the dialog.
  */
 using System;
@@ -60,14 +60,14 @@ namespace NobleMetalTradeSys.Commom.UI
             base.OnClosed(e);
         }
         /// <summary>
-        /// DialogResult is reset on both show and hide, so a result set earlier does not carry over
-        /// to the next showing.
+        /// DialogResult is reset on show, so a result set earlier does not carry over to the next
+        /// showing, and the hide that ends a modal showing keeps it for the caller.
         /// </summary>
         override protected void OnVisibleChanged(EventArgs e)
         {
-            this.DialogResult = DialogResult.None;
             if (this.Visible == true)
             {
+                this.DialogResult = DialogResult.None;
                 clearMessage();
                 ltUserName.Text = "";
                 ltCardID.Text = "";
