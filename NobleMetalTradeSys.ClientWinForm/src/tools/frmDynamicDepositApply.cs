@@ -791,9 +791,6 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 if (this.colCloseProfit.Visible)
                 {
                     selectedItem.Profit = selectedItem.CloseProfit;
-                }
-                if (this.colCloseProfit.Visible)
-                {
                     selectedItem.PanLoss = selectedItem.CancelQuantity;
                 }
 
