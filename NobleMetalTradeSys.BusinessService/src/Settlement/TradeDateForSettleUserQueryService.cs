@@ -58,10 +58,9 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
 
         #region 发送Socket请求信息
         /// <summary>
-        /// This is public and does not override the base method, so callers invoke it directly
-        /// before a send. A null request throws here.
+        /// The base Execute calls this before BuildRequestData. A null request throws here.
         /// </summary>
-        public void InitSocketRequest()
+        protected override void InitSocketRequest()
         {
             //构建socket请求
             SetReqInfo(new TradeDateForSettleUserQueryProto.TradeDateForSettleUserQueryReqBean(this._request.dateStage, this._request.transTypeId));
