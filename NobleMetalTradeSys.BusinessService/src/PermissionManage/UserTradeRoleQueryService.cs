@@ -74,9 +74,11 @@ namespace NobleMetalTradeSys.BusinessService.PermissionManage
         /// <returns></returns>
         protected override void FillReturnData(byte[] data)
         {
-            // The parsed reply is dropped, so m_Return is never filled by this method and Return
-            // keeps its previous value.
             TradeRoleRes tradeRoleRes = TradeRoleRes.Parser.ParseFrom(data);
+            m_Return = new UserTradeRoleQueryReturn();
+            m_Return.RetCode = tradeRoleRes.RetCode;
+            m_Return.LoginID = tradeRoleRes.LoginId;
+            m_Return.RoleInfoDetail = tradeRoleRes.RoleInfoDetail.ConvertAll(r => new RoleTreeInfo { RoleId = r.RoleId, RoleName = r.RoleName });
             Log4NetHelper.Info($"通过工号查询权限成功：Employee_num=={m_Request.Employee_num}");
         }
 
