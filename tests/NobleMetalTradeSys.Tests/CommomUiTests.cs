@@ -136,6 +136,21 @@ namespace NobleMetalTradeSys.Tests
         }
     }
 
+    public class CommomVirtualKeyboardTests
+    {
+        [Fact]
+        public void BackSpaceOnTheFirstOfThreeLinesDeletesTheCharBeforeTheCaret()
+        {
+            TextBox box = new TextBox { Multiline = true, Text = "ab\r\ncd\r\nef" };
+            using (VirtualKeyboardXtraForm keyboard = new VirtualKeyboardXtraForm { TargetTextBox = box, VKInputMode = VK_INPUT_MODE.TextBox })
+            {
+                box.Select(2, 0);
+                FormProbe.Field<SimpleButton>(keyboard, "btnBackSpace").PerformClick();
+                Assert.Equal("a\r\ncd\r\nef", box.Text);
+            }
+        }
+    }
+
     public class CommomPagerTests
     {
         private static void Click(Control label)

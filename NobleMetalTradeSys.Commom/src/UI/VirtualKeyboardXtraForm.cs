@@ -235,6 +235,7 @@ namespace NobleMetalTradeSys.Commom.UI
                                     // and the selection is empty.
                                     --charCount;
                                 }
+                                break;
                             }
                             else
                             {
