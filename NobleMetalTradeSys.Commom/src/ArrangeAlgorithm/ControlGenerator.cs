@@ -41,13 +41,14 @@ namespace NobleMetalTradeSys.Commom.ArrangeAlgorithm
         public void GenerateControls(List<MenuInfo> menus)
         {
             var posList = groupLayoutArranger.GeneratePositions(GroupControlWidth, LinkControlHeight, containerControl, menus);
+            var stairMenus = (from a in menus where a.Group == "阶梯点位设置" select a).ToList();
 
-            // Positions come only from stair-group menus, but captions pair with menus by index.
+            // Positions come only from stair-group menus, so captions pair with those menus by index.
             // The count is bounded by the shorter list.
-            for (int i = 0; i < posList.Count && i < menus.Count; ++i)
+            for (int i = 0; i < posList.Count && i < stairMenus.Count; ++i)
             {
                 GroupControl group = new GroupControl();
-                group.Text = menus[i].Group;
+                group.Text = stairMenus[i].Group;
                 group.Location = new Point(posList[i].PosX, posList[i].PosY);
                 group.Size = new Size(posList[i].Width, posList[i].Height);
                 // Setting Parent adds the group to the container's Controls.
