@@ -53,6 +53,7 @@ namespace NobleMetalTradeSys.Commom.ArrangeAlgorithm
                 group.Size = new Size(posList[i].Width, posList[i].Height);
                 // Setting Parent adds the group to the container's Controls.
                 group.Parent = containerControl;
+                GenerateLinkLabels(group, stairMenus[i].SubMenus);
             }
         }
 
