@@ -491,6 +491,36 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void QuotationEntitySellOpensTheDeliveryOfTheTilesHold()
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            try
+            {
+                Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem5").PerformClick();
+                Control tiles = main.MdiChildren.OfType<frmQuotation>().Single().Controls[0];
+                PumpUntil(() => tiles.Controls.Count == exchange.State.Commodities.Count);
+                QuotePanel gold = tiles.Controls.Cast<Control>().Select(b => (QuotePanel)b.Controls[0]).Single(p => p.CommodityID == 1);
+                long delivered = 0;
+                OpenedPositionForms(() => Field<DevExpress.XtraBars.BarButtonItem>(gold, "miOpenAndWarehouse").PerformClick(), form =>
+                {
+                    frmDelivery delivery = form as frmDelivery;
+                    if (delivery == null)
+                        return;
+                    delivered = delivery.HoldPositionDetail.HoldPositionId;
+                    delivery.Close();
+                });
+                Assert.Equal(900001, delivered);
+            }
+            finally
+            {
+                foreach (frmIndex index in Application.OpenForms.OfType<frmIndex>().ToList())
+                    index.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void CustomOrderBuyButtonOpensAMarketBuyOnTheQuoteWindowsCommodity()
         {
             GlobalParameter.CurrentApplicationPath = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "client-" + Guid.NewGuid().ToString("N"))).FullName;

@@ -561,6 +561,7 @@ namespace NobleMetalTradeSys.ClientWinForm
             this.miOpenAndWarehouse.Id = 5;
             this.miOpenAndWarehouse.Name = "miOpenAndWarehouse";
             this.miOpenAndWarehouse.Tag = "";
+            this.miOpenAndWarehouse.ItemClick += new ItemClickEventHandler(this.miOpenDeliver_ItemClick);
             base.Appearance.Options.UseBackColor = true;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
