@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -55,6 +56,12 @@ namespace NobleMetalTradeSys.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Runs one of the form's own handlers.</summary>
+        private static void Call(frmDynamicDepositApply form, string name, params object[] args)
+        {
+            typeof(frmDynamicDepositApply).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
         [Fact]
         public void DepositApplicationIsStoredAndItsStatusShows()
         {
@@ -85,6 +92,19 @@ namespace NobleMetalTradeSys.Tests
                 item.CancelQuantity = "3";
                 view.SetRowCellValue(0, "DepositeSelected", true);
                 Assert.Equal("12.50", item.PanLoss);
+            }
+        }
+
+        [Fact]
+        public void EachLoadShapesItsRowsByItsOwnTitle()
+        {
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+                Assert.Equal("0.00", Field<List<DepositeItem>>(form, "depositItems")[0].CommissionQuantity);
+
+                Call(form, "menuUserManageDepositApply_Click", null, null);
+                Assert.Null(Field<List<DepositeItem>>(form, "depositItems")[0].CommissionQuantity);
             }
         }
 

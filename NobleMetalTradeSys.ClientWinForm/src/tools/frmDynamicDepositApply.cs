@@ -5,7 +5,7 @@
  * account.
  * ProcessDynamicLoaderReqReturn then fills depositItems, and DisplayNamingResult picks columns by
  * the requested symbol, totals NetValue, binds the list and calls InitGridViews to sort and group.
- * Column visibility is shared state: what one load displays decides how the next reply is shaped.
+ * Each reply is shaped for the layout its own title picks.
  * Grid events colour signed numbers, keep numeric cells from merging and write check-box edits
  * back into the items as strings.
  */
@@ -515,9 +515,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// <summary>
         /// Builds depositItems from the reply with ParseDepositItem.Convert, then reshapes the
         /// string fields; a timeout or a refused reply leaves no rows and shows why in lblInfo.
-        /// The branch follows colCloseProfit.Visible as the previous DisplayNamingResult
-        /// left it (true from InitializeComponent on the first load), so the same reply can be
-        /// shaped differently depending on the last layout.
+        /// The branch follows dialogTitle as DisplayNamingResult then tests it for the layout.
         /// </summary>
         private void ProcessDynamicLoaderReqReturn(DataReadyEventArgs e)
         {
@@ -536,7 +534,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             this.depositItems = ParseDepositItem.Convert(dataReturn.CurrentPacketData);
             for (int i = 0; i < this.depositItems.Count; i++)
             {
-                if (this.colCloseProfit.Visible)
+                if (this.dialogTitle == "Au(T+D)手中" || (this.dialogTitle == "Ag(T+D)手中" && WH.WhiteSilverButUsedGold))
                 {
                     // Close-profit layout: the order quantity mirrors the holding, Profit takes
                     // CloseProfit, and PanLoss is overwritten with CancelQuantity.
