@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ExchangeServer;
@@ -92,6 +93,18 @@ namespace NobleMetalTradeSys.Tests
                 item.CancelQuantity = "3";
                 view.SetRowCellValue(0, "DepositeSelected", true);
                 Assert.Equal("12.50", item.PanLoss);
+            }
+        }
+
+        [Fact]
+        public void TickingARowKeepsTheLoadsNetValue()
+        {
+            using (frmDynamicDepositApply form = new frmDynamicDepositApply())
+            {
+                form.Show();
+                ((DepositeItem)Field<BandedGridView>(form, "depositView").GetRow(0)).PanLoss = "4.00";
+                Call(form, "gridView_CellValueChanged", null, new CellValueChangedEventArgs(0, Field<GridColumn>(form, "colSelected"), true));
+                Assert.Equal(0, form.NetValue);
             }
         }
 

@@ -751,8 +751,8 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
         /// <summary>
         /// Writes check-box edits back into the bound DepositeItem as "true"/"false" strings. For
         /// the selection column, unchecking restores CommissionQuantity from HoldQuantity, and the
-        /// check-edit test recomputes NetValue as the plain sum of PanLoss over every item, without
-        /// the DepositeType filter that DisplayNamingResult applies.
+        /// check-edit test recomputes NetValue as the sum of PanLoss over the items that
+        /// DisplayNamingResult totals.
         /// </summary>
         private void gridView_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
@@ -769,7 +769,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                     }
                     if (e.Column.ColumnEdit != null && e.Column.ColumnEdit.GetType() == typeof(RepositoryItemCheckEdit))
                     {
-                        NetValue = this.depositItems.Sum(item => Convert.ToDouble(item.PanLoss));
+                        NetValue = this.depositItems.Where(item => (item.DepositeType == "Normal" && !item.DepositeEditable) || item.DepositeType == "Warnning").Sum(item => Convert.ToDouble(item.PanLoss));
                     }
                 }
                 // Normalises the quantity text: "5.000" becomes "5", while 0 or a negative value
