@@ -1,6 +1,7 @@
 using NobleMetalTradeSys.Commom;
 using NobleMetalTradeSys.Model;
 using NobleMetalTradeSys.Model.BusinessService;
+using NobleMetalTradeSys.Model.Command;
 using NobleMetalTradeSys.NetworkInterface;
 using NobleMetalTradeSys.BusinessService;
 namespace NobleMetalTradeSys.BusinessService.Settlement
@@ -44,7 +45,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
         {
             get
             {
-                return NetworkCmdCode.EXCH_MSG_CLIENT_TRANSPERMISSION_QUERY_REQ;
+                return CommandCodeType.TradeDateForSettleUserQuery_Req;
             }
         }
 
@@ -52,7 +53,7 @@ namespace NobleMetalTradeSys.BusinessService.Settlement
         {
             get
             {
-                return NetworkCmdCode.EXCH_MSG_CLIENT_TRANSPERMISSION_QUERY_RES;
+                return CommandCodeType.TradeDateForSettleUserQuery_Res;
             }
         }
 
