@@ -2,11 +2,14 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ExchangeServer;
+using NobleMetalTradeSys.BusinessService.UserManage;
 using NobleMetalTradeSys.ClientWinForm;
 using NobleMetalTradeSys.ClientWinForm.tools;
+using NobleMetalTradeSys.Model.UserManage;
 using Xunit;
 using static NobleMetalTradeSys.Tests.FormProbe;
 
@@ -96,6 +99,23 @@ namespace NobleMetalTradeSys.Tests
 
                 Assert.Equal(exchange.State.Protocols[0].ProtocolContent, File.ReadAllText(page));
             }
+        }
+
+        [Fact]
+        public void AgreementQueryRunAgainOnOneServiceHoldsOnlyThatRunsRows()
+        {
+            exchange.State.PageSize = 1;
+            exchange.State.Protocols.Add(new Protocol { ProtocolType = 2, ProtocolContent = "第二份协议：全文。", Seqid = 2, EnterMarketType = 1 });
+            TradeProtocolQueryService service = new TradeProtocolQueryService();
+            AutoResetEvent last = new AutoResetEvent(false);
+            service.Request = new TradeProtocolQueryRequest { DataReady = e => { if (((TradeProtocolQueryReturn)e.DataReturn).PackageFlag != 0) last.Set(); } };
+
+            service.Execute();
+            Assert.True(last.WaitOne(5000));
+            service.Execute();
+            Assert.True(last.WaitOne(5000));
+
+            Assert.Equal(new[] { 1, 2 }, ((TradeProtocolQueryReturn)service.Return).GroupContent.Select(g => g.ProtocolType));
         }
 
         [Fact]

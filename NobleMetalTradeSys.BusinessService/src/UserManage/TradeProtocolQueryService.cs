@@ -12,7 +12,8 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
     {
         private TradeProtocolQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Group rows accumulate across packets.
+        /// Group rows accumulate across the packets of one query; InitSocketRequest drops them when
+        /// Execute starts the next.
         /// </summary>
         private TradeProtocolQueryReturn _ret = null;
 
@@ -64,7 +65,7 @@ namespace NobleMetalTradeSys.BusinessService.UserManage
 
         protected override void InitSocketRequest()
         {
-
+            _ret = null;
         }
 
         /// <summary>
