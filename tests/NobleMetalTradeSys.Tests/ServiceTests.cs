@@ -78,6 +78,18 @@ namespace NobleMetalTradeSys.Tests
         }
 
         [Fact]
+        public void BankListQueryRunAgainOnOneServiceHoldsOnlyThatRunsBanks()
+        {
+            ExchangeFixture.LogIn(exchange);
+            var service = new BankInfoQueryService();
+
+            Run<BankInfoQueryReturn>(new BankInfoQueryRequest(), r => { service.Request = r; service.Execute(); });
+            var ret = Run<BankInfoQueryReturn>(new BankInfoQueryRequest(), r => { service.Request = r; service.Execute(); });
+
+            Assert.Equal(exchange.State.Banks.Select(b => b.BankName), ret.BankInfoList.Select(b => b.BankName));
+        }
+
+        [Fact]
         public void LogoutEndsTheLoginSoALaterRequestIsRefused()
         {
             ExchangeFixture.LogIn(exchange);

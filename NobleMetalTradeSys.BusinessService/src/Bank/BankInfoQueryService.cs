@@ -10,7 +10,8 @@ namespace NobleMetalTradeSys.BusinessService.Bank
     {
         private BankInfoQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Bank rows from every reply accumulate in BankInfoList.
+        /// Bank rows from every packet of one query accumulate in BankInfoList; InitSocketRequest
+        /// drops them when Execute starts the next.
         /// </summary>
         private BankInfoQueryReturn _ret = null;
 
@@ -62,7 +63,7 @@ namespace NobleMetalTradeSys.BusinessService.Bank
 
         protected override void InitSocketRequest()
         {
-
+            _ret = null;
         }
 
         /// <summary>
