@@ -10,7 +10,8 @@ namespace NobleMetalTradeSys.BusinessService.Trade
     {
         private CustomerFundInfoQueryRequest _req = null;
         /// <summary>
-        /// Kept across calls. Balance rows from each reply are appended to LstInfo.
+        /// Balance rows from each reply of one query are appended to LstInfo; InitSocketRequest
+        /// drops them when Execute starts the next.
         /// </summary>
         private CustomerFundInfoQueryReturn _ret = null;
 
@@ -63,7 +64,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
 
         protected override void InitSocketRequest()
         {
-
+            _ret = null;
         }
 
         /// <summary>
@@ -135,8 +136,7 @@ namespace NobleMetalTradeSys.BusinessService.Trade
                          InitBalance = item.initBalance,
                          MarginRatio = item.marginRatio
                     };
-                    // Rows are appended, so reusing the service without a fresh instance keeps
-                    // earlier results.
+                    // Rows are appended; a new query on the same service starts from none.
                     _ret.LstInfo.Add(info);
                 }
             }
