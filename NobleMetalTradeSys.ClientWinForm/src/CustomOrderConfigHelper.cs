@@ -259,8 +259,7 @@ namespace NobleMetalTradeSys.ClientWinForm
         //下单确认标识
         string _OrderConfirmFlag;
         /// <summary>
-        /// The form's context menu writes "0" or "1" here, and the value is saved as the
-        /// OrderConfirmFlag element.
+        /// "0" or "1", saved as the OrderConfirmFlag element.
         /// </summary>
         public string OrderConfirmFlag
         {

@@ -181,7 +181,7 @@ namespace NobleMetalTradeSys.Tests
             }
 
             List<CustomOrderConfig> saved = CustomOrderConfigXmlHelper.QueryElementByAttribute(FuncLoadConfig.CustomOrderConfigXmlPath, "Action");
-            Assert.Equal("1", saved[0].OrderConfirmFlag);
+            Assert.Equal("1", saved[0].CustomButtonCondition);
             Assert.Equal("换月", saved[0].ButtonItems[0].text);
         }
 

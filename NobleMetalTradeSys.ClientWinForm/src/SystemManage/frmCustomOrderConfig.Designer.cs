@@ -55,7 +55,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
                 new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
                 new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3) });
             // 
-            // popupMenu1: 下单确认 单选/多选
+            // popupMenu1: 按钮条件 单选/多选
             // 
             this.ccbi3item1.Caption = "单选";
             this.ccbi3item2.Caption = "多选";
@@ -90,7 +90,7 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
             this.labelControl2.Location = new System.Drawing.Point(160, 9);
             this.labelControl2.Text = "按钮条件：0 单选，1 多选";
             this.labelControl3.Location = new System.Drawing.Point(360, 9);
-            this.labelControl3.Text = "右键设置下单确认";
+            this.labelControl3.Text = "右键设置按钮条件";
             this.panelControl1.Controls.Add(this.labelControl1);
             this.panelControl1.Controls.Add(this.lblCurCommodity);
             this.panelControl1.Controls.Add(this.labelControl2);

@@ -362,9 +362,10 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
         /// <param name="e"></param>
         void ccbi3item1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Sets OrderConfirmFlag to "0" and rewrites this commodity's Action in the file at
-            // once, rather than waiting for Dispose.
-            curConfig.OrderConfirmFlag = "0";
+            // Sets the button condition to "0" (single choice), shows it in the grid and rewrites
+            // this commodity's Action in the file at once, rather than waiting for Dispose.
+            curConfig.CustomButtonCondition = "0";
+            gridView1.RefreshData();
             CustomOrderConfigXmlHelper.ModifyXmlElement(CustomOrderConfigXmlHelper.FilePath, "Action", curConfig);
         }
 
@@ -375,8 +376,9 @@ namespace NobleMetalTradeSys.ClientWinForm.SystemManage
         /// <param name="e"></param>
         void ccbi3item2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Same as the other menu choice, but stores "1".
-            curConfig.OrderConfirmFlag = "1";
+            // Same as the other menu choice, but stores "1" (multiple choice).
+            curConfig.CustomButtonCondition = "1";
+            gridView1.RefreshData();
             CustomOrderConfigXmlHelper.ModifyXmlElement(CustomOrderConfigXmlHelper.FilePath, "Action", curConfig);
         }
 
