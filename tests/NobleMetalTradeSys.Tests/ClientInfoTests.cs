@@ -130,6 +130,31 @@ namespace NobleMetalTradeSys.Tests
                 Assert.Equal("演示路1号", Demo().Address);
         }
 
+        [Fact]
+        public void ChangeAfterAnUnsentAndATimedOutOneIsHandledOnce()
+        {
+            int succeeded = 0;
+            XtraMessageBox.ShowOverride = (text, caption, buttons, icon) => { shown = text; succeeded += text == ConstValues.ModifySucceed ? 1 : 0; return DialogResult.OK; };
+            frmModifyInfo form;
+            using (Form host = Open(out form))
+            {
+                Field<ComboBoxEdit>(form, "cbbCountry").SelectedIndex = 0;
+                Field<TextEdit>(form, "txtMobilePhone").Text = "13900000002";
+                NobleMetalTradeSys.NetworkInterface.SocketManager.Close();
+                Modify(form);
+                Assert.Equal("消息发送失败，请检查网络连接！", shown);
+                ExchangeFixture.LogIn(exchange);
+                exchange.Mute(CommandCodeType.Customer_SelfModify_Req);
+                Modify(form);
+                Pump(() => shown == ConstValues.FailedToConnectServer);
+                exchange.Mute(CommandCodeType.Customer_SelfModify_Req, false);
+                Modify(form);
+                Pump(() => succeeded > 0);
+                PumpUntil(() => false, 0.5);
+            }
+            Assert.Equal(1, succeeded);
+        }
+
         private Account Demo()
         {
             return exchange.State.Accounts.Find(a => a.LoginAccount == "demo01");

@@ -73,11 +73,14 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             }
         }
 
-        //查询时网络失败
+        //查询或修改时网络失败
         private void TradeSys_NetworkFailure(DataReadyEventArgs e)
         {
-            // Subscribed only while a query is outstanding. DataReceived_ServerData removes it
-            // once the reply arrives.
+            // Subscribed only while a query or a change is outstanding. The reply handlers remove
+            // it once the reply arrives; a failure removes them all, as no reply follows.
+            Global.CustomerManage.DataReceived -= DataReceived_ServerData;
+            Global.CustomerManage.DataReceived -= DataReceived_ServerModify;
+            Global.CustomerManage.NetworkFailure -= TradeSys_NetworkFailure;
             DevExpress.XtraEditors.XtraMessageBox.Show(ConstValues.FailedToConnectServer, ConstValues.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
@@ -510,8 +513,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
         private void DataReceived_ServerModify(CustomerDataReadyEventArgs e)
         {
-            // Only this handler is removed. NetworkFailure is not subscribed for the modify path.
+            // Both handlers are removed, as for the query reply.
             Global.CustomerManage.DataReceived -= DataReceived_ServerModify;
+            Global.CustomerManage.NetworkFailure -= TradeSys_NetworkFailure;
 
             // 取得查询响应
             var customerSelfModify = e.responses[0];
@@ -784,12 +788,15 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
                     // 注册服务器数据返回响应
                     Global.CustomerManage.DataReceived += DataReceived_ServerModify;
+                    Global.CustomerManage.NetworkFailure += TradeSys_NetworkFailure;
 
                     // 发送服务请求
                     if (Global.CustomerManage.CustomerSelfModify(dataReq, ++this.modifyRequestID) == false)
                     {
                         // A false return from CustomerSelfModify means the request was not sent,
-                        // and the form stays open.
+                        // so no reply will come: the handlers go, and the form stays open.
+                        Global.CustomerManage.DataReceived -= DataReceived_ServerModify;
+                        Global.CustomerManage.NetworkFailure -= TradeSys_NetworkFailure;
                         DevExpress.XtraEditors.XtraMessageBox.Show("消息发送失败，请检查网络连接！", ConstValues.QueryFailure, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
