@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -55,12 +54,6 @@ namespace NobleMetalTradeSys.Tests
             timer.Start();
             try { Field<SimpleButton>(form, "btnOk").PerformClick(); }
             finally { timer.Stop(); timer.Dispose(); }
-        }
-
-        /// <summary>Runs one of the form's own handlers.</summary>
-        private static void Call(frmDynamicDepositApply form, string name, params object[] args)
-        {
-            typeof(frmDynamicDepositApply).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ExchangeServer;
@@ -30,11 +29,6 @@ namespace NobleMetalTradeSys.Tests
         }
 
         public void Dispose() => fixture.Restore();
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
 
         private static string TempDir()
         {

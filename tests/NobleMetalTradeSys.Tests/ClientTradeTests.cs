@@ -36,11 +36,6 @@ namespace NobleMetalTradeSys.Tests
             fixture.ReturnFrom(exchange);
         }
 
-        private static object Call(object target, string method)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
-        }
-
         /// <summary>Runs act while closing every message box it raises; returns their texts.</summary>
         private static List<string> AnswerMessageBoxes(Action act)
         {
