@@ -86,6 +86,10 @@ namespace NobleMetalTradeSys.Tests
                 item.CancelQuantity = "3";
                 view.SetRowCellValue(0, "DepositeSelected", true);
                 Assert.Equal("12.50", item.PanLoss);
+
+                view.SetRowCellValue(0, "DepositeSelected", false);
+                view.SetRowCellValue(0, "DepositeSelected", true);
+                Assert.Equal("", item.CommissionQuantity);
             }
         }
 

@@ -772,9 +772,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                         NetValue = this.depositItems.Where(item => (item.DepositeType == "Normal" && !item.DepositeEditable) || item.DepositeType == "Warnning").Sum(item => Convert.ToDouble(item.PanLoss));
                     }
                 }
-                // Normalises the quantity text: "5.000" becomes "5", while 0 or a negative value
-                // becomes an empty string.
-                double quantity = Convert.ToDouble(selectedItem.CommissionQuantity);
+                // Normalises the quantity text: "5.000" becomes "5", while 0, a negative value or
+                // the empty string an earlier toggle left becomes an empty string.
+                double quantity = Convert.ToDouble(string.IsNullOrEmpty(selectedItem.CommissionQuantity) ? "0" : selectedItem.CommissionQuantity);
                 if (quantity > 0)
                 {
                     selectedItem.CommissionQuantity = quantity.ToString();
