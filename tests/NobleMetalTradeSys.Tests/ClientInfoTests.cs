@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -80,7 +81,9 @@ namespace NobleMetalTradeSys.Tests
             {
                 Assert.Equal("13800000001", Field<TextEdit>(form, "txtMobilePhone").Text);
                 Assert.Equal("中国", Field<ComboBoxEdit>(form, "cbbNationality").Text);
+                Assert.Empty(Field<ComboBoxEdit>(form, "cbbProvince").Properties.Items);
                 Field<ComboBoxEdit>(form, "cbbCountry").SelectedIndex = 0;
+                Assert.Equal("北京市", Field<ComboBoxEdit>(form, "cbbProvince").Properties.Items.Cast<object>().Single().ToString());
                 Field<TextEdit>(form, "txtMobilePhone").Text = "13900000002";
                 Modify(form);
                 Pump(() => shown != null);
@@ -153,6 +156,30 @@ namespace NobleMetalTradeSys.Tests
                 PumpUntil(() => false, 0.5);
             }
             Assert.Equal(1, succeeded);
+        }
+
+        [Fact]
+        public void CityUnderTheCountryKeepsTheCountry()
+        {
+            lock (exchange.State)
+                Demo().Nationality = 31;
+            frmModifyInfo form;
+            using (Form host = Open(out form))
+                Assert.Equal("中国", Field<CustomerSelfQueryReturn>(form, "query").country);
+        }
+
+        [Fact]
+        public void UnsentQueryLeavesNoHandlerForLaterReplies()
+        {
+            frmModifyInfo form;
+            using (Form host = Open(out form))
+            {
+                NobleMetalTradeSys.NetworkInterface.SocketManager.Close();
+                Call(form, "GetServerData");
+                Assert.Equal(ConstValues.FailedToConnectServer, shown);
+                Assert.Null(Field<Delegate>(Global.CustomerManage, "DataReceived"));
+                Assert.Null(Field<Delegate>(Global.CustomerManage, "NetworkFailure"));
+            }
         }
 
         private Account Demo()

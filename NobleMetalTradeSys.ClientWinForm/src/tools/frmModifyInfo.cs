@@ -270,9 +270,10 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 }
                 else
                 {
-                    // Otherwise the province list is built from the stored node's own ID, and the
-                    // country list is refilled with the same children as before.
-                    provinceParentID = province.ID;
+                    // Otherwise cbbCountry lists the stored node's children and no country is
+                    // chosen yet, so the province list waits for cbbCountry_SelectedIndexChanged;
+                    // the country list is refilled with the same children as before.
+                    provinceParentID = 0;
 
                     listItem = GetComboBoxData(countryParenteID, countryInfo);
                     cbbCountry.Properties.Items.Clear();
@@ -284,7 +285,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
 
 
                 // A provinceParentID of 0 means there is no node to list children for, so the
-                // province list stays empty.
+                // province and city lists stay empty.
                 if (provinceParentID == 0)
                 {
                     return;
@@ -309,8 +310,7 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                 {
                     return;
                 }
-                // The city items are the children of the stored node, the same set placed in
-                // cbbCountry above.
+                // The city items are the children of the stored node.
                 listItem = GetComboBoxData(countryParenteID, countryInfo);
                 this.cbbCity.Enabled = true;
                 this.cbbCity.Properties.Items.Clear();
@@ -382,9 +382,9 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
                     {
                         this.cbbProvince.Properties.Items.Clear();
                     }
-                    // Matches only a node with this ID whose ParentID is 1. When none matches,
-                    // query.country becomes empty and the country list is cleared.
-                    var getCountry = countryInfo.Find((s) => s.ID == query.nationId && s.ParentID == 1);
+                    // The country is the node's parent when that parent's ParentID is 1. When none
+                    // matches, query.country becomes empty and the country list is cleared.
+                    var getCountry = countryInfo.Find((s) => s.ID == connty.ParentID && s.ParentID == 1);
 
                     query.country = (getCountry != null) ? getCountry.DisplayValue : string.Empty;
                     if (query.country == string.Empty)
@@ -824,9 +824,12 @@ namespace NobleMetalTradeSys.ClientWinForm.tools
             // them again when the reply arrives.
             Global.CustomerManage.NetworkFailure += TradeSys_NetworkFailure;
 
-            // If the send fails, the lower combos are emptied and a connection error is shown.
+            // If the send fails, no reply will come: the handlers go, the lower combos are
+            // emptied and a connection error is shown.
             if (Global.CustomerManage.QueryCustomerSelfModifyData(++this.queryRequestID) == false)
             {
+                Global.CustomerManage.DataReceived -= DataReceived_ServerData;
+                Global.CustomerManage.NetworkFailure -= TradeSys_NetworkFailure;
                 this.cbbProvince.Properties.Items.Clear();
                 this.cbbCity.Properties.Items.Clear();
 
