@@ -120,6 +120,27 @@ namespace NobleMetalTradeSys.Tests
             Assert.Equal(before, Fund.Amount);
             Assert.Equal("转账失败，原因：余额不足", messages.Single());
         }
+        [Fact]
+        public void Bank11010002KeepsTheTypeSelectorAndStopsTheButtonOnDepositAndWithdraw()
+        {
+            BankSign.BankId = 11010002;
+            frmMain.QueryCustomerBankInfo();
+            try
+            {
+                using (frmFundInOut form = new frmFundInOut())
+                {
+                    form.Show();
+                    Assert.True(Field<RadioGroup>(form, "radioGroup1").Enabled);
+                    Assert.False(Field<SimpleButton>(form, "simpleButton1").Enabled);
+                }
+            }
+            finally
+            {
+                BankSign.BankId = 1;
+                frmMain.QueryCustomerBankInfo();
+            }
+        }
+
         /// <summary>Opens the sign form, picks the first bank, types account, bank password and name, presses 签约; returns what the owner got, or null.</summary>
         private object[] Sign(string account)
         {

@@ -136,11 +136,12 @@ namespace NobleMetalTradeSys.ClientWinForm.Funds
             //中金的不支持“出金”，“入金”
             if (TCS2KManager.Instance.StockHolderInf.BankNo == "11010002")
             {
-                // Only for bank number 11010002: choosing deposit or withdrawal disables both the
-                // type selector and the submit button, and any other choice enables them again.
+                // Only for bank number 11010002: choosing deposit or withdrawal disables the submit
+                // button, and any other choice enables it again. The type selector stays enabled,
+                // so the user can switch to another choice.
                 if (Convert.ToInt32(radioGroup1.EditValue) == TradingRecordType.BANK_DEPOSIT_CODE || Convert.ToInt32(radioGroup1.EditValue) == TradingRecordType.BANK_WITHDRAW_CODE)
                 {
-                    radioGroup1.Enabled = false;
+                    radioGroup1.Enabled = true;
                     simpleButton1.Enabled = false;
                 }
                 else
