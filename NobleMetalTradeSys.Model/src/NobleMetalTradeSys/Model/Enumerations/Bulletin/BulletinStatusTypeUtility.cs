@@ -9,9 +9,9 @@ namespace NobleMetalTradeSys.Model.Enumerations.Bulletin
 		{
 			switch (type)
 			{
-			case BulletinStatusType.Bvalid:
+			case BulletinStatusType.published:
 				return 1000;
-			case BulletinStatusType.BInvalid:
+			case BulletinStatusType.expired:
 				return 2000;
 			// Any unlisted status yields 0, so callers cannot tell an unknown status from an unset
 			// code.
@@ -24,9 +24,9 @@ namespace NobleMetalTradeSys.Model.Enumerations.Bulletin
 		{
 			switch (type)
 			{
-			case BulletinStatusType.Bvalid:
+			case BulletinStatusType.published:
 				return "已生效";
-			case BulletinStatusType.BInvalid:
+			case BulletinStatusType.expired:
 				return "已失效";
 			// Unlisted statuses get the generic "unknown" label instead of throwing an exception.
 			default:
